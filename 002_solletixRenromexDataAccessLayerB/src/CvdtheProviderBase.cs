@@ -1,0 +1,18 @@
+#region Using directives
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using solletix.Renromex.Entities;
+using solletix.Renromex.DataAccessLayer;
+
+#endregion
+
+namespace solletix.Renromex.DataAccessLayer.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="CvdtheProviderBase"/> implementation.
+	/// </summary>
+	public abstract class CvdtheProviderBase : CvdtheProviderBaseCore
+	{
+	} // end class
+} // end namespace

@@ -1,0 +1,27 @@
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Common;
+
+using solletix.Renromex.Entities;
+using solletix.Renromex.DataAccessLayer;
+
+namespace solletix.Renromex.DataAccessLayer.Bases 
+{
+	/// <summary>
+	/// This class is the base class for any <see cref="LOAI_NHANSUProviderBase"/> implementation.
+	/// It exposes methods to retrieve and persist <see cref="LOAI_NHANSU"/>s returned by any of the GetByXXX methods.
+	/// You should be filling up the Get, Insert, Update and Delete Methods in the API method category.	
+	/// </summary>
+	public abstract class LOAI_NHANSUProviderBase : LOAI_NHANSUProviderBaseCore
+	{	
+		#region Constructors
+		
+		/// <summary>
+		/// Initializes a new instance of the LOAI_NHANSUProviderBase class.
+		/// </summary>
+		protected LOAI_NHANSUProviderBase() : base()
+		{
+		}			
+		#endregion
+	}
+}

@@ -1,0 +1,20 @@
+#region Using Directives
+using System.Data.SqlClient;
+using System.Data.Common;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using solletix.Renromex.Entities;
+using solletix.Renromex.DataAccessLayer;
+#endregion
+
+namespace solletix.Renromex.DataAccessLayer.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="TK_NHIEMVUProviderBase"/> implementation.
+	/// It exposes methods to retrieve items from the TK_NHIEMVU_ table and manage changes made to them. 
+	///</summary>
+	public abstract class TK_NHIEMVUProviderBase : TK_NHIEMVUProviderBaseCore
+	{
+	} // end class
+} // end namespace

@@ -1,0 +1,26 @@
+using System.Data.SqlClient;
+using System.Configuration.Provider;
+using System.Data.Common;
+using solletix.Renromex.Entities;
+
+namespace solletix.Renromex.DataAccessLayer.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="TT_DANTOCProviderBase"/> implementation.
+	/// It provides abstract methods that has to be implemented by subclasses of this <see cref="TT_DANTOCProvider"/>.
+	/// The current design pattern used to implement this class is the <see href="http://msdn.microsoft.com/en-us/library/ms954836.aspx">Provider</see> pattern.
+	///</summary>
+	public abstract class TT_DANTOCProviderBase : TT_DANTOCProviderBaseCore
+	{
+
+		#region Construct
+
+		/// <summary>
+		/// Initializes a new instance of the TT_DANTOCProviderBase class.
+		/// </summary>
+		protected TT_DANTOCProviderBase() : base(){}
+
+		#endregion
+		
+	} // end class
+} // end namespace

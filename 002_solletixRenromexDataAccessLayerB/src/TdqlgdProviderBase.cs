@@ -1,0 +1,15 @@
+using System.Data.SqlClient;
+
+using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.Entities;
+
+namespace solletix.Renromex.DataAccessLayer.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="TdqlgdProviderBase"/> implementation.
+	/// It provides predefined methods for custom, type-safe data access. 
+	///</summary>
+	public abstract class TdqlgdProviderBase : TdqlgdProviderBaseCore
+	{
+	} 
+} 

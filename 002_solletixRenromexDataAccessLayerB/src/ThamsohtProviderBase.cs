@@ -1,0 +1,26 @@
+using System.Data.SqlClient;
+using System.Configuration.Provider;
+using System.Data.Common;
+using solletix.Renromex.Entities;
+
+namespace solletix.Renromex.DataAccessLayer.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="ThamsohtProviderBase"/> implementation.
+	/// It provides abstract methods that has to be implemented by subclasses of this <see cref="ThamsohtProvider"/>.
+	/// The current design pattern used to implement this class is the <see href="http://msdn.microsoft.com/en-us/library/ms954836.aspx">Provider</see> pattern.
+	///</summary>
+	public abstract class ThamsohtProviderBase : ThamsohtProviderBaseCore
+	{
+
+		#region Construct
+
+		/// <summary>
+		/// Initializes a new instance of the ThamsohtProviderBase class.
+		/// </summary>
+		protected ThamsohtProviderBase() : base(){ }
+
+		#endregion
+		
+	} // end class
+} // end namespace

@@ -1,0 +1,15 @@
+using System.Data.SqlClient;
+using System.Data.Common;
+using solletix.Renromex.Entities;
+using solletix.Renromex.DataAccessLayer;
+
+namespace solletix.Renromex.DataAccessLayer.Bases
+{
+	///<summary>
+	/// This class is the base class for any <see cref="VanbanProviderBase"/> implementation.
+	/// It exposes methodsto manipulate the items in <c cref="Vanban"/> table.
+	///</summary>
+	public abstract class VanbanProviderBase : VanbanProviderBaseCore
+	{
+	}
+} // end namespace

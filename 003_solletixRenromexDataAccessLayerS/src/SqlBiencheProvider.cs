@@ -1,0 +1,44 @@
+#region Using Directives
+
+using System;
+using System.Data.Common;
+using System.Data.SqlTypes;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+using System.Xml.Schema;
+using System.ComponentModel;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using solletix.Renromex.DataAccessLayer.Bases;
+using solletix.Renromex.Entities;
+using Bienche=solletix.Renromex.Entities.Bienche;
+using BiencheKey=solletix.Renromex.Entities.BiencheKey;
+
+#endregion
+
+namespace solletix.Renromex.DataAccessLayer.SqlClient
+{
+	/// <summary>
+	/// This class is the SQL managed provider of DAL.
+	/// </summary>
+	#region SqlBiencheProvider
+
+	[CLSCompliant(true)]
+	[DataObject]
+	public class SqlBiencheProvider : SqlBiencheProviderBase
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="SqlBiencheProvider"/> class.
+		/// </summary>
+        /// <param name="connectionString">The connection string.</param>
+        /// <param name="useStoredProcedure">if set to <c>true</c> uses stored procedures.</param>
+        /// <param name="providerInvariantName">Name of the provider invariant.</param> 
+		public SqlBiencheProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base (connectionString, useStoredProcedure, providerInvariantName){}
+		#endregion
+	}
+	
+	#endregion
+}

@@ -1,0 +1,30 @@
+#region Using Directives
+
+using System;
+using System.ComponentModel;
+using System.Data.SqlClient;
+
+using solletix.Renromex.Entities;
+using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
+using solletix.Renromex.DataAccessLayer.SqlClient;
+
+#endregion
+
+namespace solletix.Renromex.DataAccessLayer.SqlClient
+{
+	/// <summary>
+	/// This class is the Sql implementation of the BtdutienProvider class.
+	///</summary>
+	[CLSCompliant(true), DataObject]
+	public class SqlBtdutienProvider : SqlBtdutienProviderBase
+	{
+		/// <summary>
+		/// The settings are passed straight to the base class, which does all of the data access.
+		/// </summary>
+		public SqlBtdutienProvider(string connectionString, bool useStoredProcedure, string providerInvariantName)
+			 : base (connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+	}
+}

@@ -1,0 +1,44 @@
+#region Using Directives
+
+using System;
+using System.Data.Common;
+using System.Data.SqlTypes;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+using System.Xml.Schema;
+using System.ComponentModel;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using solletix.Renromex.DataAccessLayer.Bases;
+using solletix.Renromex.Entities;
+using CAP_HOC=solletix.Renromex.Entities.CAP_HOC;
+using CAP_HOCKey=solletix.Renromex.Entities.CAP_HOCKey;
+
+#endregion
+
+namespace solletix.Renromex.DataAccessLayer.SqlClient
+{
+	/// <summary>
+	/// This class is the SQL managed provider of DAL.
+	/// </summary>
+	#region SqlCAP_HOCProvider
+
+	[CLSCompliant(true)]
+	[DataObject]
+	public class SqlCAP_HOCProvider : SqlCAP_HOCProviderBase
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="SqlCAP_HOCProvider"/> class.
+		/// </summary>
+        /// <param name="connectionString">The connection string.</param>
+        /// <param name="useStoredProcedure">if set to <c>true</c> uses stored procedures.</param>
+        /// <param name="providerInvariantName">Name of the provider invariant.</param> 
+		public SqlCAP_HOCProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base (connectionString, useStoredProcedure, providerInvariantName){}
+		#endregion
+	}
+	
+	#endregion
+}

@@ -1,0 +1,44 @@
+#region Using Directives
+
+using System;
+using System.Data.Common;
+using System.Data.SqlTypes;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+using System.Xml.Schema;
+using System.ComponentModel;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using solletix.Renromex.DataAccessLayer.Bases;
+using solletix.Renromex.Entities;
+using DM_LOP=solletix.Renromex.Entities.DM_LOP;
+using DM_LOPKey=solletix.Renromex.Entities.DM_LOPKey;
+
+#endregion
+
+namespace solletix.Renromex.DataAccessLayer.SqlClient
+{
+	/// <summary>
+	/// This class is the SQL managed provider of DAL.
+	/// </summary>
+	#region SqlDM_LOPProvider
+
+	[CLSCompliant(true)]
+	[DataObject]
+	public class SqlDM_LOPProvider : SqlDM_LOPProviderBase
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="SqlDM_LOPProvider"/> class.
+		/// </summary>
+        /// <param name="connectionString">The connection string.</param>
+        /// <param name="useStoredProcedure">if set to <c>true</c> uses stored procedures.</param>
+        /// <param name="providerInvariantName">Name of the provider invariant.</param> 
+		public SqlDM_LOPProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base (connectionString, useStoredProcedure, providerInvariantName){}
+		#endregion
+	}
+	
+	#endregion
+}

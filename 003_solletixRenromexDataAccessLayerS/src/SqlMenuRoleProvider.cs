@@ -1,0 +1,29 @@
+#region Using Directives
+using System;
+using solletix.Renromex.DataAccessLayer.Bases;
+#endregion
+
+namespace solletix.Renromex.DataAccessLayer.SqlClient
+{
+	///<summary>
+	/// This class is the Provider Class for the table  implementation for the IMenuRoleProvider interface
+	///</summary>
+	[System.ComponentModel.DataObject(true)]
+	[CLSCompliant(true)]
+	public class SqlMenuRoleProvider : SqlMenuRoleProviderBase
+	{
+		#region Constructors
+		///<summary>
+		/// Initializes a new instance of the <see cref="SqlMenuRoleProvider"/> class.
+		///</summary>
+		///<param name="connectionString">Connection string.</param>
+		///<param name="useStoredProcedure">true to use stored procedures; false to generate inline Sql statements</param>
+		///<param name="providerInvariantName">Provider invariant name, w hich defines which .Net Data Provider to use.</param>
+        public SqlMenuRoleProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+			
+		}
+		
+		#endregion
+	}
+}

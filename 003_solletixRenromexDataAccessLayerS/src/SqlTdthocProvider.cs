@@ -1,0 +1,44 @@
+#region Using Directives
+
+using System;
+using System.Data.Common;
+using System.Data.SqlTypes;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+using System.Xml.Schema;
+using System.ComponentModel;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+
+using solletix.Renromex.DataAccessLayer.Bases;
+using solletix.Renromex.Entities;
+using Tdthoc=solletix.Renromex.Entities.Tdthoc;
+using TdthocKey=solletix.Renromex.Entities.TdthocKey;
+
+#endregion
+
+namespace solletix.Renromex.DataAccessLayer.SqlClient
+{
+	/// <summary>
+	/// This class is the SQL managed provider of DAL.
+	/// </summary>
+	#region SqlTdthocProvider
+
+	[CLSCompliant(true)]
+	[DataObject]
+	public class SqlTdthocProvider : SqlTdthocProviderBase
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="SqlTdthocProvider"/> class.
+		/// </summary>
+        /// <param name="connectionString">The connection string.</param>
+        /// <param name="useStoredProcedure">if set to <c>true</c> uses stored procedures.</param>
+        /// <param name="providerInvariantName">Name of the provider invariant.</param> 
+		public SqlTdthocProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base (connectionString, useStoredProcedure, providerInvariantName){}
+		#endregion
+	}
+	
+	#endregion
+}

@@ -1,0 +1,14 @@
+/*
+ * Serializable entity that gets all its members from its base class and adds only a parameterless
+ * constructor.
+ */
+using System;
+
+namespace solletix.Renromex.Entities{
+	[Serializable()]
+	[System.CLSCompliant(true)]
+	public class Images : solletix.Renromex.Entities.ImagesBase
+	{
+		public Images() { }
+	}
+}

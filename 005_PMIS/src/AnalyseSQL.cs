@@ -1,0 +1,9 @@
+namespace PMIS
+{
+    /// <summary>
+    /// Holds no members, so nothing depends on an instance of it.
+    /// </summary>
+    class AnalyseSQL
+    {
+    }
+}

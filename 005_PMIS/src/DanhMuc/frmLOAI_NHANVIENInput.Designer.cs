@@ -1,0 +1,115 @@
+namespace PMIS.DanhMuc
+{
+    partial class frmLOAI_NHANVIENInput
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.chkChiara = new System.Windows.Forms.CheckBox();
+            this.txtTen = new System.Windows.Forms.TextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.lblMa = new System.Windows.Forms.Label();
+            this.txtMa = new System.Windows.Forms.NumericUpDown();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMa)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.txtMa);
+            this.groupBox2.Controls.Add(this.chkChiara);
+            this.groupBox2.Controls.Add(this.txtTen);
+            this.groupBox2.Controls.Add(this.label1);
+            this.groupBox2.Controls.Add(this.lblMa);
+            this.groupBox2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox2.Location = new System.Drawing.Point(5, 0);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(348, 67);
+            this.groupBox2.TabIndex = 0;
+            this.groupBox2.TabStop = false;
+            // 
+            // chkChiara
+            // 
+            this.chkChiara.AutoSize = true;
+            this.chkChiara.Location = new System.Drawing.Point(142, 16);
+            this.chkChiara.Name = "chkChiara";
+            this.chkChiara.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chkChiara.Size = new System.Drawing.Size(59, 17);
+            this.chkChiara.TabIndex = 1;
+            this.chkChiara.Text = "Chia ra";
+            this.chkChiara.UseVisualStyleBackColor = true;
+            // 
+            // txtTen
+            // 
+            this.txtTen.Location = new System.Drawing.Point(58, 40);
+            this.txtTen.Name = "txtTen";
+            this.txtTen.Size = new System.Drawing.Size(273, 20);
+            this.txtTen.TabIndex = 2;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(15, 43);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(39, 13);
+            this.label1.TabIndex = 19;
+            this.label1.Text = "Tên (*)";
+            // 
+            // lblMa
+            // 
+            this.lblMa.AutoSize = true;
+            this.lblMa.Location = new System.Drawing.Point(15, 17);
+            this.lblMa.Name = "lblMa";
+            this.lblMa.Size = new System.Drawing.Size(35, 13);
+            this.lblMa.TabIndex = 20;
+            this.lblMa.Text = "Mã (*)";
+            // 
+            // txtMa
+            // 
+            this.txtMa.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+            this.txtMa.Location = new System.Drawing.Point(58, 13);
+            this.txtMa.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
+            this.txtMa.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.txtMa.Name = "txtMa";
+            this.txtMa.Size = new System.Drawing.Size(65, 20);
+            this.txtMa.TabIndex = 0;
+            this.txtMa.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMa.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            // 
+            // frmLOAI_NHANVIENInput
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(358, 109);
+            this.Controls.Add(this.groupBox2);
+            this.Name = "frmLOAI_NHANVIENInput";
+            this.Load += new System.EventHandler(this.frmLOAI_NHANVIENInput_Load);
+            this.Controls.SetChildIndex(this.groupBox2, 0);
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMa)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox groupBox2;
+        protected System.Windows.Forms.TextBox txtTen;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblMa;
+        private System.Windows.Forms.CheckBox chkChiara;
+        private System.Windows.Forms.NumericUpDown txtMa;
+    }
+}

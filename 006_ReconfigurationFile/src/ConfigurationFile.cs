@@ -1,0 +1,99 @@
+using System.Configuration;
+using System.IO;
+
+namespace ReconfigurationFile
+{
+    /// <summary>
+    /// Static helpers that rewrite a named connection string in the running executable's own config
+    /// file and build provider-specific connection strings.
+    /// </summary>
+    public class ConfigurationFile
+    {
+        static System.Configuration.Configuration config;
+        static private string _configFile;
+        public static string ConfigFile
+        {
+            get { return ConfigurationFile._configFile; }
+            set { ConfigurationFile._configFile = value; }
+        }
+        public static int ChangeValueKey(string key, string value, string configFile)
+        {
+            try
+            {
+                config = ConfigurationManager.
+                OpenExeConfiguration(
+                ConfigurationUserLevel.None);
+                string existFile = config.FilePath;
+                // Throws NullReferenceException, not ConfigurationErrorsException, when no
+                // connection string named key exists, so that case escapes the catch.
+                config.ConnectionStrings.ConnectionStrings[key].ConnectionString = value;
+
+                if (!config.ConnectionStrings.IsReadOnly())
+                {
+                    // Saves only modified entries; the second argument forces the save even when
+                    // nothing is marked changed.
+                    config.Save(ConfigurationSaveMode.Modified, true);
+                }
+                config = null;
+                // Copies the saved file after saving, so the target receives the new value; an
+                // existing target is overwritten.
+                File.Copy(existFile, configFile, true);
+                return 0;
+            }
+            catch (ConfigurationErrorsException)
+            {
+                return -1;
+            }
+        }
+        public static int ChangeValueKey(string key, string value)
+        {
+            try
+            {
+                config = ConfigurationManager.
+                OpenExeConfiguration(
+                ConfigurationUserLevel.None);
+                string existFile = config.FilePath;
+                config.ConnectionStrings.ConnectionStrings[key].ConnectionString = value;
+
+                if (!config.ConnectionStrings.IsReadOnly())
+                    config.Save(ConfigurationSaveMode.Modified, true);
+
+                // Without this refresh, ConfigurationManager.ConnectionStrings keeps returning the
+                // cached old value in this process.
+                ConfigurationManager.RefreshSection("connectionStrings");
+                
+                config = null;
+                return 0;
+            }
+            catch (ConfigurationErrorsException)
+            {
+                return -1;
+            }
+        }
+
+        public static string SqlConnectionString(string server, string dbname)
+        {
+            string c;
+            // Values are concatenated unescaped, so a semicolon inside server or dbname splits
+            // into extra keywords.
+            c = "server=" + server + ";database=" + dbname+
+                ";Integrated Security=true";
+            return c;
+        }
+        public static string SqlConnectionString(string server, string dbname,
+                                                 string user, string pass)
+        {
+            string c;
+            c = "server=" + server + ";database=" + dbname +
+                ";Integrated Security=false; User ID =" + user + "; PWD =" + pass;
+            return c;
+        }
+        public static string FoxConnectionString(string path)
+        {
+            string c;
+            c = "Provider=VFPOLEDB.1;Data Source=" + path;
+            return c;
+        }
+
+     }
+}
