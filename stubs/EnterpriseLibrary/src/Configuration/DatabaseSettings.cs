@@ -1,0 +1,17 @@
+// Stand-in for Microsoft.Practices.EnterpriseLibrary.Data.Configuration.DatabaseSettings: the <dataConfiguration defaultDatabase="..."/> section.
+using System.Configuration;
+
+namespace Microsoft.Practices.EnterpriseLibrary.Data.Configuration
+{
+    public class DatabaseSettings : ConfigurationSection
+    {
+        public const string SectionName = "dataConfiguration";
+
+        [ConfigurationProperty("defaultDatabase", IsRequired = false)]
+        public string DefaultDatabase
+        {
+            get { return (string)this["defaultDatabase"]; }
+            set { this["defaultDatabase"] = value; }
+        }
+    }
+}
