@@ -355,10 +355,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 npgsqlCommand.Connection = connection;
                 npgsqlCommand.CommandTimeout = commandTimeout;
                 List<string> arguments = new List<string>();
+                List<string> arrayNames = new List<string>(), arrayValues = new List<string>();
                 foreach (DbParameter parameter in parameters)
                 {
                     if (parameter.Direction == ParameterDirection.Output || parameter.Direction == ParameterDirection.ReturnValue)
                         continue;
+                    if (procedure.TakesNameValueArrays)
+                    {
+                        arrayNames.Add(ArgumentName(parameter.ParameterName));
+                        arrayValues.Add(PgValue.ToText(parameter.Value, null) as string);
+                        continue;
+                    }
                     string name = ArgumentName(parameter.ParameterName);
                     string type = procedure.InputType(name);
                     if (type == null)
@@ -371,6 +378,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     NpgsqlParameter npgsqlParameter = new NpgsqlParameter(placeholder, NpgsqlTypes.NpgsqlDbType.Unknown);
                     npgsqlParameter.Value = PgValue.ToText(value, type);
                     npgsqlCommand.Parameters.Add(npgsqlParameter);
+                }
+                if (procedure.TakesNameValueArrays)
+                {
+                    arguments.Add("@names, @vals");
+                    npgsqlCommand.Parameters.AddWithValue("names", arrayNames.ToArray());
+                    npgsqlCommand.Parameters.AddWithValue("vals", arrayValues.ToArray());
                 }
                 npgsqlCommand.CommandText = "select * from " + procedure.QuotedName + "(" + string.Join(", ", arguments) + ")";
 

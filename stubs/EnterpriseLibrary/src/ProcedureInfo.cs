@@ -80,6 +80,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             return null;
         }
 
+        /// <summary>
+        /// True for a function taking (names text[], vals text[]): PostgreSQL allows at most 100 arguments, so a procedure
+        /// with more parameters receives them as two arrays of names and text values.
+        /// </summary>
+        public bool TakesNameValueArrays
+        {
+            get { return names.Count == 2 && names[0] == "names" && names[1] == "vals" && types[0] == "text[]" && types[1] == "text[]"; }
+        }
+
         /// <summary>Arguments that carry T-SQL text: whereclause / orderby, and every string of the pass-through procedures.</summary>
         public bool TakesSqlText(string argumentName)
         {

@@ -1,0 +1,63 @@
+-- Views and the unit-tree table function of the PMIS database (PostgreSQL stand-in for SQL Server).
+-- Column names and types follow the readers in 002 (V_*ProviderBaseCore.Fill).
+
+-- A unit and every unit under it (by ma_cha), as used in SQL text:
+-- "ma_donvi in (Select ma_donvi from Common.get_ma_donvi('…'))".
+CREATE FUNCTION common.get_ma_donvi(p_ma_donvi text)
+RETURNS TABLE (ma_donvi varchar) STABLE LANGUAGE sql AS $$
+WITH RECURSIVE tree AS (
+    SELECT d.ma_donvi FROM common.don_vi d WHERE d.ma_donvi = p_ma_donvi
+    UNION
+    SELECT d.ma_donvi FROM common.don_vi d JOIN tree t ON d.ma_cha = t.ma_donvi
+)
+SELECT tree.ma_donvi FROM tree
+$$;
+
+-- Units with the school details of those that are schools (TRUONG.ma_truong = DON_VI.ma_donvi).
+CREATE VIEW common.v_don_vi AS
+SELECT d.ma_donvi, d.ten_donvi, t.ma_hang, t.ma_captruong, t.ma_ldacbiet, d.ma_tinh, d.ma_qh, d.ma_px, d.ma_cha
+FROM common.don_vi d
+LEFT JOIN common.truong t ON t.ma_truong = d.ma_donvi;
+
+-- frmHienthibaocao.GetHangTruong reads Common.dvi.ma_hang by ma_donvi.
+CREATE VIEW common.dvi AS
+SELECT * FROM common.v_don_vi;
+
+-- What each school level offers (frmTruongInput filters them by ma_captruong). No table in the
+-- code links a school level to these catalogues, so every level offers every entry.
+CREATE VIEW common.v_captruong_caphoc AS
+SELECT ct.ma_captruong, ch.ma_caphoc, ch.ten_caphoc
+FROM common.cap_truong ct CROSS JOIN common.cap_hoc ch;
+
+CREATE VIEW common.v_captruong_ldacbiet AS
+SELECT ct.ma_captruong, l.ma_ldacbiet, l.ten_ldacbiet
+FROM common.cap_truong ct CROSS JOIN common.loai_dacbiet l;
+
+CREATE VIEW common.v_captruong_loainho AS
+SELECT ct.ma_captruong, l.ma_loainho, l.ten_loainho
+FROM common.cap_truong ct CROSS JOIN common.loai_nho l;
+
+-- LOAI_HINH.loaihinh_truong marks the school types; the others are pupil types.
+CREATE VIEW common.v_captruong_loaihinhtruong AS
+SELECT ct.ma_captruong, ct.ten_captruong, ct.ma_capgd, l.ma_lhinh, l.ten_lhinh
+FROM common.cap_truong ct CROSS JOIN common.loai_hinh l
+WHERE l.loaihinh_truong;
+
+CREATE VIEW common.v_captruong_loaihinhhs AS
+SELECT ct.ma_captruong, lt.ma_lhinh, hs.ma_lhinh AS ma_lhhs, hs.ten_lhinh AS ten_lhinhhs
+FROM common.cap_truong ct
+CROSS JOIN common.loai_hinh lt
+CROSS JOIN common.loai_hinh hs
+WHERE lt.loaihinh_truong AND NOT coalesce(hs.loaihinh_truong, false);
+
+-- Staff kinds: 1 = managers (LOAI_CBQL), 2 = employees (LOAI_NHANVIEN).
+CREATE VIEW pmis.v_loaicanbo AS
+SELECT 1 AS loai, ma_loai_cbql::bigint AS ma, ten_loai_cbql::varchar AS ten FROM common.loai_cbql
+UNION ALL
+SELECT 2, ma_loainv::bigint, ten_loainv::varchar FROM common.loai_nhanvien;
+
+-- Years in which a salary step started.
+CREATE VIEW pmis.v_namnangluong AS
+SELECT DISTINCT extract(year FROM ngaybd)::smallint AS ma, extract(year FROM ngaybd)::integer::varchar AS ten
+FROM pmis.qluong
+WHERE ngaybd IS NOT NULL;
