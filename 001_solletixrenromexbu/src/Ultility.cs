@@ -11,6 +11,11 @@ namespace solletix.renromex.bu
         PMIS = 0,
         EMIS = 1,
         RENROMEX =2,
+        // Work on the Common schema (transfer history and log, backup history and schedule,
+        // system parameters): like RENROMEX they fall to the default branch, "CommonString".
+        CB_ProcessType = 3,
+        SQLProcess = 4,
+        Update = 5,
     }
     public static class BUltility
     {

@@ -3,8 +3,9 @@
 -- the change it stands for: 'D' deletes the row of the old key; any other status writes the row, under its old key
 -- when one is given and found, else as a new row. Returns the rows written, so a row that changed nothing is reported.
 
-CREATE FUNCTION common.sp_srem_trans_cap_gd(ko1 varchar, status varchar, ma_capgd integer, ten_capgd varchar, ten_vt varchar)
-RETURNS integer LANGUAGE plpgsql AS $$
+CREATE FUNCTION common.sp_srem_trans_cap_gd(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL,
+    ma_capgd integer DEFAULT NULL, ten_capgd varchar DEFAULT NULL,
+    ten_vt varchar DEFAULT NULL) RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE
     n integer;
     old_key integer := coalesce(nullif(btrim($1), '')::integer, $3);

@@ -1,0 +1,104 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Text;
+using Npgsql;
+using solletix.renromex.um;
+using solletix.renromex.UpdateTransferDataByLevel;
+using Xunit;
+
+namespace PMIS.Tests
+{
+    /// <summary>
+    /// A user "sptest" (password "pw", stored as Common.Encrypt stores it) whose one role may only read the catalogues
+    /// (function "Danh mục" of the seed), and one CAP_GD row for the transfer; made again before each test class run.
+    /// </summary>
+    public class SmallPartsFixture
+    {
+        public SmallPartsFixture()
+        {
+            const string sql = @"
+delete from common.rolefunction where roleid in (select roleid from common.role where rolename = 'sptest role');
+delete from common.userrole where userid in (select userid from common.users where username = 'sptest');
+delete from common.users where username = 'sptest';
+delete from common.role where rolename = 'sptest role';
+insert into common.users (username, password, fullname, ma_gioitinh) values ('sptest', 'cHc=', 'Người thử', 1);
+insert into common.role (rolename) values ('sptest role');
+insert into common.userrole (userid, roleid)
+    select u.userid, r.roleid from common.users u, common.role r where u.username = 'sptest' and r.rolename = 'sptest role';
+insert into common.rolefunction (roleid, functionid, iscreate, isread, isupdate, isdelete, isexecute)
+    select r.roleid, f.functionid, false, true, false, false, false
+    from common.role r, common.function f where r.rolename = 'sptest role' and f.functionname = 'Danh mục';
+delete from common.cap_gd where ma_capgd = 9901;
+insert into common.cap_gd (ma_capgd, ten_capgd, ten_vt) values (9901, 'Cũ', 'C');";
+            Execute(sql);
+        }
+
+        public static object Execute(string sql)
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["CommonString"].ConnectionString))
+            {
+                connection.Open();
+                using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
+                    return command.ExecuteScalar();
+            }
+        }
+    }
+
+    public class SmallPartsTests : IClassFixture<SmallPartsFixture>
+    {
+        private static Users LogIn(string password)
+        {
+            Users user = new Users();
+            user.UserName = "sptest";
+            // As frmdoimatkhau compares and saves it: Common.Encrypt, Base64 of the UTF-8 text.
+            user.Password = Convert.ToBase64String(Encoding.UTF8.GetBytes(password));
+            user.LogIn();
+            return user;
+        }
+
+        [Fact]
+        public void LogInTakesTheRightPasswordOnly()
+        {
+            Users user = LogIn("pw");
+            Assert.True(user.UserID > 0);
+            Assert.Equal("Người thử", user.FullName);
+
+            Assert.Equal(0, LogIn("wrong").UserID);
+        }
+
+        [Fact]
+        public void CheckPermissionGivesTheRightsOfTheUsersRoles()
+        {
+            Users user = LogIn("pw");
+            user.RoleFunctions.LoadRoleFunctions();
+
+            // "TINH" is a catalogue screen (function "Danh mục"): the role may read it, not change it.
+            FPermission catalogue = user.CheckPermission("TINH");
+            Assert.True(catalogue.IsRead);
+            Assert.False(catalogue.IsCreate);
+            // frmQuanTriNSD belongs to "Chức năng", which the role lacks.
+            FPermission admin = user.CheckPermission("frmQuanTriNSD");
+            Assert.False(admin.IsRead || admin.IsCreate || admin.IsUpdate || admin.IsDelete || admin.IsExecute);
+        }
+
+        [Fact]
+        public void UpdateTransferDataAppliesAChangedRow()
+        {
+            DataSet ds = new DataSet();
+            DataTable table = ds.Tables.Add("transCAP_GD");
+            table.Columns.Add("KO1", typeof(string));
+            table.Columns.Add("Status", typeof(string));
+            table.Columns.Add("ma_capgd", typeof(long));
+            table.Columns.Add("ten_capgd", typeof(string));
+            table.Columns.Add("ten_vt", typeof(string));
+            DataRow row = table.Rows.Add("9901", "U", 9901L, "Cũ", "C");
+            table.AcceptChanges();
+            row["ten_capgd"] = "Mới";
+
+            Assert.Equal(0, UpdateTransferData.CreateDatabase("CommonString"));
+            Assert.Equal(1, UpdateTransferData.UpdateCAP_GD(ds));
+            Assert.Equal("Mới", SmallPartsFixture.Execute("select ten_capgd from common.cap_gd where ma_capgd = 9901"));
+        }
+    }
+}
