@@ -7,7 +7,6 @@ using System.Data.Common;
 using System.Globalization;
 using System.Runtime.CompilerServices;
 using solletix.Renromex.Entities.Validation;
-using solletix.Renromex.Entities.Data;
 
 namespace solletix.Renromex.Entities
 {

@@ -540,6 +540,14 @@ namespace solletix.Renromex.Entities
 		}
 		#endregion Clone Method
 
+		/// <summary>
+		/// Comparison is not supported; always throws <see cref="NotImplementedException"/>.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotImplementedException();
+		}
+
 		#region Nested type: "CvcquyenData"
 		[Serializable]
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -9,5 +9,10 @@ namespace solletix.Renromex.Entities
 		Added,
 		Changed,
 		Deleted,
+		// Other spellings some entities and providers use for the same states.
+		Original = Unchanged,
+		NotChanged = Unchanged,
+		New = Added,
+		Modified = Changed,
 	}
 }

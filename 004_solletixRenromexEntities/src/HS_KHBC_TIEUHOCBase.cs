@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 using solletix.Renromex.Entities;
 using solletix.Renromex.Entities.Validation;
-using solletix.Renromex.Entities.Validation.CommonRules;
+using static solletix.Renromex.Entities.Validation.CommonRules;
 
 namespace solletix.Renromex.Entities
 {

@@ -15,7 +15,6 @@ using System.Globalization;
 using System.Xml.Serialization;
 
 using solletix.Renromex.Entities;
-using solletix.Renromex.Entities.Exceptions;
 using solletix.Renromex.Entities.Validation;
 using EntityState = solletix.Renromex.Entities.EntityState;
 

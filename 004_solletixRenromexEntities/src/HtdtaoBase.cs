@@ -16,7 +16,6 @@ using System.Collections.Generic;
 using System.Globalization;
 
 using solletix.Renromex.Entities.Validation;
-using solletix.Renromex.Entities.Properties;
 
 namespace solletix.Renromex.Entities
 {	

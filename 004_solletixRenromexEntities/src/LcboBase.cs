@@ -16,7 +16,6 @@ using System.Globalization;
 using System.Xml.Serialization;
 
 using solletix.Renromex.Entities;
-using solletix.Renromex.Entities.Exceptions;
 using solletix.Renromex.Entities.Validation;
 using EntityState = solletix.Renromex.Entities.EntityState;
 

@@ -4,7 +4,6 @@
  */
 using System.Collections;
 using System.Collections.Generic;
-using solletix.Collections;
 
 namespace solletix.Renromex.Entities {
 	public class PccvuComparer : IComparer<Pccvu> {

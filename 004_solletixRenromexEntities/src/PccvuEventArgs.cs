@@ -3,7 +3,6 @@
  * once, and it is read-only afterwards.
  */
 using System;
-using solletix.Collections;
 
 namespace solletix.Renromex.Entities {
 	public class PccvuEventArgs : EventArgs

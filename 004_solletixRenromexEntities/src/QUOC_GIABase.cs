@@ -21,7 +21,6 @@ using System.Xml.Serialization;
 
 using solletix.Renromex.Entities;
 using solletix.Renromex.Entities.Validation;
-using solletix.Renromex.Entities.Queries;
 #endregion
 
 

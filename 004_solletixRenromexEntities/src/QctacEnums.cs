@@ -1,7 +1,5 @@
 using System;
 
-using solletix.Renromex.Framework;
-using solletix.Renromex.DALProvider;
 
 
 namespace solletix.Renromex.Entities
@@ -61,9 +59,4 @@ namespace solletix.Renromex.Entities
         Nvcqhnay_cu
     }
     #endregion
-
-    /// <summary>
-    /// Change-notification handler for this record type.
-    /// </summary>
-    public delegate void QctacEventHandler(object sender, QctacEventArgs e);
 }

@@ -1,7 +1,5 @@
 using System;
 
-using solletix.Renromex.Framework;
-using solletix.Renromex.DALProvider;
 
 
 namespace solletix.Renromex.Entities

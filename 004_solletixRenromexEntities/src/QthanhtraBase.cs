@@ -14,7 +14,7 @@ using System.Collections.Generic;
 
 using solletix.Renromex.Entities;
 using solletix.Renromex.Entities.Validation;
-using solletix.Renromex.Entities.Validation.CommonRules;
+using static solletix.Renromex.Entities.Validation.CommonRules;
 
 #endregion
 

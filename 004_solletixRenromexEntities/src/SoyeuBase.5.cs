@@ -2,8 +2,6 @@
 using System;
 using System.Data.SqlClient;
 using System.ComponentModel;
-using solletix.Base.Entities;
-using solletix.Base.Utilities;
 #endregion
 
 #region SoyeuBase
@@ -1024,6 +1022,14 @@ namespace solletix.Renromex.Entities
             return result;
         }
 		#endregion
+
+		/// <summary>
+		/// Comparison is not supported; always throws <see cref="NotImplementedException"/>.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotImplementedException();
+		}
 	}
 #endregion
 }

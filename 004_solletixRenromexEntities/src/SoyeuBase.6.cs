@@ -1,6 +1,6 @@
 /*
  * Lets a container host the entity and be told when it is disposed, and renders the entity's data
- * as text. A host assigns Site, and subscribers attach to Disposed through the ja delegate field.
+ * as text. A host assigns Site, and subscribers attach to Disposed through the onDisposed delegate field.
  * Calling Dispose raises Disposed to those subscribers and then suppresses finalization. ToString
  * builds one multi-line string: the runtime type name first, then one "- Name: value" line per
  * field, with unset values shown as nothing after the colon.
@@ -11,8 +11,6 @@ using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
-using solletix.Renromex.Entities.Exceptions;
-using solletix.Renromex.Entities.Properties;
 
 namespace solletix.Renromex.Entities
 {
@@ -46,14 +44,14 @@ namespace solletix.Renromex.Entities
 		public event EventHandler Disposed
 		{
 			// Synchronized on an instance accessor locks on this object, so concurrent
-			// subscriptions cannot lose each other's handlers when the combined delegate in ja is
+			// subscriptions cannot lose each other's handlers when the combined delegate in onDisposed is
 			// rebuilt.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ja += value; }
+			add { onDisposed += value; }
 			// Uses the same instance lock as add. Removing a handler that was never added leaves
-			// ja unchanged, and removing the last one sets ja back to null.
+			// onDisposed unchanged, and removing the last one sets onDisposed back to null.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ja -= value; }
+			remove { onDisposed -= value; }
 		}
 
 		/// <summary>
@@ -82,7 +80,7 @@ namespace solletix.Renromex.Entities
 				// Copies the delegate into a local first. Delegates are immutable, so a handler
 				// removed on another thread after this copy cannot turn the tested reference null
 				// before the call.
-				EventHandler eh = ja;
+				EventHandler eh = onDisposed;
 				// A null copy means nobody is subscribed, so disposal finishes quietly without
 				// raising anything.
 				if (eh != null)

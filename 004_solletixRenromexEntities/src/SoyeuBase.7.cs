@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Security.Permissions;
-using solletix.Renromex.Entities.Properties;
-using solletix.Renromex.Entities.Resources;
-using solletix.Renromex.Security;
 using solletix.Renromex.Entities.Validation;
 
 

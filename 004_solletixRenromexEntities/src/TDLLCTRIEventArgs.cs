@@ -4,7 +4,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.Common;
-using solletix.Renromex.Entities.Exceptions;
 
 namespace solletix.Renromex.Entities
 {

@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Collections;
 using System.Collections.Generic;
-using solletix.Renromex.Entities.Exceptions;
 
 namespace solletix.Renromex.Entities
 {

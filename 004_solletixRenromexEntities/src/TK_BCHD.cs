@@ -10,7 +10,6 @@ using System.Globalization;
 
 using solletix.Renromex.Entities;
 using solletix.Renromex.Entities.Validation;
-using solletix.Renromex.Entities.Exceptions;
 
 #endregion
 

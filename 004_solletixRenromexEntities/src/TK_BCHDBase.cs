@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.Data.Common;
 using solletix.Renromex.Entities.Validation;
-using solletix.Renromex.Entities.Data;
 
 namespace solletix.Renromex.Entities
 {

@@ -27,14 +27,6 @@ using solletix.Renromex.Entities.Validation;
 
 namespace solletix.Renromex.Entities
 {
-	#region TRUONGEventHandler
-	
-	/// <summary>
-	/// A delegate for TRUONGEventHandler
-	/// </summary>
-	public delegate void TRUONGEventHandler(object sender, TRUONGEventArgs e);
-	
-	#endregion	
 
 
 	#region TRUONGBase Class

@@ -663,6 +663,9 @@ namespace solletix.Renromex.Entities
 		/// which Tag names explicitly.
 		/// </summary>
 		public BindableAttribute() {}
+		public BindableAttribute(bool bindable) {}
+		public BindableAttribute(bool bindable, System.ComponentModel.BindingDirection direction) {}
+		public BindableAttribute(System.ComponentModel.BindableSupport flags) {}
 	}
     /// <summary>
     /// Has no AttributeUsage, so it can be applied to any target once; Text returns the string

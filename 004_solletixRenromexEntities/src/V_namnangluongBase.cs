@@ -11,7 +11,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Globalization;
 using solletix.Renromex.Entities;
-using solletix.Renromex.Entities.Exceptions;
 
 namespace solletix.Renromex.Entities
 {

@@ -6,7 +6,6 @@ using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using solletix.Renromex.Entities;
-using solletix.Renromex.Entities.Exceptions;
 
 namespace solletix.Renromex.Entities.Validation
 {

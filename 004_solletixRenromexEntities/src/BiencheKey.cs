@@ -1,0 +1,16 @@
+/*
+ * Names the primary key of Bienche. The data layer names this type only (in a using alias of its
+ * provider, or as the key type of its provider base); it uses no member of it.
+ */
+using System;
+
+namespace solletix.Renromex.Entities
+{
+	/// <summary>
+	/// The primary key of <see cref="Bienche"/>.
+	/// </summary>
+	[Serializable]
+	public class BiencheKey
+	{
+	}
+}
