@@ -612,7 +612,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		{
 			// A null transaction manager is passed. The method is virtual, so a derived class may
 			// change this default.
-			RefreshEntity(null, entity);
+			RefreshEntity((TransactionManager)null, entity);
 		}
 
 		#endregion

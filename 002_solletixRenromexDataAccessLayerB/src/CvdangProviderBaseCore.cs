@@ -550,7 +550,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		public virtual void RefreshEntity(Cvdang entity)
 		{
 			// Refreshes with a null transaction manager.
-			RefreshEntity(null, entity);
+			RefreshEntity((TransactionManager)null, entity);
 		}
 		#endregion
 

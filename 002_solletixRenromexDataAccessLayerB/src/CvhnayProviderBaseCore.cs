@@ -626,7 +626,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		public virtual void RefreshEntity(Cvhnay entity)
 		{
 			// The refresh runs with a null transaction manager through the abstract overload.
-			RefreshEntity(null, entity);	
+			RefreshEntity((TransactionManager)null, entity);	
 		}
 
 		/// <summary>

@@ -551,7 +551,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entity">DON_VI object.</param>
 		public virtual void RefreshEntity(DON_VI entity)
 		{
-			RefreshEntity(null, entity);
+			RefreshEntity((TransactionManager)null, entity);
 		}
 		
 		/// <summary>

@@ -575,7 +575,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entity">The <see cref="Dacthu"/> object to refresh.</param>
 		public virtual void RefreshEntity(Dacthu entity)
 		{
-			RefreshEntity(null, entity);
+			RefreshEntity((TransactionManager)null, entity);
 		}
 		
 		/// <summary>

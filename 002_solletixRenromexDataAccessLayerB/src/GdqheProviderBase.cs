@@ -585,7 +585,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entity">The <see cref="Gdqhe"/> object to refresh.</param>
 		public virtual void RefreshEntity(Gdqhe entity)
 		{
-			RefreshEntity(null, entity);
+			RefreshEntity((TransactionManager)null, entity);
 		}
 		
 		/// <summary>

@@ -569,7 +569,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		public virtual void RefreshEntity(Htdtao entity)
 		{
 			// Refreshes with no transaction manager, through the abstract overload.
-			RefreshEntity(null, entity);
+			RefreshEntity((TransactionManager)null, entity);
 		}
 		#endregion
 

@@ -784,7 +784,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		public virtual void RefreshEntity(Nhiemvu entity)
 		{
 			// Refreshes without a transaction manager.
-			RefreshEntity(null, entity);
+			RefreshEntity((TransactionManager)null, entity);
 		}
 		
 		/// <summary>

@@ -797,7 +797,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		{
 			// Refreshes without a transaction manager. The concrete provider decides how the row
 			// is fetched.
-			RefreshEntity(null, entity);
+			RefreshEntity((TransactionManager)null, entity);
 		}
 		
 		/// <summary>

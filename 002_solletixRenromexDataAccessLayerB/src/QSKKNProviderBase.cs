@@ -4,7 +4,6 @@ using System.Data.Common;
 
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
-using solletix.Renromex.DataAccessLayer.SqlServer;
 
 namespace solletix.Renromex.DataAccessLayer.Bases
 {	

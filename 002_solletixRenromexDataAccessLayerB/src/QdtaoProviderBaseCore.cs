@@ -728,7 +728,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		public virtual void RefreshEntity(Qdtao entity)
         {
             // A null transaction manager is passed on to the abstract overload.
-            RefreshEntity(null, entity);
+            RefreshEntity((TransactionManager)null, entity);
         }
 			
 		/// <summary>

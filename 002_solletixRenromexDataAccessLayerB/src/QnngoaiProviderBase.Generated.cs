@@ -692,7 +692,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		{
 			// The provider reloads the entity's values from the database without a caller-owned
 			// transaction.
-			RefreshEntity(null, entity);
+			RefreshEntity((TransactionManager)null, entity);
 		}				
 		
 		/// <summary>

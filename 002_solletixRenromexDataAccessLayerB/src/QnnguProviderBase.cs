@@ -654,7 +654,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		public virtual void RefreshEntity(solletix.Renromex.Entities.Qnngu entity)
 		{
 			// The entity's key values must already be set for the provider to find its row.
-			RefreshEntity(null, entity);
+			RefreshEntity((TransactionManager)null, entity);
 		}
 
 		#region Fill Collection

@@ -630,7 +630,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         public virtual void RefreshEntity(Tdllctri entity)
 	    {
 	        // Passes null as the transaction manager.
-	        RefreshEntity(null, entity);
+	        RefreshEntity((TransactionManager)null, entity);
 	    }
 
         /// <summary>

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
-using solletix.Renromex.DataAccessLayer.SqlServer;
 
 namespace solletix.Renromex.DataAccessLayer.Bases
 {	

@@ -337,7 +337,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 						{
 							// The server has already cut the page, so Fill keeps every row it
 							// reads: offset 0, no length limit.
-							this.Fill(reader, rows, 0, int.MaxValue);
+							Fill(reader, rows, 0, int.MaxValue);
 						}
       				}
 					else

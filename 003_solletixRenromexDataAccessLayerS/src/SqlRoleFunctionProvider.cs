@@ -6,7 +6,6 @@ using System.ComponentModel;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.DataAccessLayer.SqlClient;
-using SqlClientEntityProviderBase=solletix.Renromex.DataAccessLayer.SqlClient.SqlClientEntityProviderBase;
 #endregion
 
 namespace solletix.Renromex.DataAccessLayer.SqlClient

@@ -9,7 +9,6 @@ using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.DataAccessLayer.Bases;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using SqlClientEntityProviderBase=solletix.Renromex.DataAccessLayer.SqlClient.SqlClientEntityProviderBase;
 #endregion
 
 namespace solletix.Renromex.DataAccessLayer.SqlClient

@@ -176,7 +176,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 						// The procedure already pages on the server, so every returned row is
 						// taken here (start 0, length Int32.MaxValue) rather than paging a second
 						// time.
-						FillCollection(reader, entities, 0, Int32.MaxValue);
+						Fill(reader, entities, 0, Int32.MaxValue);
 					}
 				}
 				else
