@@ -182,6 +182,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		
 
 		
+		public TList<Images> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// 	Gets rows from the datasource based on the WHERE clause.
 		/// </summary>

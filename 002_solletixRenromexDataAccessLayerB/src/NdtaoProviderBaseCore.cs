@@ -197,6 +197,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <returns>Returns a typed collection of Entities.Ndtao objects.</returns>
 		public abstract TList<Ndtao> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count);
 		
+		public TList<Ndtao> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// 	Gets all rows from the datasource with the given SQL filter. Operations are limited using the TOP operator Sample of SQL filter: "CustomerId = 'ALFKI' and ShipVia >5 or Discontinued = true".
 		/// </summary>

@@ -195,6 +195,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 
 		#region GetByPaged Methods
 
+		public TList<PHUONG_XA> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// Gets All PHUONG_XA objects.
 		/// </summary>

@@ -201,6 +201,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 			return GetAll(null, start, pageLength, out count);
 			}
 		
+		public TList<QSKKN> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// See <see cref="GetDataSQL(TransactionManager,string,string,int,int,out int)"/>
 		/// </summary>

@@ -183,6 +183,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 	
 		#region Custom Methods - GetDataSQL
 
+		public TList<Qbduong> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		///	Gets a row from the database specified by the supplied criteria/filtres.
 		/// </summary>

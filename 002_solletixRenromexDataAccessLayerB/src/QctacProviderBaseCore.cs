@@ -205,6 +205,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		
 		#region GetByQuery Methods
 				
+		public solletix.Renromex.Entities.TList<Qctac> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// 	Gets rows from the datasource based on the supplied <see cref="WhereClause"/> and <see cref="OrderBy"/> parameters.
 		/// </summary>

@@ -181,6 +181,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 
 		#region Get By Function - GetDataSQL
 
+		public TList<Qdanghoc> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// 	Gets rows from the datasource based on the WhereClause and OrderBy parameters passed.
 		/// </summary>

@@ -196,6 +196,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 
         #region GetDataSQL
 
+		public TList<Qdgcbcc> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
         /// <summary>
         /// 	<para>Lấy dữ liệu bằng câu lệnh SQL truyền vào</para>
         /// </summary>

@@ -217,6 +217,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		#region "Custom Methods"
 
 		
+			public solletix.Renromex.Entities.TList<Qdnngoai> GetDataSQL(string whereClause)
+			{
+				return GetDataSQL(whereClause, string.Empty);
+			}
+
 			/// <summary>
 			/// 	Gets rows from the datasource based on the <see cref="WhereClause"/> condition.
 			/// </summary>

@@ -186,6 +186,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         public abstract TList<Qdtao> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count);
         
 
+		public TList<Qdtao> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		///  Retrieves a page of rows from the derived table. 
 		/// </summary>

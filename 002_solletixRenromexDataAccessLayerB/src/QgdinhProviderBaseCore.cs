@@ -200,6 +200,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <returns>Returns a typed collection of <see cref="solletix.Renromex.Entities.Qgdinh"/> objects.</returns>
 		public abstract TList<Qgdinh> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count);
 				
+		public TList<Qgdinh> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// 	Gets rows from the datasource based on the WHERE clause.
 		/// </summary>

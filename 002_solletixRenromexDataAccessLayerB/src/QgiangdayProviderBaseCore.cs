@@ -264,6 +264,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 			return GetDataSQL(null, whereClause, orderBy, start, pageLength, out count);
 		}
 		
+		public TList<Qgiangday> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// 	Gets a collection of Qgiangday objects, using a Dynamic SQL Query
 		/// </summary>

@@ -201,6 +201,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 			return GetAll(null, start, pageLength, out count);
 		}
 		
+		public solletix.Renromex.Entities.TList<solletix.Renromex.Entities.Qhoach_dtao> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// 	Returns rows from the DataSource that meet the parameter conditions.
 		/// </summary>

@@ -202,6 +202,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <returns>Returns a typed collection of Qkluat objects.</returns>
 		public abstract TList<Qkluat> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count);
 		
+		public TList<Qkluat> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// 	Gets All records from the Qkluat table using the given WHERE clause, ORDER BY clause.
 		///     No paging is applied.

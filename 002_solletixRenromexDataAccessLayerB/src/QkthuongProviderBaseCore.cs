@@ -259,6 +259,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		#region GetByWhereClause Methods
 		
 		
+        public TList<Qkthuong> GetDataSQL(string whereClause)
+        {
+        	return GetDataSQL(whereClause, string.Empty);
+        }
+
 		/// <summary>
 		///	Gets rows from the datasource based on the WHERE clause.
 		/// </summary>

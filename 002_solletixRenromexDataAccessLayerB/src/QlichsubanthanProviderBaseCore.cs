@@ -107,6 +107,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 	
 		#region Paging Methods
 		#region GetDataSQL By Paging
+		public TList<Qlichsubanthan> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		///<summary>
 		/// Gets Qlichsubanthan rows using dynamic SQL
 		///</summary>

@@ -181,6 +181,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <returns>An instance of the TList&lt;Qllvt&gt; class.</returns>
 		public abstract TList<Qllvt> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count);
 
+        public TList<Qllvt> GetDataSQL(string whereClause)
+        {
+        	return GetDataSQL(whereClause, string.Empty);
+        }
+
         /// <summary>
         ///      Gets rows based on a set of parameter filters.
         /// </summary>

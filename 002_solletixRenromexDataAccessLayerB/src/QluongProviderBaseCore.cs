@@ -388,6 +388,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		#endregion
 		
 		#region GetBySQL
+		public TList<Qluong> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// 	Gets rows from the datasource based on raw SQL.
 		/// </summary>

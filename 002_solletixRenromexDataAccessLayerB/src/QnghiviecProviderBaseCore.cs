@@ -200,6 +200,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		#endregion
 		#region GetDataSQL
 
+		public TList<Qnghiviec> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		///<summary>
 		/// Gets All rows from the DataSource.
 		///</summary>

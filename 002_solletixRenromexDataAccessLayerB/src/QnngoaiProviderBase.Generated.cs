@@ -191,6 +191,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///<returns>Returns a typed collection of Qnngoai objects.</returns>
 		public abstract solletix.Renromex.Entities.TList<Qnngoai> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count);
 		
+		public solletix.Renromex.Entities.TList<Qnngoai> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		///<summary>
 		/// Gets rows from the datasource based on the specified WHERE clause.
 		///</summary>

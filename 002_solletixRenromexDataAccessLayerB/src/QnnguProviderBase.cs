@@ -265,6 +265,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 			return GetAll(null, start, pageLength, out count);
 		}
 				
+		public solletix.Renromex.Entities.TList<Qnngu> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// 	Gets rows from the DataSource based on the WHERE criteria and the ORDER BY criteria.
 		/// </summary>

@@ -386,6 +386,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		
 		#region GetDataSQL
 
+		public TList<Qthanhtra> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// Gets all rows from the datasource that match the WHERE clause.
 		/// </summary>

@@ -244,6 +244,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <returns>Returns a Collection of <see cref="Tdcmon"/> objects.</returns>
 		public abstract TList<Tdcmon> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count);
 
+		public TList<Tdcmon> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// Gets a page of rows as a list of EEntity objects.
 		///</summary>
