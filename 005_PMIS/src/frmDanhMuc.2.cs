@@ -11,8 +11,6 @@
 using System;
 using System.Windows.Forms;
 using solletix.Renromex.Entities;
-using solletix.Renromex.BusinessRules;
-using PMIS.Node;
 using System.Data.SqlClient;
 using PMIS.DanhMuc;
 

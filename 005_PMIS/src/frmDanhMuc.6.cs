@@ -18,7 +18,6 @@ using System.Runtime.Remoting.Messaging;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using solletix.Renromex.Entities;
-using Microsoft.Office.Interop.Excel;
 using solletix.Renromex.DataAccessLayer;
 
 #endregion
@@ -76,20 +75,20 @@ namespace PMIS
                             // PCCVU has no name column. It shows its code, three drop-downs
                             // holding keys into other lists, and a coefficient, so col_name is
                             // never added in this case.
-                            col_id.DataPropertyName = PccvuColumn.MaPccvu.ToString();
+                            col_id.DataPropertyName = PccvuColumn.Ma_pc.ToString();
 
                             // Cấp trường
                             TList<CAP_TRUONG> CAP_TRUONG = DataRepository.CAP_TRUONGProvider.GetAll();
                             // The CAP_TRUONG lookup list is fetched from its provider on every
-                            // call. The drop-down writes and reads the row's MaCaptruong value and
-                            // shows the TenCaptruong of the item whose MaCaptruong matches. If a
+                            // call. The drop-down writes and reads the row's Ma_captruong value and
+                            // shows the Ten_captruong of the item whose Ma_captruong matches. If a
                             // row holds a key that is not in the lookup list, the grid raises its
                             // DataError event when it paints that cell.
                             DataGridViewComboBoxColumn col_Cap_Truong = new DataGridViewComboBoxColumn();
                             col_Cap_Truong.DataSource = CAP_TRUONG;
-                            col_Cap_Truong.DataPropertyName = PccvuColumn.MaCaptruong.ToString();
-                            col_Cap_Truong.DisplayMember = CAP_TRUONGColumn.TenCaptruong.ToString();
-                            col_Cap_Truong.ValueMember = CAP_TRUONGColumn.MaCaptruong.ToString();
+                            col_Cap_Truong.DataPropertyName = PccvuColumn.Ma_captruong.ToString();
+                            col_Cap_Truong.DisplayMember = CAP_TRUONGColumn.Ten_captruong.ToString();
+                            col_Cap_Truong.ValueMember = CAP_TRUONGColumn.Ma_captruong.ToString();
                             // DisplayStyle Nothing hides the drop-down arrow, so the cell looks
                             // like plain text until it is edited. Every combo column in this
                             // method uses the same setting, so lookups all read as ordinary text
@@ -100,13 +99,13 @@ namespace PMIS
                             // Hạng trường
                             TList<HANG> HANG = DataRepository.HANGProvider.GetAll();
                             // Same pattern as the column above. The full HANG list supplies the
-                            // choices, the row's MaHang is the stored key and TenHang is the text
+                            // choices, the row's Ma_hang is the stored key and Ten_hang is the text
                             // shown for it.
                             DataGridViewComboBoxColumn col_HANG = new DataGridViewComboBoxColumn();
                             col_HANG.DataSource = HANG;
-                            col_HANG.DataPropertyName = PccvuColumn.MaHang.ToString();
-                            col_HANG.DisplayMember = HANGColumn.TenHang.ToString();
-                            col_HANG.ValueMember = HANGColumn.MaHang.ToString();
+                            col_HANG.DataPropertyName = PccvuColumn.Ma_hang.ToString();
+                            col_HANG.DisplayMember = HANGColumn.Ten_hang.ToString();
+                            col_HANG.ValueMember = HANGColumn.Ma_hang.ToString();
                             col_HANG.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_HANG.HeaderText = "Hạng trường";
 
@@ -114,18 +113,18 @@ namespace PMIS
                             TList<Cvcquyen> Cvcquyen = DataRepository.CvcquyenProvider.GetAll();
                             // Choices come from the full Cvcquyen list, the same records the
                             // CVCQUYEN case below shows as a list of its own. The row's MaCvu
-                            // selects the item whose TenCvu is displayed.
+                            // selects the item whose T_cvcquyen is displayed.
                             DataGridViewComboBoxColumn col_Cvcquyen = new DataGridViewComboBoxColumn();
                             col_Cvcquyen.DataSource = Cvcquyen;
-                            col_Cvcquyen.DataPropertyName = PccvuColumn.MaCvu.ToString();
-                            col_Cvcquyen.DisplayMember = CvcquyenColumn.TenCvu.ToString();
-                            col_Cvcquyen.ValueMember = CvcquyenColumn.MaCvu.ToString();
+                            col_Cvcquyen.DataPropertyName = PccvuColumn.Macvcquyen.ToString();
+                            col_Cvcquyen.DisplayMember = CvcquyenColumn.T_cvcquyen.ToString();
+                            col_Cvcquyen.ValueMember = CvcquyenColumn.Macvcquyen.ToString();
                             col_Cvcquyen.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_Cvcquyen.HeaderText = "Chức vụ";
 
                             // Hệ số
                             DataGridViewTextBoxColumn col_He_So = new DataGridViewTextBoxColumn();
-                            col_He_So.DataPropertyName = PccvuColumn.HeSo.ToString();
+                            col_He_So.DataPropertyName = PccvuColumn.Hspccvu.ToString();
                             col_He_So.HeaderText = "Hệ số phụ cấp";
 
                             // The order of the AddRange arguments is the left-to-right order the
@@ -152,8 +151,8 @@ namespace PMIS
                             // A two-column list holding only a code and a name. Most of the cases
                             // below have this same shape and differ only in the entity columns and
                             // the name caption.
-                            col_id.DataPropertyName = CvknhiemColumn.MaCvku.ToString();
-                            col_name.DataPropertyName = CvknhiemColumn.Tenculv.ToString();
+                            col_id.DataPropertyName = CvknhiemColumn.Macvknhiem.ToString();
+                            col_name.DataPropertyName = CvknhiemColumn.T_cvknhiem.ToString();
                             col_name.HeaderText = "Tên chức vụ kiêm nhiệm";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -168,8 +167,8 @@ namespace PMIS
                             // assigned at the end of the case.
                             t_NAM = DataRepository.NAMProvider.GetAll();
                             col_id.HeaderText = "Mã";
-                            col_id.DataPropertyName = NAMColumn.MaNam.ToString();
-                            col_name.DataPropertyName = NAMColumn.Ten.ToString();
+                            col_id.DataPropertyName = NAMColumn.Ma_nam.ToString();
+                            col_name.DataPropertyName = NAMColumn.Ten_nam.ToString();
                             col_name.HeaderText = "Tên năm";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -179,25 +178,25 @@ namespace PMIS
                     case "CHUCDANH":
                         {
                             // Besides code and name, position titles get a drop-down that links
-                            // each one, through MaNhomcvcd, to a group in the Nhom_chucdanh list.
+                            // each one, through Manhomchucdanh, to a group in the Nhom_chucdanh list.
                             // That group list is edited in the NHOM_CHUCDANH case.
                             t_chucdanh = DataRepository.ChucdanhProvider.GetAll();
-                            col_id.DataPropertyName = ChucdanhColumn.MaCvcdanh.ToString();
-                            col_name.DataPropertyName = ChucdanhColumn.TenCvcdanh.ToString();
+                            col_id.DataPropertyName = ChucdanhColumn.Ma_chucdanh.ToString();
+                            col_name.DataPropertyName = ChucdanhColumn.T_chucdanh.ToString();
                             col_name.HeaderText = "Tên chức danh";
                             TList<Nhom_chucdanh> NHOM_CHUCDANH = DataRepository.Nhom_chucdanhProvider.GetAll();
                             // The group list is fetched fresh on this call. The combo shows
-                            // TenNhom for the item whose MaNhom equals the row's MaNhomcvcd.
+                            // T_nhom_chucdanh for the item whose Manhom_chucdanh equals the row's Manhomchucdanh.
                             DataGridViewComboBoxColumn col_infor = new DataGridViewComboBoxColumn();
                             col_infor.DataSource = NHOM_CHUCDANH;
-                            col_infor.DataPropertyName = ChucdanhColumn.MaNhomcvcd.ToString();
-                            col_infor.DisplayMember = Nhom_chucdanhColumn.TenNhom.ToString();
+                            col_infor.DataPropertyName = ChucdanhColumn.Manhomchucdanh.ToString();
+                            col_infor.DisplayMember = Nhom_chucdanhColumn.T_nhom_chucdanh.ToString();
                             col_infor.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-                            col_infor.ValueMember = Nhom_chucdanhColumn.MaNhom.ToString();
+                            col_infor.ValueMember = Nhom_chucdanhColumn.Manhom_chucdanh.ToString();
                             col_infor.HeaderText = "Nhóm chức danh";
                             // The display order is code, title name, then group. Because the group
                             // column is a combo, picking a different group while editing writes
-                            // that group's MaNhom back into the bound row.
+                            // that group's Manhom_chucdanh back into the bound row.
                             grdDanhMuc.Columns.AddRange(col_id, col_name, col_infor);
                             grdDanhMuc.AutoGenerateColumns = false;
                             grdDanhMuc.DataSource = t_chucdanh;
@@ -210,13 +209,13 @@ namespace PMIS
                             // (-99) into text, so the filter reads "ma_caphoc > -99" and the rows
                             // are requested in ma_caphoc order.
                             t_caphoc = DataRepository.CAP_HOCProvider.GetDataSQL("ma_caphoc > " + (-99), "ma_caphoc");
-                            col_id.DataPropertyName = CAP_HOCColumn.MaCaphoc.ToString();
-                            col_name.DataPropertyName = CAP_HOCColumn.TenCaphoc.ToString();
+                            col_id.DataPropertyName = CAP_HOCColumn.Ma_caphoc.ToString();
+                            col_name.DataPropertyName = CAP_HOCColumn.Ten_caphoc.ToString();
                             col_name.HeaderText = "Tên cấp học";
-                            // The short-name column is bound to TenVietTat and keeps its
+                            // The short-name column is bound to Ten_vt and keeps its
                             // cell-sized width, so the wide name column sits between two narrow
                             // ones.
-                            col_abbreviated_name.DataPropertyName = CAP_HOCColumn.TenVietTat.ToString();
+                            col_abbreviated_name.DataPropertyName = CAP_HOCColumn.Ten_vt.ToString();
                             col_abbreviated_name.HeaderText = "Tên viết tắt";
                             grdDanhMuc.Columns.AddRange(col_id, col_name, col_abbreviated_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -228,10 +227,10 @@ namespace PMIS
                             // Same three columns as CAP_HOC (code, name and short name), but the
                             // records come from GetAll with no filter or sort text.
                             t_CAP_GD = DataRepository.CAP_GDProvider.GetAll();
-                            col_id.DataPropertyName = CAP_GDColumn.MaCapgd.ToString();
-                            col_name.DataPropertyName = CAP_GDColumn.TenCapgd.ToString();
+                            col_id.DataPropertyName = CAP_GDColumn.Ma_capgd.ToString();
+                            col_name.DataPropertyName = CAP_GDColumn.Ten_capgd.ToString();
                             col_name.HeaderText = "Tên cấp giáo dục";
-                            col_abbreviated_name.DataPropertyName = CAP_GDColumn.TenVietTat.ToString();
+                            col_abbreviated_name.DataPropertyName = CAP_GDColumn.Ten_vt.ToString();
                             col_abbreviated_name.HeaderText = "Tên viết tắt";
                             grdDanhMuc.Columns.AddRange(col_id, col_name, col_abbreviated_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -241,12 +240,12 @@ namespace PMIS
                     case "QUOC_GIA":
                         {
                             // Countries use the same three-column layout, bound to Ma, Ten and
-                            // TenVietTat of the QUOC_GIA entity.
+                            // Ten_vt of the QUOC_GIA entity.
                             t_QUOC_GIA = DataRepository.QUOC_GIAProvider.GetAll();
-                            col_id.DataPropertyName = QUOC_GIAColumn.Ma.ToString();
-                            col_name.DataPropertyName = QUOC_GIAColumn.Ten.ToString();
+                            col_id.DataPropertyName = QUOC_GIAColumn.Ma_qg.ToString();
+                            col_name.DataPropertyName = QUOC_GIAColumn.Ten_qg.ToString();
                             col_name.HeaderText = "Tên Quốc gia";
-                            col_abbreviated_name.DataPropertyName = QUOC_GIAColumn.TenVietTat.ToString();
+                            col_abbreviated_name.DataPropertyName = QUOC_GIAColumn.Ten_vt.ToString();
                             col_abbreviated_name.HeaderText = "Tên viết tắt";
                             grdDanhMuc.Columns.AddRange(col_id, col_name, col_abbreviated_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -259,21 +258,21 @@ namespace PMIS
                             // variable from the CAP_TRUONG local that the PCCVU case uses as its
                             // lookup list.
                             T_CAP_TRUONG = DataRepository.CAP_TRUONGProvider.GetAll();
-                            col_id.DataPropertyName = CAP_TRUONGColumn.MaCaptruong.ToString();
-                            col_name.DataPropertyName = CAP_TRUONGColumn.TenCaptruong.ToString();
+                            col_id.DataPropertyName = CAP_TRUONGColumn.Ma_captruong.ToString();
+                            col_name.DataPropertyName = CAP_TRUONGColumn.Ten_captruong.ToString();
                             col_name.HeaderText = "Tên cấp trường";
-                            col_abbreviated_name.DataPropertyName = CAP_TRUONGColumn.TenVietTat.ToString();
+                            col_abbreviated_name.DataPropertyName = CAP_TRUONGColumn.Ten_vt.ToString();
                             col_abbreviated_name.HeaderText = "Tên viết tắt";
                             // An extra drop-down shows the education level of each school level.
-                            // Its choices are the full CAP_GD list, the row's MaCapgd is the bound
-                            // value and TenCapgd is the text shown.
+                            // Its choices are the full CAP_GD list, the row's Ma_capgd is the bound
+                            // value and Ten_capgd is the text shown.
                             TList<CAP_GD> CAP_GD = DataRepository.CAP_GDProvider.GetAll();
                             DataGridViewComboBoxColumn col_cap_gd = new DataGridViewComboBoxColumn();
                             col_cap_gd.DataSource = CAP_GD;
-                            col_cap_gd.DataPropertyName = CAP_TRUONGColumn.MaCapgd.ToString();
-                            col_cap_gd.DisplayMember = CAP_GDColumn.TenCapgd.ToString();
+                            col_cap_gd.DataPropertyName = CAP_TRUONGColumn.Ma_capgd.ToString();
+                            col_cap_gd.DisplayMember = CAP_GDColumn.Ten_capgd.ToString();
                             col_cap_gd.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-                            col_cap_gd.ValueMember = CAP_TRUONGColumn.MaCapgd.ToString();
+                            col_cap_gd.ValueMember = CAP_TRUONGColumn.Ma_capgd.ToString();
                             col_cap_gd.HeaderText = "Cấp giáo dục";
                             // Four columns in display order: code, name, short name, then the
                             // education-level drop-down.
@@ -284,11 +283,11 @@ namespace PMIS
                         break;
                     case "CAP_QLY":
                         {
-                            // A plain code and name list for management levels, bound to Macapql
-                            // and Tencapql.
+                            // A plain code and name list for management levels, bound to Ma_capqly
+                            // and Ten_capqly.
                             t_CapQLy = DataRepository.CAP_QLYProvider.GetAll();
-                            col_id.DataPropertyName = CAP_QLYColumn.Macapql.ToString();
-                            col_name.DataPropertyName = CAP_QLYColumn.Tencapql.ToString();
+                            col_id.DataPropertyName = CAP_QLYColumn.Ma_capqly.ToString();
+                            col_name.DataPropertyName = CAP_QLYColumn.Ten_capqly.ToString();
                             col_name.HeaderText = "Tên cấp quản lý";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -300,8 +299,8 @@ namespace PMIS
                             // These TT_DANTOC records are the same kind of list that the DANTOC
                             // case below loads to feed one of its combo columns.
                             t_ttdantoc = DataRepository.TT_DANTOCProvider.GetAll();
-                            col_id.DataPropertyName = TT_DANTOCColumn.MaTTdantoc.ToString();
-                            col_name.DataPropertyName = TT_DANTOCColumn.TenTTdantoc.ToString();
+                            col_id.DataPropertyName = TT_DANTOCColumn.Ma_ttdtoc.ToString();
+                            col_name.DataPropertyName = TT_DANTOCColumn.Ten_ttdtoc.ToString();
                             col_name.HeaderText = "Tên trạng thái dân tộc";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -310,10 +309,10 @@ namespace PMIS
                         break;
                     case "GIOITINH":
                         {
-                            // A code and name list bound to Magt and Tengt.
+                            // A code and name list bound to Ma_gioitinh and Ten_gioitinh.
                             t_gioitinh = DataRepository.GIOITINHProvider.GetAll();
-                            col_id.DataPropertyName = GIOITINHColumn.Magt.ToString();
-                            col_name.DataPropertyName = GIOITINHColumn.Tengt.ToString();
+                            col_id.DataPropertyName = GIOITINHColumn.Ma_gioitinh.ToString();
+                            col_name.DataPropertyName = GIOITINHColumn.Ten_gioitinh.ToString();
                             col_name.HeaderText = "Tên giới tính";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -325,8 +324,8 @@ namespace PMIS
                             // HANG records shown on their own. The same provider also feeds the
                             // rank drop-down in the PCCVU case.
                             t_hang = DataRepository.HANGProvider.GetAll();
-                            col_id.DataPropertyName = HANGColumn.MaHang.ToString();
-                            col_name.DataPropertyName = HANGColumn.TenHang.ToString();
+                            col_id.DataPropertyName = HANGColumn.Ma_hang.ToString();
+                            col_name.DataPropertyName = HANGColumn.Ten_hang.ToString();
                             col_name.HeaderText = "Tên hạng trường";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -338,8 +337,8 @@ namespace PMIS
                             // LOAI_BCHD shown on its own. The LCBO case below loads the same list
                             // as the choices for its drop-down.
                             t_LOAI_BCHD = DataRepository.LOAI_BCHDProvider.GetAll();
-                            col_id.DataPropertyName = LOAI_BCHDColumn.MaLBCHD.ToString();
-                            col_name.DataPropertyName = LOAI_BCHDColumn.TenLBCHD.ToString();
+                            col_id.DataPropertyName = LOAI_BCHDColumn.Ma_loaibchd.ToString();
+                            col_name.DataPropertyName = LOAI_BCHDColumn.Ten_loaibchd.ToString();
                             col_name.HeaderText = "Tên loại biên chế HĐ";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -353,8 +352,8 @@ namespace PMIS
                             // filters this table differently when it loads it as drop-down
                             // choices.
                             t_LOAI_CBQL = DataRepository.LOAI_CBQLProvider.GetDataSQL("ma_loai_cbql > " + (-99), "ma_loai_cbql");
-                            col_id.DataPropertyName = LOAI_CBQLColumn.MaLoaiCbql.ToString();
-                            col_name.DataPropertyName = LOAI_CBQLColumn.LoaiCbql.ToString();
+                            col_id.DataPropertyName = LOAI_CBQLColumn.Ma_loai_cbql.ToString();
+                            col_name.DataPropertyName = LOAI_CBQLColumn.Ten_loai_cbql.ToString();
                             col_name.HeaderText = "Tên loại cán bộ quản lý";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -363,10 +362,10 @@ namespace PMIS
                         break;
                     case "LOAI_NHO":
                         {
-                            // A code and name list bound to MaLoaiNho and TenLoaiNho.
+                            // A code and name list bound to Ma_loainho and Ten_loainho.
                             t_LOAI_NHO = DataRepository.LOAI_NHOProvider.GetAll();
-                            col_id.DataPropertyName = LOAI_NHOColumn.MaLoaiNho.ToString();
-                            col_name.DataPropertyName = LOAI_NHOColumn.TenLoaiNho.ToString();
+                            col_id.DataPropertyName = LOAI_NHOColumn.Ma_loainho.ToString();
+                            col_name.DataPropertyName = LOAI_NHOColumn.Ten_loainho.ToString();
                             col_name.HeaderText = "Tên loại nhô";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -376,12 +375,12 @@ namespace PMIS
                     case "LOAI_DACBIET":
                         {
                             // Another list that has a short-name field, so the shared short-name
-                            // column is bound to TenVietTat and added third.
+                            // column is bound to Ten_vt and added third.
                             t_LOAI_DACBIET = DataRepository.LOAI_DACBIETProvider.GetAll();
-                            col_id.DataPropertyName = LOAI_DACBIETColumn.MaLdac.ToString();
-                            col_name.DataPropertyName = LOAI_DACBIETColumn.TenLoai.ToString();
+                            col_id.DataPropertyName = LOAI_DACBIETColumn.Ma_ldacbiet.ToString();
+                            col_name.DataPropertyName = LOAI_DACBIETColumn.Ten_ldacbiet.ToString();
                             col_name.HeaderText = "Tên loại đặc biệt";
-                            col_abbreviated_name.DataPropertyName = LOAI_DACBIETColumn.TenVietTat.ToString();
+                            col_abbreviated_name.DataPropertyName = LOAI_DACBIETColumn.Ten_vt.ToString();
                             col_abbreviated_name.HeaderText = "Tên viết tắt";
                             grdDanhMuc.Columns.AddRange(col_id, col_name, col_abbreviated_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -393,14 +392,14 @@ namespace PMIS
                             // The code column here is bound to the Matruong property of the
                             // LOAI_HINH entity.
                             t_LOAI_HINH = DataRepository.LOAI_HINHProvider.GetAll();
-                            col_id.DataPropertyName = LOAI_HINHColumn.Matruong.ToString();
+                            col_id.DataPropertyName = LOAI_HINHColumn.Ma_lhinh.ToString();
                             // This case builds its own short-name column instead of reusing
                             // col_abbreviated_name. That column keeps the default sizing rather
                             // than fitting its cells, and it is added after the name.
                             DataGridViewTextBoxColumn col_viettat = new DataGridViewTextBoxColumn();
-                            col_viettat.DataPropertyName = LOAI_HINHColumn.LhinhViettat.ToString();
+                            col_viettat.DataPropertyName = LOAI_HINHColumn.Ten_vt.ToString();
                             col_viettat.HeaderText = "Tên viết tắt";
-                            col_name.DataPropertyName = LOAI_HINHColumn.LhinhTen.ToString();
+                            col_name.DataPropertyName = LOAI_HINHColumn.Ten_lhinh.ToString();
                             col_name.HeaderText = "Tên loại hình";
                             grdDanhMuc.Columns.AddRange(col_id, col_name, col_viettat);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -412,8 +411,8 @@ namespace PMIS
                             // Same filter form again. The text becomes "ma_loainsu > -99" and the
                             // rows are ordered by ma_loainsu.
                             t_LOAI_NHANSU = DataRepository.LOAI_NHANSUProvider.GetDataSQL("ma_loainsu > " + (-99), "ma_loainsu");
-                            col_id.DataPropertyName = LOAI_NHANSUColumn.MaLoaiNhanSu.ToString();
-                            col_name.DataPropertyName = LOAI_NHANSUColumn.TenLoaiNhanSu.ToString();
+                            col_id.DataPropertyName = LOAI_NHANSUColumn.Ma_loainsu.ToString();
+                            col_name.DataPropertyName = LOAI_NHANSUColumn.Ten_loainsu.ToString();
                             col_name.HeaderText = "Tên loại nhân sự";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -426,29 +425,29 @@ namespace PMIS
                             // Each is fed by its own list fetched on this call, so opening this
                             // list makes three provider reads.
                             T_MON_HOC = DataRepository.MON_HOCProvider.GetAll();
-                            col_id.DataPropertyName = MON_HOCColumn.MaMonhoc.ToString();
-                            col_name.DataPropertyName = MON_HOCColumn.TenMonhoc.ToString();
+                            col_id.DataPropertyName = MON_HOCColumn.Ma_mhoc.ToString();
+                            col_name.DataPropertyName = MON_HOCColumn.Ten_mhoc.ToString();
                             col_name.HeaderText = "Tên môn học";
                             // This CAP_HOC lookup is loaded with GetAll, so it is not limited by
                             // the filter the CAP_HOC case above applies when it shows that table.
                             TList<CAP_HOC> CAP_HOC = DataRepository.CAP_HOCProvider.GetAll();
                             DataGridViewComboBoxColumn col_cap_hoc = new DataGridViewComboBoxColumn();
                             col_cap_hoc.DataSource = CAP_HOC;
-                            col_cap_hoc.DataPropertyName = MON_HOCColumn.MaCap.ToString();
-                            col_cap_hoc.DisplayMember = CAP_HOCColumn.TenCaphoc.ToString();
+                            col_cap_hoc.DataPropertyName = MON_HOCColumn.Ma_caphoc.ToString();
+                            col_cap_hoc.DisplayMember = CAP_HOCColumn.Ten_caphoc.ToString();
                             col_cap_hoc.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-                            col_cap_hoc.ValueMember = CAP_HOCColumn.MaCaphoc.ToString();
+                            col_cap_hoc.ValueMember = CAP_HOCColumn.Ma_caphoc.ToString();
                             col_cap_hoc.HeaderText = "Cấp học";
                             // The full LOAI_DANHGIA list, the same records the LOAI_DANHGIA case
-                            // shows, supplies the choices. The combo displays TenLoaiDanhgia and
-                            // matches on MaLoaiDanhgia.
+                            // shows, supplies the choices. The combo displays Ten_loai_dg and
+                            // matches on Ma_loai_dg.
                             TList<LOAI_DANHGIA> LOAI_DANHGIA = DataRepository.LOAI_DANHGIAProvider.GetAll();
                             DataGridViewComboBoxColumn col_loai_danh_gia = new DataGridViewComboBoxColumn();
                             col_loai_danh_gia.DataSource = LOAI_DANHGIA;
-                            col_loai_danh_gia.DataPropertyName = LOAI_DANHGIAColumn.MaLoaiDanhgia.ToString();
-                            col_loai_danh_gia.DisplayMember = LOAI_DANHGIAColumn.TenLoaiDanhgia.ToString();
+                            col_loai_danh_gia.DataPropertyName = LOAI_DANHGIAColumn.Ma_loai_dg.ToString();
+                            col_loai_danh_gia.DisplayMember = LOAI_DANHGIAColumn.Ten_loai_dg.ToString();
                             col_loai_danh_gia.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-                            col_loai_danh_gia.ValueMember = LOAI_DANHGIAColumn.MaLoaiDanhgia.ToString();
+                            col_loai_danh_gia.ValueMember = LOAI_DANHGIAColumn.Ma_loai_dg.ToString();
                             col_loai_danh_gia.HeaderText = "Loại đánh giá";
                             // The display order is code, subject name, level, then evaluation
                             // type.
@@ -460,10 +459,10 @@ namespace PMIS
                     case "NGCCHUC":
                         {
                             // Ranks get two drop-downs: the group type from LoaiCVCHUC through
-                            // MaLoaiCVCHUC, and the field from LVUCNGCCHUC through MaLVUC.
+                            // MaloaiCVCHUC, and the field from LVUCNGCCHUC through Malvucngcchuc.
                             T_Ngcchuc = DataRepository.NgcchucProvider.GetAll();
-                            col_id.DataPropertyName = NgcchucColumn.MaNgcchuc.ToString();
-                            col_name.DataPropertyName = NgcchucColumn.TenNgcchuc.ToString();
+                            col_id.DataPropertyName = NgcchucColumn.Mangcchuc.ToString();
+                            col_name.DataPropertyName = NgcchucColumn.T_ngcchuc.ToString();
                             col_name.HeaderText = "Tên ngạch công chức";
 
                             TList<LoaiCVCHUC> LoaiCVCHUC = DataRepository.LoaiCVCHUCProvider.GetAll();
@@ -473,20 +472,20 @@ namespace PMIS
                             // the result.
                             col_loaicvchuc.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_loaicvchuc.DataSource = LoaiCVCHUC;
-                            col_loaicvchuc.DataPropertyName = NgcchucColumn.MaLoaiCVCHUC.ToString();
-                            col_loaicvchuc.DisplayMember = LoaiCVCHUCColumn.TenLoaiCVCHUC.ToString();
-                            col_loaicvchuc.ValueMember = LoaiCVCHUCColumn.MaLoaiCVCHUC.ToString();
+                            col_loaicvchuc.DataPropertyName = NgcchucColumn.MaloaiCVCHUC.ToString();
+                            col_loaicvchuc.DisplayMember = LoaiCVCHUCColumn.T_loaiCVCHUC.ToString();
+                            col_loaicvchuc.ValueMember = LoaiCVCHUCColumn.MaloaiCVCHUC.ToString();
                             col_loaicvchuc.HeaderText = "Loại nhóm ngạch";
                             // The LVUCNGCCHUC choices are the same records the LVUCNGCCHUC case
-                            // shows on its own. They are matched on MaLVUCNGCCHUC and displayed as
-                            // TenLVUCNGCCHUC.
+                            // shows on its own. They are matched on Malvucngcchuc and displayed as
+                            // T_lvucngcchuc.
                             TList<LVUCNGCCHUC> LVUCNGCCHUC = DataRepository.LVUCNGCCHUCProvider.GetAll();
                             DataGridViewComboBoxColumn col_lvucngcchuc = new DataGridViewComboBoxColumn();
                             col_lvucngcchuc.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_lvucngcchuc.DataSource = LVUCNGCCHUC;
-                            col_lvucngcchuc.DataPropertyName = NgcchucColumn.MaLVUC.ToString();
-                            col_lvucngcchuc.DisplayMember = LVUCNGCCHUCColumn.TenLVUCNGCCHUC.ToString();
-                            col_lvucngcchuc.ValueMember = LVUCNGCCHUCColumn.MaLVUCNGCCHUC.ToString();
+                            col_lvucngcchuc.DataPropertyName = NgcchucColumn.Malvucngcchuc.ToString();
+                            col_lvucngcchuc.DisplayMember = LVUCNGCCHUCColumn.T_lvucngcchuc.ToString();
+                            col_lvucngcchuc.ValueMember = LVUCNGCCHUCColumn.Malvucngcchuc.ToString();
                             col_lvucngcchuc.HeaderText = "Lĩnh vực ngạch công chức";
 
                             // The display order is code, rank name, group type, then field.
@@ -498,18 +497,18 @@ namespace PMIS
                     case "TD_DAOTAO":
                         {
                             // Training levels are linked to an education level through MaCap, with
-                            // the full CAP_GD list as the choices and TenCapgd as the text shown.
+                            // the full CAP_GD list as the choices and Ten_capgd as the text shown.
                             t_TD_DAOTAO = DataRepository.TD_DAOTAOProvider.GetAll();
-                            col_id.DataPropertyName = TD_DAOTAOColumn.MaTrinhDo.ToString();
-                            col_name.DataPropertyName = TD_DAOTAOColumn.TenTrinhDo.ToString();
+                            col_id.DataPropertyName = TD_DAOTAOColumn.Ma_tddaotao.ToString();
+                            col_name.DataPropertyName = TD_DAOTAOColumn.Ten_tddaotao.ToString();
                             col_name.HeaderText = "Tên trình độ đào tạo";
                             TList<CAP_GD> CAP_GD = DataRepository.CAP_GDProvider.GetAll();
                             DataGridViewComboBoxColumn col_capgd = new DataGridViewComboBoxColumn();
                             col_capgd.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_capgd.DataSource = CAP_GD;
-                            col_capgd.DataPropertyName = TD_DAOTAOColumn.MaCap.ToString();
-                            col_capgd.DisplayMember = CAP_GDColumn.TenCapgd.ToString();
-                            col_capgd.ValueMember = CAP_GDColumn.MaCapgd.ToString();
+                            col_capgd.DataPropertyName = TD_DAOTAOColumn.Ma_capgd.ToString();
+                            col_capgd.DisplayMember = CAP_GDColumn.Ten_capgd.ToString();
+                            col_capgd.ValueMember = CAP_GDColumn.Ma_capgd.ToString();
                             col_capgd.HeaderText = "Cấp giáo dục";
                             grdDanhMuc.Columns.AddRange(col_id, col_name, col_capgd);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -518,22 +517,22 @@ namespace PMIS
                         break;
                     case "LOAICVCHUC":
                         {
-                            // Loaded with GetDataSQL, with the name field TenLoaiCVCHUC passed as
+                            // Loaded with GetDataSQL, with the name field T_loaiCVCHUC passed as
                             // the sort column, so the list is requested in name order rather than
                             // in code order.
-                            t_LOAICVCHUC = DataRepository.LoaiCVCHUCProvider.GetDataSQL(String.Empty, LoaiCVCHUCColumn.TenLoaiCVCHUC.ToString());
-                            col_id.DataPropertyName = LoaiCVCHUCColumn.MaLoaiCVCHUC.ToString();
-                            col_name.DataPropertyName = LoaiCVCHUCColumn.TenLoaiCVCHUC.ToString();
+                            t_LOAICVCHUC = DataRepository.LoaiCVCHUCProvider.GetDataSQL(String.Empty, LoaiCVCHUCColumn.T_loaiCVCHUC.ToString());
+                            col_id.DataPropertyName = LoaiCVCHUCColumn.MaloaiCVCHUC.ToString();
+                            col_name.DataPropertyName = LoaiCVCHUCColumn.T_loaiCVCHUC.ToString();
                             col_name.HeaderText = "Tên viên chức - công chức";
 
-                            // Three extra text columns show the BangLuong, ThoigianToithieu and
+                            // Three extra text columns show the Bangluong, Thoigiantoithieu and
                             // Thoigianthuviec fields. No format is set on them, so their values
                             // appear in their default text form.
                             DataGridViewTextBoxColumn col_heso = new DataGridViewTextBoxColumn();
-                            col_heso.DataPropertyName = LoaiCVCHUCColumn.BangLuong.ToString();
+                            col_heso.DataPropertyName = LoaiCVCHUCColumn.Bangluong.ToString();
                             col_heso.HeaderText = "Bảng lương";
                             DataGridViewTextBoxColumn col_thoigian = new DataGridViewTextBoxColumn();
-                            col_thoigian.DataPropertyName = LoaiCVCHUCColumn.ThoigianToithieu.ToString();
+                            col_thoigian.DataPropertyName = LoaiCVCHUCColumn.Thoigiantoithieu.ToString();
                             col_thoigian.HeaderText = "Thời gian tối thiểu";
                             DataGridViewTextBoxColumn col_thoigianthuviec = new DataGridViewTextBoxColumn();
                             col_thoigianthuviec.DataPropertyName = LoaiCVCHUCColumn.Thoigianthuviec.ToString();
@@ -550,8 +549,8 @@ namespace PMIS
                             // The field list shown on its own. The NGCCHUC case loads the same
                             // provider's records as the choices for its field drop-down.
                             t_LVUCNGCCHUC = DataRepository.LVUCNGCCHUCProvider.GetAll();
-                            col_id.DataPropertyName = LVUCNGCCHUCColumn.MaLVUCNGCCHUC.ToString();
-                            col_name.DataPropertyName = LVUCNGCCHUCColumn.TenLVUCNGCCHUC.ToString();
+                            col_id.DataPropertyName = LVUCNGCCHUCColumn.Malvucngcchuc.ToString();
+                            col_name.DataPropertyName = LVUCNGCCHUCColumn.T_lvucngcchuc.ToString();
                             col_name.HeaderText = "Tên lĩnh vực ngạch công chức";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -563,8 +562,8 @@ namespace PMIS
                             // Title groups shown on their own. These records are also the choices
                             // of the group drop-down in the CHUCDANH case.
                             t_NHOM_CHUCDANH = DataRepository.Nhom_chucdanhProvider.GetAll();
-                            col_id.DataPropertyName = Nhom_chucdanhColumn.MaNhom.ToString();
-                            col_name.DataPropertyName = Nhom_chucdanhColumn.TenNhom.ToString();
+                            col_id.DataPropertyName = Nhom_chucdanhColumn.Manhom_chucdanh.ToString();
+                            col_name.DataPropertyName = Nhom_chucdanhColumn.T_nhom_chucdanh.ToString();
                             col_name.HeaderText = "Tên nhóm chức danh";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -576,8 +575,8 @@ namespace PMIS
                             // Nhom_cmdtao records, which also fill the group drop-down of the
                             // CMDTAO case.
                             t_NHOM_CMDTAO = DataRepository.Nhom_cmdtaoProvider.GetAll();
-                            col_id.DataPropertyName = Nhom_cmdtaoColumn.MaNhomCmdtao.ToString();
-                            col_name.DataPropertyName = Nhom_cmdtaoColumn.TenNhomCmdtao.ToString();
+                            col_id.DataPropertyName = Nhom_cmdtaoColumn.Manhom_cmdtao.ToString();
+                            col_name.DataPropertyName = Nhom_cmdtaoColumn.T_nhom_cmdtao.ToString();
                             col_name.HeaderText = "Tên nhóm chuyên môn đào tạo";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -589,8 +588,8 @@ namespace PMIS
                             // Nhom_cvdgiao records, also used as the group choices in the CVDGIAO
                             // case.
                             t_NHOM_CVDGIAO = DataRepository.Nhom_cvdgiaoProvider.GetAll();
-                            col_id.DataPropertyName = Nhom_cvdgiaoColumn.MaNhomCvdgiao.ToString();
-                            col_name.DataPropertyName = Nhom_cvdgiaoColumn.TenNhomCvdgiao.ToString();
+                            col_id.DataPropertyName = Nhom_cvdgiaoColumn.Manhom_cvdgiao.ToString();
+                            col_name.DataPropertyName = Nhom_cvdgiaoColumn.T_nhom_cvdgiao.ToString();
                             col_name.HeaderText = "Tên nhóm công việc được giao";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -602,8 +601,8 @@ namespace PMIS
                             // Nhom_cvhnay records, also used as the group choices in the CVHNAY
                             // case.
                             t_nhom_cvhnay = DataRepository.Nhom_cvhnayProvider.GetAll();
-                            col_id.DataPropertyName = Nhom_cvhnayColumn.MaNhomCvhnay.ToString();
-                            col_name.DataPropertyName = Nhom_cvhnayColumn.TenNhomCvhnay.ToString();
+                            col_id.DataPropertyName = Nhom_cvhnayColumn.Manhom_cvhnay.ToString();
+                            col_name.DataPropertyName = Nhom_cvhnayColumn.T_nhom_cvhnay.ToString();
                             col_name.HeaderText = "Tên nhóm công việc hiện nay";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -615,8 +614,8 @@ namespace PMIS
                             // Nhom_ndtao records, also used as the group choices in the NDTAO
                             // case.
                             t_NHOM_NDTAO = DataRepository.Nhom_ndtaoProvider.GetAll();
-                            col_id.DataPropertyName = Nhom_ndtaoColumn.MaNhomNdtao.ToString();
-                            col_name.DataPropertyName = Nhom_ndtaoColumn.TenNhomNdtao.ToString();
+                            col_id.DataPropertyName = Nhom_ndtaoColumn.Manhom_ndtao.ToString();
+                            col_name.DataPropertyName = Nhom_ndtaoColumn.T_nhom_ndtao.ToString();
                             col_name.HeaderText = "Tên nhóm nơi đào tạo";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -627,8 +626,8 @@ namespace PMIS
                         {
                             // NhomTDCM records, also used as the group choices in the TDCMON case.
                             t_NHOM_TDCM = DataRepository.NhomTDCMProvider.GetAll();
-                            col_id.DataPropertyName = NhomTDCMColumn.MaNhomTdcm.ToString();
-                            col_name.DataPropertyName = NhomTDCMColumn.TenNhomTdcm.ToString();
+                            col_id.DataPropertyName = NhomTDCMColumn.Manhomtdcm.ToString();
+                            col_name.DataPropertyName = NhomTDCMColumn.T_nhomtdcm.ToString();
                             col_name.HeaderText = "Tên nhóm chuyên môn đào tạo";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -637,10 +636,10 @@ namespace PMIS
                         break;
                     case "TDHVPT":
                         {
-                            // A code and name list bound to MaTdhvp and TenTdhvp.
+                            // A code and name list bound to Matdvhoa and T_tdvhoa.
                             t_TDHVPT = DataRepository.TdhvptProvider.GetAll();
-                            col_id.DataPropertyName = TdhvptColumn.MaTdhvp.ToString();
-                            col_name.DataPropertyName = TdhvptColumn.TenTdhvp.ToString();
+                            col_id.DataPropertyName = TdhvptColumn.Matdvhoa.ToString();
+                            col_name.DataPropertyName = TdhvptColumn.T_tdvhoa.ToString();
                             col_name.HeaderText = "Tên trình độ văn hóa";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -649,10 +648,10 @@ namespace PMIS
                         break;
                     case "TDLLCTRI":
                         {
-                            // A code and name list bound to MaTdllctri and Ten.
+                            // A code and name list bound to Matdllctri and Ten.
                             t_TDLLCT = DataRepository.TdllctriProvider.GetAll();
-                            col_id.DataPropertyName = TdllctriColumn.MaTdllctri.ToString();
-                            col_name.DataPropertyName = TdllctriColumn.Ten.ToString();
+                            col_id.DataPropertyName = TdllctriColumn.Matdllctri.ToString();
+                            col_name.DataPropertyName = TdllctriColumn.T_tdllctri.ToString();
                             col_name.HeaderText = "Tên trình độ lý luận chính trị";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -666,8 +665,8 @@ namespace PMIS
                             // because none of it takes effect until the columns are added and the
                             // data is bound.
                             col_name.HeaderText = "Trình độ ngoại ngữ";
-                            col_id.DataPropertyName = TdnnguColumn.Mattnn.ToString();
-                            col_name.DataPropertyName = TdnnguColumn.Tentdnn.ToString();
+                            col_id.DataPropertyName = TdnnguColumn.Matdnngu.ToString();
+                            col_name.DataPropertyName = TdnnguColumn.T_tdnngu.ToString();
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
                             grdDanhMuc.DataSource = t_TDNNGU;
@@ -678,8 +677,8 @@ namespace PMIS
                             // TDQLGD and TDQLNN both bind the code column to Ma and the name
                             // column to Ten and differ only in provider and caption.
                             t_TDQLGD = DataRepository.TdqlgdProvider.GetAll();
-                            col_id.DataPropertyName = TdqlgdColumn.Ma.ToString();
-                            col_name.DataPropertyName = TdqlgdColumn.Ten.ToString();
+                            col_id.DataPropertyName = TdqlgdColumn.Matdqlgd.ToString();
+                            col_name.DataPropertyName = TdqlgdColumn.T_tdqlgd.ToString();
                             col_name.HeaderText = "Tên trình độ quản lý giáo dục";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -689,8 +688,8 @@ namespace PMIS
                     case "TDQLNN":
                         {
                             t_TDQLNN = DataRepository.TdqlnnProvider.GetAll();
-                            col_id.DataPropertyName = TdqlnnColumn.Ma.ToString();
-                            col_name.DataPropertyName = TdqlnnColumn.Ten.ToString();
+                            col_id.DataPropertyName = TdqlnnColumn.Matdqlnn.ToString();
+                            col_name.DataPropertyName = TdqlnnColumn.T_tdqlnn.ToString();
                             col_name.HeaderText = "Tên trình độ quản lý nhà nước";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -699,10 +698,10 @@ namespace PMIS
                         break;
                     case "TDTHOC":
                         {
-                            // A code and name list bound to Mattth and Ten.
+                            // A code and name list bound to Matdthoc and Ten.
                             t_TDTHOC = DataRepository.TdthocProvider.GetAll();
-                            col_id.DataPropertyName = TdthocColumn.Mattth.ToString();
-                            col_name.DataPropertyName = TdthocColumn.Ten.ToString();
+                            col_id.DataPropertyName = TdthocColumn.Matdthoc.ToString();
+                            col_name.DataPropertyName = TdthocColumn.T_tdthoc.ToString();
                             col_name.HeaderText = "Tên trình độ tin học";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -714,8 +713,8 @@ namespace PMIS
                             // No name caption is set here, so the column keeps the default caption
                             // given to col_name at the top of the method.
                             t_Dthoc = DataRepository.DthocProvider.GetAll();
-                            col_id.DataPropertyName = DthocColumn.Ma.ToString();
-                            col_name.DataPropertyName = DthocColumn.Ten.ToString();
+                            col_id.DataPropertyName = DthocColumn.Madthoc.ToString();
+                            col_name.DataPropertyName = DthocColumn.T_dthoc.ToString();
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
                             grdDanhMuc.DataSource = t_Dthoc;
@@ -723,10 +722,10 @@ namespace PMIS
                         break;
                     case "TGIAO":
                         {
-                            // A code and name list bound to MaTg and TenTg.
+                            // A code and name list bound to Matgiao and T_tgiao.
                             t_TGIAO = DataRepository.TgiaoProvider.GetAll();
-                            col_id.DataPropertyName = TgiaoColumn.MaTg.ToString();
-                            col_name.DataPropertyName = TgiaoColumn.TenTg.ToString();
+                            col_id.DataPropertyName = TgiaoColumn.Matgiao.ToString();
+                            col_name.DataPropertyName = TgiaoColumn.T_tgiao.ToString();
                             col_name.HeaderText = "Tên tôn giáo";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -735,10 +734,10 @@ namespace PMIS
                         break;
                     case "TPXTHAN":
                         {
-                            // A code and name list bound to Matp and Tentp.
+                            // A code and name list bound to Matpxthan and T_tpxthan.
                             t_TPXTHAN = DataRepository.TpxthanProvider.GetAll();
-                            col_id.DataPropertyName = TpxthanColumn.Matp.ToString();
-                            col_name.DataPropertyName = TpxthanColumn.Tentp.ToString();
+                            col_id.DataPropertyName = TpxthanColumn.Matpxthan.ToString();
+                            col_name.DataPropertyName = TpxthanColumn.T_tpxthan.ToString();
                             col_name.HeaderText = "Tên thành phần xuất thân";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -747,10 +746,10 @@ namespace PMIS
                         break;
                     case "TTHNHAN":
                         {
-                            // A code and name list bound to Mattthn and Tentthn.
+                            // A code and name list bound to Matthnhan and T_tthnhan.
                             t_TTHNHAN = DataRepository.TthnhanProvider.GetAll();
-                            col_id.DataPropertyName = TthnhanColumn.Mattthn.ToString();
-                            col_name.DataPropertyName = TthnhanColumn.Tentthn.ToString();
+                            col_id.DataPropertyName = TthnhanColumn.Matthnhan.ToString();
+                            col_name.DataPropertyName = TthnhanColumn.T_tthnhan.ToString();
                             col_name.HeaderText = "Tên tình trạng hôn nhân";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -759,10 +758,10 @@ namespace PMIS
                         break;
                     case "TTSK":
                         {
-                            // A code and name list bound to Mattsk and Tentsk.
+                            // A code and name list bound to Mattsk and T_ttsk.
                             t_TTSK = DataRepository.TtskProvider.GetAll();
                             col_id.DataPropertyName = TtskColumn.Mattsk.ToString();
-                            col_name.DataPropertyName = TtskColumn.Tentsk.ToString();
+                            col_name.DataPropertyName = TtskColumn.T_ttsk.ToString();
                             col_name.HeaderText = "Tên xếp loại sức khỏe";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -771,10 +770,10 @@ namespace PMIS
                         break;
                     case "VBDTAO":
                         {
-                            // A code and name list bound to Matvbdt and Tentvbdt.
+                            // A code and name list bound to Mavbdtao and T_vbdtao.
                             t_VBDTAO = DataRepository.VbdtaoProvider.GetAll();
-                            col_id.DataPropertyName = VbdtaoColumn.Matvbdt.ToString();
-                            col_name.DataPropertyName = VbdtaoColumn.Tentvbdt.ToString();
+                            col_id.DataPropertyName = VbdtaoColumn.Mavbdtao.ToString();
+                            col_name.DataPropertyName = VbdtaoColumn.T_vbdtao.ToString();
                             col_name.HeaderText = "Tên văn bằng đào tạo";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -786,8 +785,8 @@ namespace PMIS
                             // XLCMON and XLDDUC are both two-column grading lists; they differ
                             // only in provider and property names.
                             t_XLCMON = DataRepository.XlcmonProvider.GetAll();
-                            col_id.DataPropertyName = XlcmonColumn.Ma.ToString();
-                            col_name.DataPropertyName = XlcmonColumn.Ten.ToString();
+                            col_id.DataPropertyName = XlcmonColumn.Maxlcmon.ToString();
+                            col_name.DataPropertyName = XlcmonColumn.T_xlcmon.ToString();
                             col_name.HeaderText = "Tên xếp loại chuyên môn";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -797,8 +796,8 @@ namespace PMIS
                     case "XLDDUC":
                         {
                             t_XLDDUC = DataRepository.XldducProvider.GetAll();
-                            col_id.DataPropertyName = XldducColumn.Maxldd.ToString();
-                            col_name.DataPropertyName = XldducColumn.Tenxldd.ToString();
+                            col_id.DataPropertyName = XldducColumn.Maxldduc.ToString();
+                            col_name.DataPropertyName = XldducColumn.T_xldduc.ToString();
                             col_name.HeaderText = "Tên xếp loại đạo đức";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -807,10 +806,10 @@ namespace PMIS
                         break;
                     case "BTDUTIEN":
                         {
-                            // A code and name list bound to Mabt and Tenbt.
+                            // A code and name list bound to Mabtdutien and T_btdutien.
                             t_BTDUTIEN = DataRepository.BtdutienProvider.GetAll();
-                            col_id.DataPropertyName = BtdutienColumn.Mabt.ToString();
-                            col_name.DataPropertyName = BtdutienColumn.Tenbt.ToString();
+                            col_id.DataPropertyName = BtdutienColumn.Mabtdutien.ToString();
+                            col_name.DataPropertyName = BtdutienColumn.T_btdutien.ToString();
                             col_name.HeaderText = "Tên diện ưu tiên bản thân";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -819,10 +818,10 @@ namespace PMIS
                         break;
                     case "NNGU":
                         {
-                            // A code and name list bound to MaNn and TenNn.
+                            // A code and name list bound to Manngu and T_nngu.
                             t_NNGU = DataRepository.NnguProvider.GetAll();
-                            col_id.DataPropertyName = NnguColumn.MaNn.ToString();
-                            col_name.DataPropertyName = NnguColumn.TenNn.ToString();
+                            col_id.DataPropertyName = NnguColumn.Manngu.ToString();
+                            col_name.DataPropertyName = NnguColumn.T_nngu.ToString();
                             col_name.HeaderText = "Tên ngoại ngữ";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -832,19 +831,19 @@ namespace PMIS
                     case "TDCMON":
                         {
                             // Qualifications are linked to a qualification group through
-                            // MaNhomTdcm. The choices are the full NhomTDCM list, shown by
-                            // TenNhomTdcm.
+                            // Manhomtdcm. The choices are the full NhomTDCM list, shown by
+                            // T_nhomtdcm.
                             t_TDCMON = DataRepository.TdcmonProvider.GetAll();
-                            col_id.DataPropertyName = TdcmonColumn.Matdcm.ToString();
-                            col_name.DataPropertyName = TdcmonColumn.Tentdcm.ToString();
+                            col_id.DataPropertyName = TdcmonColumn.Matdcmon.ToString();
+                            col_name.DataPropertyName = TdcmonColumn.T_tdcmon.ToString();
                             col_name.HeaderText = "Tên trình độ chuyên môn";
                             TList<NhomTDCM> NhomTDCM = DataRepository.NhomTDCMProvider.GetAll();
                             DataGridViewComboBoxColumn col_nhomtdcm = new DataGridViewComboBoxColumn();
                             col_nhomtdcm.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_nhomtdcm.DataSource = NhomTDCM;
-                            col_nhomtdcm.DataPropertyName = TdcmonColumn.MaNhomTdcm.ToString();
-                            col_nhomtdcm.DisplayMember = NhomTDCMColumn.TenNhomTdcm.ToString();
-                            col_nhomtdcm.ValueMember = NhomTDCMColumn.MaNhomTdcm.ToString();
+                            col_nhomtdcm.DataPropertyName = TdcmonColumn.Manhomtdcm.ToString();
+                            col_nhomtdcm.DisplayMember = NhomTDCMColumn.T_nhomtdcm.ToString();
+                            col_nhomtdcm.ValueMember = NhomTDCMColumn.Manhomtdcm.ToString();
                             col_nhomtdcm.HeaderText = "Nhóm trình độ chuyên môn";
                             // The display order is code, qualification name, then group.
                             grdDanhMuc.Columns.AddRange(col_id, col_name, col_nhomtdcm);
@@ -855,10 +854,10 @@ namespace PMIS
                     case "NDTAO":
                         {
                             // Training places are linked to a group through the Nhom property. The
-                            // choices come from Nhom_ndtao and are matched on MaNhomNdtao.
+                            // choices come from Nhom_ndtao and are matched on Manhom_ndtao.
                             t_NDTAO = DataRepository.NdtaoProvider.GetAll();
-                            col_id.DataPropertyName = NdtaoColumn.Matruong.ToString();
-                            col_name.DataPropertyName = NdtaoColumn.Tentruong.ToString();
+                            col_id.DataPropertyName = NdtaoColumn.Mandtao.ToString();
+                            col_name.DataPropertyName = NdtaoColumn.T_ndtao.ToString();
                             col_name.HeaderText = "Tên nơi đào tạo";
 
                             TList<Nhom_ndtao> Nhom_ndtao = DataRepository.Nhom_ndtaoProvider.GetAll();
@@ -866,8 +865,8 @@ namespace PMIS
                             col_nhom_ndtao.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_nhom_ndtao.DataSource = Nhom_ndtao;
                             col_nhom_ndtao.DataPropertyName = NdtaoColumn.Nhom.ToString();
-                            col_nhom_ndtao.DisplayMember = Nhom_ndtaoColumn.TenNhomNdtao.ToString();
-                            col_nhom_ndtao.ValueMember = Nhom_ndtaoColumn.MaNhomNdtao.ToString();
+                            col_nhom_ndtao.DisplayMember = Nhom_ndtaoColumn.T_nhom_ndtao.ToString();
+                            col_nhom_ndtao.ValueMember = Nhom_ndtaoColumn.Manhom_ndtao.ToString();
                             col_nhom_ndtao.HeaderText = "Nhóm nơi đào tạo";
 
                             // The display order is code, place name, then group.
@@ -878,10 +877,10 @@ namespace PMIS
                         break;
                     case "NGBHXH":
                         {
-                            // A code and name list bound to Mangbh and Tengbh.
+                            // A code and name list bound to Mangbhxh and T_ngbhxh.
                             t_NGBHXH = DataRepository.NgbhxhProvider.GetAll();
-                            col_id.DataPropertyName = NgbhxhColumn.Mangbh.ToString();
-                            col_name.DataPropertyName = NgbhxhColumn.Tengbh.ToString();
+                            col_id.DataPropertyName = NgbhxhColumn.Mangbhxh.ToString();
+                            col_name.DataPropertyName = NgbhxhColumn.T_ngbhxh.ToString();
                             col_name.HeaderText = "Tên nghỉ bảo hiểm xã hội";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -893,8 +892,8 @@ namespace PMIS
                             // Fields of training shown on their own. The same records are the
                             // choices of the first drop-down in the CMDTAO case.
                             t_NGDTAO = DataRepository.NgdtaoProvider.GetAll();
-                            col_id.DataPropertyName = NgdtaoColumn.Manganh.ToString();
-                            col_name.DataPropertyName = NgdtaoColumn.Tennganh.ToString();
+                            col_id.DataPropertyName = NgdtaoColumn.Mangdtao.ToString();
+                            col_name.DataPropertyName = NgdtaoColumn.T_ngdtao.ToString();
                             col_name.HeaderText = "Tên ngành đào tạo";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -906,9 +905,9 @@ namespace PMIS
                             // The code caption is reassigned to the same text it was given when
                             // the column was created, so the result is unchanged.
                             t_NHIEMVU = DataRepository.NhiemvuProvider.GetAll();
-                            col_id.DataPropertyName = NhiemvuColumn.MaNv.ToString();
+                            col_id.DataPropertyName = NhiemvuColumn.Manvu.ToString();
                             col_id.HeaderText = "Mã";
-                            col_name.DataPropertyName = NhiemvuColumn.Ten.ToString();
+                            col_name.DataPropertyName = NhiemvuColumn.T_nvu.ToString();
                             col_name.HeaderText = "Tên nhiệm vụ";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -917,33 +916,33 @@ namespace PMIS
                         break;
                     case "DSMTQUAN":
                         {
-                            // A list of people rather than codes. The name column shows Hotendot
+                            // A list of people rather than codes. The name column shows Hoten
                             // and is followed by a title drop-down, an organisation column and a
                             // notes column.
                             t_Dsmtquan = DataRepository.DsmtquanProvider.GetAll();
-                            col_id.DataPropertyName = DsmtquanColumn.ManMTQ.ToString();
-                            col_name.DataPropertyName = DsmtquanColumn.Hotendot.ToString();
+                            col_id.DataPropertyName = DsmtquanColumn.Madsmtquan.ToString();
+                            col_name.DataPropertyName = DsmtquanColumn.Hoten.ToString();
                             col_name.HeaderText = "Họ tên";
 
                             // Title choices come from the full Chucdanh list. The row's MaCvu is
-                            // matched against MaCvcdanh and shown as TenCvcdanh.
+                            // matched against Ma_chucdanh and shown as T_chucdanh.
                             TList<Chucdanh> cvdang = DataRepository.ChucdanhProvider.GetAll();
                             DataGridViewComboBoxColumn col_cvdang = new DataGridViewComboBoxColumn();
                             col_cvdang.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_cvdang.DataSource = cvdang;
-                            col_cvdang.DataPropertyName = DsmtquanColumn.MaCvu.ToString();
-                            col_cvdang.DisplayMember = ChucdanhColumn.TenCvcdanh.ToString();
-                            col_cvdang.ValueMember = ChucdanhColumn.MaCvcdanh.ToString();
+                            col_cvdang.DataPropertyName = DsmtquanColumn.Ma_chucdanh.ToString();
+                            col_cvdang.DisplayMember = ChucdanhColumn.T_chucdanh.ToString();
+                            col_cvdang.ValueMember = ChucdanhColumn.Ma_chucdanh.ToString();
                             col_cvdang.HeaderText = "Chức danh";
 
-                            // The organisation column is a plain text column bound to CobountruC
+                            // The organisation column is a plain text column bound to Coquan
                             // with default sizing.
                             DataGridViewTextBoxColumn col_co_quan = new DataGridViewTextBoxColumn();
-                            col_co_quan.DataPropertyName = DsmtquanColumn.CobountruC.ToString();
+                            col_co_quan.DataPropertyName = DsmtquanColumn.Coquan.ToString();
                             col_co_quan.HeaderText = "Cơ quan";
 
                             DataGridViewTextBoxColumn col_ghi_chu = new DataGridViewTextBoxColumn();
-                            col_ghi_chu.DataPropertyName = DsmtquanColumn.GhiChu.ToString();
+                            col_ghi_chu.DataPropertyName = DsmtquanColumn.Ghichu.ToString();
                             col_ghi_chu.HeaderText = "Ghi chú";
 
                             // Five columns in display order: code, name, title, organisation,
@@ -956,8 +955,8 @@ namespace PMIS
                     case "GDDUTIEN":
                         {
                             t_Gddutien = DataRepository.GddutienProvider.GetAll();
-                            col_id.DataPropertyName = GddutienColumn.Magd.ToString();
-                            col_name.DataPropertyName = GddutienColumn.Tengd.ToString();
+                            col_id.DataPropertyName = GddutienColumn.Madutien.ToString();
+                            col_name.DataPropertyName = GddutienColumn.T_dutien.ToString();
                             col_name.HeaderText = "Tên diện ưu tiên gia đình";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -970,15 +969,15 @@ namespace PMIS
                             // backs the visible title drop-down. The grid therefore carries the
                             // raw key in one column and shows its title text in the other.
                             t_Hdonggd = DataRepository.HdonggdProvider.GetAll();
-                            col_id.DataPropertyName = HdonggdColumn.Chucdanh.ToString();
+                            col_id.DataPropertyName = HdonggdColumn.Ma_chucdanh.ToString();
                             col_id.Visible = false;
-                            col_name.DataPropertyName = HdonggdColumn.Hotendot.ToString();
-                            // The name column shows Hotendot and keeps the shared Fill sizing, so
+                            col_name.DataPropertyName = HdonggdColumn.Hoten.ToString();
+                            // The name column shows Hoten and keeps the shared Fill sizing, so
                             // it takes the spare width.
                             col_name.HeaderText = "Họ tên";
 
                             DataGridViewTextBoxColumn col_co_quan = new DataGridViewTextBoxColumn();
-                            col_co_quan.DataPropertyName = HdonggdColumn.Cqcongtac.ToString();
+                            col_co_quan.DataPropertyName = HdonggdColumn.Coquan.ToString();
                             col_co_quan.HeaderText = "Cơ quan";
 
                             // This local t_chucdanh hides the form field of the same name that the
@@ -987,17 +986,17 @@ namespace PMIS
                             TList<Chucdanh> t_chucdanh = DataRepository.ChucdanhProvider.GetAll();
                             DataGridViewComboBoxColumn col_chucdanh = new DataGridViewComboBoxColumn();
                             col_chucdanh.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-                            // The combo matches the row's Chucdanh value against MaCvcdanh and
-                            // shows TenCvcdanh. It is the same lookup shape used by the DSMTQUAN
+                            // The combo matches the row's Chucdanh value against Ma_chucdanh and
+                            // shows T_chucdanh. It is the same lookup shape used by the DSMTQUAN
                             // case.
                             col_chucdanh.DataSource = t_chucdanh;
-                            col_chucdanh.DataPropertyName = HdonggdColumn.Chucdanh.ToString();
-                            col_chucdanh.DisplayMember = ChucdanhColumn.TenCvcdanh.ToString();
-                            col_chucdanh.ValueMember = ChucdanhColumn.MaCvcdanh.ToString();
+                            col_chucdanh.DataPropertyName = HdonggdColumn.Ma_chucdanh.ToString();
+                            col_chucdanh.DisplayMember = ChucdanhColumn.T_chucdanh.ToString();
+                            col_chucdanh.ValueMember = ChucdanhColumn.Ma_chucdanh.ToString();
                             col_chucdanh.HeaderText = "Chức danh";
 
                             DataGridViewTextBoxColumn col_ghi_chu = new DataGridViewTextBoxColumn();
-                            col_ghi_chu.DataPropertyName = DsmtquanColumn.GhiChu.ToString();
+                            col_ghi_chu.DataPropertyName = DsmtquanColumn.Ghichu.ToString();
                             col_ghi_chu.HeaderText = "Ghi chú";
 
                             // Unlike most cases, the name comes first and the hidden code column
@@ -1015,24 +1014,24 @@ namespace PMIS
                             // without showing it, while the people's details are what the user
                             // sees.
                             t_Hoicmhs = DataRepository.HoicmhsProvider.GetAll();
-                            col_id.DataPropertyName = HoicmhsColumn.Id.ToString();
+                            col_id.DataPropertyName = HoicmhsColumn.HoicmhsID.ToString();
                             col_id.Visible = false;
-                            col_name.DataPropertyName = HoicmhsColumn.Hotendot.ToString();
+                            col_name.DataPropertyName = HoicmhsColumn.Hoten.ToString();
                             col_name.HeaderText = "Họ tên";
 
                             DataGridViewTextBoxColumn col_co_quan = new DataGridViewTextBoxColumn();
-                            col_co_quan.DataPropertyName = HoicmhsColumn.Cqcongtac.ToString();
+                            col_co_quan.DataPropertyName = HoicmhsColumn.Coquan.ToString();
                             col_co_quan.HeaderText = "Cơ quan";
 
                             TList<Chucdanh> cvdang = DataRepository.ChucdanhProvider.GetAll();
                             DataGridViewComboBoxColumn col_cvdang = new DataGridViewComboBoxColumn();
                             col_cvdang.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_cvdang.DataSource = cvdang;
-                            // The row's Chucdanh value selects the item whose MaCvcdanh matches,
-                            // and that item's TenCvcdanh is shown.
+                            // The row's Chucdanh value selects the item whose Ma_chucdanh matches,
+                            // and that item's T_chucdanh is shown.
                             col_cvdang.DataPropertyName = HoicmhsColumn.Chucdanh.ToString();
-                            col_cvdang.DisplayMember = ChucdanhColumn.TenCvcdanh.ToString();
-                            col_cvdang.ValueMember = ChucdanhColumn.MaCvcdanh.ToString();
+                            col_cvdang.DisplayMember = ChucdanhColumn.T_chucdanh.ToString();
+                            col_cvdang.ValueMember = ChucdanhColumn.Ma_chucdanh.ToString();
                             col_cvdang.HeaderText = "Chức danh";
 
                             DataGridViewTextBoxColumn col_ghi_chu = new DataGridViewTextBoxColumn();
@@ -1051,10 +1050,10 @@ namespace PMIS
                         break;
                     case "HHAM":
                         {
-                            // A code and name list bound to MaHham and TenHham.
+                            // A code and name list bound to Mahham and T_hham.
                             t_HHAM = DataRepository.HhamProvider.GetAll();
-                            col_id.DataPropertyName = HhamColumn.MaHham.ToString();
-                            col_name.DataPropertyName = HhamColumn.TenHham.ToString();
+                            col_id.DataPropertyName = HhamColumn.Mahham.ToString();
+                            col_name.DataPropertyName = HhamColumn.T_hham.ToString();
                             col_name.HeaderText = "Tên học hàm";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1063,10 +1062,10 @@ namespace PMIS
                         break;
                     case "HTDTAO":
                         {
-                            // A code and name list bound to MaHtdt and TenHtdt.
+                            // A code and name list bound to Mahtdtao and T_htdtao.
                             t_Htdtao = DataRepository.HtdtaoProvider.GetAll();
-                            col_id.DataPropertyName = HtdtaoColumn.MaHtdt.ToString();
-                            col_name.DataPropertyName = HtdtaoColumn.TenHtdt.ToString();
+                            col_id.DataPropertyName = HtdtaoColumn.Mahtdtao.ToString();
+                            col_name.DataPropertyName = HtdtaoColumn.T_htdtao.ToString();
                             col_name.HeaderText = "Tên hình thức đào tạo";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1078,8 +1077,8 @@ namespace PMIS
                             // KTHUONG and GDQHE both bind the code column to Mat and the name
                             // column to Ten, each through its own Column enum.
                             t_Kthuong = DataRepository.KthuongProvider.GetAll();
-                            col_id.DataPropertyName = KthuongColumn.Mat.ToString();
-                            col_name.DataPropertyName = KthuongColumn.Ten.ToString();
+                            col_id.DataPropertyName = KthuongColumn.Makthuong.ToString();
+                            col_name.DataPropertyName = KthuongColumn.T_kthuong.ToString();
                             col_name.HeaderText = "Tên khen thưởng";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1088,10 +1087,10 @@ namespace PMIS
                         break;
                     case "KLUAT":
                         {
-                            // A code and name list bound to Makl and Tenkl.
+                            // A code and name list bound to Makluat and T_kluat.
                             t_Kluat = DataRepository.KluatProvider.GetAll();
-                            col_id.DataPropertyName = KluatColumn.Makl.ToString();
-                            col_name.DataPropertyName = KluatColumn.Tenkl.ToString();
+                            col_id.DataPropertyName = KluatColumn.Makluat.ToString();
+                            col_name.DataPropertyName = KluatColumn.T_kluat.ToString();
                             col_name.HeaderText = "Tên kỷ luật";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1101,8 +1100,8 @@ namespace PMIS
                     case "GDQHE":
                         {
                             t_Gdqhe = DataRepository.GdqheProvider.GetAll();
-                            col_id.DataPropertyName = GdqheColumn.Mat.ToString();
-                            col_name.DataPropertyName = GdqheColumn.Ten.ToString();
+                            col_id.DataPropertyName = GdqheColumn.Magdqhe.ToString();
+                            col_name.DataPropertyName = GdqheColumn.T_gdqhe.ToString();
                             col_name.HeaderText = "Tên quan hệ gia đình";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1112,18 +1111,18 @@ namespace PMIS
                     case "LCBO":
                         {
                             // Staff types get a drop-down whose choices are the full LOAI_BCHD
-                            // list, shown by TenLBCHD and matched on MaLBCHD.
+                            // list, shown by Ten_loaibchd and matched on Ma_loaibchd.
                             t_Lcbo = DataRepository.LcboProvider.GetAll();
-                            col_id.DataPropertyName = LcboColumn.MaCb.ToString();
-                            col_name.DataPropertyName = LcboColumn.TenCb.ToString();
+                            col_id.DataPropertyName = LcboColumn.Malcbo.ToString();
+                            col_name.DataPropertyName = LcboColumn.T_lcbo.ToString();
                             col_name.HeaderText = "Tên loại cán bộ";
                             TList<LOAI_BCHD> l_bchd = DataRepository.LOAI_BCHDProvider.GetAll();
                             DataGridViewComboBoxColumn cmb_bchd = new DataGridViewComboBoxColumn();
                             cmb_bchd.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             cmb_bchd.DataSource = l_bchd;
-                            cmb_bchd.DataPropertyName = LcboColumn.Macb.ToString();
-                            cmb_bchd.DisplayMember = LOAI_BCHDColumn.TenLBCHD.ToString();
-                            cmb_bchd.ValueMember = LOAI_BCHDColumn.MaLBCHD.ToString();
+                            cmb_bchd.DataPropertyName = LcboColumn.Malcbo.ToString();
+                            cmb_bchd.DisplayMember = LOAI_BCHDColumn.Ten_loaibchd.ToString();
+                            cmb_bchd.ValueMember = LOAI_BCHDColumn.Ma_loaibchd.ToString();
                             cmb_bchd.HeaderText = "Loại biên chế hợp đồng";
                             // The display order is code, type name, then the drop-down.
                             grdDanhMuc.Columns.AddRange(col_id, col_name, cmb_bchd);
@@ -1141,8 +1140,8 @@ namespace PMIS
                             t_lidonghiviec = DataRepository.LidonghiviecProvider.GetAll();
                             // The code and the name are bound as usual. Only the transfer-type
                             // text is filled in by hand.
-                            col_id.DataPropertyName = LidonghiviecColumn.MaLdoNghiViec.ToString();
-                            col_name.DataPropertyName = LidonghiviecColumn.TenLdoNghiViec.ToString();
+                            col_id.DataPropertyName = LidonghiviecColumn.Malidonghiviec.ToString();
+                            col_name.DataPropertyName = LidonghiviecColumn.T_lidonghiviec.ToString();
                             col_LoaiThuyenChuyen.HeaderText = "Loại thuyên chuyển";
                             col_name.HeaderText = "Tên lí do nghỉ việc";
                             // The column's Name is what Cells["Loaithuyenchuyen"] looks up below.
@@ -1193,10 +1192,10 @@ namespace PMIS
                         break;
                     case "CHUNGCHI":
                         {
-                            // A code and name list bound to MaCchi and TenCchi.
+                            // A code and name list bound to Machungchi and T_chungchi.
                             t_chungchi = DataRepository.ChungchiProvider.GetAll();
-                            col_id.DataPropertyName = ChungchiColumn.MaCchi.ToString();
-                            col_name.DataPropertyName = ChungchiColumn.TenCchi.ToString();
+                            col_id.DataPropertyName = ChungchiColumn.Machungchi.ToString();
+                            col_name.DataPropertyName = ChungchiColumn.T_chungchi.ToString();
                             col_name.HeaderText = "Tên chứng chỉ";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1206,32 +1205,32 @@ namespace PMIS
                     case "CMDTAO":
                         {
                             // Specialities get two drop-downs: field of training from Ngdtao
-                            // through Manganh, and group from Nhom_cmdtao through Nhom.
+                            // through Mangdtao, and group from Nhom_cmdtao through Nhom.
                             t_Cmdtao = DataRepository.CmdtaoProvider.GetAll();
-                            col_id.DataPropertyName = CmdtaoColumn.Macmon.ToString();
-                            col_name.DataPropertyName = CmdtaoColumn.Tencmon.ToString();
+                            col_id.DataPropertyName = CmdtaoColumn.Macmdtao.ToString();
+                            col_name.DataPropertyName = CmdtaoColumn.T_cmdtao.ToString();
                             col_name.HeaderText = "Tên chuyên môn đào tạo";
 
                             TList<Ngdtao> Ngdtao = DataRepository.NgdtaoProvider.GetAll();
                             DataGridViewComboBoxColumn col_nganhdaotao = new DataGridViewComboBoxColumn();
                             col_nganhdaotao.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-                            // Choices are the full Ngdtao list. The row's Manganh selects the item
-                            // whose Manganh matches, and its Tennganh is shown.
+                            // Choices are the full Ngdtao list. The row's Mangdtao selects the item
+                            // whose Mangdtao matches, and its T_ngdtao is shown.
                             col_nganhdaotao.DataSource = Ngdtao;
-                            col_nganhdaotao.DataPropertyName = CmdtaoColumn.Manganh.ToString();
-                            col_nganhdaotao.DisplayMember = NgdtaoColumn.Tennganh.ToString();
-                            col_nganhdaotao.ValueMember = NgdtaoColumn.Manganh.ToString();
+                            col_nganhdaotao.DataPropertyName = CmdtaoColumn.Mangdtao.ToString();
+                            col_nganhdaotao.DisplayMember = NgdtaoColumn.T_ngdtao.ToString();
+                            col_nganhdaotao.ValueMember = NgdtaoColumn.Mangdtao.ToString();
                             col_nganhdaotao.HeaderText = "Ngành đào tạo";
 
                             TList<Nhom_cmdtao> Nhom_cmdtao = DataRepository.Nhom_cmdtaoProvider.GetAll();
                             DataGridViewComboBoxColumn col_nhom_cmdtao = new DataGridViewComboBoxColumn();
                             col_nhom_cmdtao.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-                            // Choices are the full Nhom_cmdtao list, matched on MaNhomCmdtao and
-                            // shown by TenNhomCmdtao.
+                            // Choices are the full Nhom_cmdtao list, matched on Manhom_cmdtao and
+                            // shown by T_nhom_cmdtao.
                             col_nhom_cmdtao.DataSource = Nhom_cmdtao;
-                            col_nhom_cmdtao.DataPropertyName = CmdtaoColumn.Nhom.ToString();
-                            col_nhom_cmdtao.DisplayMember = Nhom_cmdtaoColumn.TenNhomCmdtao.ToString();
-                            col_nhom_cmdtao.ValueMember = Nhom_cmdtaoColumn.MaNhomCmdtao.ToString();
+                            col_nhom_cmdtao.DataPropertyName = CmdtaoColumn.Ma_nhomcmdtao.ToString();
+                            col_nhom_cmdtao.DisplayMember = Nhom_cmdtaoColumn.T_nhom_cmdtao.ToString();
+                            col_nhom_cmdtao.ValueMember = Nhom_cmdtaoColumn.Manhom_cmdtao.ToString();
                             col_nhom_cmdtao.HeaderText = "Nhóm chuyên môn đào tạo";
 
                             // The display order is code, speciality name, field, then group.
@@ -1242,10 +1241,10 @@ namespace PMIS
                         break;
                     case "CVCQUYEN":
                         {
-                            // Positions are linked to a manager type through MaLoaiCbql.
+                            // Positions are linked to a manager type through Ma_loai_cbql.
                             t_Cvcquyen = DataRepository.CvcquyenProvider.GetAll();
-                            col_id.DataPropertyName = CvcquyenColumn.MaCvu.ToString();
-                            col_name.DataPropertyName = CvcquyenColumn.TenCvu.ToString();
+                            col_id.DataPropertyName = CvcquyenColumn.Macvcquyen.ToString();
+                            col_name.DataPropertyName = CvcquyenColumn.T_cvcquyen.ToString();
                             col_name.HeaderText = "Tên chức vụ";
 
                             // This lookup uses the filter text "ma_loai_cbql <> -99", which
@@ -1254,12 +1253,12 @@ namespace PMIS
                             TList<LOAI_CBQL> LOAI_CBQL = DataRepository.LOAI_CBQLProvider.GetDataSQL("ma_loai_cbql <> -99","");
                             DataGridViewComboBoxColumn col_loai_cbql = new DataGridViewComboBoxColumn();
                             col_loai_cbql.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-                            // The combo shows LoaiCbql for the item whose MaLoaiCbql equals the
-                            // row's MaLoaiCbql.
+                            // The combo shows Ten_loai_cbql for the item whose Ma_loai_cbql equals the
+                            // row's Ma_loai_cbql.
                             col_loai_cbql.DataSource = LOAI_CBQL;
-                            col_loai_cbql.DataPropertyName = CvcquyenColumn.MaLoaiCbql.ToString();
-                            col_loai_cbql.DisplayMember = LOAI_CBQLColumn.LoaiCbql.ToString();
-                            col_loai_cbql.ValueMember = LOAI_CBQLColumn.MaLoaiCbql.ToString();
+                            col_loai_cbql.DataPropertyName = CvcquyenColumn.Ma_loai_cbql.ToString();
+                            col_loai_cbql.DisplayMember = LOAI_CBQLColumn.Ten_loai_cbql.ToString();
+                            col_loai_cbql.ValueMember = LOAI_CBQLColumn.Ma_loai_cbql.ToString();
                             col_loai_cbql.HeaderText = "Loại cán bộ quản lý";
 
                             grdDanhMuc.Columns.AddRange(col_id, col_name, col_loai_cbql);
@@ -1269,10 +1268,10 @@ namespace PMIS
                         break;
                     case "CVDANG":
                         {
-                            // A code and name list bound to MaCvd and TenCvd.
+                            // A code and name list bound to Macvdang and T_cvdang.
                             t_Cvdang = DataRepository.CvdangProvider.GetAll();
-                            col_id.DataPropertyName = CvdangColumn.MaCvd.ToString();
-                            col_name.DataPropertyName = CvdangColumn.TenCvd.ToString();
+                            col_id.DataPropertyName = CvdangColumn.Macvdang.ToString();
+                            col_name.DataPropertyName = CvdangColumn.T_cvdang.ToString();
                             col_name.HeaderText = "Tên chức vụ Đảng";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1284,29 +1283,29 @@ namespace PMIS
                             // Assigned tasks get two drop-downs: the group from Nhom_cvdgiao
                             // through Nhom, and the staff type from LOAI_NHANVIEN through Loai.
                             t_Cvdgiao = DataRepository.CvdgiaoProvider.GetAll();
-                            col_id.DataPropertyName = CvdgiaoColumn.MaCvdgiao.ToString();
-                            col_name.DataPropertyName = CvdgiaoColumn.TenCvdgiao.ToString();
+                            col_id.DataPropertyName = CvdgiaoColumn.Macvdgiao.ToString();
+                            col_name.DataPropertyName = CvdgiaoColumn.T_cvdgiao.ToString();
                             col_name.HeaderText = "Tên công việc được giao";
 
                             TList<Nhom_cvdgiao> Nhom_cvdgiao = DataRepository.Nhom_cvdgiaoProvider.GetAll();
                             DataGridViewComboBoxColumn col_nhom_cvdgiao = new DataGridViewComboBoxColumn();
                             col_nhom_cvdgiao.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_nhom_cvdgiao.DataSource = Nhom_cvdgiao;
-                            col_nhom_cvdgiao.DataPropertyName = CvdgiaoColumn.Nhom.ToString();
-                            col_nhom_cvdgiao.DisplayMember = Nhom_cvdgiaoColumn.TenNhomCvdgiao.ToString();
-                            col_nhom_cvdgiao.ValueMember = Nhom_cvdgiaoColumn.MaNhomCvdgiao.ToString();
+                            col_nhom_cvdgiao.DataPropertyName = CvdgiaoColumn.Manhomcvdgiao.ToString();
+                            col_nhom_cvdgiao.DisplayMember = Nhom_cvdgiaoColumn.T_nhom_cvdgiao.ToString();
+                            col_nhom_cvdgiao.ValueMember = Nhom_cvdgiaoColumn.Manhom_cvdgiao.ToString();
                             col_nhom_cvdgiao.HeaderText = "Nhóm công việc được giao";
 
                             // The staff-type choices are the full LOAI_NHANVIEN list, matched on
-                            // MaLoaiNvien and shown as LoaiNvien. The CVHNAY case builds the same
+                            // Ma_loainv and shown as Ten_loainv. The CVHNAY case builds the same
                             // drop-down.
                             TList<LOAI_NHANVIEN> LOAI_NHANVIEN = DataRepository.LOAI_NHANVIENProvider.GetAll();
                             DataGridViewComboBoxColumn col_lnvien = new DataGridViewComboBoxColumn();
                             col_lnvien.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_lnvien.DataSource = LOAI_NHANVIEN;
-                            col_lnvien.DataPropertyName = CvdgiaoColumn.Loai.ToString();
-                            col_lnvien.DisplayMember = LOAI_NHANVIENColumn.LoaiNvien.ToString();
-                            col_lnvien.ValueMember = LOAI_NHANVIENColumn.MaLoaiNvien.ToString();
+                            col_lnvien.DataPropertyName = CvdgiaoColumn.Ma_loainv.ToString();
+                            col_lnvien.DisplayMember = LOAI_NHANVIENColumn.Ten_loainv.ToString();
+                            col_lnvien.ValueMember = LOAI_NHANVIENColumn.Ma_loainv.ToString();
                             col_lnvien.HeaderText = "Loại nhân viên";
 
                             // The display order is code, task name, group, then staff type.
@@ -1320,26 +1319,26 @@ namespace PMIS
                             // Same structure as CVDGIAO, but the group choices come from
                             // Nhom_cvhnay.
                             t_Cvhnay = DataRepository.CvhnayProvider.GetAll();
-                            col_id.DataPropertyName = CvhnayColumn.MaCvhnay.ToString();
-                            col_name.DataPropertyName = CvhnayColumn.TenCvhnay.ToString();
+                            col_id.DataPropertyName = CvhnayColumn.Macvhnay.ToString();
+                            col_name.DataPropertyName = CvhnayColumn.T_cvhnay.ToString();
                             col_name.HeaderText = "Tên công việc";
 
                             TList<Nhom_cvhnay> Nhom_cvhnay = DataRepository.Nhom_cvhnayProvider.GetAll();
                             DataGridViewComboBoxColumn col_nhom_cvhnay = new DataGridViewComboBoxColumn();
                             col_nhom_cvhnay.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_nhom_cvhnay.DataSource = Nhom_cvhnay;
-                            col_nhom_cvhnay.DataPropertyName = CvhnayColumn.Nhom.ToString();
-                            col_nhom_cvhnay.DisplayMember = Nhom_cvhnayColumn.TenNhomCvhnay.ToString();
-                            col_nhom_cvhnay.ValueMember = Nhom_cvhnayColumn.MaNhomCvhnay.ToString();
+                            col_nhom_cvhnay.DataPropertyName = CvhnayColumn.Ma_nhomcvhnay.ToString();
+                            col_nhom_cvhnay.DisplayMember = Nhom_cvhnayColumn.T_nhom_cvhnay.ToString();
+                            col_nhom_cvhnay.ValueMember = Nhom_cvhnayColumn.Manhom_cvhnay.ToString();
                             col_nhom_cvhnay.HeaderText = "Nhóm công việc hiện nay";
 
                             TList<LOAI_NHANVIEN> LOAI_NHANVIEN = DataRepository.LOAI_NHANVIENProvider.GetAll();
                             DataGridViewComboBoxColumn col_lnvien = new DataGridViewComboBoxColumn();
                             col_lnvien.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_lnvien.DataSource = LOAI_NHANVIEN;
-                            col_lnvien.DataPropertyName = CvhnayColumn.Loai.ToString();
-                            col_lnvien.DisplayMember = LOAI_NHANVIENColumn.LoaiNvien.ToString();
-                            col_lnvien.ValueMember = LOAI_NHANVIENColumn.MaLoaiNvien.ToString();
+                            col_lnvien.DataPropertyName = CvhnayColumn.Ma_loainv.ToString();
+                            col_lnvien.DisplayMember = LOAI_NHANVIENColumn.Ten_loainv.ToString();
+                            col_lnvien.ValueMember = LOAI_NHANVIENColumn.Ma_loainv.ToString();
                             col_lnvien.HeaderText = "Loại nhân viên";
 
                             // The display order is code, job name, group, then staff type.
@@ -1350,10 +1349,10 @@ namespace PMIS
                         break;
                     case "CVDTHE":
                         {
-                            // A code and name list bound to MaCvdtv and TenCvdtv.
+                            // A code and name list bound to Macvdthe and T_cvdthe.
                             t_Cvdthe = DataRepository.CvdtheProvider.GetAll();
-                            col_id.DataPropertyName = CvdtheColumn.MaCvdtv.ToString();
-                            col_name.DataPropertyName = CvdtheColumn.TenCvdtv.ToString();
+                            col_id.DataPropertyName = CvdtheColumn.Macvdthe.ToString();
+                            col_name.DataPropertyName = CvdtheColumn.T_cvdthe.ToString();
                             col_name.HeaderText = "Tên chức vụ đoàn thể";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1362,29 +1361,29 @@ namespace PMIS
                         break;
                     case "DANTOC":
                         {
-                            // The code column is bound to ManDan, the name column to TenDan, and
+                            // The code column is bound to Madantoc, the name column to T_dantoc, and
                             // the name caption is reset to the default text.
                             t_Dantoc = DataRepository.DantocProvider.GetAll();
-                            col_id.DataPropertyName = DantocColumn.ManDan.ToString();
-                            col_name.DataPropertyName = DantocColumn.TenDan.ToString();
+                            col_id.DataPropertyName = DantocColumn.Madantoc.ToString();
+                            col_name.DataPropertyName = DantocColumn.T_dantoc.ToString();
                             col_name.HeaderText = "Tên";
 
                             TList<TT_DANTOC> TT_DANTOC = DataRepository.TT_DANTOCProvider.GetAll();
                             DataGridViewComboBoxColumn col_loai = new DataGridViewComboBoxColumn();
                             col_loai.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_loai.DataSource = TT_DANTOC;
-                            col_loai.DataPropertyName = DantocColumn.Loai.ToString();
-                            col_loai.DisplayMember = TT_DANTOCColumn.TenTTdantoc.ToString();
-                            col_loai.ValueMember = TT_DANTOCColumn.MaTTdantoc.ToString();
+                            col_loai.DataPropertyName = DantocColumn.Ma_ttdantoc.ToString();
+                            col_loai.DisplayMember = TT_DANTOCColumn.Ten_ttdtoc.ToString();
+                            col_loai.ValueMember = TT_DANTOCColumn.Ma_ttdtoc.ToString();
                             col_loai.HeaderText = "Tình trạng";
 
                             DataGridViewCheckBoxColumn chk_thuonggap = new DataGridViewCheckBoxColumn();
-                            chk_thuonggap.DataPropertyName = DantocColumn.ThuongGap.ToString();
+                            chk_thuonggap.DataPropertyName = DantocColumn.Thuonggap.ToString();
                             chk_thuonggap.HeaderText = "Thường gặp";
 
-                            // A plain text column for TenKhac with default sizing.
+                            // A plain text column for Tengoikhac with default sizing.
                             DataGridViewTextBoxColumn col_tenkhac = new DataGridViewTextBoxColumn();
-                            col_tenkhac.DataPropertyName = DantocColumn.TenKhac.ToString();
+                            col_tenkhac.DataPropertyName = DantocColumn.Tengoikhac.ToString();
                             col_tenkhac.HeaderText = "Tên gọi khác";
 
                             // The display order is code, name, then the other-name column.
@@ -1397,10 +1396,10 @@ namespace PMIS
                         break;
                     case "DHIEU":
                         {
-                            // A code and name list bound to Mad and Tend.
+                            // A code and name list bound to Madhieu and T_dhieu.
                             t_Dhieu = DataRepository.DhieuProvider.GetAll();
-                            col_id.DataPropertyName = DhieuColumn.Mad.ToString();
-                            col_name.DataPropertyName = DhieuColumn.Tend.ToString();
+                            col_id.DataPropertyName = DhieuColumn.Madhieu.ToString();
+                            col_name.DataPropertyName = DhieuColumn.T_dhieu.ToString();
                             col_name.HeaderText = "Tên danh hiệu";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1412,8 +1411,8 @@ namespace PMIS
                             // School states shown as a code and name list. The records go into the
                             // field tt_Truong.
                             tt_Truong = DataRepository.TRANGTHAI_TRUONGProvider.GetAll();
-                            col_id.DataPropertyName = TRANGTHAI_TRUONGColumn.Matt.ToString();
-                            col_name.DataPropertyName = TRANGTHAI_TRUONGColumn.Ten.ToString();
+                            col_id.DataPropertyName = TRANGTHAI_TRUONGColumn.Ma_trangthai.ToString();
+                            col_name.DataPropertyName = TRANGTHAI_TRUONGColumn.Ten_trangthai.ToString();
                             col_name.HeaderText = "Tên trạng thái trường";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1422,10 +1421,10 @@ namespace PMIS
                         break;
                     case "DACTHU":
                         {
-                            // A code and name list bound to Madt and Tendt.
+                            // A code and name list bound to Ma_dthu and T_dthu.
                             T_Dacthu = DataRepository.DacthuProvider.GetAll();
-                            col_id.DataPropertyName = DacthuColumn.Madt.ToString();
-                            col_name.DataPropertyName = DacthuColumn.Tendt.ToString();
+                            col_id.DataPropertyName = DacthuColumn.Ma_dthu.ToString();
+                            col_name.DataPropertyName = DacthuColumn.T_dthu.ToString();
                             col_name.HeaderText = "Tên đặc thù";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1438,8 +1437,8 @@ namespace PMIS
                             // In this and the next three cases the break is inside the braces,
                             // which ends each case in the same way as a break after them.
                             T_DOTUOI_GV = DataRepository.DOTUOI_GVProvider.GetAll();
-                            col_id.DataPropertyName = DOTUOI_GVColumn.Ma.ToString();
-                            col_name.DataPropertyName = DOTUOI_GVColumn.Ten.ToString();
+                            col_id.DataPropertyName = DOTUOI_GVColumn.Ma_dotuoi.ToString();
+                            col_name.DataPropertyName = DOTUOI_GVColumn.Ten_dotuoi.ToString();
                             col_name.HeaderText = "Tên độ tuổi giáo viên";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1448,10 +1447,10 @@ namespace PMIS
                         }
                     case "XLCHUNG":
                         {
-                            // A code and name list bound to MaXl and TenXl.
+                            // A code and name list bound to Maxlchung and T_xlchung.
                             T_Xlchung = DataRepository.XlchungProvider.GetAll();
-                            col_id.DataPropertyName = XlchungColumn.MaXl.ToString();
-                            col_name.DataPropertyName = XlchungColumn.TenXl.ToString();
+                            col_id.DataPropertyName = XlchungColumn.Maxlchung.ToString();
+                            col_name.DataPropertyName = XlchungColumn.T_xlchung.ToString();
                             col_name.HeaderText = "Tên xếp loại chung";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1460,10 +1459,10 @@ namespace PMIS
                         }
                     case "LOAIDONVI":
                         {
-                            // A code and name list bound to MaLoaiDonVi and TenLoaiDonVi.
+                            // A code and name list bound to Ma_ldonvi and T_ldonvi.
                             T_LoaiDonVi = DataRepository.LoaiDonViProvider.GetAll();
-                            col_id.DataPropertyName = LoaiDonViColumn.MaLoaiDonVi.ToString();
-                            col_name.DataPropertyName = LoaiDonViColumn.TenLoaiDonVi.ToString();
+                            col_id.DataPropertyName = LoaiDonViColumn.Ma_ldonvi.ToString();
+                            col_name.DataPropertyName = LoaiDonViColumn.T_ldonvi.ToString();
                             col_name.HeaderText = "Tên loại đơn vị";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1475,8 +1474,8 @@ namespace PMIS
                             // Evaluation types shown on their own. The MON_HOC case loads the same
                             // provider's records as the choices for its evaluation drop-down.
                             T_LOAI_DANHGIA = DataRepository.LOAI_DANHGIAProvider.GetAll();
-                            col_id.DataPropertyName = LOAI_DANHGIAColumn.MaLoaiDanhgia.ToString();
-                            col_name.DataPropertyName = LOAI_DANHGIAColumn.TenLoaiDanhgia.ToString();
+                            col_id.DataPropertyName = LOAI_DANHGIAColumn.Ma_loai_dg.ToString();
+                            col_name.DataPropertyName = LOAI_DANHGIAColumn.Ten_loai_dg.ToString();
                             col_name.HeaderText = "Tên loại đánh giá";
                             grdDanhMuc.Columns.AddRange(col_id, col_name);
                             grdDanhMuc.AutoGenerateColumns = false;
@@ -1488,17 +1487,17 @@ namespace PMIS
                             // Loaded with GetDataSQL, with luongcobanID as the sort column, so the
                             // periods are requested in that column's order.
                             T_Luongcoban = DataRepository.LuongcobanProvider.GetDataSQL("", "luongcobanID");
-                            // The wage column is a plain text column bound to MucLuongMinchung and
+                            // The wage column is a plain text column bound to Luong and
                             // added last.
                             DataGridViewTextBoxColumn col_mucminchung = new DataGridViewTextBoxColumn();
-                            col_mucminchung.DataPropertyName = LuongcobanColumn.MucLuongMinchung.ToString();
+                            col_mucminchung.DataPropertyName = LuongcobanColumn.Luong.ToString();
                             col_mucminchung.HeaderText = "Mức lương tối thiểu chung";
                             // The shared name column is reused for the start date, so Fill is
                             // turned off and MinimumWidth 120 becomes its floor. The shared code
                             // column is reused for the end date with the same minimum.
                             col_name.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                            col_id.DataPropertyName = LuongcobanColumn.Ngayketthuc.ToString();
-                            col_name.DataPropertyName = LuongcobanColumn.Ngaybatdau.ToString();
+                            col_id.DataPropertyName = LuongcobanColumn.Ngaykt.ToString();
+                            col_name.DataPropertyName = LuongcobanColumn.Ngaybd.ToString();
                             col_name.HeaderText = "Ngày bắt đầu";
                             col_name.MinimumWidth = 120;
                             col_id.HeaderText = "Ngày kết thúc";

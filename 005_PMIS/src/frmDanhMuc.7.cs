@@ -13,8 +13,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
-using solletix.Renromex.Entities.AppConsts;
-using BusinessUltility;
+using solletix.renromex.bu;
 namespace PMIS 
 {
     public partial class frmDanhMuc : Form
@@ -41,9 +40,9 @@ namespace PMIS
                 switch (strTableName.ToUpper())
                 {
                     case "DON_VI":
-                        col1.DataPropertyName = DON_VIColumn.MatDon.ToString();
+                        col1.DataPropertyName = DON_VIColumn.Ma_donvi.ToString();
                         col1.HeaderText ="Mã đơn vị";
-                        col2.DataPropertyName = DON_VIColumn.TenDonVi.ToString();
+                        col2.DataPropertyName = DON_VIColumn.Ten_donvi.ToString();
                         col2.HeaderText = "Tên đơn vị";
                         grdDanhMuc.Columns.AddRange(new DataGridViewColumn[]{ col1, col2});
                         // Set before DataSource so binding adds no column for every property of
@@ -52,18 +51,18 @@ namespace PMIS
                         grdDanhMuc.DataSource = T_DON_VI;
                         break;
                     case "TRINHDO_CHUAN":
-                        col1.DataPropertyName = TRINHDO_CHUANColumn.MaTDo.ToString();
+                        col1.DataPropertyName = TRINHDO_CHUANColumn.Ma_tdchuan.ToString();
                         col1.HeaderText = "Mã trình độ";
-                        col2.DataPropertyName = TRINHDO_CHUANColumn.TenTDo.ToString();
+                        col2.DataPropertyName = TRINHDO_CHUANColumn.Ten_tdchuan.ToString();
                         col2.HeaderText = "Tên trình độ chuẩn";
                         grdDanhMuc.Columns.AddRange(new DataGridViewColumn[] { col1, col2 });
                         grdDanhMuc.AutoGenerateColumns = false;
                         grdDanhMuc.DataSource = T_TRINHDO_CHUAN;
                         break;
                     case "LOAI_NHANVIEN":
-                        col1.DataPropertyName = LOAI_NHANVIENColumn.Ma.ToString();
+                        col1.DataPropertyName = LOAI_NHANVIENColumn.Ma_loainv.ToString();
                         col1.HeaderText = "Mã loại nhân viên";
-                        col2.DataPropertyName = LOAI_NHANVIENColumn.Ten.ToString();
+                        col2.DataPropertyName = LOAI_NHANVIENColumn.Ten_loainv.ToString();
                         col2.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                         col2.HeaderText = "Tên loại nhân viên";
                         grdDanhMuc.Columns.AddRange(new DataGridViewColumn[] { col1, col2 });
@@ -71,9 +70,9 @@ namespace PMIS
                         grdDanhMuc.DataSource = T_LOAI_NHANVIEN;
                         break;
                     case "LOAI_BCHD":
-                        col1.DataPropertyName = LOAI_BCHDColumn.MaLoai.ToString();
+                        col1.DataPropertyName = LOAI_BCHDColumn.Ma_loaibchd.ToString();
                         col1.HeaderText = "Mã loại biên chế hợp đồng";
-                        col2.DataPropertyName = LOAI_BCHDColumn.Ten.ToString();
+                        col2.DataPropertyName = LOAI_BCHDColumn.Ten_loaibchd.ToString();
                         col2.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                         col2.HeaderText = "Tên loại biên chế hợp đồng";
                         grdDanhMuc.Columns.AddRange(new DataGridViewColumn[] { col1, col2 });
@@ -89,25 +88,25 @@ namespace PMIS
                         grdDanhMuc.AutoGenerateColumns = false;
                         if (flaglevel == 1)
                         {
-                            col1.DataPropertyName = TINHColumn.MaTinh.ToString();
+                            col1.DataPropertyName = TINHColumn.Ma_tinh.ToString();
                             col1.HeaderText = "Mã Tỉnh - TP";
-                            col2.DataPropertyName = TINHColumn.TenTinh.ToString();
+                            col2.DataPropertyName = TINHColumn.Ten_tinh.ToString();
                             col2.HeaderText = "Tên Tỉnh - TP";
                             grdDanhMuc.DataSource = tlTinh;
                         }
                         if (flaglevel== 2)
                         {
-                            col1.DataPropertyName = QUAN_HUYENColumn.MaQuanHuyen.ToString();
+                            col1.DataPropertyName = QUAN_HUYENColumn.Ma_qh.ToString();
                             col1.HeaderText = "Mã Quận - Huyện";
-                            col2.DataPropertyName = QUAN_HUYENColumn.TenQuanHuyen.ToString();
+                            col2.DataPropertyName = QUAN_HUYENColumn.Ten_qh.ToString();
                             col2.HeaderText = "Tên Quận - Huyện";
                             grdDanhMuc.DataSource = tlHuyen ;
                         }
                         if (flaglevel== 3)
                         {
-                            col1.DataPropertyName = PHUONG_XAColumn.MaPhuongXa.ToString();
+                            col1.DataPropertyName = PHUONG_XAColumn.Ma_px.ToString();
                             col1.HeaderText = "Mã Phường - Xã";
-                            col2.DataPropertyName = PHUONG_XAColumn.TenPhuongXa.ToString();
+                            col2.DataPropertyName = PHUONG_XAColumn.Ten_px.ToString();
                             col2.HeaderText = "Tên Phường - Xã";
                             grdDanhMuc.DataSource = tlxa;
                         }
@@ -136,8 +135,8 @@ namespace PMIS
 
                         }
                         col1.HeaderText = "Mã Trường";
-                        col1.DataPropertyName = TRUONGColumn.MaTruong.ToString();
-                        col2.DataPropertyName = TRUONGColumn.TenTruong.ToString();
+                        col1.DataPropertyName = TRUONGColumn.Ma_truong.ToString();
+                        col2.DataPropertyName = TRUONGColumn.Ten_truong.ToString();
                         col2.HeaderText = "Tên Trường";
                         grdDanhMuc.Columns.AddRange(new DataGridViewColumn[] { col1, col2 });
                         grdDanhMuc.AutoGenerateColumns = false;

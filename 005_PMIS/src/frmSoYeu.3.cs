@@ -8,24 +8,14 @@ using System.Resources;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using CReport;
-using Donvi;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.Entities;
-using PMIS.Report;
 using PMIS.NghiepVu;
 
 namespace PMIS
 {
 	public partial class frmSoYeu : System.Windows.Forms.Form
 	{
-		private static string EscapeSql(string value)
-		{
-			// Doubling each single quote keeps a value that contains a quote inside the N'...'
-			// literal it is placed in. A null value stays null.
-			return value == null ? null : value.Replace("'", "''");
-		}
-
 		#region save ngoaingussoyeu 
 		private void UpdateNgoaiNguChinh( Soyeu objSoyeuIn )
 		{

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Data.Common;
-using PMIS_Report;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
-using Microsoft.Office.Interop.Excel;
 
 namespace PMIS
 {

@@ -5,7 +5,6 @@ using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
 using System.Resources;
 
-using BusinessUltility.Actions;
 
 namespace PMIS
 {

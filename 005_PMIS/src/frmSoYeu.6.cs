@@ -8,9 +8,8 @@ using System.IO;
 
 using CtrlLib;
 using solletix.Renromex.Entities;
-using solletix.Renromex.Helpers;
 using solletix.Renromex.DataAccessLayer;
-using BusinessUltility;
+using solletix.renromex.bu;
 
 namespace PMIS
 {

@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.Entities;
-using ControlLibrary;
-using BusinessUltility;
-using solletix.Lib.Common;
-using solletix.Lib.Common.DataExporter;
+using solletix.renromex.bu;
 namespace PMIS
 {
     public partial class frmSoYeu : Form
@@ -338,7 +335,7 @@ namespace PMIS
                                     if (tlNgcchuc[cbomangcchuc.SelectedIndex].Totkhung == null)
                                         iTotKhung = 16;
                                     else
-                                        iTotKhung = (Int32)tlNgcchuc[cbomangcchuc.SelectedIndex].Totkhung;
+                                        iTotKhung = (short)tlNgcchuc[cbomangcchuc.SelectedIndex].Totkhung;
                                 }
                             }
 

@@ -2,7 +2,6 @@
 
 using System;
 using System.Windows.Forms;
-using ControlLibrary;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;

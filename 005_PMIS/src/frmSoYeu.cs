@@ -359,7 +359,7 @@ namespace PMIS
                     {
                         // The post type follows the chosen rank. A rank without one selects value
                         // 0.
-                        cboMaloaiCVCHUC.SelectedValue = (int)tlNgcchuc[cbomangcchuc.SelectedIndex].MaloaiCVCHUC;
+                        cboMaloaiCVCHUC.SelectedValue = tlNgcchuc[cbomangcchuc.SelectedIndex].MaloaiCVCHUC;
                     }
                     else
                     {

@@ -153,56 +153,56 @@ namespace PMIS
                         // The value must match an existing Ma in the named catalogue table. Each
                         // case below picks its own table, and that table determines the error
                         // text.
-                        if (!Common.checkExists("PMIS.cvcquyen", CvcquyenColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.cvcquyen", CvcquyenColumn.Macvcquyen.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Chức vụ chính quyền' !");
                             return false;                           
                         }
                         break;
                     case "Phó hiệu trưởng-Chức vụ chính quyền":
-                        if (!Common.checkExists("PMIS.cvcquyen", CvcquyenColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.cvcquyen", CvcquyenColumn.Macvcquyen.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Chức vụ chính quyền' !");
                             return false;                            
                         }
                         break;
                     case "Tổ Trưởng chuyên môn":
-                        if (!Common.checkExists("PMIS.cvcquyen", CvcquyenColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.cvcquyen", CvcquyenColumn.Macvcquyen.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Chức vụ chính quyền' !");
                             return false;                            
                         }
                         break;
                     case "Tổ Phó chuyên môn":
-                        if (!Common.checkExists("PMIS.cvcquyen", CvcquyenColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.cvcquyen", CvcquyenColumn.Macvcquyen.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {                            
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Chức vụ chính quyền' !");
                             return false;                            
                         }
                         break;
                     case "Tổng phụ trách-Công việc hiện nay":
-                        if (!Common.checkExists("PMIS.cvhnay", CvhnayColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.cvhnay", CvhnayColumn.Macvhnay.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Công việc hiện nay' !");
                             return false;                            
                         }
                         break;
                     case "Tổng phụ trách-Nhiệm vụ":
-                        if (!Common.checkExists("PMIS.nhiemvu", NhiemvuColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.nhiemvu", NhiemvuColumn.Manvu.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Nhiệm vụ' !");
                             return false;                            
                         }
                         break;
                     case "Bí thư Đoàn-Công việc hiện nay":
-                        if (!Common.checkExists("PMIS.cvhnay", CvhnayColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.cvhnay", CvhnayColumn.Macvhnay.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Công việc hiện nay'!");
                             return false;                            
                         }
                         break;
                     case "Bí thư Đoàn-Chức vụ đoàn thể":
-                        if (!Common.checkExists("PMIS.cvdthe", CvdtheColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.cvdthe", CvdtheColumn.Macvdthe.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Chức vụ đoàn thể'!");
                             return false;                           
@@ -213,49 +213,49 @@ namespace PMIS
                         // compared unquoted as a number, so only the parsed integer reaches the
                         // filter. Text such as "3a" fails the parse and gets the same "does not
                         // exist" message.
-                        if (!int.TryParse(txtgiatri.Text, out maLoai) || !Common.checkExists("Common.LOAI_NHANVIEN", LOAI_NHANVIENColumn.Ma.ToString() + " = " + maLoai, txtgiatri))
+                        if (!int.TryParse(txtgiatri.Text, out maLoai) || !Common.checkExists("Common.LOAI_NHANVIEN", LOAI_NHANVIENColumn.Ma_loainv.ToString() + " = " + maLoai, txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Loại nhân viên' !");
                             return false;                            
                         }
                         break;
                     case "Loại nhân viên thiết bị":
-                        if (!int.TryParse(txtgiatri.Text, out maLoai) || !Common.checkExists("Common.LOAI_NHANVIEN", LOAI_NHANVIENColumn.Ma.ToString() + " = " + maLoai, txtgiatri))
+                        if (!int.TryParse(txtgiatri.Text, out maLoai) || !Common.checkExists("Common.LOAI_NHANVIEN", LOAI_NHANVIENColumn.Ma_loainv.ToString() + " = " + maLoai, txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Loại nhân viên' !");
                             return false;                           
                         }
                         break;
                     case "Loại nhân viên văn phòng":
-                        if (!int.TryParse(txtgiatri.Text, out maLoai) || !Common.checkExists("Common.LOAI_NHANVIEN", LOAI_NHANVIENColumn.Ma.ToString() + " = " + maLoai, txtgiatri))
+                        if (!int.TryParse(txtgiatri.Text, out maLoai) || !Common.checkExists("Common.LOAI_NHANVIEN", LOAI_NHANVIENColumn.Ma_loainv.ToString() + " = " + maLoai, txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Loại nhân viên' !");
                             return false;                            
                         }
                         break;
                     case "GV mầm non-Nhóm CVHNAY":
-                        if (!Common.checkExists("PMIS.nhom_cvhnay", Nhom_cvhnayColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.nhom_cvhnay", Nhom_cvhnayColumn.Manhom_cvhnay.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Nhóm công việc hiện nay' !");
                             return false;                            
                         }
                         break;
                     case "GV tiểu học-Nhóm CVHNAY":
-                        if (!Common.checkExists("PMIS.nhom_cvhnay", Nhom_cvhnayColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.nhom_cvhnay", Nhom_cvhnayColumn.Manhom_cvhnay.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Nhóm công việc hiện nay' !");
                             return false;                            
                         }
                         break;
                     case "GV THCS-Nhóm CVHNAY":
-                        if (!Common.checkExists("PMIS.nhom_cvhnay", Nhom_cvhnayColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.nhom_cvhnay", Nhom_cvhnayColumn.Manhom_cvhnay.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Nhóm công việc hiện nay' !");
                             return false;                            
                         }
                         break;
                     case "GV THPT-Nhóm CVHNAY":
-                        if (!Common.checkExists("PMIS.nhom_cvhnay", Nhom_cvhnayColumn.Ma.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
+                        if (!Common.checkExists("PMIS.nhom_cvhnay", Nhom_cvhnayColumn.Manhom_cvhnay.ToString() + " = '" + escapeValue(txtgiatri.Text) + "'", txtgiatri))
                         {
                             Common.setError(txtgiatri, "Giá trị không tồn tại trong bảng 'Nhóm công việc hiện nay' !");
                             return false;                            

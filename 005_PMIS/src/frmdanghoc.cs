@@ -3,16 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using solletix.Renromex.BusinessLogicLayer;
-using solletix.Renromex.Reports;
 using solletix.Renromex.Entities;
 using PMIS.Reports;
 using solletix.Renromex.DataAccessLayer;
 using System.Data.SqlClient;
 
 using Microsoft.Reporting.WinForms;
-using solletix.PMIS.Ultilities;
-using PMIS.UC.Grid;
 
 namespace PMIS
 {
@@ -208,7 +204,7 @@ namespace PMIS
         {
             try
             {
-                solletix.Renromex.Common.HelpCls.ShowHelp(this);
+                HelpCls.ShowHelp(this);
             }
             catch (Exception ex)
             {
@@ -536,7 +532,7 @@ namespace PMIS
             switch (e.KeyCode)
             {
                 case Keys.F1:
-                    solletix.Renromex.Common.HelpCls.ShowHelp(this);
+                    HelpCls.ShowHelp(this);
                     break;
             }
         }
@@ -614,7 +610,7 @@ namespace PMIS
                     // Tab 0 shows training records (loai = 0) and tab 1 shows courses (loai = 1).
                     // The unit function widens the chosen unit to the set of unit codes it covers,
                     // and the rows are ordered by unit, then by name.
-                    dtQDanghocTheoHoc = solletix.Renromex.Common.Common.ExecuteDataSet(" select v.* from  pmis.vw_qdanghoc_getDSach v join Common.get_ma_donvi('" + SqlQuote(ma_donvi) + "' ) f ON (v.ma_donvi = f.ma_donvi) where  loai = 0  order by v.ma_donvi,hoten", 3600);
+                    dtQDanghocTheoHoc = Common.ExecuteDataSet(" select v.* from  pmis.vw_qdanghoc_getDSach v join Common.get_ma_donvi('" + SqlQuote(ma_donvi) + "' ) f ON (v.ma_donvi = f.ma_donvi) where  loai = 0  order by v.ma_donvi,hoten", 3600);
                     dgv.Columns["matdcmon"].Visible = true;
                     dgv.Columns[ColOfGrid.colMahtdtao].HeaderText = "Hình thức đào tạo";
                     dgv.Columns["mandtao"].HeaderText = "Nơi đào tạo";
@@ -622,7 +618,7 @@ namespace PMIS
                 }
                 else
                 {
-                    dtQDanghocTheoHoc = solletix.Renromex.Common.Common.ExecuteDataSet(" select v.* from  pmis.vw_qdanghoc_getDSach v join Common.get_ma_donvi('" + SqlQuote(ma_donvi) + "' ) f ON (v.ma_donvi = f.ma_donvi) where  loai = 1 order by v.ma_donvi,hoten", 3600);
+                    dtQDanghocTheoHoc = Common.ExecuteDataSet(" select v.* from  pmis.vw_qdanghoc_getDSach v join Common.get_ma_donvi('" + SqlQuote(ma_donvi) + "' ) f ON (v.ma_donvi = f.ma_donvi) where  loai = 1 order by v.ma_donvi,hoten", 3600);
                     // Courses have no degree, so that column is hidden and the headers switch to
                     // course wording.
                     dgv.Columns["matdcmon"].Visible = false;
@@ -656,7 +652,7 @@ namespace PMIS
             try
             {
                 // Reloads both types without the loai filter.
-                dtQDanghocTheoHoc = solletix.Renromex.Common.Common.ExecuteDataSet(" select * from  pmis.vw_qdanghoc_getDSach v join Common.get_ma_donvi('" + SqlQuote(ma_donvi) + "' ) f ON (v.ma_donvi = f.ma_donvi) order by v.ma_donvi,hoten", 3600);
+                dtQDanghocTheoHoc = Common.ExecuteDataSet(" select * from  pmis.vw_qdanghoc_getDSach v join Common.get_ma_donvi('" + SqlQuote(ma_donvi) + "' ) f ON (v.ma_donvi = f.ma_donvi) order by v.ma_donvi,hoten", 3600);
                 dgv.DataSource = dtQDanghocTheoHoc;
                 FillOtherCols();
                 RefreshRowCountOfDGV();

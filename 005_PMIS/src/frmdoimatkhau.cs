@@ -62,7 +62,7 @@ namespace  PMIS
             this.errPass = new ErrorProvider(this.components);
             this.groupBox1 = new GroupBox();
             this.groupBox2.SuspendLayout();
-            this.errPass.BeginInit();
+            ((ISupportInitialize)this.errPass).BeginInit();
             this.groupBox1.SuspendLayout();
             base.SuspendLayout();
             this.groupBox2.Controls.Add(this.label4);
@@ -200,7 +200,7 @@ namespace  PMIS
             base.KeyDown += new KeyEventHandler(this.frmdoimatkhau_KeyDown);
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
-            this.errPass.EndInit();
+            ((ISupportInitialize)this.errPass).EndInit();
             this.groupBox1.ResumeLayout(false);
             base.ResumeLayout(false);
         }

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Security;
-using solletix.Renromex.BusinessFacade;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.Entities;
-using solletix.Renromex.WebHelper;
 
 
 

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
-using BusinessUltility;
+using solletix.renromex.bu;
 
 namespace PMIS
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
 using PMIS;
-using TH;
 namespace PMIS.DanhMuc
 {
     public partial class frmChungchiInput : CBaseForm
@@ -15,6 +14,7 @@ namespace PMIS.DanhMuc
         DataGridView objGrid;
         string strMa_old;
         TList<Chungchi> t_Chungchi;
+        public new Chungchi MyEntity { get { return (Chungchi)base.MyEntity; } set { base.MyEntity = value; } }
         public TList<Chungchi> T_Chungchi
         {
             get { return t_Chungchi; }

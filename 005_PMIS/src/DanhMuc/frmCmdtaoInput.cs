@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
 using PMIS;
-using TH;
 namespace PMIS.DanhMuc
 {
     public partial class frmCmdtaoInput : CBaseForm
@@ -15,6 +14,7 @@ namespace PMIS.DanhMuc
         DataGridView objGrid;
         string strMa_old;
         TList<Cmdtao> t_Cmdtao;
+        public new Cmdtao MyEntity { get { return (Cmdtao)base.MyEntity; } set { base.MyEntity = value; } }
         public TList<Cmdtao> T_Cmdtao
         {
             get { return t_Cmdtao; }
@@ -305,8 +305,8 @@ namespace PMIS.DanhMuc
                 // this position.
                 tlNCMDT.Insert(0, tNhom_cmdtao);
                 cboNCMDT.DataSource = tlNCMDT;
-                cboNCMDT.DisplayMember = Nhom_cmdtaoColumn.ManhomcmdtaoText.ToString();
-	            cboNCMDT.ValueMember = Nhom_cmdtaoColumn.Ma_nhomcmdtao.ToString();
+                cboNCMDT.DisplayMember = Nhom_cmdtaoColumn.T_nhom_cmdtao.ToString();
+	            cboNCMDT.ValueMember = Nhom_cmdtaoColumn.Manhom_cmdtao.ToString();
                 #endregion
 
                 #region Ngdtao

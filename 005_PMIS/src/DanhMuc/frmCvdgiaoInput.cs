@@ -288,16 +288,16 @@ namespace PMIS.DanhMuc
                 // treats index 0 as no value.
                 tb1.Insert(0, nhomcvd);
                 cboNhomCVĐG.DataSource = tb1;
-                cboNhomCVĐG.DisplayMember = Nhom_cvdgiaoColumn.Tennhomcvd.ToString();
-                cboNhomCVĐG.ValueMember = Nhom_cvdgiaoColumn.Manhomcvd.ToString();
+                cboNhomCVĐG.DisplayMember = Nhom_cvdgiaoColumn.T_nhom_cvdgiao.ToString();
+                cboNhomCVĐG.ValueMember = Nhom_cvdgiaoColumn.Manhom_cvdgiao.ToString();
                //Loai_Nhan vieN
 
                 LOAI_NHANVIEN loainv = new LOAI_NHANVIEN();
                 TList<LOAI_NHANVIEN> tb2 = DataRepository.LOAI_NHANVIENProvider.GetAll();
                 tb2.Insert(0, loainv);
                 cboLoaiNV.DataSource = tb2;
-                cboLoaiNV.DisplayMember = LOAI_NHANVIENColumn.LoaiNV.ToString();
-                cboLoaiNV.ValueMember = LOAI_NHANVIENColumn.MaNVIEN.ToString();
+                cboLoaiNV.DisplayMember = LOAI_NHANVIENColumn.Ten_loainv.ToString();
+                cboLoaiNV.ValueMember = LOAI_NHANVIENColumn.Ma_loainv.ToString();
             }
             catch (Exception ex)
             {

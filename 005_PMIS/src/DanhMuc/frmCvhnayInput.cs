@@ -4,8 +4,7 @@ using System.Windows.Forms;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.Entities;
 using System.Data.SqlClient;
-using DataControl;
-using UserManagement;
+using solletix.renromex.um;
 
 namespace PMIS.DanhMuc
 {
@@ -49,6 +48,7 @@ namespace PMIS.DanhMuc
 		private Label label5;
 		private GroupBox groupBox2;
 		private TList<Cvhnay> t_Cvhnay;
+		public new Cvhnay MyEntity { get { return (Cvhnay)base.MyEntity; } set { base.MyEntity = value; } }
         private ComboBox cboLoaiNV;
         protected System.Windows.Forms.TextBox txtMa;
         protected System.Windows.Forms.TextBox txtTen;
@@ -316,21 +316,21 @@ namespace PMIS.DanhMuc
                 // data2Object maps to null.
                 NHOM_CVHN_list.Insert(0, NHOM_CVHN);
                 cboNhomCVHN.DataSource = NHOM_CVHN_list;
-				cboNhomCVHN.DisplayMember = Nhom_cvhnayColumn.T_nhomcvhnay.ToString();
-				cboNhomCVHN.ValueMember = Nhom_cvhnayColumn.Ma_nhomcvhnay.ToString();
+				cboNhomCVHN.DisplayMember = Nhom_cvhnayColumn.T_nhom_cvhnay.ToString();
+				cboNhomCVHN.ValueMember = Nhom_cvhnayColumn.Manhom_cvhnay.ToString();
                 CAP_HOC CapHoc = new CAP_HOC();
                 // Rows with ma_caphoc -99 are kept out of the list.
                 TList<CAP_HOC> CAPHOC_list = DataRepository.CAP_HOCProvider.GetDataSQL("ma_caphoc <> -99", "");
                 CAPHOC_list.Insert(0, CapHoc);
                 cboCaphoc.DataSource = CAPHOC_list;
-                cboCaphoc.DisplayMember = CAP_HOCColumn.T_caphoc.ToString();
+                cboCaphoc.DisplayMember = CAP_HOCColumn.Ten_caphoc.ToString();
                 cboCaphoc.ValueMember = CAP_HOCColumn.Ma_caphoc.ToString();
                 LOAI_NHANVIEN LoaiNV = new LOAI_NHANVIEN();
                 TList<LOAI_NHANVIEN> _list = DataRepository.LOAI_NHANVIENProvider.GetAll();
                 _list.Insert(0, LoaiNV);
                 cboLoaiNV.DataSource = _list;
-                cboLoaiNV.DisplayMember = LOAI_NHANVIENColumn.T_LOAINV.ToString();
-                cboLoaiNV.ValueMember = LOAI_NHANVIENColumn.MA_LOAINV.ToString();
+                cboLoaiNV.DisplayMember = LOAI_NHANVIENColumn.Ten_loainv.ToString();
+                cboLoaiNV.ValueMember = LOAI_NHANVIENColumn.Ma_loainv.ToString();
             }
 			catch (Exception ex)
 			{

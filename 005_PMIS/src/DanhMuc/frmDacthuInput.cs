@@ -5,10 +5,10 @@ using System.Windows.Forms;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
 using System.Data.SqlClient;
-using PMIS.Common;
 
 namespace PMIS.DanhMuc
 {
+    using Common = PMIS;
     /// <summary>
     /// Dialog for adding or editing one specialty entry (code Ma_dthu, name T_dthu). Both code and
     /// name must be unique in Common.Dacthu.

@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 
 namespace PMIS.DanhMuc
 {
-    public partial class frmDantocInput : PMIS.DanhMuc.CBaseForm
+    public partial class frmDantocInput : CBaseForm
     {
         private object _lblRowcount;
         private string _tblName;
@@ -292,7 +292,7 @@ namespace PMIS.DanhMuc
                 TList<TT_DANTOC> _dantoc =
                DataRepository.TT_DANTOCProvider.GetDataSQL("ma_ttdtoc<>-99", "");
                 cboTTDantoc.DataSource = _dantoc;
-                cboTTDantoc.DisplayMember = TT_DANTOCColumn.T_ttdantoc.ToString();
+                cboTTDantoc.DisplayMember = TT_DANTOCColumn.Ten_ttdtoc.ToString();
                 cboTTDantoc.ValueMember = TT_DANTOCColumn.Ma_ttdtoc.ToString();
             }
             catch (Exception ex)

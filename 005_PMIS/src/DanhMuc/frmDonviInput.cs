@@ -523,8 +523,8 @@ namespace PMIS.DanhMuc
                 tCapql = DataRepository.CAP_QLYProvider.GetAll();
                 tCapql.Insert(0, objCapql);
                 cboCapql.DataSource = tCapql;
-                this.cboCapql.DisplayMember = CAP_QLYColumn.Ten.ToString();
-                this.cboCapql.ValueMember = CAP_QLYColumn.Ma.ToString();
+                this.cboCapql.DisplayMember = CAP_QLYColumn.Ten_capqly.ToString();
+                this.cboCapql.ValueMember = CAP_QLYColumn.Ma_capqly.ToString();
             }
             catch (Exception ex)
             {

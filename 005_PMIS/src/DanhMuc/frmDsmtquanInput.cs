@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
-using PMIS.SysFramework;
 
 namespace PMIS.DanhMuc
 {
@@ -275,7 +274,7 @@ namespace PMIS.DanhMuc
                 // Every job title is loaded, and its code is the value stored in Ma_chucdanh.
                 TList<Chucdanh> t_chucdanh = DataRepository.ChucdanhProvider.GetAll();
                 cboChucdanh.DataSource = t_chucdanh;
-                cboChucdanh.DisplayMember = ChucdanhColumn.TenChucdanh.ToString();
+                cboChucdanh.DisplayMember = ChucdanhColumn.T_chucdanh.ToString();
                 cboChucdanh.ValueMember = ChucdanhColumn.Ma_chucdanh.ToString();
             }
             catch (Exception ex)

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 #endregion
 using System.Drawing;
 using System.Windows.Forms;
-using ControlLibrary;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
 namespace PMIS.DanhMuc

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.Entities;
 using CtrlLib;
-using solletix.Renromex.DataAccessLayer.Generated;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using solletix.Renromex.DataAccessLayer.Bases;
 
@@ -369,7 +368,7 @@ namespace PMIS.DanhMuc
                 // data2Object parses back to an int.
                 TList<LOAI_BCHD> str = DataRepository.LOAI_BCHDProvider.GetAll();
                 cboLoaiBCHD.DataSource = str;
-                cboLoaiBCHD.DisplayMember = LOAI_BCHDColumn.T_LOAI_BCHD.ToString();
+                cboLoaiBCHD.DisplayMember = LOAI_BCHDColumn.Ten_loaibchd.ToString();
                 cboLoaiBCHD.ValueMember = LOAI_BCHDColumn.Ma_loaibchd.ToString();
             }
             catch (Exception ex)

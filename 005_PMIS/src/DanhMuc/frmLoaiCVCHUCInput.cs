@@ -8,7 +8,6 @@ using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.Entities;
 using CtrlLib;
 using solletix.Renromex.DataAccessLayer.Bases;
-using solletix.Renromex.DataAccessLayer.Generated;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace PMIS.DanhMuc

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using solletix.Renromex.Entities;
+using ENTITIES = solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
 
 namespace PMIS.DanhMuc

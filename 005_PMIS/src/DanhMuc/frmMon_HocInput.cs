@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using solletix.Renromex.BusinessLayer;
-using ProtocolVNTDT;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.Entities;
-using solletix.Renromex.Filter;
 
 
 namespace PMIS.DanhMuc
@@ -478,8 +475,8 @@ namespace PMIS.DanhMuc
                 // data2Object depends on it being at index 0.
                 listloaidanhgia.Insert(0, loaidanhgiamau);
                 cboloaidanhgia.DataSource = listloaidanhgia;
-                cboloaidanhgia.DisplayMember = LOAI_DANHGIAColumn.Ten.ToString();
-                cboloaidanhgia.ValueMember = LOAI_DANHGIAColumn.Ma.ToString();
+                cboloaidanhgia.DisplayMember = LOAI_DANHGIAColumn.Ten_loai_dg.ToString();
+                cboloaidanhgia.ValueMember = LOAI_DANHGIAColumn.Ma_loai_dg.ToString();
             }
             catch (Exception ex)
             {

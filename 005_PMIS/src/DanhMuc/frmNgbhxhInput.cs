@@ -172,14 +172,14 @@ namespace PMIS.DanhMuc
         {
             try
             {
-                if (formStatus == CBaseForm.STATUS.Insert)
+                if (formStatus == STATUS.Insert)
                 {
                     MyEntity = new Ngbhxh();
                     this.txtMa.Text = Common.getMaxValCell(ObjGrid, txtMa.MaxLength);
                     this.txtTen.Text = string.Empty;
 
                 }
-                if (formStatus == CBaseForm.STATUS.Update || formStatus == CBaseForm.STATUS.Refresh)
+                if (formStatus == STATUS.Update || formStatus == STATUS.Refresh)
                 {
                     this.txtMa.Text = t_Ngbhxh[this.rowindex].Mangbhxh;
                     this.txtTen.Text = t_Ngbhxh[this.rowindex].T_ngbhxh;
@@ -199,7 +199,7 @@ namespace PMIS.DanhMuc
         {
             try
             {
-                if (formStatus == CBaseForm.STATUS.Insert)
+                if (formStatus == STATUS.Insert)
                     this.Text = "Thêm thông tin [" + tblName + "]";
                 else
                      this.Text = "Sửa thông tin [" + tblName + "]";
@@ -241,7 +241,7 @@ namespace PMIS.DanhMuc
                 // Rewrites the visible name, so the user sees the normalised form if validation
                 // fails later.
                 this.txtTen.Text = Common.chuanhoa(this.txtTen.Text);
-                if (formStatus == CBaseForm.STATUS.Insert)
+                if (formStatus == STATUS.Insert)
                 {
                     // Single quotes are doubled because the values are spliced into a SQL filter
                     // string. N'' keeps Unicode names intact.
@@ -304,7 +304,7 @@ namespace PMIS.DanhMuc
             {
                 Cursor.Current = Cursors.WaitCursor;
                 data2Object();
-                if (formStatus == CBaseForm.STATUS.Insert)
+                if (formStatus == STATUS.Insert)
                 {
                     if (DataRepository.NgbhxhProvider.Insert((Ngbhxh)MyEntity) == true)
                     {
@@ -319,7 +319,7 @@ namespace PMIS.DanhMuc
                         string[] strNewdata = new string[] { ((Ngbhxh)MyEntity).Mangbhxh.ToString()};
                         // For an insert, old and new audit values are both the new code.
                         string[] strOlddata = new string[] { ((Ngbhxh)MyEntity).Mangbhxh.ToString()};
-                        TrackChange.WriteTrackChange("PMIS.ngbhxh", "DMUC", CBaseForm.STATUS.Insert, strNewdata, strOlddata, 1);
+                        TrackChange.WriteTrackChange("PMIS.ngbhxh", "DMUC", STATUS.Insert, strNewdata, strOlddata, 1);
                         // Makes a new entity and a new suggested code, so the next save inserts
                         // rather than reusing the entity just added.
                         this.LoadData();
@@ -334,7 +334,7 @@ namespace PMIS.DanhMuc
 
                     string[] strNewdata = new string[] { ((Ngbhxh)MyEntity).Mangbhxh.ToString()};
                     string[] strOldata = new string[] { strMa_old };
-                    TrackChange.WriteTrackChange("PMIS.ngbhxh", "DMUC", CBaseForm.STATUS.Update, strNewdata, strOldata, 1);
+                    TrackChange.WriteTrackChange("PMIS.ngbhxh", "DMUC", STATUS.Update, strNewdata, strOldata, 1);
                     
                     this.Close();
                     return base.onSave();

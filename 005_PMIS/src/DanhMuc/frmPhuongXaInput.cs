@@ -383,8 +383,8 @@ namespace PMIS.DanhMuc
             {
                 TList<VUNG> lstVungdl = DataRepository.VUNGProvider.GetAll();
                 this.cboVungdl.DataSource = lstVungdl;
-                this.cboVungdl.DisplayMember = VUNGColumn.Ten.ToString();
-                this.cboVungdl.ValueMember = VUNGColumn.Ma.ToString();
+                this.cboVungdl.DisplayMember = VUNGColumn.Ten_vungdl.ToString();
+                this.cboVungdl.ValueMember = VUNGColumn.Ma_vungdl.ToString();
             }
             catch (Exception ex)
             {

@@ -12,7 +12,7 @@ namespace PMIS.DanhMuc
 	/// Dialog that adds or edits one computer-skill level. It follows the same flow as the rating
 	/// class dialog: the caller supplies the shared list, grid, row index and row-count label.
 	/// </summary>
-	public class frmTdthocInput : PMIS.DanhMuc.CBaseForm
+	public class frmTdthocInput : CBaseForm
 	{
 		private System.ComponentModel.IContainer components;
 		protected System.Windows.Forms.TextBox txtTen;
@@ -203,7 +203,7 @@ namespace PMIS.DanhMuc
 					this.txtMa.Text = Common.getMaxValCell(ObjGrid,txtMa.MaxLength);
 					this.txtTen.Text=string.Empty;
 				}
-				if((formStatus==STATUS.Update)||(formStatus==PMIS.DanhMuc.STATUS.Refresh))
+				if((formStatus==STATUS.Update)||(formStatus==STATUS.Refresh))
 				{
                     txtMa.Text = T_Tdthoc[rowindex].Matdthoc;
                     txtTen.Text = T_Tdthoc[rowindex].T_tdthoc;

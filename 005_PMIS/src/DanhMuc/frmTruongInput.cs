@@ -111,7 +111,7 @@ namespace PMIS.DanhMuc
             try
             {
                 initControl();
-                if (formStatus == CBaseForm.STATUS.Insert)
+                if (formStatus == STATUS.Insert)
                 {
                     this.Text = "Thêm thông tin [" + tblName + "]";
                 }
@@ -218,7 +218,7 @@ namespace PMIS.DanhMuc
                 // after setting the school level.
                 Common.FillCombo<VList<V_CAPTRUONG_LOAIHINHTRUONG>>(solletix.Renromex.DataAccessLayer.DataRepository.V_CAPTRUONG_LOAIHINHTRUONGProvider.Get(V_CAPTRUONG_LOAIHINHTRUONGColumn.Ma_captruong.ToString() + "=" + cboCapTruong.SelectedValue.ToString(), ""), cboLHinh, LOAI_HINHColumn.Ten_lhinh.ToString(), LOAI_HINHColumn.Ma_lhinh.ToString());
                 Common.FillCombo<VList<V_CAPTRUONG_LDACBIET>>(solletix.Renromex.DataAccessLayer.DataRepository.V_CAPTRUONG_LDACBIETProvider.Get(V_CAPTRUONG_LDACBIETColumn.Ma_captruong.ToString() + "=" + cboCapTruong.SelectedValue.ToString(), ""), cboDbiet, LOAI_DACBIETColumn.Ten_ldacbiet.ToString(), LOAI_DACBIETColumn.Ma_ldacbiet.ToString());
-                Common.FillCombo<VList<V_CAPTRUONG_LOAINHO>>(solletix.Renromex.DataAccessLayer.DataRepository.V_CAPTRUONG_LOAINHOProvider.Get(V_CAPTRUONG_LOAINHOColumn.Ma_captruong.ToString() + "=" + cboCapTruong.SelectedValue.ToString(), ""), cboLNho, LOAI_NHOColumn.Ten_loai.ToString(), LOAI_NHOColumn.Ma_loai.ToString());
+                Common.FillCombo<VList<V_CAPTRUONG_LOAINHO>>(solletix.Renromex.DataAccessLayer.DataRepository.V_CAPTRUONG_LOAINHOProvider.Get(V_CAPTRUONG_LOAINHOColumn.Ma_captruong.ToString() + "=" + cboCapTruong.SelectedValue.ToString(), ""), cboLNho, LOAI_NHOColumn.Ten_loainho.ToString(), LOAI_NHOColumn.Ma_loainho.ToString());
 
             }
             catch (Exception ex)
@@ -279,7 +279,7 @@ namespace PMIS.DanhMuc
         {
             try
             {
-                if (formStatus == CBaseForm.STATUS.Insert)
+                if (formStatus == STATUS.Insert)
                 {
                     Common.ClearAllControlsInGroup(groupBox2);
                     MyEntity = new TRUONG();
@@ -289,7 +289,7 @@ namespace PMIS.DanhMuc
                     txtTen.Text = string.Empty;
                 }
                 // Refresh is loaded the same way as Update, from T_Truong[rowindex].
-                if (formStatus == CBaseForm.STATUS.Update || formStatus == CBaseForm.STATUS.Refresh)
+                if (formStatus == STATUS.Update || formStatus == STATUS.Refresh)
                 {
                     Object2Control();
                 }
@@ -385,7 +385,7 @@ namespace PMIS.DanhMuc
                 txtTen.Text = Common.chuanhoa(txtTen.Text);
 
                 //Kiểm tra xem trường đã tồn tại hay chưa trả về true = tồn tại,false ngược lại
-                if (formStatus == CBaseForm.STATUS.Insert)
+                if (formStatus == STATUS.Insert)
                 {
                     // On insert, both the code and the name must be new. The name only has to be
                     // unique within the selected managing unit.
@@ -678,7 +678,7 @@ namespace PMIS.DanhMuc
                 Cursor.Current = Cursors.WaitCursor;
                 // Copies the controls into MyEntity before the insert or update uses it.
                 data2Object();
-                if (this.formStatus == CBaseForm.STATUS.Insert)
+                if (this.formStatus == STATUS.Insert)
                 {
                     if (DataRepository.TRUONGProvider.Insert((TRUONG)MyEntity))
                     {
@@ -696,7 +696,7 @@ namespace PMIS.DanhMuc
                         // was no previous key.
                         string[] lstKeyNewValue ={ ((TRUONG)MyEntity).Ma_truong.ToString() };
                         string[] lstKeyOldValue ={ ((TRUONG)MyEntity).Ma_truong.ToString() };
-                        TrackChange.WriteTrackChange("Common.TRUONG", "DMUC", CBaseForm.STATUS.Insert, lstKeyNewValue, lstKeyOldValue, 1);
+                        TrackChange.WriteTrackChange("Common.TRUONG", "DMUC", STATUS.Insert, lstKeyNewValue, lstKeyOldValue, 1);
                         // After an insert the form stays open. LoadData starts a fresh record with
                         // the next proposed code, so several schools can be added in a row.
                         LoadData();
@@ -709,7 +709,7 @@ namespace PMIS.DanhMuc
                     // The old key is the code captured when the record was loaded, so a code
                     // change is logged under both values.
                     string[] lstKeyOldValue ={ strMa_old };
-                    TrackChange.WriteTrackChange("Common.TRUONG", "DMUC", CBaseForm.STATUS.Update, lstKeyNewValue, lstKeyOldValue,1);
+                    TrackChange.WriteTrackChange("Common.TRUONG", "DMUC", STATUS.Update, lstKeyNewValue, lstKeyOldValue,1);
                     // An update closes the form right after saving, unlike an insert.
                     Close();
                     return base.onSave();
@@ -800,17 +800,17 @@ namespace PMIS.DanhMuc
                 // A blank entry is put at index 0 so the value can be left unset. data2Object maps
                 // index 0 back to null for this combo and the next three.
                 lstdthu.Insert(0, dthu);
-                Common.FillCombo(lstdthu, cboDthu, DacthuColumn.TenDt.ToString(), DacthuColumn.MaDt.ToString());
+                Common.FillCombo(lstdthu, cboDthu, DacthuColumn.T_dthu.ToString(), DacthuColumn.Ma_dthu.ToString());
                 TList<VUNG> lstvungdl;
                 VUNG vungdl = new VUNG();
                 lstvungdl = DataRepository.VUNGProvider.GetAll();
                 lstvungdl.Insert(0, vungdl);
-                Common.FillCombo(lstvungdl, cboVungdl, VUNGColumn.TenVung.ToString(), VUNGColumn.MaVung.ToString());
+                Common.FillCombo(lstvungdl, cboVungdl, VUNGColumn.Ten_vungdl.ToString(), VUNGColumn.Ma_vungdl.ToString());
                 TList<LoaiDonVi> lstLdvi;
                 LoaiDonVi ldvi = new LoaiDonVi();
                 lstLdvi = DataRepository.LoaiDonViProvider.GetAll();
                 lstLdvi.Insert(0, ldvi);
-                Common.FillCombo(lstLdvi, cboLdvi, LoaiDonViColumn.TenLoaiDonVi.ToString(), LoaiDonViColumn.MaLoaiDonVi.ToString());
+                Common.FillCombo(lstLdvi, cboLdvi, LoaiDonViColumn.T_ldonvi.ToString(), LoaiDonViColumn.Ma_ldonvi.ToString());
                 TList<CAP_QLY> lstCapql;
                 CAP_QLY capql = new CAP_QLY();
                 lstCapql = DataRepository.CAP_QLYProvider.GetAll();

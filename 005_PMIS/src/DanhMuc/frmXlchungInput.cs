@@ -12,7 +12,7 @@ namespace PMIS.DanhMuc
 	/// Dialog that adds or edits one overall rating class. The caller supplies the shared list, the
 	/// grid bound to it, the row index and the row-count label before showing it.
 	/// </summary>
-	public class frmXlchungInput : PMIS.DanhMuc.CBaseForm
+	public class frmXlchungInput : CBaseForm
 	{
 	
 		private object _lblRowcount;
@@ -117,7 +117,7 @@ namespace PMIS.DanhMuc
 					this.txtMa.Text = Common.getMaxValCell(ObjGrid,txtMa.MaxLength);
 					this.txtTen.Text=string.Empty;
 				}
-				if((formStatus==STATUS.Update)||(formStatus==PMIS.DanhMuc.STATUS.Refresh))
+				if((formStatus==STATUS.Update)||(formStatus==STATUS.Refresh))
 				{
                     txtMa.Text = T_xlchung[rowindex].Maxlchung;
                     txtTen.Text = T_xlchung[rowindex].T_xlchung;

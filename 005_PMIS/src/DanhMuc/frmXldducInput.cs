@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 
-using UserManagement;
+using solletix.renromex.um;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
 

@@ -9,7 +9,6 @@
  */
 namespace PMIS.NghiepVu
 {
-    using PMIS.Common;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

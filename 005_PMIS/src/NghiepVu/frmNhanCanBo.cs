@@ -12,7 +12,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using PMIS.CommonLibrary;
 using solletix.Renromex.Entities;
 using System.Data.SqlClient;
 using System.IO;

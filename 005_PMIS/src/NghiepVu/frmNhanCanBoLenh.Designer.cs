@@ -1,6 +1,4 @@
-using PMIS.CommonLibrary;
 using solletix.renromex.UpdateTransferDataByLevel;
-using ControlLibrary;
 
 namespace PMIS.NghiepVu
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.Entities;
-using ControlLibrary;
 
 namespace PMIS.NghiepVu
 {

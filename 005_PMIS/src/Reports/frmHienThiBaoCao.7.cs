@@ -2,12 +2,10 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
-using Word = Microsoft.Office.Interop.Word;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
 using PMIS;
-using UserManagement;
+using solletix.renromex.um;
 using Microsoft.Reporting.WinForms;
 using System.Data.SqlClient;
 
@@ -130,7 +128,7 @@ namespace PMIS.Reports
                 waiting.Close();
                 // The report path is set before the parameters because SetParameters checks them
                 // against the report definition that is loaded at the time.
-                reportViewer1.LocalReport.ReportPath = solletix.Renromex.Entities.Common.glbReportPath + "Phuluc29.rdlc";
+                reportViewer1.LocalReport.ReportPath = Common.glbReportPath + "Phuluc29.rdlc";
                 // Each SetParameters call passes one parameter. Every name must be declared in
                 // Phuluc29.rdlc, or the call throws.
                 ReportParameter rp = new ReportParameter("Ten_donvi", msten_donvi_gui); 
@@ -245,7 +243,7 @@ namespace PMIS.Reports
 
                 }
                 waiting.Close();
-                reportViewer1.LocalReport.ReportPath = solletix.Renromex.Entities.Common.glbReportPath + "Phuluc29.rdlc";
+                reportViewer1.LocalReport.ReportPath = Common.glbReportPath + "Phuluc29.rdlc";
                 ReportParameter rp = new ReportParameter("Ten_donvi", msten_donvi_gui);
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { rp });
                 rp = new ReportParameter("Donvichuquan", msten_donvi_chuquan);
@@ -343,7 +341,7 @@ namespace PMIS.Reports
                 waiting.Close();
                 // Only the unit name and parent unit are passed, since Phuluc30.rdlc takes no
                 // period parameters here.
-                reportViewer1.LocalReport.ReportPath = solletix.Renromex.Entities.Common.glbReportPath + "Phuluc30.rdlc";
+                reportViewer1.LocalReport.ReportPath = Common.glbReportPath + "Phuluc30.rdlc";
                 ReportParameter rp = new ReportParameter("Ten_donvi", msten_donvi_gui);
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { rp });
                 rp = new ReportParameter("Donvichuquan", msten_donvi_chuquan);
@@ -449,7 +447,7 @@ namespace PMIS.Reports
                     reportViewer1.LocalReport.DataSources.Add(ds);
                 }
                 waiting.Close();
-                reportViewer1.LocalReport.ReportPath = solletix.Renromex.Entities.Common.glbReportPath + "soluong_cluong_cvc.rdlc";
+                reportViewer1.LocalReport.ReportPath = Common.glbReportPath + "soluong_cluong_cvc.rdlc";
                 ReportParameter rp = new ReportParameter("Ten_donvi", msten_donvi_gui);
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { rp });
                 rp = new ReportParameter("Donvichuquan", msten_donvi_chuquan);
@@ -507,7 +505,7 @@ namespace PMIS.Reports
                 // A failure in the try is rethrown to the caller, so the waiting form shown above
                 // is not closed on that path.
                 waiting.Close();
-                reportViewer1.LocalReport.ReportPath = solletix.Renromex.Entities.Common.glbReportPath + "BIEU_1A.rdlc";
+                reportViewer1.LocalReport.ReportPath = Common.glbReportPath + "BIEU_1A.rdlc";
                 ReportParameter rp = new ReportParameter("Ten_donvi", msten_donvi_gui);
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { rp });
                 rp = new ReportParameter("Donvichuquan", msten_donvi_chuquan);
@@ -557,7 +555,7 @@ namespace PMIS.Reports
                 }
                 waiting.Close();
                 //Cập nhật lại các tham số cho report
-                reportViewer1.LocalReport.ReportPath = solletix.Renromex.Entities.Common.glbReportPath + "BIEU_1B.rdlc";
+                reportViewer1.LocalReport.ReportPath = Common.glbReportPath + "BIEU_1B.rdlc";
                 ReportParameter rp = new ReportParameter("Ten_donvi", msten_donvi_gui);
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { rp });
                 rp = new ReportParameter("Donvichuquan", msten_donvi_chuquan);

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using solletix.Renromex.Entities;
-using solletix.Renromex.UILayer;
-using solletix.Renromex.BusinessLayer;
 using System.Data.SqlClient;
 using Microsoft.Reporting.WinForms;
 namespace PMIS.Reports

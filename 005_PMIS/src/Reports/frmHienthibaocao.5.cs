@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using BusinessUltility;
+using solletix.renromex.bu;
 
 namespace PMIS.Reports
 {

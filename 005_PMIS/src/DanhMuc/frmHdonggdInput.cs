@@ -1,0 +1,206 @@
+using System;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using solletix.Renromex.Entities;
+using solletix.Renromex.DataAccessLayer;
+
+namespace PMIS.DanhMuc
+{
+    /// <summary>
+    /// Thêm, sửa một người trong danh sách hội đồng giáo dục của đơn vị (họ tên, chức danh, cơ quan, ghi chú).
+    /// Khóa là số tự tăng nên không có ô mã; đơn vị là đơn vị làm việc hiện tại.
+    /// </summary>
+    public partial class frmHdonggdInput : CBaseForm
+    {
+        private object _lblRowcount;
+        private string _tblName;
+        private int rowindex = 0;
+        private DataGridView objGrid;
+        private TList<Hdonggd> t_Hdonggd;
+
+        public TList<Hdonggd> T_Hdonggd
+        {
+            get { return t_Hdonggd; }
+            set { t_Hdonggd = value; }
+        }
+        public string tblName
+        {
+            get { return _tblName; }
+            set { _tblName = value; }
+        }
+        public object lblRowCount
+        {
+            get { return _lblRowcount; }
+            set { _lblRowcount = value; }
+        }
+        public int Rowindex
+        {
+            get { return rowindex; }
+            set { rowindex = value; }
+        }
+        public DataGridView ObjGrid
+        {
+            get { return objGrid; }
+            set { objGrid = value; }
+        }
+
+        public frmHdonggdInput()
+        {
+            InitializeComponent();
+        }
+        private void frmHdonggdInput_Load(object sender, EventArgs e)
+        {
+            if (this.formStatus == STATUS.Insert)
+                this.Text = "Thêm thông tin [" + this.tblName + "]";
+            else
+                this.Text = "Sửa thông tin [" + this.tblName + "]";
+
+            initControl();
+            fillCombo();
+            LoadData();
+        }
+
+        private void LoadData()
+        {
+            try
+            {
+                if (this.formStatus == STATUS.Insert)
+                {
+                    MyEntity = new Hdonggd();
+                    txtTen.Text = string.Empty;
+                    txtCoquan.Text = string.Empty;
+                    txtGhichu.Text = string.Empty;
+                }
+                if (this.formStatus == STATUS.Update || this.formStatus == STATUS.Refresh)
+                {
+                    Object2Control();
+                }
+                txtTen.Focus();
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "LoadData");
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "LoadData");
+            }
+        }
+
+        private void initControl()
+        {
+            try
+            {
+                Common.initTextBox(txtTen, "Họ tên", 50);
+                Common.initTextBox(txtCoquan, "Cơ quan", 50);
+                Common.initTextBox(txtGhichu, "Ghi chú", 100);
+                Common.initCombo(cboChucdanh, true, "Chức danh");
+                base.initControl();
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "initControl");
+            }
+        }
+
+        public override bool validateData()
+        {
+            try
+            {
+                Common.clearError(txtTen);
+                if (txtTen.Text.Trim() == String.Empty)
+                {
+                    Common.setError(txtTen, "Xin hãy nhập họ tên!");
+                    return false;
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "validateData");
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "validateData");
+                return false;
+            }
+        }
+
+        private void Object2Control()
+        {
+            try
+            {
+                txtTen.Text = this.T_Hdonggd[rowindex].Hoten;
+                txtCoquan.Text = this.T_Hdonggd[rowindex].Coquan;
+                txtGhichu.Text = this.T_Hdonggd[rowindex].Ghichu;
+                cboChucdanh.SelectedValue = this.T_Hdonggd[rowindex].Ma_chucdanh;
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "Object2Control");
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "Object2Control");
+            }
+        }
+
+        private void data2Object()
+        {
+            ((Hdonggd)this.MyEntity).Hoten = txtTen.Text.Trim();
+            ((Hdonggd)this.MyEntity).Coquan = txtCoquan.Text;
+            ((Hdonggd)this.MyEntity).Ghichu = txtGhichu.Text;
+            ((Hdonggd)this.MyEntity).Ma_chucdanh = Common.obj2StringDB(cboChucdanh.SelectedValue);
+            ((Hdonggd)this.MyEntity).Madvi = Common.glbMaDonVi;
+        }
+
+        public override bool onSave()
+        {
+            try
+            {
+                Cursor.Current = Cursors.WaitCursor;
+                data2Object();
+                if (this.formStatus == STATUS.Insert)
+                {
+                    if (DataRepository.HdonggdProvider.Insert((Hdonggd)MyEntity))
+                    {
+                        this.T_Hdonggd.Add((Hdonggd)MyEntity);
+                        this.ObjGrid.Rows[T_Hdonggd.Count - 1].Selected = true;
+                        Common.displayRowcount(this.lblRowCount, this.tblName, T_Hdonggd.Count);
+                        this.ObjGrid.FirstDisplayedScrollingRowIndex = ObjGrid.RowCount - 1;
+                        base.onSave();
+                        Cursor.Current = Cursors.Default;
+                        LoadData();
+                    }
+                }
+                else
+                {
+                    DataRepository.HdonggdProvider.Update((Hdonggd)MyEntity);
+                    this.Close();
+                    return base.onSave();
+                }
+                return true;
+            }
+            catch (SqlException ex)
+            {
+                Common.TranslateErrorOfConstraint(ex);
+                Cursor.Current = Cursors.Default;
+                return false;
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "Save");
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "Save");
+                Cursor.Current = Cursors.Default;
+                return false;
+            }
+        }
+
+        private void fillCombo()
+        {
+            try
+            {
+                TList<Chucdanh> t_chucdanh = DataRepository.ChucdanhProvider.GetAll();
+                cboChucdanh.DataSource = t_chucdanh;
+                cboChucdanh.DisplayMember = "T_chucdanh";
+                cboChucdanh.ValueMember = "Ma_chucdanh";
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "fillCombo");
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "fillCombo");
+            }
+        }
+    }
+}

@@ -1,0 +1,187 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using solletix.Renromex.Entities;
+using solletix.Renromex.DataAccessLayer;
+namespace PMIS.DanhMuc
+{
+    /// <summary>
+    /// Thêm, sửa một dòng danh mục tôn giáo (mã Matgiao, tên T_tgiao). Mã và tên không được
+    /// trùng trong PMIS.tgiao.
+    /// </summary>
+    public partial class frmTgiaoInput : CBaseForm
+    {
+        private object _lblRowcount;
+        private string _tblName;
+        private int rowindex;
+        private DataGridView objGrid;
+        private string strMa_old;
+        private TList<Tgiao> t_Tgiao;
+
+        public TList<Tgiao> T_Tgiao
+        {
+            get { return t_Tgiao; }
+            set { t_Tgiao = value; }
+        }
+        public string tblName
+        {
+            set { _tblName = value; }
+            get { return _tblName; }
+        }
+        public object lblRowCount
+        {
+            set { _lblRowcount = value; }
+            get { return _lblRowcount; }
+        }
+        public int Rowindex
+        {
+            set { rowindex = value; }
+            get { return rowindex; }
+        }
+        public DataGridView ObjGrid
+        {
+            set { objGrid = value; }
+            get { return objGrid; }
+        }
+
+        public frmTgiaoInput()
+        {
+            InitializeComponent();
+        }
+        private void frmTgiaoInput_Load(object sender, EventArgs e)
+        {
+            initControl();
+            LoadData();
+        }
+        private void LoadData()
+        {
+            try
+            {
+                if (formStatus == STATUS.Insert)
+                {
+                    MyEntity = new Tgiao();
+                    this.txtMa.Text = Common.getMaxValCell(ObjGrid, this.txtMa.MaxLength);
+                    this.txtTen.Text = string.Empty;
+                }
+                if (formStatus == STATUS.Update || formStatus == STATUS.Refresh)
+                {
+                    this.txtMa.Text = T_Tgiao[this.rowindex].Matgiao;
+                    this.txtTen.Text = T_Tgiao[this.rowindex].T_tgiao;
+                    this.strMa_old = this.txtMa.Text;
+                }
+                this.txtTen.Focus();
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "LoadData");
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "LoadData");
+            }
+        }
+        private void initControl()
+        {
+            try
+            {
+                if (formStatus == STATUS.Insert)
+                    this.Text = "Thêm thông tin [" + this.tblName + "]";
+                else
+                    this.Text = "Sửa thông tin [" + this.tblName + "]";
+                Common.initTextBox(txtMa, "Mã tôn giáo", 2);
+                Common.initTextBox(txtTen, "Tên tôn giáo", 10);
+                base.initControl();
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "initControl");
+            }
+        }
+        public override bool validateData()
+        {
+            try
+            {
+                Common.clearError(txtMa);
+                Common.clearError(txtTen);
+                if (txtMa.Text.Trim() == string.Empty)
+                {
+                    Common.setError(txtMa, "Xin hãy nhập mã tôn giáo!");
+                    return false;
+                }
+                if (txtTen.Text.Trim() == string.Empty)
+                {
+                    Common.setError(txtTen, "Xin hãy nhập tên tôn giáo!");
+                    return false;
+                }
+                this.txtTen.Text = Common.chuanhoa(this.txtTen.Text);
+                if (formStatus == STATUS.Insert)
+                {
+                    if (Common.checkExists("PMIS.tgiao", " matgiao = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa) || Common.checkExists("PMIS.tgiao", " t_tgiao = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                        return false;
+                }
+                else
+                {
+                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.tgiao", " matgiao = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
+                        return false;
+                    if ((this.txtTen.Text.ToUpper() != t_Tgiao[rowindex].T_tgiao.ToUpper()) && Common.checkExists("PMIS.tgiao", " t_tgiao = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                        return false;
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "validateData");
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "validateData");
+                return false;
+            }
+        }
+        private void data2Object()
+        {
+            ((Tgiao)MyEntity).Matgiao = this.txtMa.Text.Trim();
+            ((Tgiao)MyEntity).T_tgiao = this.txtTen.Text.Trim();
+        }
+        public override bool onSave()
+        {
+            try
+            {
+                Cursor.Current = Cursors.WaitCursor;
+                this.data2Object();
+                if (formStatus == STATUS.Insert)
+                {
+                    if (DataRepository.TgiaoProvider.Insert((Tgiao)MyEntity))
+                    {
+                        T_Tgiao.Add((Tgiao)MyEntity);
+                        this.ObjGrid.Rows[T_Tgiao.Count - 1].Selected = true;
+                        Common.displayRowcount(this.lblRowCount, this.tblName, T_Tgiao.Count);
+                        this.ObjGrid.FirstDisplayedScrollingRowIndex = (ObjGrid.RowCount - 1);
+                        base.onSave();
+                        Cursor.Current = Cursors.Default;
+                        string[] strPri = new string[] { ((Tgiao)MyEntity).Matgiao };
+                        TrackChange.WriteTrackChange("PMIS.tgiao", "DMUC", STATUS.Insert, strPri, strPri, 1);
+                        LoadData();
+                    }
+                }
+                else
+                {
+                    DataRepository.TgiaoProvider.Update((Tgiao)MyEntity);
+                    string[] str1 = new string[] { ((Tgiao)MyEntity).Matgiao };
+                    string[] str2 = new string[] { strMa_old };
+                    TrackChange.WriteTrackChange("PMIS.tgiao", "DMUC", STATUS.Update, str1, str2, 1);
+                    this.Close();
+                    return base.onSave();
+                }
+                return true;
+            }
+            catch (SqlException ex)
+            {
+                Common.TranslateErrorOfConstraint(ex);
+                Cursor.Current = Cursors.Default;
+                return false;
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "Save");
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "Save");
+                Cursor.Current = Cursors.Default;
+                return false;
+            }
+        }
+    }
+}

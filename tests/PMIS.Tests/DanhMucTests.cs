@@ -1,0 +1,92 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PMIS.DanhMuc;
+using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.Entities;
+using Xunit;
+
+namespace PMIS.Tests
+{
+    /// <summary>The catalogue screen (frmDanhMuc) and one of its input dialogs, on the database of database/setup.sh, under Xvfb.</summary>
+    public class DanhMucTests
+    {
+        private static object Member(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (f != null) return f.GetValue(o);
+            }
+            return null;
+        }
+
+        [Fact]
+        public void CatalogueRowIsAddedRefusedTwiceAndDeleted()
+        {
+            Common.mainStatus = new ToolStripStatusLabel();
+            Common.imageOK = new ToolStripStatusLabel();
+            Common.imageNotOK = new ToolStripStatusLabel();
+            Common.mainTimer = new Timer();
+            solletix.renromex.um.Users user = new solletix.renromex.um.Users();
+            user.UserName = "admin";
+            user.Password = Common.Encrypt("admin");
+            user.LogIn();
+            user.RoleFunctions.LoadRoleFunctions();
+            Common.User = user;
+            try
+            {
+                frmDanhMuc f = new frmDanhMuc();
+                f.Show();
+                TreeView trv = (TreeView)Member(f, "trvDanhMuc");
+                trv.SelectedNode = trv.Nodes[0].Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "TGIAO");
+                int rows = f.grdDanhMuc.Rows.Count;
+
+                // Thêm: the dialog as btnThem_Click opens it, filled and saved.
+                frmTgiaoInput d = new frmTgiaoInput();
+                d.Owner = f;
+                d.MyEntity = new Tgiao();
+                d.T_Tgiao = f.T_TGIAO;
+                d.formStatus = STATUS.Insert;
+                d.ObjGrid = f.grdDanhMuc;
+                d.lblRowCount = Member(f, "lblRowcount");
+                d.tblName = "Tôn giáo";
+                d.Show();
+                ((TextBox)Member(d, "txtMa")).Text = "ZZ";
+                ((TextBox)Member(d, "txtTen")).Text = "Đạo thử";
+                Assert.True(d.validateData());
+                Assert.True(d.onSave());
+                Assert.Equal(1, DataRepository.TgiaoProvider.GetDataSQL("matgiao = 'ZZ'", "").Count);
+                Assert.Equal(rows + 1, f.grdDanhMuc.Rows.Count);
+
+                // The same code again is refused with the dialog's message.
+                ((TextBox)Member(d, "txtMa")).Text = "ZZ";
+                ((TextBox)Member(d, "txtTen")).Text = "Đạo khác";
+                Assert.False(d.validateData());
+                d.Close();
+
+                // Xóa: the grid row, confirmed in the question box.
+                f.grdDanhMuc.CurrentCell = f.grdDanhMuc.Rows[f.grdDanhMuc.Rows.Count - 1].Cells[0];
+                Timer answer = new Timer();
+                answer.Interval = 100;
+                answer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "frmMessage").ToList())
+                        open.DialogResult = DialogResult.Yes;
+                };
+                answer.Start();
+                typeof(frmDanhMuc).GetMethod("btnXoa_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
+                answer.Stop();
+                Assert.Equal(0, DataRepository.TgiaoProvider.GetDataSQL("matgiao = 'ZZ'", "").Count);
+                Assert.Equal(rows, f.grdDanhMuc.Rows.Count);
+                f.Close();
+            }
+            finally
+            {
+                foreach (Tgiao t in DataRepository.TgiaoProvider.GetDataSQL("matgiao = 'ZZ'", ""))
+                    DataRepository.TgiaoProvider.Delete(t);
+            }
+        }
+    }
+}
