@@ -1,7 +1,7 @@
 #!/bin/bash
 # Creates the PMIS database on the local PostgreSQL (role pmis, password pmis) when missing and
 # (re)loads all of it: the three schemas are dropped and made again, then, as role pmis over
-# 127.0.0.1: stubs/EnterpriseLibrary/sqlserver_functions.sql (if present), tables.sql, views.sql,
+# 127.0.0.1: stubs/EnterpriseLibrary/sqlserver_functions.sql (if present), tables.sql, tables_transfer.sql, views.sql,
 # crud.sql, procs/*.sql in name order, seed.sql. Idempotent; starts nothing (PostgreSQL must run).
 # Run as root (or as postgres).  Usage: database/setup.sh [database name, default pmis]
 set -euo pipefail
@@ -23,7 +23,7 @@ fi
 
 files=()
 [ -f "$ROOT/stubs/EnterpriseLibrary/sqlserver_functions.sql" ] && files+=(-f "$ROOT/stubs/EnterpriseLibrary/sqlserver_functions.sql")
-files+=(-f "$HERE/tables.sql" -f "$HERE/views.sql" -f "$HERE/crud.sql")
+files+=(-f "$HERE/tables.sql" -f "$HERE/tables_transfer.sql" -f "$HERE/views.sql" -f "$HERE/crud.sql")
 for f in "$HERE"/procs/*.sql; do
     [ -f "$f" ] && files+=(-f "$f")
 done
