@@ -164,6 +164,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		
 		#region GetByFilter
 
+		public TList<DON_VI> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// Lấy dữ liệu trả ra theo câu lệnh SQL.
 		/// </summary>

@@ -136,6 +136,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 			return GetAll(null, start, pageLength, out count);
 		}
 
+		public TList<Htdtao> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
 		/// <summary>
 		/// 	Gets rows from the datasource based on the supplied WHERE clause.
 		/// </summary>

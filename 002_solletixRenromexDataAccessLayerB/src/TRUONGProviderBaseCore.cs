@@ -270,6 +270,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 				
         #region Find Methods
 
+		public TList<TRUONG> GetDataSQL(string whereClause)
+		{
+			return GetDataSQL(whereClause, string.Empty);
+		}
+
         /// <summary>
         /// Finds rows from the Table by a SQL where clause.
         /// </summary>

@@ -115,7 +115,7 @@ namespace PMIS.NghiepVu
                 //Thiết lập cho table [Htdtao]
                 htdtaoBindingSource1.DataSource = newHtdtao;//ràng buộc giá trị cho bảng Htdtao là <type param="newHtdtao"/>
                 cbomahtdtao.DataSource = newHtdtao;//ràng buộc giá trị với cbomahtdtao là <type param="newHtdtao"/>
-                cbomahtdtao.DisplayMember = HtdtaoColumn.TenHtdtao.ToString();//thiết lập giá trị Tha_htdtao từ DLL(lấy được mô tả vị trí đứng) kiểu dữ liệu bản ghi là chuỗi để hiển thị
+                cbomahtdtao.DisplayMember = HtdtaoColumn.T_htdtao.ToString();//thiết lập giá trị Tha_htdtao từ DLL(lấy được mô tả vị trí đứng) kiểu dữ liệu bản ghi là chuỗi để hiển thị
                 cbomahtdtao.ValueMember = HtdtaoColumn.Mahtdtao.ToString();//lấy giá trị Mahtdtao từ DLL(lấy được mô tả vị trí đứng) kiểu dữ liệu bản ghi là số để lấy giá trị ra
                 cbomahtdtao.SelectedIndex = 0;//giá trị hiển thị đầu tiên trong bảng
 
@@ -138,7 +138,7 @@ namespace PMIS.NghiepVu
 
                 //Thiết lập cho table [Nhom_ndtao]
                 cboNhom_ndtao.DataSource = newNhom_ndtao;//ràng buộc giá trị cho bảng Nhom_ndtao là <type param="newNhom_ndtao"/>
-                cboNhom_ndtao.DisplayMember = Nhom_ndtaoColumn.TenNhom_ndtao.ToString();//thiết lập giá trị TenNhom_ndtao từ DLL(lấy được mô tả vị trí đứng) kiểu dữ liệu bản ghi là chuỗi để hiển thị
+                cboNhom_ndtao.DisplayMember = Nhom_ndtaoColumn.T_nhom_ndtao.ToString();//thiết lập giá trị TenNhom_ndtao từ DLL(lấy được mô tả vị trí đứng) kiểu dữ liệu bản ghi là chuỗi để hiển thị
                 cboNhom_ndtao.ValueMember = Nhom_ndtaoColumn.Manhom_ndtao.ToString();//lấy giá trị Manhom_ndtao từ DLL(lấy được mô tả vị trí đứng) kiểu dữ liệu bản ghi là số để lấy giá trị ra
                 cboNhom_ndtao.SelectedIndex = 0;//giá trị hiển thị đầu tiên trong bảng
 
@@ -155,8 +155,8 @@ namespace PMIS.NghiepVu
 
                 //Thiết lập cho table [NhomTDCM]
                 cbomantdcmon.DataSource = newNhomTDCM;//ràng buộc giá trị cho bảng NhomTDCMtalà <type param="newNhomTDCM"/>
-                cbomantdcmon.DisplayMember = NhomTDCMColumn.TenNhomTDCM.ToString();//thiết lập giá trị TenNhomTDCM từ DLL(lấy được mô tả vị trí đứng) kiểu dữ liệu bản ghi là chuỗi để hiển thị
-                cbomantdcmon.ValueMember = NhomTDCMColumn.Manhom.ToString();//lấy giá trị Manhom từ DLL(lấy được mô tả vị trí đứng) kiểu dữ liệu bản ghi là số để lấy giá trị ra
+                cbomantdcmon.DisplayMember = NhomTDCMColumn.T_nhomtdcm.ToString();//thiết lập giá trị TenNhomTDCM từ DLL(lấy được mô tả vị trí đứng) kiểu dữ liệu bản ghi là chuỗi để hiển thị
+                cbomantdcmon.ValueMember = NhomTDCMColumn.Manhomtdcm.ToString();//lấy giá trị Manhom từ DLL(lấy được mô tả vị trí đứng) kiểu dữ liệu bản ghi là số để lấy giá trị ra
                 cbomantdcmon.SelectedIndex = 0;//giá trị hiển thị đầu tiên trong bảng
             }
             catch (Exception ex)
@@ -706,7 +706,7 @@ namespace PMIS.NghiepVu
 
                 newTdcmon.Insert(0, objTdcmon);
                 cbomatdcmon.DataSource = newTdcmon;
-                cbomatdcmon.DisplayMember = TdcmonColumn.Tentdcmon.ToString();
+                cbomatdcmon.DisplayMember = TdcmonColumn.T_tdcmon.ToString();
                 cbomatdcmon.ValueMember = TdcmonColumn.Matdcmon.ToString();
                 cbomatdcmon.SelectedIndex = 0;
                 return;
@@ -740,7 +740,7 @@ namespace PMIS.NghiepVu
 
                 newNdtao.Insert(0, objNdtao);
                 cbomandtao.DataSource = newNdtao;
-                cbomandtao.DisplayMember = NdtaoColumn.Tennoidt.ToString();
+                cbomandtao.DisplayMember = NdtaoColumn.T_ndtao.ToString();
                 cbomandtao.ValueMember = NdtaoColumn.Mandtao.ToString();
                 cbomandtao.SelectedIndex = 0;
                 return;

@@ -1,0 +1,432 @@
+using System;
+using System.Windows.Forms;
+using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.Entities;
+
+namespace PMIS
+{
+    /// <summary>
+    /// Thân nhân ở nước ngoài của một cán bộ (bảng PMIS.qnngoai), mở từ frmSoYeu.
+    /// </summary>
+    public partial class frmqnngoai : CQuaTrinhForm
+    {
+        private Qnngoai objQnngoai = new Qnngoai();
+        private Soyeu objSoYeu;
+
+        public frmqnngoai()
+        {
+            InitializeComponent();
+        }
+
+        public frmqnngoai(Soyeu objSYeu)
+        {
+            InitializeComponent();
+            this.functionName = this.Name;
+            this.objSoYeu = objSYeu;
+        }
+
+        private void frmqnngoai_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                this.Text = "Thân nhân ở nước ngoài [" + objSoYeu.Hoten + "]";
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "frmqnngoai_Load");
+            }
+        }
+
+        private void dgv_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                // The grid is bound to the provider's TList, so the row index is the list index.
+                objQnngoai = ((TList<Qnngoai>)dgv.DataSource)[e.RowIndex];
+                viewData(objQnngoai);
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "dgv_RowEnter");
+            }
+        }
+
+        private void dgv_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            // A code no longer in its catalogue shows as an empty cell instead of an error box.
+            e.ThrowException = false;
+        }
+
+        #region Overide Methods
+        public override void initControl()
+        {
+            try
+            {
+                base.initControl();
+                Common.initCombo(cbomagdqhe, true, "Quan hệ");
+                Common.initTextBox(txthoten, "Họ và tên", 50);
+                Common.initTextBox(txtnamsinh, "Năm sinh", 4);
+                Common.initTextBox(txtnghenghiep, "Nghề nghiệp", 100);
+                Common.initCombo(cboma_qg, true, "Nước định cư");
+                Common.initCombo(cboquoctich, true, "Quốc tịch");
+                Common.initTextBox(txtnamdc, "Năm định cư", 4);
+                Common.initTextBox(txtdiengiai, "Diễn giải", 254);
+                Common.initDataGridView(dgv);
+                // The input group is unlocked only by onAddNew and onEdit.
+                Common.setReadonly(grb, true);
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "initControl");
+            }
+        }
+
+        public override void fillCombo()
+        {
+            try
+            {
+                // Each list starts with a blank entry, so index 0 means "not chosen".
+                TList<Gdqhe> lstMagdqhe = DataRepository.GdqheProvider.GetAll();
+                lstMagdqhe.Insert(0, new Gdqhe { Magdqhe = string.Empty, T_gdqhe = string.Empty });
+                cbomagdqhe.DataSource = lstMagdqhe;
+                cbomagdqhe.DisplayMember = "T_gdqhe";
+                cbomagdqhe.ValueMember = "Magdqhe";
+                cbomagdqhe.SelectedIndex = 0;
+                colMagdqhe.DataSource = lstMagdqhe;
+                colMagdqhe.DisplayMember = "T_gdqhe";
+                colMagdqhe.ValueMember = "Magdqhe";
+                TList<QUOC_GIA> lstMa_qg = DataRepository.QUOC_GIAProvider.GetAll();
+                lstMa_qg.Insert(0, new QUOC_GIA { Ten_qg = string.Empty });
+                cboma_qg.DataSource = lstMa_qg;
+                cboma_qg.DisplayMember = "Ten_qg";
+                cboma_qg.ValueMember = "Ma_qg";
+                cboma_qg.SelectedIndex = 0;
+                colMa_qg.DataSource = lstMa_qg;
+                colMa_qg.DisplayMember = "Ten_qg";
+                colMa_qg.ValueMember = "Ma_qg";
+                TList<QUOC_GIA> lstQuoctich = DataRepository.QUOC_GIAProvider.GetAll();
+                lstQuoctich.Insert(0, new QUOC_GIA { Ten_qg = string.Empty });
+                cboquoctich.DataSource = lstQuoctich;
+                cboquoctich.DisplayMember = "Ten_qg";
+                cboquoctich.ValueMember = "Ma_qg";
+                cboquoctich.SelectedIndex = 0;
+                colQuoctich.DataSource = lstQuoctich;
+                colQuoctich.DisplayMember = "Ten_qg";
+                colQuoctich.ValueMember = "Ma_qg";
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "fillCombo");
+            }
+        }
+
+        public override void fillGrid()
+        {
+            try
+            {
+                // The staff code is spliced into the provider's SQL filter, so its quotes are doubled.
+                string shcc = (objSoYeu.Shcc ?? string.Empty).Replace("'", "''");
+                dgv.DataSource = DataRepository.QnngoaiProvider.GetDataSQL("shcc = N'" + shcc + "'", "qnngoaiid");
+                if (dgv.Rows.Count > 0) dgv.Rows[0].Selected = true;
+                this.rowCount = dgv.Rows.Count;
+                base.fillGrid();
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "fillGrid");
+            }
+        }
+
+        public override bool validateData()
+        {
+            try
+            {
+                if (cbomagdqhe.SelectedIndex <= 0)
+                {
+                    Common.setError(cbomagdqhe, "Chưa chọn quan hệ!");
+                    cbomagdqhe.Focus();
+                    return false;
+                }
+                Common.clearError(cbomagdqhe);
+                if (txthoten.Text.Trim() == string.Empty)
+                {
+                    Common.setError(txthoten, "Chưa nhập họ và tên!");
+                    txthoten.Focus();
+                    return false;
+                }
+                Common.clearError(txthoten);
+                if (!Common.checkYearIsValid(txtnamsinh, false))
+                {
+                    txtnamsinh.Focus();
+                    return false;
+                }
+                if (!Common.checkYearIsValid(txtnamdc, false))
+                {
+                    txtnamdc.Focus();
+                    return false;
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "validateData");
+                return false;
+            }
+        }
+
+        private void viewData(Qnngoai obj)
+        {
+            try
+            {
+                // A code missing from the list leaves no selection; the blank entry is shown then.
+                if (obj.Magdqhe == null)
+                {
+                    cbomagdqhe.SelectedIndex = 0;
+                }
+                else
+                {
+                    cbomagdqhe.SelectedValue = obj.Magdqhe;
+                    if (cbomagdqhe.SelectedIndex < 0) cbomagdqhe.SelectedIndex = 0;
+                }
+                txthoten.Text = obj.Hoten;
+                txtnamsinh.Text = Common.obj2String(obj.Namsinh);
+                txtnghenghiep.Text = obj.Nghenghiep;
+                // A code missing from the list leaves no selection; the blank entry is shown then.
+                if (obj.Ma_qg == null)
+                {
+                    cboma_qg.SelectedIndex = 0;
+                }
+                else
+                {
+                    cboma_qg.SelectedValue = obj.Ma_qg;
+                    if (cboma_qg.SelectedIndex < 0) cboma_qg.SelectedIndex = 0;
+                }
+                // A code missing from the list leaves no selection; the blank entry is shown then.
+                if (obj.Quoctich == null)
+                {
+                    cboquoctich.SelectedIndex = 0;
+                }
+                else
+                {
+                    cboquoctich.SelectedValue = obj.Quoctich;
+                    if (cboquoctich.SelectedIndex < 0) cboquoctich.SelectedIndex = 0;
+                }
+                txtnamdc.Text = Common.obj2String(obj.Namdc);
+                txtdiengiai.Text = obj.Diengiai;
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "viewData");
+            }
+        }
+
+        public override void setData()
+        {
+            try
+            {
+                objQnngoai.Magdqhe = cbomagdqhe.SelectedIndex > 0 ? Common.obj2StringDB(cbomagdqhe.SelectedValue) : null;
+                objQnngoai.Hoten = Common.obj2StringDB(txthoten.Text.Trim());
+                objQnngoai.Namsinh = Common.obj2decimal(txtnamsinh.Text.Trim());
+                objQnngoai.Nghenghiep = Common.obj2StringDB(txtnghenghiep.Text.Trim());
+                objQnngoai.Ma_qg = cboma_qg.SelectedIndex > 0 ? Common.obj2Int(cboma_qg.SelectedValue) : null;
+                objQnngoai.Quoctich = cboquoctich.SelectedIndex > 0 ? Common.obj2Int(cboquoctich.SelectedValue) : null;
+                objQnngoai.Namdc = Common.obj2Int(txtnamdc.Text.Trim());
+                objQnngoai.Diengiai = Common.obj2StringDB(txtdiengiai.Text.Trim());
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "setData");
+            }
+        }
+
+        public override void onAddNew()
+        {
+            try
+            {
+                objQnngoai = new Qnngoai();
+                objQnngoai.Shcc = objSoYeu.Shcc;
+                base.onAddNew();
+                Common.setReadonly(grb, false);
+                // While the grid is disabled RowEnter cannot swap the record being entered.
+                dgv.Enabled = false;
+                cbomagdqhe.Focus();
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "onAddNew");
+            }
+        }
+
+        public override void onEdit()
+        {
+            try
+            {
+                base.onEdit();
+                dgv.Enabled = false;
+                Common.setReadonly(grb, false);
+                cbomagdqhe.Focus();
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "onEdit");
+            }
+        }
+
+        public override void onDelete()
+        {
+            try
+            {
+                if (DataRepository.QnngoaiProvider.Delete(objQnngoai))
+                {
+                    updateGrid(objQnngoai);
+                    // Change-log entries carry the employee's Shcc as the key.
+                    TrackChange.WriteTrackChange("PMIS.qnngoai", "PMIS", STATUS.Delete, new string[] { objSoYeu.Shcc }, new string[] { objSoYeu.Shcc }, 1);
+                }
+                base.onDelete();
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "onDelete");
+            }
+        }
+
+        public override void onSave()
+        {
+            try
+            {
+                if (this.status == STATUS.Insert)
+                {
+                    if (DataRepository.QnngoaiProvider.Insert(objQnngoai))
+                    {
+                        updateGrid(objQnngoai);
+                        TrackChange.WriteTrackChange("PMIS.qnngoai", "PMIS", STATUS.Insert, new string[] { objSoYeu.Shcc }, new string[] { objSoYeu.Shcc }, 1);
+                    }
+                }
+                else if (DataRepository.QnngoaiProvider.Update(objQnngoai))
+                {
+                    updateGrid(objQnngoai);
+                    TrackChange.WriteTrackChange("PMIS.qnngoai", "PMIS", STATUS.Update, new string[] { objSoYeu.Shcc }, new string[] { objSoYeu.Shcc }, 1);
+                }
+                base.onSave();
+                Common.setReadonly(grb, true);
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "onSave");
+            }
+        }
+
+        public override void onCancel()
+        {
+            try
+            {
+                base.onCancel();
+                // The record is taken again from the selected row, so unsaved edits are dropped.
+                if (dgv.SelectedRows.Count > 0)
+                {
+                    objQnngoai = ((TList<Qnngoai>)dgv.DataSource)[dgv.SelectedRows[0].Index];
+                }
+                viewData(objQnngoai);
+                dgv.Enabled = true;
+                Common.setReadonly(grb, true);
+                Common.ClearErrorDisplay(grb);
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "onCancel");
+            }
+        }
+
+        public override void clearControls()
+        {
+            try
+            {
+                cbomagdqhe.SelectedIndex = 0;
+                txthoten.Text = string.Empty;
+                txtnamsinh.Text = string.Empty;
+                txtnghenghiep.Text = string.Empty;
+                cboma_qg.SelectedIndex = 0;
+                cboquoctich.SelectedIndex = 0;
+                txtnamdc.Text = string.Empty;
+                txtdiengiai.Text = string.Empty;
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "clearControls");
+            }
+        }
+
+        public override void onHelpClick()
+        {
+            try
+            {
+                HelpCls.ShowHelp(this);
+            }
+            catch (Exception ex)
+            {
+                Common.writeLog(ex, this.Name, "onHelpClick");
+            }
+        }
+        #endregion
+
+        private void updateGrid(Qnngoai obj)
+        {
+            try
+            {
+                switch (this.status)
+                {
+                    case STATUS.Insert:
+                        // A new entry goes to the end of the list; the order is restored by the next fillGrid.
+                        ((TList<Qnngoai>)dgv.DataSource).Add(obj);
+                        dgv.Rows[dgv.Rows.Count - 1].Selected = true;
+                        dgv.FirstDisplayedScrollingRowIndex = dgv.RowCount - 1;
+                        this.rowCount = dgv.Rows.Count;
+                        dgv.Enabled = true;
+                        break;
+                    case STATUS.Update:
+                        ((TList<Qnngoai>)dgv.DataSource)[dgv.SelectedRows[0].Index] = obj;
+                        dgv.Enabled = true;
+                        break;
+                    case STATUS.Delete:
+                        ((TList<Qnngoai>)dgv.DataSource).Remove(obj);
+                        // The selection may be lost: the last row is selected and shown by hand.
+                        if (dgv.SelectedRows.Count == 0 && dgv.Rows.Count > 0)
+                        {
+                            dgv.Rows[dgv.Rows.Count - 1].Selected = true;
+                            dgv_RowEnter(this, new DataGridViewCellEventArgs(0, dgv.Rows.Count - 1));
+                        }
+                        if (dgv.Rows.Count == 0)
+                        {
+                            clearControls();
+                        }
+                        this.rowCount = dgv.Rows.Count;
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "updateGrid");
+            }
+        }
+
+        private void frmqnngoai_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F1)
+            {
+                HelpCls.ShowHelp(this);
+            }
+        }
+    }
+}
