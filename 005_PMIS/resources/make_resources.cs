@@ -37,5 +37,6 @@ static class MakeResources
         Write("PMIS.NghiepVu.frmThongtin_donvi", "$this.Icon");
         Write("PMIS.NghiepVu.frmkehoachBCKetqua", "$this.Icon");
         Write("PMIS.DanhMuc.frmSearchOnGrid", "$this.Icon");
+        Write("PMIS.Reports.frmHienthibaocao", "$this.Icon");
     }
 }

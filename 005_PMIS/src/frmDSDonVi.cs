@@ -24,7 +24,7 @@ namespace PMIS
         public string TenDonVi { get; set; }
         public string TenDonVi_CapTren { get; set; }
         /// <summary>
-        /// True when the chosen unit is a school (it has a TRUONG row, so V_DON_VI gives its ma_captruong).
+        /// True when the chosen unit is a school (it has a COMMON.TRUONG row).
         /// </summary>
         public bool LaTruongHoc { get; set; }
 
@@ -53,7 +53,8 @@ namespace PMIS
                 trvDonVi.Nodes.Clear();
                 Database db = DatabaseFactory.CreateDatabase();
                 DbCommand cmd = db.GetSqlStringCommand(
-                    "SELECT v.ma_donvi, v.ten_donvi, v.ma_cha, v.ma_captruong, c.ten_donvi AS ten_donvi_captren " +
+                    "SELECT v.ma_donvi, v.ten_donvi, v.ma_cha, c.ten_donvi AS ten_donvi_captren, " +
+                    "EXISTS (SELECT 1 FROM common.truong t WHERE t.ma_truong = v.ma_donvi) AS la_truong " +
                     "FROM common.v_don_vi v JOIN common.get_ma_donvi(@ma_donvi) f ON (v.ma_donvi = f.ma_donvi) " +
                     "LEFT JOIN common.don_vi c ON (c.ma_donvi = v.ma_cha) ORDER BY v.ma_donvi");
                 db.AddInParameter(cmd, "@ma_donvi", DbType.String, maDonViGoc ?? string.Empty);
@@ -101,7 +102,7 @@ namespace PMIS
             MaDonVi = Common.obj2String(dr["ma_donvi"]).Trim();
             TenDonVi = Common.obj2String(dr["ten_donvi"]).Trim();
             TenDonVi_CapTren = Common.obj2String(dr["ten_donvi_captren"]).Trim();
-            LaTruongHoc = dr["ma_captruong"] != DBNull.Value;
+            LaTruongHoc = Common.obj2Bool(dr["la_truong"]);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

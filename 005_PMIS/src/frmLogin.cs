@@ -81,6 +81,8 @@ namespace PMIS
             TList<DON_VI> dl = DataRepository.DON_VIProvider.GetDataSQL("ma_donvi = N'" + Common.glbMaDonVi.Replace("'", "''") + "'", "");
             if (dl.Count > 0)
                 Common.glbTenDonVi = dl[0].Ten_donvi;
+            Common.glbMaDonViDK = Common.glbMaDonVi;
+            Common.glbTenDonViDK = Common.glbTenDonVi;
         }
 
         private void btnThoat_Click(object sender, EventArgs e)

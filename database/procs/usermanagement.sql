@@ -290,3 +290,38 @@ WITH done AS (UPDATE common.functiondetail SET functionid = NULL
     WHERE functiondetail.functiondetailid = $2 AND functiondetail.functionid = $1 RETURNING 1)
 SELECT count(*)::integer FROM done
 $$;
+
+-- Departments (008 Department; QuanLyNSD/frmQuanTriNSD) -----------------------------------------------------------
+
+CREATE FUNCTION common.sp_srem_department_getall() RETURNS SETOF common.department LANGUAGE sql AS $$
+SELECT * FROM common.department ORDER BY departmentname
+$$;
+
+-- 1 when the name is taken.
+CREATE FUNCTION common.sp_srem_department_checkname(departmentname varchar DEFAULT NULL) RETURNS integer LANGUAGE sql AS $$
+SELECT CASE WHEN EXISTS (SELECT 1 FROM common.department WHERE lower(departmentname) = lower($1)) THEN 1 ELSE 0 END
+$$;
+
+-- Saves the department of that id when there is one (Department.Update sends it), else adds one. Result: its id.
+CREATE FUNCTION common.sp_srem_department_insert(departmentid integer DEFAULT NULL, departmentname varchar DEFAULT NULL,
+    description varchar DEFAULT NULL, OUT result integer) LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE common.department d SET departmentname = $2, description = $3 WHERE d.departmentid = $1
+    RETURNING d.departmentid INTO result;
+    IF result IS NULL THEN
+        INSERT INTO common.department (departmentname, description) VALUES ($2, $3) RETURNING department.departmentid INTO result;
+    END IF;
+END $$;
+
+CREATE FUNCTION common.sp_srem_department_update(departmentid integer DEFAULT NULL, departmentname varchar DEFAULT NULL,
+    description varchar DEFAULT NULL) RETURNS integer LANGUAGE sql AS $$
+WITH done AS (UPDATE common.department d SET departmentname = $2, description = $3 WHERE d.departmentid = $1 RETURNING 1)
+SELECT count(*)::integer FROM done
+$$;
+
+-- The department; its users keep no department.
+CREATE FUNCTION common.sp_srem_department_delete(departmentid integer DEFAULT NULL) RETURNS integer LANGUAGE sql AS $$
+WITH users AS (UPDATE common.users u SET departmentid = NULL WHERE u.departmentid = $1),
+     gone AS (DELETE FROM common.department d WHERE d.departmentid = $1 RETURNING 1)
+SELECT count(*)::integer FROM gone
+$$;

@@ -226,13 +226,9 @@ namespace PMIS.Reports {
             
             private global::System.Data.DataColumn columnkhac;
 
-            private sp_srem_NGTKBo_bieu02_TDDTRowChangeEventHandler sp_srem_NGTKBo_bieu02_TDDTRowChanging;
 
-            private sp_srem_NGTKBo_bieu02_TDDTRowChangeEventHandler sp_srem_NGTKBo_bieu02_TDDTRowChanged;
 
-            private sp_srem_NGTKBo_bieu02_TDDTRowChangeEventHandler sp_srem_NGTKBo_bieu02_TDDTRowDeleting;
 
-            private sp_srem_NGTKBo_bieu02_TDDTRowChangeEventHandler sp_srem_NGTKBo_bieu02_TDDTRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public sp_srem_NGTKBo_bieu02_TDDTDataTable() {

@@ -5,15 +5,7 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 
 namespace PMIS.Reports {
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("DataSet2")]
-    [HelpKeywordAttribute("vs.data.DataSet")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSet2 : DataSet {
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class sp_srem_pl02Row : DataRow {
             [DebuggerNonUserCode()]
             public bool Issl_hiencoNull() {

@@ -13,7 +13,6 @@ namespace PMIS.Reports {
         ///</summary>
         public partial class sp_srem_pl23Row : global::System.Data.DataRow {
             
-            private sp_srem_pl23DataTable tablesp_srem_pl23;
     
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNgayhuonghtaiNull() {

@@ -579,7 +579,7 @@ namespace PMIS.Reports {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class sp_srem_Mau4aBNV_IRow : global::System.Data.DataRow {
+        public partial class sp_srem_Mau4aBNV_IRow : global::System.Data.DataRow {
             
             private sp_srem_Mau4aBNV_IDataTable tablesp_srem_Mau4aBNV_I;
             

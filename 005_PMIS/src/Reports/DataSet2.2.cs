@@ -578,32 +578,32 @@ namespace PMIS.Reports {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.iu != null)) {
-                    this.iu(this, new sp_srem_ngiam_bieu3_dotuoiRowChangeEvent(((sp_srem_ngiam_bieu3_dotuoiRow)(e.Row)), e.Action));
+                if ((this.sp_srem_ngiam_bieu3_dotuoiRowChangedHandler != null)) {
+                    this.sp_srem_ngiam_bieu3_dotuoiRowChangedHandler(this, new sp_srem_ngiam_bieu3_dotuoiRowChangeEvent(((sp_srem_ngiam_bieu3_dotuoiRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.it != null)) {
-                    this.it(this, new sp_srem_ngiam_bieu3_dotuoiRowChangeEvent(((sp_srem_ngiam_bieu3_dotuoiRow)(e.Row)), e.Action));
+                if ((this.sp_srem_ngiam_bieu3_dotuoiRowChangingHandler != null)) {
+                    this.sp_srem_ngiam_bieu3_dotuoiRowChangingHandler(this, new sp_srem_ngiam_bieu3_dotuoiRowChangeEvent(((sp_srem_ngiam_bieu3_dotuoiRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.iw != null)) {
-                    this.iw(this, new sp_srem_ngiam_bieu3_dotuoiRowChangeEvent(((sp_srem_ngiam_bieu3_dotuoiRow)(e.Row)), e.Action));
+                if ((this.sp_srem_ngiam_bieu3_dotuoiRowDeletedHandler != null)) {
+                    this.sp_srem_ngiam_bieu3_dotuoiRowDeletedHandler(this, new sp_srem_ngiam_bieu3_dotuoiRowChangeEvent(((sp_srem_ngiam_bieu3_dotuoiRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.iv != null)) {
-                    this.iv(this, new sp_srem_ngiam_bieu3_dotuoiRowChangeEvent(((sp_srem_ngiam_bieu3_dotuoiRow)(e.Row)), e.Action));
+                if ((this.sp_srem_ngiam_bieu3_dotuoiRowDeletingHandler != null)) {
+                    this.sp_srem_ngiam_bieu3_dotuoiRowDeletingHandler(this, new sp_srem_ngiam_bieu3_dotuoiRowChangeEvent(((sp_srem_ngiam_bieu3_dotuoiRow)(e.Row)), e.Action));
                 }
             }
             

@@ -8,10 +8,8 @@ namespace PMIS.Reports {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class sp_srem_ngiam_bieu1_ldaoRow : global::System.Data.DataRow {
             
-            private sp_srem_ngiam_bieu1_ldaoDataTable tablesp_srem_ngiam_bieu1_ldao;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ten {

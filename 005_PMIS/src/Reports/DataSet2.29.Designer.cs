@@ -596,7 +596,7 @@ namespace PMIS.Reports {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class sp_srem_pl11Row : global::System.Data.DataRow {
+        public partial class sp_srem_pl11Row : global::System.Data.DataRow {
             
             private sp_srem_pl11DataTable tablesp_srem_pl11;
 

@@ -4,13 +4,6 @@ namespace PMIS.Reports {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSet2")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSet2 : global::System.Data.DataSet {
         public partial class sp_srem_NGTKBo_bieu02_GVRow : global::System.Data.DataRow {
             
@@ -626,10 +619,8 @@ namespace PMIS.Reports {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class sp_srem_NGTKBo_bieu02_QLNNRow : global::System.Data.DataRow {
             
-            private sp_srem_NGTKBo_bieu02_QLNNDataTable tablesp_srem_NGTKBo_bieu02_QLNN;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal sp_srem_NGTKBo_bieu02_QLNNRow(global::System.Data.DataRowBuilder rb) : 

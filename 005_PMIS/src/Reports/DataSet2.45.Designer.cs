@@ -6,21 +6,12 @@ namespace PMIS.Reports {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSet2")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSet2 : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class sp_srem_NGTKBo_bieu02_TDDTRow : global::System.Data.DataRow {
             
-            private sp_srem_NGTKBo_bieu02_TDDTDataTable tablesp_srem_NGTKBo_bieu02_TDDT;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Setdh_cc_ts_nuNull() {

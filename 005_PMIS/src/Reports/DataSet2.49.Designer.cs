@@ -6,13 +6,6 @@ namespace PMIS.Reports {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSet2")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSet2 : global::System.Data.DataSet {
         public delegate void tbl_for_pl111_2RowChangeEventHandler(object sender, tbl_for_pl111_2RowChangeEvent e);
         public delegate void GetDSNghiHuu_2RowChangeEventHandler(object sender, GetDSNghiHuu_2RowChangeEvent e);
@@ -22,10 +15,8 @@ namespace PMIS.Reports {
 		public delegate void sp_srem_bieu_1cRowChangeEventHandler(object sender, sp_srem_bieu_1cRowChangeEvent e);
         
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tbl_for_pl111_2Row : global::System.Data.DataRow {
             
-            private tbl_for_pl111_2DataTable tabletbl_for_pl111_2;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string col6 {

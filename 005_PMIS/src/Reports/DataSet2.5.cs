@@ -372,7 +372,6 @@ namespace PMIS.Reports
             }
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class sp_srem_pl17Row : global::System.Data.DataRow
         {
             /// <summary>

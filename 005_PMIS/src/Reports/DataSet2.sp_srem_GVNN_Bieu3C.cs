@@ -1,0 +1,432 @@
+// Typed-DataSet pieces of DataSet2 for the table sp_srem_GVNN_Bieu3C that none of the DataSet2*.cs files holds
+// (table, row and row-change-event classes, or the members of them that are missing), written in the
+// pattern of the generated pieces. Columns, their order and types as the existing DataSet2 pieces give them.
+namespace PMIS.Reports {
+    
+    
+    public partial class DataSet2 {
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void sp_srem_GVNN_Bieu3CRowChangeEventHandler(object sender, sp_srem_GVNN_Bieu3CRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class sp_srem_GVNN_Bieu3CDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnma_captruong;
+
+            private global::System.Data.DataColumn columnten_captruong;
+
+            private global::System.Data.DataColumn columnma_tt;
+
+            private global::System.Data.DataColumn columnten_tt;
+
+            private global::System.Data.DataColumn columnchuyen;
+
+            private global::System.Data.DataColumn columnts;
+
+            private global::System.Data.DataColumn columngioi;
+
+            private global::System.Data.DataColumn columngioi_tl;
+
+            private global::System.Data.DataColumn columnkha;
+
+            private global::System.Data.DataColumn columnkha_tl;
+
+            private global::System.Data.DataColumn columntb;
+
+            private global::System.Data.DataColumn columntb_tl;
+
+            private global::System.Data.DataColumn columnyeu;
+
+            private global::System.Data.DataColumn columnyeu_tl;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_GVNN_Bieu3CDataTable() {
+                this.TableName = "sp_srem_GVNN_Bieu3C";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal sp_srem_GVNN_Bieu3CDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected sp_srem_GVNN_Bieu3CDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ma_captruongColumn {
+                get {
+                    return this.columnma_captruong;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ten_captruongColumn {
+                get {
+                    return this.columnten_captruong;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ma_ttColumn {
+                get {
+                    return this.columnma_tt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ten_ttColumn {
+                get {
+                    return this.columnten_tt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn chuyenColumn {
+                get {
+                    return this.columnchuyen;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tsColumn {
+                get {
+                    return this.columnts;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gioiColumn {
+                get {
+                    return this.columngioi;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn gioi_tlColumn {
+                get {
+                    return this.columngioi_tl;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn khaColumn {
+                get {
+                    return this.columnkha;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn kha_tlColumn {
+                get {
+                    return this.columnkha_tl;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tbColumn {
+                get {
+                    return this.columntb;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tb_tlColumn {
+                get {
+                    return this.columntb_tl;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn yeuColumn {
+                get {
+                    return this.columnyeu;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn yeu_tlColumn {
+                get {
+                    return this.columnyeu_tl;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_GVNN_Bieu3CRow this[int index] {
+                get {
+                    return ((sp_srem_GVNN_Bieu3CRow)(this.Rows[index]));
+                }
+            }
+
+            public event sp_srem_GVNN_Bieu3CRowChangeEventHandler sp_srem_GVNN_Bieu3CRowChanging;
+
+            public event sp_srem_GVNN_Bieu3CRowChangeEventHandler sp_srem_GVNN_Bieu3CRowChanged;
+
+            public event sp_srem_GVNN_Bieu3CRowChangeEventHandler sp_srem_GVNN_Bieu3CRowDeleting;
+
+            public event sp_srem_GVNN_Bieu3CRowChangeEventHandler sp_srem_GVNN_Bieu3CRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Addsp_srem_GVNN_Bieu3CRow(sp_srem_GVNN_Bieu3CRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_GVNN_Bieu3CRow Addsp_srem_GVNN_Bieu3CRow(int ma_captruong, string ten_captruong, int ma_tt, string ten_tt, int chuyen, int ts, int gioi, decimal gioi_tl, int kha, decimal kha_tl, int tb, decimal tb_tl, int yeu, decimal yeu_tl) {
+                sp_srem_GVNN_Bieu3CRow rowsp_srem_GVNN_Bieu3CRow = ((sp_srem_GVNN_Bieu3CRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                    ma_captruong,
+                    ten_captruong,
+                    ma_tt,
+                    ten_tt,
+                    chuyen,
+                    ts,
+                    gioi,
+                    gioi_tl,
+                    kha,
+                    kha_tl,
+                    tb,
+                    tb_tl,
+                    yeu,
+                    yeu_tl};
+                rowsp_srem_GVNN_Bieu3CRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowsp_srem_GVNN_Bieu3CRow);
+                return rowsp_srem_GVNN_Bieu3CRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                sp_srem_GVNN_Bieu3CDataTable cln = ((sp_srem_GVNN_Bieu3CDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new sp_srem_GVNN_Bieu3CDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnma_captruong = base.Columns["ma_captruong"];
+                this.columnten_captruong = base.Columns["ten_captruong"];
+                this.columnma_tt = base.Columns["ma_tt"];
+                this.columnten_tt = base.Columns["ten_tt"];
+                this.columnchuyen = base.Columns["chuyen"];
+                this.columnts = base.Columns["ts"];
+                this.columngioi = base.Columns["gioi"];
+                this.columngioi_tl = base.Columns["gioi_tl"];
+                this.columnkha = base.Columns["kha"];
+                this.columnkha_tl = base.Columns["kha_tl"];
+                this.columntb = base.Columns["tb"];
+                this.columntb_tl = base.Columns["tb_tl"];
+                this.columnyeu = base.Columns["yeu"];
+                this.columnyeu_tl = base.Columns["yeu_tl"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnma_captruong = new global::System.Data.DataColumn("ma_captruong", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnma_captruong);
+                this.columnten_captruong = new global::System.Data.DataColumn("ten_captruong", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnten_captruong);
+                this.columnma_tt = new global::System.Data.DataColumn("ma_tt", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnma_tt);
+                this.columnten_tt = new global::System.Data.DataColumn("ten_tt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnten_tt);
+                this.columnchuyen = new global::System.Data.DataColumn("chuyen", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchuyen);
+                this.columnts = new global::System.Data.DataColumn("ts", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnts);
+                this.columngioi = new global::System.Data.DataColumn("gioi", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngioi);
+                this.columngioi_tl = new global::System.Data.DataColumn("gioi_tl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngioi_tl);
+                this.columnkha = new global::System.Data.DataColumn("kha", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkha);
+                this.columnkha_tl = new global::System.Data.DataColumn("kha_tl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkha_tl);
+                this.columntb = new global::System.Data.DataColumn("tb", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntb);
+                this.columntb_tl = new global::System.Data.DataColumn("tb_tl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntb_tl);
+                this.columnyeu = new global::System.Data.DataColumn("yeu", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnyeu);
+                this.columnyeu_tl = new global::System.Data.DataColumn("yeu_tl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnyeu_tl);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_GVNN_Bieu3CRow Newsp_srem_GVNN_Bieu3CRow() {
+                return ((sp_srem_GVNN_Bieu3CRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new sp_srem_GVNN_Bieu3CRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(sp_srem_GVNN_Bieu3CRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.sp_srem_GVNN_Bieu3CRowChanged != null)) {
+                    this.sp_srem_GVNN_Bieu3CRowChanged(this, new sp_srem_GVNN_Bieu3CRowChangeEvent(((sp_srem_GVNN_Bieu3CRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.sp_srem_GVNN_Bieu3CRowChanging != null)) {
+                    this.sp_srem_GVNN_Bieu3CRowChanging(this, new sp_srem_GVNN_Bieu3CRowChangeEvent(((sp_srem_GVNN_Bieu3CRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.sp_srem_GVNN_Bieu3CRowDeleted != null)) {
+                    this.sp_srem_GVNN_Bieu3CRowDeleted(this, new sp_srem_GVNN_Bieu3CRowChangeEvent(((sp_srem_GVNN_Bieu3CRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.sp_srem_GVNN_Bieu3CRowDeleting != null)) {
+                    this.sp_srem_GVNN_Bieu3CRowDeleting(this, new sp_srem_GVNN_Bieu3CRowChangeEvent(((sp_srem_GVNN_Bieu3CRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Removesp_srem_GVNN_Bieu3CRow(sp_srem_GVNN_Bieu3CRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSet2 ds = new DataSet2();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "sp_srem_GVNN_Bieu3CDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sp_srem_GVNN_Bieu3CRowChangeEvent : global::System.EventArgs {
+            private sp_srem_GVNN_Bieu3CRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_GVNN_Bieu3CRowChangeEvent(sp_srem_GVNN_Bieu3CRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_GVNN_Bieu3CRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,413 @@
+// Typed-DataSet pieces of DataSet2 for the table sp_srem_pl12_01 that none of the DataSet2*.cs files holds
+// (table, row and row-change-event classes, or the members of them that are missing), written in the
+// pattern of the generated pieces. No piece names its columns; they are those of the procedure PMIS.sp_srem_pl12_01 (database/procs/reports.sql).
+namespace PMIS.Reports {
+    
+    
+    public partial class DataSet2 {
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void sp_srem_pl12_01RowChangeEventHandler(object sender, sp_srem_pl12_01RowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class sp_srem_pl12_01DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnmanvu;
+
+            private global::System.Data.DataColumn columnt_nvu;
+
+            private global::System.Data.DataColumn columnsl_hienco;
+
+            private global::System.Data.DataColumn columnsl_dinhmuc;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl12_01DataTable() {
+                this.TableName = "sp_srem_pl12_01";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal sp_srem_pl12_01DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected sp_srem_pl12_01DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn manvuColumn {
+                get {
+                    return this.columnmanvu;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn t_nvuColumn {
+                get {
+                    return this.columnt_nvu;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sl_hiencoColumn {
+                get {
+                    return this.columnsl_hienco;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sl_dinhmucColumn {
+                get {
+                    return this.columnsl_dinhmuc;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl12_01Row this[int index] {
+                get {
+                    return ((sp_srem_pl12_01Row)(this.Rows[index]));
+                }
+            }
+
+            public event sp_srem_pl12_01RowChangeEventHandler sp_srem_pl12_01RowChanging;
+
+            public event sp_srem_pl12_01RowChangeEventHandler sp_srem_pl12_01RowChanged;
+
+            public event sp_srem_pl12_01RowChangeEventHandler sp_srem_pl12_01RowDeleting;
+
+            public event sp_srem_pl12_01RowChangeEventHandler sp_srem_pl12_01RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Addsp_srem_pl12_01Row(sp_srem_pl12_01Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl12_01Row Addsp_srem_pl12_01Row(string manvu, string t_nvu, int sl_hienco, decimal sl_dinhmuc) {
+                sp_srem_pl12_01Row rowsp_srem_pl12_01Row = ((sp_srem_pl12_01Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                    manvu,
+                    t_nvu,
+                    sl_hienco,
+                    sl_dinhmuc};
+                rowsp_srem_pl12_01Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowsp_srem_pl12_01Row);
+                return rowsp_srem_pl12_01Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                sp_srem_pl12_01DataTable cln = ((sp_srem_pl12_01DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new sp_srem_pl12_01DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnmanvu = base.Columns["manvu"];
+                this.columnt_nvu = base.Columns["t_nvu"];
+                this.columnsl_hienco = base.Columns["sl_hienco"];
+                this.columnsl_dinhmuc = base.Columns["sl_dinhmuc"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnmanvu = new global::System.Data.DataColumn("manvu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmanvu);
+                this.columnt_nvu = new global::System.Data.DataColumn("t_nvu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnt_nvu);
+                this.columnsl_hienco = new global::System.Data.DataColumn("sl_hienco", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsl_hienco);
+                this.columnsl_dinhmuc = new global::System.Data.DataColumn("sl_dinhmuc", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsl_dinhmuc);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl12_01Row Newsp_srem_pl12_01Row() {
+                return ((sp_srem_pl12_01Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new sp_srem_pl12_01Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(sp_srem_pl12_01Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.sp_srem_pl12_01RowChanged != null)) {
+                    this.sp_srem_pl12_01RowChanged(this, new sp_srem_pl12_01RowChangeEvent(((sp_srem_pl12_01Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.sp_srem_pl12_01RowChanging != null)) {
+                    this.sp_srem_pl12_01RowChanging(this, new sp_srem_pl12_01RowChangeEvent(((sp_srem_pl12_01Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.sp_srem_pl12_01RowDeleted != null)) {
+                    this.sp_srem_pl12_01RowDeleted(this, new sp_srem_pl12_01RowChangeEvent(((sp_srem_pl12_01Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.sp_srem_pl12_01RowDeleting != null)) {
+                    this.sp_srem_pl12_01RowDeleting(this, new sp_srem_pl12_01RowChangeEvent(((sp_srem_pl12_01Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Removesp_srem_pl12_01Row(sp_srem_pl12_01Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSet2 ds = new DataSet2();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "sp_srem_pl12_01DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sp_srem_pl12_01Row : global::System.Data.DataRow {
+            private sp_srem_pl12_01DataTable tablesp_srem_pl12_01;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal sp_srem_pl12_01Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablesp_srem_pl12_01 = ((sp_srem_pl12_01DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string manvu {
+                get {
+                    try {
+                        return ((string)(this[this.tablesp_srem_pl12_01.manvuColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'manvu\' in table \'sp_srem_pl12_01\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesp_srem_pl12_01.manvuColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string t_nvu {
+                get {
+                    try {
+                        return ((string)(this[this.tablesp_srem_pl12_01.t_nvuColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'t_nvu\' in table \'sp_srem_pl12_01\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesp_srem_pl12_01.t_nvuColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int sl_hienco {
+                get {
+                    try {
+                        return ((int)(this[this.tablesp_srem_pl12_01.sl_hiencoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sl_hienco\' in table \'sp_srem_pl12_01\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesp_srem_pl12_01.sl_hiencoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal sl_dinhmuc {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablesp_srem_pl12_01.sl_dinhmucColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sl_dinhmuc\' in table \'sp_srem_pl12_01\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesp_srem_pl12_01.sl_dinhmucColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsmanvuNull() {
+                return this.IsNull(this.tablesp_srem_pl12_01.manvuColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetmanvuNull() {
+                this[this.tablesp_srem_pl12_01.manvuColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Ist_nvuNull() {
+                return this.IsNull(this.tablesp_srem_pl12_01.t_nvuColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Sett_nvuNull() {
+                this[this.tablesp_srem_pl12_01.t_nvuColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Issl_hiencoNull() {
+                return this.IsNull(this.tablesp_srem_pl12_01.sl_hiencoColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setsl_hiencoNull() {
+                this[this.tablesp_srem_pl12_01.sl_hiencoColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Issl_dinhmucNull() {
+                return this.IsNull(this.tablesp_srem_pl12_01.sl_dinhmucColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setsl_dinhmucNull() {
+                this[this.tablesp_srem_pl12_01.sl_dinhmucColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sp_srem_pl12_01RowChangeEvent : global::System.EventArgs {
+            private sp_srem_pl12_01Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl12_01RowChangeEvent(sp_srem_pl12_01Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl12_01Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}

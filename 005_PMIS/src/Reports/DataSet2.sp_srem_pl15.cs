@@ -1,0 +1,406 @@
+// Typed-DataSet pieces of DataSet2 for the table sp_srem_pl15 that none of the DataSet2*.cs files holds
+// (table, row and row-change-event classes, or the members of them that are missing), written in the
+// pattern of the generated pieces. Columns, their order and types as the existing DataSet2 pieces give them.
+namespace PMIS.Reports {
+    
+    
+    public partial class DataSet2 {
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void sp_srem_pl15RowChangeEventHandler(object sender, sp_srem_pl15RowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class sp_srem_pl15DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnten_donvi;
+
+            private global::System.Data.DataColumn columnhoten;
+
+            private global::System.Data.DataColumn columnngaysinh;
+
+            private global::System.Data.DataColumn columnthangsinh;
+
+            private global::System.Data.DataColumn columnnamsinh;
+
+            private global::System.Data.DataColumn columnngaybd;
+
+            private global::System.Data.DataColumn columnnoidung;
+
+            private global::System.Data.DataColumn columnloai;
+
+            private global::System.Data.DataColumn columnt_ndtao;
+
+            private global::System.Data.DataColumn columntrinhdodtao;
+
+            private global::System.Data.DataColumn columnt_htdtao;
+
+            private global::System.Data.DataColumn columndahocxong;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl15DataTable() {
+                this.TableName = "sp_srem_pl15";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal sp_srem_pl15DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected sp_srem_pl15DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ten_donviColumn {
+                get {
+                    return this.columnten_donvi;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hotenColumn {
+                get {
+                    return this.columnhoten;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ngaysinhColumn {
+                get {
+                    return this.columnngaysinh;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn thangsinhColumn {
+                get {
+                    return this.columnthangsinh;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn namsinhColumn {
+                get {
+                    return this.columnnamsinh;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ngaybdColumn {
+                get {
+                    return this.columnngaybd;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn noidungColumn {
+                get {
+                    return this.columnnoidung;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn loaiColumn {
+                get {
+                    return this.columnloai;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn t_ndtaoColumn {
+                get {
+                    return this.columnt_ndtao;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn trinhdodtaoColumn {
+                get {
+                    return this.columntrinhdodtao;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn t_htdtaoColumn {
+                get {
+                    return this.columnt_htdtao;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dahocxongColumn {
+                get {
+                    return this.columndahocxong;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl15Row this[int index] {
+                get {
+                    return ((sp_srem_pl15Row)(this.Rows[index]));
+                }
+            }
+
+            public event sp_srem_pl15RowChangeEventHandler sp_srem_pl15RowChanging;
+
+            public event sp_srem_pl15RowChangeEventHandler sp_srem_pl15RowChanged;
+
+            public event sp_srem_pl15RowChangeEventHandler sp_srem_pl15RowDeleting;
+
+            public event sp_srem_pl15RowChangeEventHandler sp_srem_pl15RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Addsp_srem_pl15Row(sp_srem_pl15Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl15Row Addsp_srem_pl15Row(string ten_donvi, string hoten, short ngaysinh, short thangsinh, short namsinh, global::System.DateTime ngaybd, string noidung, short loai, string t_ndtao, string trinhdodtao, string t_htdtao, bool dahocxong) {
+                sp_srem_pl15Row rowsp_srem_pl15Row = ((sp_srem_pl15Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                    ten_donvi,
+                    hoten,
+                    ngaysinh,
+                    thangsinh,
+                    namsinh,
+                    ngaybd,
+                    noidung,
+                    loai,
+                    t_ndtao,
+                    trinhdodtao,
+                    t_htdtao,
+                    dahocxong};
+                rowsp_srem_pl15Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowsp_srem_pl15Row);
+                return rowsp_srem_pl15Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                sp_srem_pl15DataTable cln = ((sp_srem_pl15DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new sp_srem_pl15DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnten_donvi = base.Columns["ten_donvi"];
+                this.columnhoten = base.Columns["hoten"];
+                this.columnngaysinh = base.Columns["ngaysinh"];
+                this.columnthangsinh = base.Columns["thangsinh"];
+                this.columnnamsinh = base.Columns["namsinh"];
+                this.columnngaybd = base.Columns["ngaybd"];
+                this.columnnoidung = base.Columns["noidung"];
+                this.columnloai = base.Columns["loai"];
+                this.columnt_ndtao = base.Columns["t_ndtao"];
+                this.columntrinhdodtao = base.Columns["trinhdodtao"];
+                this.columnt_htdtao = base.Columns["t_htdtao"];
+                this.columndahocxong = base.Columns["dahocxong"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnten_donvi = new global::System.Data.DataColumn("ten_donvi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnten_donvi);
+                this.columnhoten = new global::System.Data.DataColumn("hoten", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhoten);
+                this.columnngaysinh = new global::System.Data.DataColumn("ngaysinh", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnngaysinh);
+                this.columnthangsinh = new global::System.Data.DataColumn("thangsinh", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnthangsinh);
+                this.columnnamsinh = new global::System.Data.DataColumn("namsinh", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnamsinh);
+                this.columnngaybd = new global::System.Data.DataColumn("ngaybd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnngaybd);
+                this.columnnoidung = new global::System.Data.DataColumn("noidung", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnoidung);
+                this.columnloai = new global::System.Data.DataColumn("loai", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnloai);
+                this.columnt_ndtao = new global::System.Data.DataColumn("t_ndtao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnt_ndtao);
+                this.columntrinhdodtao = new global::System.Data.DataColumn("trinhdodtao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntrinhdodtao);
+                this.columnt_htdtao = new global::System.Data.DataColumn("t_htdtao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnt_htdtao);
+                this.columndahocxong = new global::System.Data.DataColumn("dahocxong", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndahocxong);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl15Row Newsp_srem_pl15Row() {
+                return ((sp_srem_pl15Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new sp_srem_pl15Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(sp_srem_pl15Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.sp_srem_pl15RowChanged != null)) {
+                    this.sp_srem_pl15RowChanged(this, new sp_srem_pl15RowChangeEvent(((sp_srem_pl15Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.sp_srem_pl15RowChanging != null)) {
+                    this.sp_srem_pl15RowChanging(this, new sp_srem_pl15RowChangeEvent(((sp_srem_pl15Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.sp_srem_pl15RowDeleted != null)) {
+                    this.sp_srem_pl15RowDeleted(this, new sp_srem_pl15RowChangeEvent(((sp_srem_pl15Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.sp_srem_pl15RowDeleting != null)) {
+                    this.sp_srem_pl15RowDeleting(this, new sp_srem_pl15RowChangeEvent(((sp_srem_pl15Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Removesp_srem_pl15Row(sp_srem_pl15Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSet2 ds = new DataSet2();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "sp_srem_pl15DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sp_srem_pl15RowChangeEvent : global::System.EventArgs {
+            private sp_srem_pl15Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl15RowChangeEvent(sp_srem_pl15Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl15Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}

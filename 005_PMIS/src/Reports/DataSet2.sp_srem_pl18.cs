@@ -1,0 +1,341 @@
+// Typed-DataSet pieces of DataSet2 for the table sp_srem_pl18 that none of the DataSet2*.cs files holds
+// (table, row and row-change-event classes, or the members of them that are missing), written in the
+// pattern of the generated pieces. Columns, their order and types as the existing DataSet2 pieces give them.
+namespace PMIS.Reports {
+    
+    
+    public partial class DataSet2 {
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void sp_srem_pl18RowChangeEventHandler(object sender, sp_srem_pl18RowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class sp_srem_pl18DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnmanvu;
+
+            private global::System.Data.DataColumn columnt_nvu;
+
+            private global::System.Data.DataColumn columnbccnt;
+
+            private global::System.Data.DataColumn columnbcdgnbc;
+
+            private global::System.Data.DataColumn columnshckbc;
+
+            private global::System.Data.DataColumn columnbckhns;
+
+            private global::System.Data.DataColumn columnbcduyet;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl18DataTable() {
+                this.TableName = "sp_srem_pl18";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal sp_srem_pl18DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected sp_srem_pl18DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn manvuColumn {
+                get {
+                    return this.columnmanvu;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn t_nvuColumn {
+                get {
+                    return this.columnt_nvu;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bccntColumn {
+                get {
+                    return this.columnbccnt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bcdgnbcColumn {
+                get {
+                    return this.columnbcdgnbc;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn shckbcColumn {
+                get {
+                    return this.columnshckbc;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bckhnsColumn {
+                get {
+                    return this.columnbckhns;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bcduyetColumn {
+                get {
+                    return this.columnbcduyet;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl18Row this[int index] {
+                get {
+                    return ((sp_srem_pl18Row)(this.Rows[index]));
+                }
+            }
+
+            public event sp_srem_pl18RowChangeEventHandler sp_srem_pl18RowChanging;
+
+            public event sp_srem_pl18RowChangeEventHandler sp_srem_pl18RowChanged;
+
+            public event sp_srem_pl18RowChangeEventHandler sp_srem_pl18RowDeleting;
+
+            public event sp_srem_pl18RowChangeEventHandler sp_srem_pl18RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Addsp_srem_pl18Row(sp_srem_pl18Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl18Row Addsp_srem_pl18Row(string manvu, string t_nvu, int bccnt, int bcdgnbc, int shckbc, int bckhns, int bcduyet) {
+                sp_srem_pl18Row rowsp_srem_pl18Row = ((sp_srem_pl18Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                    manvu,
+                    t_nvu,
+                    bccnt,
+                    bcdgnbc,
+                    shckbc,
+                    bckhns,
+                    bcduyet};
+                rowsp_srem_pl18Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowsp_srem_pl18Row);
+                return rowsp_srem_pl18Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                sp_srem_pl18DataTable cln = ((sp_srem_pl18DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new sp_srem_pl18DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnmanvu = base.Columns["manvu"];
+                this.columnt_nvu = base.Columns["t_nvu"];
+                this.columnbccnt = base.Columns["bccnt"];
+                this.columnbcdgnbc = base.Columns["bcdgnbc"];
+                this.columnshckbc = base.Columns["shckbc"];
+                this.columnbckhns = base.Columns["bckhns"];
+                this.columnbcduyet = base.Columns["bcduyet"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnmanvu = new global::System.Data.DataColumn("manvu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmanvu);
+                this.columnt_nvu = new global::System.Data.DataColumn("t_nvu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnt_nvu);
+                this.columnbccnt = new global::System.Data.DataColumn("bccnt", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbccnt);
+                this.columnbcdgnbc = new global::System.Data.DataColumn("bcdgnbc", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbcdgnbc);
+                this.columnshckbc = new global::System.Data.DataColumn("shckbc", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnshckbc);
+                this.columnbckhns = new global::System.Data.DataColumn("bckhns", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbckhns);
+                this.columnbcduyet = new global::System.Data.DataColumn("bcduyet", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbcduyet);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl18Row Newsp_srem_pl18Row() {
+                return ((sp_srem_pl18Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new sp_srem_pl18Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(sp_srem_pl18Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.sp_srem_pl18RowChanged != null)) {
+                    this.sp_srem_pl18RowChanged(this, new sp_srem_pl18RowChangeEvent(((sp_srem_pl18Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.sp_srem_pl18RowChanging != null)) {
+                    this.sp_srem_pl18RowChanging(this, new sp_srem_pl18RowChangeEvent(((sp_srem_pl18Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.sp_srem_pl18RowDeleted != null)) {
+                    this.sp_srem_pl18RowDeleted(this, new sp_srem_pl18RowChangeEvent(((sp_srem_pl18Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.sp_srem_pl18RowDeleting != null)) {
+                    this.sp_srem_pl18RowDeleting(this, new sp_srem_pl18RowChangeEvent(((sp_srem_pl18Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Removesp_srem_pl18Row(sp_srem_pl18Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSet2 ds = new DataSet2();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "sp_srem_pl18DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sp_srem_pl18RowChangeEvent : global::System.EventArgs {
+            private sp_srem_pl18Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl18RowChangeEvent(sp_srem_pl18Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sp_srem_pl18Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}
