@@ -32,13 +32,17 @@ namespace PMIS.NghiepVu
             this.cboCapHoc = new System.Windows.Forms.ComboBox();
             this.btnQuet = new System.Windows.Forms.Button();
             this.dgv = new System.Windows.Forms.DataGridView();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cboMonHoc = new System.Windows.Forms.ComboBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.cboNhiemVu = new System.Windows.Forms.ComboBox();
             this.lblTongSo = new System.Windows.Forms.Label();
             this.btnThem = new System.Windows.Forms.Button();
             this.btnXoa = new System.Windows.Forms.Button();
             this.btnGhi = new System.Windows.Forms.Button();
             this.btnThoat = new System.Windows.Forms.Button();
-            this.colMonHoc = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.colNhiemVu = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.colMonHoc = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colNhiemVu = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
             this.SuspendLayout();
             // 
@@ -75,12 +79,47 @@ namespace PMIS.NghiepVu
             this.dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.colMonHoc, this.colNhiemVu });
             this.dgv.Location = new System.Drawing.Point(12, 42);
-            this.dgv.Size = new System.Drawing.Size(560, 330);
+            this.dgv.Size = new System.Drawing.Size(560, 290);
             this.dgv.TabIndex = 2;
-            this.dgv.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgv_DataError);
             this.dgv.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgv_CellFormatting);
-            this.dgv.CellParsing += new System.Windows.Forms.DataGridViewCellParsingEventHandler(this.dgv_CellParsing);
+            this.dgv.SelectionChanged += new System.EventHandler(this.dgv_SelectionChanged);
             this.dgv.Name = "dgv";
+            // 
+            // label2
+            // 
+            this.label2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(12, 346);
+            this.label2.Text = "Môn học:";
+            this.label2.Name = "label2";
+            // 
+            // cboMonHoc
+            // 
+            this.cboMonHoc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cboMonHoc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboMonHoc.Location = new System.Drawing.Point(80, 342);
+            this.cboMonHoc.Size = new System.Drawing.Size(200, 21);
+            this.cboMonHoc.TabIndex = 3;
+            this.cboMonHoc.SelectionChangeCommitted += new System.EventHandler(this.cboMonHoc_SelectionChangeCommitted);
+            this.cboMonHoc.Name = "cboMonHoc";
+            // 
+            // label3
+            // 
+            this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(300, 346);
+            this.label3.Text = "Nhiệm vụ:";
+            this.label3.Name = "label3";
+            // 
+            // cboNhiemVu
+            // 
+            this.cboNhiemVu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cboNhiemVu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboNhiemVu.Location = new System.Drawing.Point(372, 342);
+            this.cboNhiemVu.Size = new System.Drawing.Size(200, 21);
+            this.cboNhiemVu.TabIndex = 4;
+            this.cboNhiemVu.SelectionChangeCommitted += new System.EventHandler(this.cboNhiemVu_SelectionChangeCommitted);
+            this.cboNhiemVu.Name = "cboNhiemVu";
             // 
             // lblTongSo
             // 
@@ -95,7 +134,7 @@ namespace PMIS.NghiepVu
             this.btnThem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnThem.Location = new System.Drawing.Point(254, 380);
             this.btnThem.Size = new System.Drawing.Size(75, 23);
-            this.btnThem.TabIndex = 3;
+            this.btnThem.TabIndex = 5;
             this.btnThem.Text = "Th&êm";
             this.btnThem.UseVisualStyleBackColor = true;
             this.btnThem.Click += new System.EventHandler(this.btnThem_Click);
@@ -106,7 +145,7 @@ namespace PMIS.NghiepVu
             this.btnXoa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnXoa.Location = new System.Drawing.Point(335, 380);
             this.btnXoa.Size = new System.Drawing.Size(75, 23);
-            this.btnXoa.TabIndex = 4;
+            this.btnXoa.TabIndex = 6;
             this.btnXoa.Text = "&Xóa";
             this.btnXoa.UseVisualStyleBackColor = true;
             this.btnXoa.Click += new System.EventHandler(this.btnXoa_Click);
@@ -117,7 +156,7 @@ namespace PMIS.NghiepVu
             this.btnGhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnGhi.Location = new System.Drawing.Point(416, 380);
             this.btnGhi.Size = new System.Drawing.Size(75, 23);
-            this.btnGhi.TabIndex = 5;
+            this.btnGhi.TabIndex = 7;
             this.btnGhi.Text = "&Ghi";
             this.btnGhi.UseVisualStyleBackColor = true;
             this.btnGhi.Click += new System.EventHandler(this.btnGhi_Click);
@@ -128,7 +167,7 @@ namespace PMIS.NghiepVu
             this.btnThoat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnThoat.Location = new System.Drawing.Point(497, 380);
             this.btnThoat.Size = new System.Drawing.Size(75, 23);
-            this.btnThoat.TabIndex = 6;
+            this.btnThoat.TabIndex = 8;
             this.btnThoat.Text = "Th&oát";
             this.btnThoat.UseVisualStyleBackColor = true;
             this.btnThoat.Click += new System.EventHandler(this.btnThoat_Click);
@@ -158,6 +197,10 @@ namespace PMIS.NghiepVu
             this.Controls.Add(this.btnXoa);
             this.Controls.Add(this.btnThem);
             this.Controls.Add(this.lblTongSo);
+            this.Controls.Add(this.cboNhiemVu);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.cboMonHoc);
+            this.Controls.Add(this.label2);
             this.Controls.Add(this.dgv);
             this.Controls.Add(this.btnQuet);
             this.Controls.Add(this.cboCapHoc);
@@ -177,12 +220,16 @@ namespace PMIS.NghiepVu
         private System.Windows.Forms.ComboBox cboCapHoc;
         private System.Windows.Forms.Button btnQuet;
         private System.Windows.Forms.DataGridView dgv;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.ComboBox cboMonHoc;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.ComboBox cboNhiemVu;
         private System.Windows.Forms.Label lblTongSo;
         private System.Windows.Forms.Button btnThem;
         private System.Windows.Forms.Button btnXoa;
         private System.Windows.Forms.Button btnGhi;
         private System.Windows.Forms.Button btnThoat;
-        private System.Windows.Forms.DataGridViewComboBoxColumn colMonHoc;
-        private System.Windows.Forms.DataGridViewComboBoxColumn colNhiemVu;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colMonHoc;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colNhiemVu;
     }
 }

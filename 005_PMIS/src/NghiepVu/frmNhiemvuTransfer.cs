@@ -1,7 +1,8 @@
 /*
  * "Bảng tham chiếu Nhiệm vụ - Môn học - Cấp học": for one school level, which duty (NHIEMVU) a teacher
  * of each subject (MON_HOC) of that level is counted under (COMMON.NHIEMVU_TRANSFER, keyed by subject
- * and level). Rows are added, changed and removed in the grid and written with "Ghi"; "Môn học chưa
+ * and level). The grid lists the level's rows by name; the subject and duty of the row chosen are set
+ * in the two lists below it. Rows are added and removed there and written with "Ghi"; "Môn học chưa
  * tham chiếu" opens frmScanData, which lists the subjects that still have no row.
  */
 using System;
@@ -15,6 +16,9 @@ namespace PMIS.NghiepVu
     public partial class frmNhiemvuTransfer : Form
     {
         private TList<Nhiemvu_Transfer> tlNhiemvuTransfer = new TList<Nhiemvu_Transfer>();
+        private TList<MON_HOC> tlMonHoc = new TList<MON_HOC>();
+        private TList<Nhiemvu> tlNhiemvu = new TList<Nhiemvu>();
+        /// <summary>Set while the lists follow the grid, so their change events write nothing back.</summary>
         private bool fLoad;
 
         public frmNhiemvuTransfer()
@@ -29,15 +33,13 @@ namespace PMIS.NghiepVu
                 fLoad = true;
                 Common.initForm(this);
                 Common.initDataGridView(dgv);
-                dgv.ReadOnly = false;
                 Common.initButton(btnThem, "Th&êm", "Thêm (Alt + E)");
                 Common.initButton(btnXoa, "&Xóa", "Xóa (Alt + X)");
                 Common.initButton(btnGhi, "&Ghi", "Ghi (Alt + G)");
                 Common.initButton(btnQuet, "&Môn học chưa tham chiếu", "Danh sách môn học chưa có trong bảng tham chiếu (Alt + M)");
                 Common.initButton(btnThoat, "Th&oát", "Thoát (Alt + O)");
-                colNhiemVu.DisplayMember = "T_nvu";
-                colNhiemVu.ValueMember = "Manvu";
-                colNhiemVu.DataSource = DataRepository.NhiemvuProvider.GetAll();
+                tlNhiemvu = DataRepository.NhiemvuProvider.GetAll();
+                Common.FillCombo(tlNhiemvu, cboNhiemVu, "T_nvu", "Manvu");
                 cboCapHoc.DisplayMember = "Ten_caphoc";
                 cboCapHoc.ValueMember = "Ma_caphoc";
                 cboCapHoc.DataSource = DataRepository.CAP_HOCProvider.GetAll();
@@ -46,6 +48,7 @@ namespace PMIS.NghiepVu
             }
             catch (Exception ex)
             {
+                fLoad = false;
                 Common.writeLog(ex, this.Name, "frmNhiemvuTransfer_Load");
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
             }
@@ -58,28 +61,109 @@ namespace PMIS.NghiepVu
         }
 
         /// <summary>
-        /// The rows of the chosen level, with the subjects of that level in the subject column.
+        /// The rows of the chosen level, with the subjects of that level in the subject list.
         /// </summary>
         private void fillGrid()
         {
             try
             {
+                fLoad = true;
                 dgv.DataSource = null;
                 tlNhiemvuTransfer = new TList<Nhiemvu_Transfer>();
-                if (cboCapHoc.SelectedValue == null)
-                    return;
-                int capHoc = Common.Obj2Int(cboCapHoc.SelectedValue);
-                colMonHoc.DisplayMember = "Ten_mhoc";
-                colMonHoc.ValueMember = "Ma_mhoc";
-                colMonHoc.DataSource = DataRepository.MON_HOCProvider.GetDataSQL("ma_caphoc = " + capHoc, "ten_mhoc");
-                tlNhiemvuTransfer = DataRepository.Nhiemvu_TransferProvider.GetDataSQL("ma_caphoc = " + capHoc, "ma_monhoc");
-                dgv.DataSource = tlNhiemvuTransfer;
-                lblTongSo.Text = "Tổng số: " + tlNhiemvuTransfer.Count;
+                if (cboCapHoc.SelectedValue != null)
+                {
+                    int capHoc = Common.Obj2Int(cboCapHoc.SelectedValue);
+                    tlMonHoc = DataRepository.MON_HOCProvider.GetDataSQL("ma_caphoc = " + capHoc, "ten_mhoc");
+                    Common.FillCombo(tlMonHoc, cboMonHoc, "Ten_mhoc", "Ma_mhoc");
+                    tlNhiemvuTransfer = DataRepository.Nhiemvu_TransferProvider.GetDataSQL("ma_caphoc = " + capHoc, "ma_monhoc");
+                }
+                bindGrid(0);
             }
             catch (Exception ex)
             {
                 Common.writeLog(ex, this.Name, "fillGrid");
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+            }
+            finally
+            {
+                fLoad = false;
+            }
+        }
+
+        private void bindGrid(int row)
+        {
+            fLoad = true;
+            dgv.DataSource = null;
+            dgv.DataSource = tlNhiemvuTransfer;
+            if (row >= 0 && row < dgv.Rows.Count)
+                dgv.CurrentCell = dgv.Rows[row].Cells[0];
+            fLoad = false;
+            showCurrent();
+            lblTongSo.Text = "Tổng số: " + tlNhiemvuTransfer.Count;
+        }
+
+        private Nhiemvu_Transfer Current
+        {
+            get
+            {
+                if (dgv.CurrentRow == null || dgv.CurrentRow.Index >= tlNhiemvuTransfer.Count)
+                    return null;
+                return tlNhiemvuTransfer[dgv.CurrentRow.Index];
+            }
+        }
+
+        /// <summary>The two lists show the subject and duty of the row chosen.</summary>
+        private void showCurrent()
+        {
+            fLoad = true;
+            Nhiemvu_Transfer obj = Current;
+            cboMonHoc.Enabled = cboNhiemVu.Enabled = (obj != null);
+            cboMonHoc.SelectedValue = (obj != null && obj.Ma_monhoc != null) ? (object)obj.Ma_monhoc : string.Empty;
+            if (obj == null || obj.Ma_monhoc == null) cboMonHoc.SelectedIndex = -1;
+            cboNhiemVu.SelectedValue = (obj != null && obj.Manvu != null) ? (object)obj.Manvu : string.Empty;
+            if (obj == null || obj.Manvu == null) cboNhiemVu.SelectedIndex = -1;
+            fLoad = false;
+        }
+
+        private void dgv_SelectionChanged(object sender, EventArgs e)
+        {
+            if (!fLoad)
+                showCurrent();
+        }
+
+        private void cboMonHoc_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            if (fLoad || Current == null)
+                return;
+            Current.Ma_monhoc = Common.obj2StringDB(cboMonHoc.SelectedValue);
+            dgv.InvalidateRow(dgv.CurrentRow.Index);
+        }
+
+        private void cboNhiemVu_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            if (fLoad || Current == null)
+                return;
+            Current.Manvu = Common.obj2StringDB(cboNhiemVu.SelectedValue);
+            dgv.InvalidateRow(dgv.CurrentRow.Index);
+        }
+
+        /// <summary>The grid shows the names of the codes a row holds.</summary>
+        private void dgv_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            string code = e.Value as string;
+            if (code == null)
+                return;
+            if (e.ColumnIndex == colMonHoc.Index)
+            {
+                MON_HOC mon = tlMonHoc.Find("Ma_mhoc", code);
+                e.Value = (mon != null) ? mon.Ten_mhoc : code;
+                e.FormattingApplied = true;
+            }
+            else if (e.ColumnIndex == colNhiemVu.Index)
+            {
+                Nhiemvu nvu = tlNhiemvu.Find("Manvu", code);
+                e.Value = (nvu != null) ? nvu.T_nvu : code;
+                e.FormattingApplied = true;
             }
         }
 
@@ -90,22 +174,20 @@ namespace PMIS.NghiepVu
             Nhiemvu_Transfer obj = new Nhiemvu_Transfer();
             obj.Ma_caphoc = Common.Obj2Int(cboCapHoc.SelectedValue);
             tlNhiemvuTransfer.Add(obj);
-            dgv.DataSource = null;
-            dgv.DataSource = tlNhiemvuTransfer;
-            dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 1].Cells[colMonHoc.Index];
-            dgv.BeginEdit(true);
+            bindGrid(tlNhiemvuTransfer.Count - 1);
+            cboMonHoc.Focus();
         }
 
         private void btnXoa_Click(object sender, EventArgs e)
         {
-            if (dgv.CurrentRow == null)
+            Nhiemvu_Transfer obj = Current;
+            if (obj == null)
                 return;
-            Nhiemvu_Transfer obj = tlNhiemvuTransfer[dgv.CurrentRow.Index];
             if (Common.MessageDelete(Common.obj2String(dgv.CurrentRow.Cells[colMonHoc.Index].FormattedValue)) != DialogResult.Yes)
                 return;
+            int row = dgv.CurrentRow.Index;
             tlNhiemvuTransfer.Remove(obj);
-            dgv.DataSource = null;
-            dgv.DataSource = tlNhiemvuTransfer;
+            bindGrid(Math.Min(row, tlNhiemvuTransfer.Count - 1));
         }
 
         /// <summary>
@@ -119,13 +201,13 @@ namespace PMIS.NghiepVu
                 Nhiemvu_Transfer obj = tlNhiemvuTransfer[i];
                 if (string.IsNullOrEmpty(obj.Ma_monhoc) || string.IsNullOrEmpty(obj.Manvu))
                 {
-                    dgv.CurrentCell = dgv.Rows[i].Cells[string.IsNullOrEmpty(obj.Ma_monhoc) ? colMonHoc.Index : colNhiemVu.Index];
+                    dgv.CurrentCell = dgv.Rows[i].Cells[0];
                     Common.NewAlert("Phải chọn môn học và nhiệm vụ!");
                     return false;
                 }
                 if (monHoc.Contains(obj.Ma_monhoc))
                 {
-                    dgv.CurrentCell = dgv.Rows[i].Cells[colMonHoc.Index];
+                    dgv.CurrentCell = dgv.Rows[i].Cells[0];
                     Common.NewAlert("Môn học đã có trong bảng tham chiếu!");
                     return false;
                 }
@@ -138,7 +220,6 @@ namespace PMIS.NghiepVu
         {
             try
             {
-                dgv.EndEdit();
                 if (!validateData())
                     return;
                 DataRepository.Nhiemvu_TransferProvider.Save(tlNhiemvuTransfer);
@@ -157,54 +238,6 @@ namespace PMIS.NghiepVu
             frmScanData frm = new frmScanData();
             frm.Owner = this;
             frm.ShowDialog();
-        }
-
-        /// <summary>
-        /// The subject and duty cells show the name of the code they hold (a runtime whose combo cells
-        /// show the stored code, as Mono's do, gets the name here).
-        /// </summary>
-        private void dgv_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            DataGridViewComboBoxColumn col = dgv.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-            if (col == null || !(e.Value is string) || col.DataSource == null)
-                return;
-            foreach (object item in (System.Collections.IList)col.DataSource)
-            {
-                if (Common.obj2String(item.GetType().GetProperty(col.ValueMember).GetValue(item, null)) == (string)e.Value)
-                {
-                    e.Value = Common.obj2String(item.GetType().GetProperty(col.DisplayMember).GetValue(item, null));
-                    e.FormattingApplied = true;
-                    return;
-                }
-            }
-        }
-
-        /// <summary>
-        /// A name chosen in a subject or duty cell is stored as its code (the counterpart of
-        /// dgv_CellFormatting for a runtime whose combo cells hand back the text shown).
-        /// </summary>
-        private void dgv_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
-        {
-            DataGridViewComboBoxColumn col = dgv.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-            if (col == null || !(e.Value is string) || col.DataSource == null)
-                return;
-            foreach (object item in (System.Collections.IList)col.DataSource)
-            {
-                if (Common.obj2String(item.GetType().GetProperty(col.DisplayMember).GetValue(item, null)) == (string)e.Value)
-                {
-                    e.Value = item.GetType().GetProperty(col.ValueMember).GetValue(item, null);
-                    e.ParsingApplied = true;
-                    return;
-                }
-            }
-        }
-
-        /// <summary>
-        /// A code held by a row that the subject or duty list lacks shows empty instead of raising.
-        /// </summary>
-        private void dgv_DataError(object sender, DataGridViewDataErrorEventArgs e)
-        {
-            e.ThrowException = false;
         }
 
         private void btnThoat_Click(object sender, EventArgs e)

@@ -84,6 +84,9 @@ namespace PMIS.NghiepVu
                 File.Delete(strFile);
             Common.DeleteDonViTrichChon();
             Common.CreateDonViTrichChon(strMaDonVi);
+            // ExportXML moves the bar up to 110.
+            prg.Maximum = 110;
+            prg.Value = 0;
             try
             {
                 Common.ExportXML(prg, SQL_QUATRINH, strFile, nhanCanBo ? TYPE_HOSO : strMaDonVi, strMaDonVi, trichChonAnh);
@@ -103,8 +106,6 @@ namespace PMIS.NghiepVu
                     return;
                 this.Cursor = Cursors.WaitCursor;
                 grb.Enabled = false;
-                prg.Maximum = 110;
-                prg.Value = 0;
                 prg.Visible = true;
                 bool ok = TrichChon(maDonVi, txtDuongDan.Text.Trim(), rbNhanCanBo.Checked, chkAnh.Checked);
                 prg.Visible = false;

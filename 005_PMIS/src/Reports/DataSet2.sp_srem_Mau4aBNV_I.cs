@@ -272,18 +272,6 @@ namespace PMIS.Reports {
             }
         }
 
-        public partial class sp_srem_Mau4aBNV_IRow {
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsshccNull() {
-                return this.IsNull(this.tablesp_srem_Mau4aBNV_I.shccColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetshccNull() {
-                this[this.tablesp_srem_Mau4aBNV_I.shccColumn] = global::System.Convert.DBNull;
-            }
-        }
-
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class sp_srem_Mau4aBNV_IRowChangeEvent : global::System.EventArgs {
             private sp_srem_Mau4aBNV_IRow eventRow;

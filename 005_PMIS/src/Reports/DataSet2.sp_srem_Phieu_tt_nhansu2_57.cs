@@ -285,18 +285,6 @@ namespace PMIS.Reports {
             }
         }
 
-        public partial class sp_srem_Phieu_tt_nhansu2_57Row {
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsnamNull() {
-                return this.IsNull(this.tablesp_srem_Phieu_tt_nhansu2_57.namColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetnamNull() {
-                this[this.tablesp_srem_Phieu_tt_nhansu2_57.namColumn] = global::System.Convert.DBNull;
-            }
-        }
-
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class sp_srem_Phieu_tt_nhansu2_57RowChangeEvent : global::System.EventArgs {
             private sp_srem_Phieu_tt_nhansu2_57Row eventRow;

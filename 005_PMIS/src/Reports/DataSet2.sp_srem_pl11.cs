@@ -363,18 +363,6 @@ namespace PMIS.Reports {
             }
         }
 
-        public partial class sp_srem_pl11Row {
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsmangcchucNull() {
-                return this.IsNull(this.tablesp_srem_pl11.mangcchucColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetmangcchucNull() {
-                this[this.tablesp_srem_pl11.mangcchucColumn] = global::System.Convert.DBNull;
-            }
-        }
-
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class sp_srem_pl11RowChangeEvent : global::System.EventArgs {
             private sp_srem_pl11Row eventRow;
