@@ -31,7 +31,7 @@ begin
     open rows for select id, name from eltest.item order by id; return next rows;
     open total for select count(*)::integer from eltest.item; return next total;
 end $$;
-create function eltest.report(smadvi varchar, nam integer) returns table (ma varchar, nam integer)
+create function eltest.report(smadvi char(8), nam integer) returns table (ma varchar, nam integer)
     language sql as $$ select $1, $2 $$;
 create function eltest.item_trans(name varchar) returns void language plpgsql as $$
 begin
@@ -96,11 +96,11 @@ end $$;";
             DbCommand cmd = db.GetStoredProcCommand("ElTest.report");
             cmd.Parameters.Clear();
             SqlParameter unit = new SqlParameter("@smadvi", SqlDbType.Char);
-            unit.Value = "01";
+            unit.Value = "84844001";
             cmd.Parameters.Add(unit);
             cmd.Parameters.Add(new SqlParameter("@nam", 2024));
             DataRow row = db.ExecuteDataSet(cmd).Tables[0].Rows[0];
-            Assert.Equal("01", row["ma"]);
+            Assert.Equal("84844001", row["ma"]);
             Assert.Equal(2024, row["nam"]);
         }
 

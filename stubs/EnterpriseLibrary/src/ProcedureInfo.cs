@@ -54,7 +54,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     {
                         procedure.names.Add(i < argumentNames.Length ? argumentNames[i].ToLowerInvariant() : string.Empty);
                         procedure.modes.Add(i < argumentModes.Length ? argumentModes[i] : "i");
-                        procedure.types.Add(argumentTypes[i]);
+                        // A bare "character" cast means char(1): cast fixed-width text to bpchar, which keeps its length.
+                        procedure.types.Add(argumentTypes[i] == "character" ? "bpchar" : argumentTypes[i] == "character[]" ? "bpchar[]" : argumentTypes[i]);
                     }
                     return procedure;
                 }
