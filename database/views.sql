@@ -61,3 +61,37 @@ CREATE VIEW pmis.v_namnangluong AS
 SELECT DISTINCT extract(year FROM ngaybd)::smallint AS ma, extract(year FROM ngaybd)::integer::varchar AS ten
 FROM pmis.qluong
 WHERE ngaybd IS NOT NULL;
+
+-- frmdanghoc: the people in training or on a course (QDANGHOC, loai 0 training, 1 course) with their name and unit;
+-- the form joins it with Common.get_ma_donvi on ma_donvi and orders by ma_donvi, hoten.
+CREATE VIEW pmis.vw_qdanghoc_getdsach AS
+SELECT q.qdanghocid, q.shcc, q.ngaybd, q.noidung, q.mahtdtao, q.mandtao, q.matdcmon, q.loai, q.dahocxong,
+    s.hoten, s.shcc1, s.ma_donvi, d.ten_donvi, h.t_htdtao, n.t_ndtao, c.t_tdcmon
+FROM pmis.qdanghoc q
+JOIN pmis.soyeu s ON s.shcc = q.shcc
+LEFT JOIN common.don_vi d ON d.ma_donvi = s.ma_donvi
+LEFT JOIN pmis.htdtao h ON h.mahtdtao = q.mahtdtao
+LEFT JOIN pmis.ndtao n ON n.mandtao = q.mandtao
+LEFT JOIN pmis.tdcmon c ON c.matdcmon = q.matdcmon;
+
+-- frmBoNhiemNgach: the mail-merge fields of the decision appointing a person into the grade (NangNgach.doc), by shcc.
+-- Probation runs from nvaongach for the grade class's thoigianthuviec months; the appointment takes effect at its end.
+CREATE VIEW pmis.vw_srem_soyeu_quyetdinh_bonhiem_ngvchuc AS
+SELECT s.shcc, t.ten_tinh::varchar AS tinhnormal, upper(t.ten_tinh)::varchar AS tinhupcase,
+    to_char(current_date, 'DD')::varchar AS ngaybcao, to_char(current_date, 'MM')::varchar AS thangbcao,
+    to_char(current_date, 'YYYY')::varchar AS nambcao, d.ten_donvi AS donvi, s.hoten,
+    concat_ws('/', lpad(s.ngaysinh::text, 2, '0'), lpad(s.thangsinh::text, 2, '0'), s.namsinh::text)::varchar AS sinhngay,
+    to_char(s.nvaongach, 'DD/MM/YYYY')::varchar AS thuviectu,
+    to_char(s.nvaongach + make_interval(months => coalesce(l.thoigianthuviec, 0)), 'DD/MM/YYYY')::varchar AS thuviecden,
+    coalesce(s.cqtdung, d.ten_donvi)::varchar AS thuviectai, s.mangcchuc AS mangach, g.t_ngcchuc AS tenngach,
+    l.t_loaicvchuc AS nhomngach,
+    to_char(s.nvaongach + make_interval(months => coalesce(l.thoigianthuviec, 0)), 'DD/MM/YYYY')::varchar AS ngaybonhiem,
+    s.bacluong, s.hsluong AS heso, n.t_ndtao AS noidaotao, coalesce(c.t_cmdtao, nd.t_ngdtao)::varchar AS nganhdaotao
+FROM pmis.soyeu s
+LEFT JOIN common.don_vi d ON d.ma_donvi = s.ma_donvi
+LEFT JOIN common.tinh t ON t.ma_tinh = d.ma_tinh
+LEFT JOIN pmis.ngcchuc g ON g.mangcchuc = s.mangcchuc
+LEFT JOIN pmis.loaicvchuc l ON l.maloaicvchuc = g.maloaicvchuc
+LEFT JOIN pmis.ndtao n ON n.mandtao = s.mandtao
+LEFT JOIN pmis.cmdtao c ON c.macmdtao = s.macmdtao
+LEFT JOIN pmis.ngdtao nd ON nd.mangdtao = s.mangdtao;

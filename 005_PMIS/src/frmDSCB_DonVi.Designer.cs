@@ -138,10 +138,10 @@ namespace PMIS
             this.MinimizeBox = false;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Controls.Add(this.btnThoat);
-            this.Controls.Add(this.btnChon);
-            this.Controls.Add(this.lblTongSo);
             this.Controls.Add(this.dgv);
+            this.Controls.Add(this.lblTongSo);
+            this.Controls.Add(this.btnChon);
+            this.Controls.Add(this.btnThoat);
             this.Name = "frmDSCB_DonVi";
             this.Text = "Chọn cán bộ";
             this.Load += new System.EventHandler(this.frmDSCB_DonVi_Load);

@@ -64,3 +64,17 @@ INSERT INTO pmis.reportgvnnlist (ma_report, ten_report, cap) VALUES
     ('BIEU_4M', 'Xếp loại giáo viên theo sở, một cấp trường', 0),
     ('BIEU_4N', 'Xếp loại giáo viên theo sở, một cấp trường', 0),
     ('BIEU_4P', 'Xếp loại giáo viên theo sở, một cấp trường', 0);
+
+-- The age groups of Phụ lục 06 (frmHienthibaocao.ShowReport06 runs one procedure per row, in visibleorder):
+-- trongdo -2 the total (sp_srem_pl06_Tong), -1 the people aged tuoi1..tuoi2 (sp_srem_pl06), 0 the "Trong đó"
+-- subtitle, 1 the people of one sex aged tuoi1..tuoi2 (sp_srem_pl06_A1: men when tuoi1 is 54, else women).
+INSERT INTO pmis.tk_dotuoi (dotuoiid, ten_dotuoi, tentat, loaitk, tuoi1, tuoi2, trongdo, visibleorder) VALUES
+    (1, 'Tổng số', 'Tổng số', 'PL06', NULL, NULL, -2, 1),
+    (2, 'Dưới 30 tuổi', '<30', 'PL06', 0, 29, -1, 2),
+    (3, 'Từ 30 đến 39 tuổi', '30-39', 'PL06', 30, 39, -1, 3),
+    (4, 'Từ 40 đến 49 tuổi', '40-49', 'PL06', 40, 49, -1, 4),
+    (5, 'Từ 50 đến 59 tuổi', '50-59', 'PL06', 50, 59, -1, 5),
+    (6, 'Từ 60 tuổi trở lên', '>=60', 'PL06', 60, 200, -1, 6),
+    (7, 'Trong đó', 'Trong đó', 'PL06', NULL, NULL, 0, 7),
+    (8, 'Nữ từ 50 tuổi trở lên', 'Nữ >=50', 'PL06', 50, 200, 1, 8),
+    (9, 'Nam từ 54 tuổi trở lên', 'Nam >=54', 'PL06', 54, 200, 1, 9);

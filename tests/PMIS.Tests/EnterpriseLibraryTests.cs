@@ -117,6 +117,9 @@ end $$;";
                 "join eltest.DonViTrichChon f ON (s.name = f.name and SessionID = @@SPID) order by s.ngay").Tables[0];
             Assert.Single(table.Rows);
             Assert.Equal(new DateTime(2024, 3, 6), table.Rows[0]["ngay"]);
+            // A text column compared with numbers, as frmDanhMuc.8.cs and frmHienthibaocao.4.cs compare codes.
+            Assert.Single(DatabaseFactory.CreateDatabase().ExecuteDataSet(CommandType.Text,
+                "select count(*) from common.tinh where ma_tinh > -99 or ma_tinh in (1,3)").Tables[0].Rows);
         }
 
         [Fact]

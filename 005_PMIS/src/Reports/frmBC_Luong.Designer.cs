@@ -24,6 +24,7 @@ namespace PMIS.Reports
         private System.Windows.Forms.ColumnHeader colDescription;
         private System.Windows.Forms.Button btnExecute;
         private System.Windows.Forms.Button btnClose;
+        private System.Windows.Forms.Button btnHelp;
 
         protected override void Dispose(bool disposing)
         {
@@ -57,6 +58,7 @@ namespace PMIS.Reports
             this.colDescription = new System.Windows.Forms.ColumnHeader();
             this.btnExecute = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
+            this.btnHelp = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.groupBox3.SuspendLayout();
@@ -262,6 +264,17 @@ namespace PMIS.Reports
             this.btnClose.Text = "Th&oát";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
+            // btnHelp
+            // 
+            this.btnHelp.Image = global::PMIS.Resource.help5;
+            this.btnHelp.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnHelp.Location = new System.Drawing.Point(284, 348);
+            this.btnHelp.Name = "btnHelp";
+            this.btnHelp.Size = new System.Drawing.Size(90, 27);
+            this.btnHelp.TabIndex = 5;
+            this.btnHelp.Text = "Trợ g&iúp";
+            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
+            // 
             // frmBC_Luong
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -272,6 +285,7 @@ namespace PMIS.Reports
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.btnExecute);
             this.Controls.Add(this.btnClose);
+            this.Controls.Add(this.btnHelp);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "frmBC_Luong";

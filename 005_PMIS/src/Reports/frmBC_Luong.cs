@@ -133,6 +133,11 @@ namespace PMIS.Reports
             frm.Show();
         }
 
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            HelpCls.ShowHelp(this);
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -15,6 +15,7 @@ namespace PMIS.Reports
         private System.Windows.Forms.ComboBox cboBieu;
         private System.Windows.Forms.Button btnExecute;
         private System.Windows.Forms.Button btnClose;
+        private System.Windows.Forms.Button btnHelp;
         private Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
 
         protected override void Dispose(bool disposing)
@@ -40,6 +41,7 @@ namespace PMIS.Reports
             this.cboBieu = new System.Windows.Forms.ComboBox();
             this.btnExecute = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
+            this.btnHelp = new System.Windows.Forms.Button();
             this.reportViewer1 = new Microsoft.Reporting.WinForms.ReportViewer();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
@@ -57,6 +59,7 @@ namespace PMIS.Reports
             this.panel1.Controls.Add(this.cboBieu);
             this.panel1.Controls.Add(this.btnExecute);
             this.panel1.Controls.Add(this.btnClose);
+            this.panel1.Controls.Add(this.btnHelp);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
@@ -131,9 +134,10 @@ namespace PMIS.Reports
             // cboBieu
             // 
             this.cboBieu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboBieu.DropDownWidth = 260;
             this.cboBieu.Location = new System.Drawing.Point(500, 36);
             this.cboBieu.Name = "cboBieu";
-            this.cboBieu.Size = new System.Drawing.Size(250, 21);
+            this.cboBieu.Size = new System.Drawing.Size(158, 21);
             this.cboBieu.TabIndex = 4;
             // 
             // btnExecute
@@ -157,6 +161,17 @@ namespace PMIS.Reports
             this.btnClose.TabIndex = 6;
             this.btnClose.Text = "Th&oát";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // btnHelp
+            // 
+            this.btnHelp.Image = global::PMIS.Resource.help5;
+            this.btnHelp.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnHelp.Location = new System.Drawing.Point(664, 33);
+            this.btnHelp.Name = "btnHelp";
+            this.btnHelp.Size = new System.Drawing.Size(86, 26);
+            this.btnHelp.TabIndex = 7;
+            this.btnHelp.Text = "Trợ g&iúp";
+            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
             // 
             // reportViewer1
             // 

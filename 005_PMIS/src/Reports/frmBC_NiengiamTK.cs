@@ -117,6 +117,11 @@ namespace PMIS.Reports
             }
         }
 
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            HelpCls.ShowHelp(this);
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();

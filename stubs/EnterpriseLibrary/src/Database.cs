@@ -333,7 +333,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 return RunProcedure(connection, transaction, procedureName, call.Parameters, command.CommandTimeout);
             }
 
-            string sql = SqlRewriter.Rewrite(command.CommandText, session.BooleanColumns(connection, transaction));
+            string sql = SqlRewriter.Rewrite(command.CommandText, session.BooleanColumns(connection, transaction), session.TextColumns(connection, transaction));
             using (NpgsqlCommand npgsqlCommand = new NpgsqlCommand(sql, connection, transaction))
             {
                 npgsqlCommand.CommandTimeout = command.CommandTimeout;
@@ -372,7 +372,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                         throw new ProcedureException("The procedure " + procedureName + " (function " + procedure.FullName + ") has no parameter named " + parameter.ParameterName + ".");
                     object value = parameter.Value;
                     if (value is string && procedure.TakesSqlText(name))
-                        value = SqlRewriter.Rewrite((string)value, session.BooleanColumns(connection, transaction));
+                        value = SqlRewriter.Rewrite((string)value, session.BooleanColumns(connection, transaction), session.TextColumns(connection, transaction));
                     string placeholder = "p" + arguments.Count;
                     arguments.Add("\"" + name.Replace("\"", "\"\"") + "\" => @" + placeholder + "::" + type);
                     NpgsqlParameter npgsqlParameter = new NpgsqlParameter(placeholder, NpgsqlTypes.NpgsqlDbType.Unknown);

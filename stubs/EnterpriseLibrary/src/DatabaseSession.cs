@@ -1,6 +1,6 @@
 // Stand-in piece of Microsoft.Practices.EnterpriseLibrary.Data: per connection string, the one open PostgreSQL connection
 // that calls without a transaction share (SQL Server code keeps per-session rows under @@SPID and expects to find them on
-// the next call), and what is read once from the catalog (procedures, boolean columns, columns of domain common.tinyint).
+// the next call), and what is read once from the catalog (procedures, boolean and text columns, columns of domain common.tinyint).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -18,6 +18,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         private readonly Dictionary<string, ProcedureInfo> procedures = new Dictionary<string, ProcedureInfo>();
         private HashSet<string> booleanColumns;
         private HashSet<string> tinyintColumns;
+        private HashSet<string> textColumns;
 
         private DatabaseSession(string connectionString)
         {
@@ -81,6 +82,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     "join pg_namespace n on n.oid = c.relnamespace where a.atttypid = 'boolean'::regtype and a.attnum > 0 " +
                     "and not a.attisdropped and c.relkind in ('r', 'v', 'm', 'p', 'f') and n.nspname not in ('pg_catalog', 'information_schema')");
             return booleanColumns;
+        }
+
+        /// <summary>Names (lower case) of the text columns of the database's tables and views.</summary>
+        public HashSet<string> TextColumns(NpgsqlConnection connection, NpgsqlTransaction transaction)
+        {
+            if (textColumns == null)
+                textColumns = Names(connection, transaction,
+                    "select distinct lower(a.attname) from pg_attribute a join pg_class c on c.oid = a.attrelid " +
+                    "join pg_namespace n on n.oid = c.relnamespace where a.atttypid in ('text'::regtype, 'varchar'::regtype, 'bpchar'::regtype) " +
+                    "and a.attnum > 0 and not a.attisdropped and c.relkind in ('r', 'v', 'm', 'p', 'f') and n.nspname not in ('pg_catalog', 'information_schema')");
+            return textColumns;
         }
 
         /// <summary>Names (lower case) of the columns and function result columns of domain common.tinyint (read back as Byte).</summary>

@@ -26,11 +26,14 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         private static readonly Regex aliasIsCase = new Regex(@"(?<=\bselect\s+(distinct\s+)?|,)(\s*)(\w+)\s*=\s*(?=case\b)", Options);
         private static readonly Regex caseOrEnd = new Regex(@"\b(case|end)\b", Options);
         private static readonly Regex bitCompare = new Regex(@"(?<![\w.@])((?:\w+\.)*)(\w+)(\s*(?:=|<>|!=)\s*)([01])(?![\w.])", Options);
+        private static readonly Regex textCompare = new Regex(@"(?<![\w.@])((?:\w+\.)*)(\w+)(\s*(?:<=|>=|<>|!=|=|<|>)\s*)([-+]?\d+(?:\.\d+)?)(?![\w.])", Options);
+        private static readonly Regex textInList = new Regex(@"(?<![\w.@])((?:\w+\.)*)(\w+)(\s+(?:not\s+)?in\s*\()([-+\d.,\s]+)\)", Options);
+        private static readonly Regex number = new Regex(@"[-+]?\d+(?:\.\d+)?");
         private static readonly Regex singleExec = new Regex(@"^\s*exec(?:ute)?\s+([\w.\[\]]+)(.*?)\s*;?\s*$", Options | RegexOptions.Singleline);
         private static readonly Regex execArgument = new Regex(@"^\s*(?:@(\w+)\s*=\s*)?(?:(N?\u0001(\d+)\u0002)|(null)|([-+]?\d+(\.\d+)?))\s*$", Options);
 
         /// <summary>The rewritten text.</summary>
-        public static string Rewrite(string sql, ICollection<string> booleanColumns)
+        public static string Rewrite(string sql, ICollection<string> booleanColumns, ICollection<string> textColumns)
         {
             if (string.IsNullOrEmpty(sql))
                 return sql;
@@ -49,6 +52,13 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             text = AliasIsCase(text);
             text = bitCompare.Replace(text, m => booleanColumns.Contains(m.Groups[2].Value.ToLowerInvariant())
                 ? m.Groups[1].Value + m.Groups[2].Value + m.Groups[3].Value + "'" + m.Groups[4].Value + "'"
+                : m.Value);
+            // SQL Server converts a text column compared with a number; PostgreSQL takes the number quoted.
+            text = textCompare.Replace(text, m => textColumns.Contains(m.Groups[2].Value.ToLowerInvariant())
+                ? m.Groups[1].Value + m.Groups[2].Value + m.Groups[3].Value + "'" + m.Groups[4].Value + "'"
+                : m.Value);
+            text = textInList.Replace(text, m => textColumns.Contains(m.Groups[2].Value.ToLowerInvariant())
+                ? m.Groups[1].Value + m.Groups[2].Value + m.Groups[3].Value + number.Replace(m.Groups[4].Value, "'$0'") + ")"
                 : m.Value);
 
             return Unmask(text, literals);
