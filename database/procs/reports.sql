@@ -1,7 +1,7 @@
 -- Report procedures (part 005 Reports/frmHienthibaocao*.cs, frmBCChuanNNGV, frmNGTKBo, frmReport, Reports/Utilities.cs)
 -- and the SQL functions the report code calls inside its SQL text. Each procedure returns the columns of the typed
--- DataSet2 table its ReportDataSource names (names and types as declared there); the few without a DataSet2 table
--- return the columns their callers read.
+-- DataSet2 table its ReportDataSource names (names and types as declared there); the few whose DataSet2 table declares
+-- no columns return the columns their callers read.
 --
 -- How the reports read the data:
 -- * Units: smadvi is the chosen unit; the report covers it and every unit under it (common.get_ma_donvi), narrowed by
@@ -331,7 +331,7 @@ $$;
 
 -- Appendices (frmReport -> frmHienthibaocao.ShowReportNN) ------------------------------------------------------
 
--- Phụ lục 01: staff by duty (no DataSet2 table; the columns the report lists).
+-- Phụ lục 01: staff by duty.
 CREATE FUNCTION pmis.sp_srem_pl01(smadvi text DEFAULT NULL, iloaitk_donvi integer DEFAULT -1,
     ima_captruong integer DEFAULT -1, ima_ldacbiet integer DEFAULT -1)
 RETURNS TABLE (manvu text, t_nvu text, tongso integer, sl_nu integer, sl_dantoc integer, sl_dangvien integer,
@@ -474,7 +474,8 @@ CREATE FUNCTION pmis.sp_srem_pl06_a1(smadvi text DEFAULT NULL, stendotuoi text D
 RETURNS SETOF pmis.t_pl06 STABLE LANGUAGE sql AS $$ SELECT * FROM pmis.rpt_pl06(1, $1, $2, $3, $4, $5, $6, $7, $8, $9) $$;
 
 -- Phụ lục 07: salary raises of the report year up to the report date; loainangluong 0 on time, 1 early (ngaysenghihuu
--- set when the early raise comes in the 12 months before retirement). No DataSet2 table: the columns ShowReport07 reads.
+-- set when the early raise comes in the 12 months before retirement). Its DataSet2 table declares no columns: the
+-- columns ShowReport07 reads.
 CREATE FUNCTION pmis.sp_srem_pl07(smadvi text DEFAULT NULL, dngaybc timestamp DEFAULT NULL, iluongcoban bigint DEFAULT NULL,
     iloaitk_donvi integer DEFAULT -1, ima_captruong integer DEFAULT -1, ima_ldacbiet integer DEFAULT -1)
 RETURNS TABLE (shcc text, hoten text, ngsinh text, ten_donvi text, t_cvhnay text, mangcchuc text, bacluong integer,
@@ -602,9 +603,11 @@ SELECT k.manvu, k.t_nvu, coalesce(k.bcduyet, 0)::numeric, round(coalesce(c.hs, 0
 FROM k LEFT JOIN c ON c.manvu = k.manvu ORDER BY k.manvu
 $$;
 
+-- ... and the same cost per duty in the order of display (tt_hienthi).
 CREATE FUNCTION pmis.sp_srem_pl12_05(smadvi text DEFAULT NULL, inambc integer DEFAULT NULL, iluongcoban numeric DEFAULT NULL)
-RETURNS TABLE (sl_dinhmuc numeric, tongtien numeric) STABLE LANGUAGE sql AS $$
-SELECT coalesce(sum(p.sl_dinhmuc), 0), coalesce(sum(p.tongtien), 0) FROM pmis.sp_srem_pl12_04($1, $2, $3) p
+RETURNS TABLE (tt_hienthi integer, manvu text, t_nvu text, sl_dinhmuc numeric, tongtien numeric) STABLE LANGUAGE sql AS $$
+SELECT (row_number() OVER (ORDER BY p.manvu))::integer, p.manvu, p.t_nvu, p.sl_dinhmuc, p.tongtien
+FROM pmis.sp_srem_pl12_04($1, $2, $3) p ORDER BY p.manvu
 $$;
 
 -- Average monthly salary cost of one person of the unit in a year (ShowReport12's "luong_binhquan").
@@ -762,18 +765,18 @@ CREATE FUNCTION pmis.sp_srem_pl25(smadvi text DEFAULT NULL, iluongcoban bigint D
     slistlcbo text DEFAULT NULL, iloaitk_donvi integer DEFAULT -1, ima_captruong integer DEFAULT -1,
     ima_ldacbiet integer DEFAULT -1)
 RETURNS TABLE (shcc text, shcc1 text, mangcchuc text, hoten text, t_cvhnay text, ma_gioitinh integer, ngsinh text,
-    bacluong smallint, hsluong numeric, clblhsluong numeric, ptram boolean, hspccvu numeric, hspcudai numeric,
-    hspctnhiem numeric, hspcthut numeric, hspcdhai numeric, hspckvuc numeric, hspcdthu numeric, hspcknhiem numeric,
-    hspcdbiet numeric, hspcldong numeric, hspckhac numeric, vuotkhung integer, lydoxl text, nangluongsom boolean,
-    totkhung boolean, luongcoban bigint, "TienLuongcoban" numeric, "TongPhucap" numeric, "BHYT" numeric, "BHXH" numeric,
-    "BHTN" numeric, hspccongvu numeric, hspctnnn numeric, pccongvu integer, pctnnn integer, pcudai integer,
-    ptpcdbiet integer, ptpcdthu integer, ptpcknhiem integer, ptpcthut integer, hspcvk numeric, nvaongach timestamp,
-    ngaysenghihuu timestamp, ngaybatdau timestamp, ngaykt timestamp, nhpctnnn timestamp) STABLE LANGUAGE sql AS $$
-SELECT l.shcc, l.shcc1, l.mangcchuc, l.hoten, l.t_cvhnay, l.ma_gioitinh, l.ngsinh, l.bacluong::smallint, l.hsluong,
-    l.clblhsluong, l.ptram, l.hspccvu, l.hsudai, l.hspctnhiem, l.hsthut, l.hspcdhai, l.hspckvuc, l.hsdthu, l.hsknhiem,
-    l.hsdbiet, l.hspcldong, l.hspckhac, l.vuotkhung, l.lydoxl, l.nangluongsom, l.totkhung, l.luongcoban, l.tienluong,
-    l.tongphucap, l.bhyt, l.bhxh, l.bhtn, l.hscongvu, l.hstnnn, l.pccongvu, l.pctnnn, l.ptudai, l.ptdbiet, l.ptdthu,
-    l.ptknhiem, l.ptthut, l.hspcvk, l.nvaongach, l.ngaysenghihuu, l.ngaybatdau, l.ngaykt, l.nhpctnnn
+    nvaongach timestamp, ngaysenghihuu timestamp, ngaybatdau timestamp, ngaykt timestamp, bacluong smallint,
+    hsluong numeric, clblhsluong numeric, ptram boolean, hspccvu numeric, hspcudai numeric, hspctnhiem numeric,
+    hspcthut numeric, hspcdhai numeric, hspckvuc numeric, hspcdthu numeric, hspcknhiem numeric, hspcdbiet numeric,
+    hspcldong numeric, hspckhac numeric, vuotkhung integer, lydoxl text, nangluongsom boolean, totkhung boolean,
+    luongcoban bigint, "TienLuongcoban" numeric, "TongPhucap" numeric, "BHYT" numeric, "BHXH" numeric, "BHTN" numeric,
+    hspccongvu numeric, hspctnnn numeric, nhpctnnn timestamp, pccongvu integer, pctnnn integer, pcudai integer,
+    ptpcdbiet integer, ptpcdthu integer, ptpcknhiem integer, ptpcthut integer, hspcvk numeric) STABLE LANGUAGE sql AS $$
+SELECT l.shcc, l.shcc1, l.mangcchuc, l.hoten, l.t_cvhnay, l.ma_gioitinh, l.ngsinh, l.nvaongach, l.ngaysenghihuu,
+    l.ngaybatdau, l.ngaykt, l.bacluong::smallint, l.hsluong, l.clblhsluong, l.ptram, l.hspccvu, l.hsudai, l.hspctnhiem,
+    l.hsthut, l.hspcdhai, l.hspckvuc, l.hsdthu, l.hsknhiem, l.hsdbiet, l.hspcldong, l.hspckhac, l.vuotkhung, l.lydoxl,
+    l.nangluongsom, l.totkhung, l.luongcoban, l.tienluong, l.tongphucap, l.bhyt, l.bhxh, l.bhtn, l.hscongvu, l.hstnnn,
+    l.nhpctnnn, l.pccongvu, l.pctnnn, l.ptudai, l.ptdbiet, l.ptdthu, l.ptknhiem, l.ptthut, l.hspcvk
 FROM pmis.rpt_luong($1, $3, $2, $5, $6, $7, $4) l
 $$;
 
@@ -781,13 +784,17 @@ $$;
 -- between calls, so there is nothing to clear: no row is affected.
 CREATE FUNCTION common.sp_srem_khbc_delete_tmploaicanbo() RETURNS integer LANGUAGE sql AS $$ SELECT 0 $$;
 
--- Phụ lục 26: salary fund per unit at ngaybc (no DataSet2 table; the totals of the Phụ lục 25 list).
+-- Phụ lục 26: salary fund per unit at ngaybc, the totals of the Phụ lục 25 list: the people (sl), the coefficients of
+-- salary, position, area and other allowances, the over-the-top percentages (vuotkhung), the salary (MucLuong), all
+-- allowances (TongPhucap), the position allowance in money (hspccvu1) and the insurance.
 CREATE FUNCTION pmis.sp_srem_pl26(smadvi text DEFAULT NULL, iluongcoban bigint DEFAULT NULL, ngaybc timestamp DEFAULT NULL,
     iloaitk_donvi integer DEFAULT -1, ima_captruong integer DEFAULT -1, ima_ldacbiet integer DEFAULT -1)
-RETURNS TABLE (ma_donvi text, ten_donvi text, tongso integer, tong_hsluong numeric, tien_luong numeric,
-    tien_phucap numeric, bhxh numeric, bhyt numeric, bhtn numeric, tong_tien numeric) STABLE LANGUAGE sql AS $$
-SELECT l.ma_donvi, min(l.ten_donvi), count(*)::integer, sum(l.hsluong), sum(l.tienluong), sum(l.tongphucap), sum(l.bhxh),
-    sum(l.bhyt), sum(l.bhtn), sum(l.tienluong + l.tongphucap)
+RETURNS TABLE (sl integer, ten_donvi text, hsluong numeric, hspccvu numeric, hspckvuc numeric, hspckhac numeric,
+    vuotkhung integer, "MucLuong" numeric, "TongPhucap" numeric, hspccvu1 numeric, "BHYT" numeric, "BHXH" numeric,
+    "BHTN" numeric) STABLE LANGUAGE sql AS $$
+SELECT count(*)::integer, min(l.ten_donvi), sum(l.hsluong), sum(l.hspccvu), sum(l.hspckvuc), sum(l.hspckhac),
+    sum(l.vuotkhung)::integer, sum(l.tienluong), sum(l.tongphucap), sum(round(l.hspccvu * l.luongcoban)), sum(l.bhyt),
+    sum(l.bhxh), sum(l.bhtn)
 FROM pmis.rpt_luong($1, $3, $2, $4, $5, $6, NULL) l GROUP BY l.ma_donvi ORDER BY l.ma_donvi
 $$;
 
@@ -1100,7 +1107,7 @@ $$;
 -- Staff are those working now; the year (nam) names the yearbook. In the column names "tso"/"cc_ts" mean units
 -- directly under the Sở, "tp" units under a Phòng, "tt" teachers, "cc" staff of the offices (not schools).
 
--- Biểu 01 (no DataSet2 table): staff of the Sở's schools of one kind (loai: 'mn', 'th', 'thcs', 'thpt', 'cdtc',
+-- Biểu 01: staff of the Sở's schools of one kind (loai: 'mn', 'th', 'thcs', 'thpt', 'cdtc',
 -- 'khac' by the school level's name), or of one school level when ma_captruong is given.
 CREATE FUNCTION pmis.rpt_ngtk01(loai text, ma_captruong integer)
 RETURNS TABLE (ma_vung integer, ten_vung text, ma_so text, ten_so text, ts integer, ts_nu integer, ts_dt integer,
