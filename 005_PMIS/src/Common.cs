@@ -3440,7 +3440,7 @@ namespace PMIS
                 {
                     try
                     {
-                        string strPath = strSelectedPath.Substring(0, strSelectedPath.LastIndexOf("\\")) + "\\ANH_PMIS";
+                        string strPath = strSelectedPath.Substring(0, strSelectedPath.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar + "ANH_PMIS";
                         if ((TrichChonAnh) && (! Directory.Exists(strPath)))
                         {
                             Directory.CreateDirectory(strPath);
@@ -3607,7 +3607,7 @@ namespace PMIS
 
                     try
                     {
-                        string strPath = strSelectedPath.Substring(0, strSelectedPath.LastIndexOf("\\")) + "\\ANH_PMIS";
+                        string strPath = strSelectedPath.Substring(0, strSelectedPath.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar + "ANH_PMIS";
                         if (TrichChonAnh)
                         {
                             if (!Directory.Exists(strPath))
@@ -3621,7 +3621,7 @@ namespace PMIS
                             {
                                 if (drImg["img"] != System.DBNull.Value)
                                 {
-                                    Common.SavePictureFile(strPath + "\\" + drImg["shcc"].ToString() + ".jpg", (byte[])drImg["img"]);
+                                    Common.SavePictureFile(strPath + Path.DirectorySeparatorChar + drImg["shcc"].ToString() + ".jpg", (byte[])drImg["img"]);
                                 }
 
                             }
@@ -3647,7 +3647,7 @@ namespace PMIS
                     {
                         try
                         {
-                            string strPath = strSelectedPath.Substring(0, strSelectedPath.LastIndexOf("\\")) + "\\ANH_PMIS";
+                            string strPath = strSelectedPath.Substring(0, strSelectedPath.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar + "ANH_PMIS";
                             if ((TrichChonAnh ) && (! Directory.Exists(strPath)))
                             {
                                 Directory.CreateDirectory(strPath);
@@ -3669,7 +3669,7 @@ namespace PMIS
                                 {
                                     if (row["img"] != System.DBNull.Value)
                                     {
-                                        Common.SavePictureFile(strPath + "\\" + row["shcc"].ToString() + ".jpg", (byte[])row["img"]);
+                                        Common.SavePictureFile(strPath + Path.DirectorySeparatorChar + row["shcc"].ToString() + ".jpg", (byte[])row["img"]);
                                     }
 
                                 }

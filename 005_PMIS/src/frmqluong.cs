@@ -27,7 +27,7 @@ namespace PMIS
         /// <summary>
         /// The raise list, in the columns frmqluongInput binds (old pay in the ...Cu columns).
         /// </summary>
-        private DataTable dtNangLuong;
+        private DataTable dtNangLuong = createTable();
         private TList<Ngcchuc> tlNgcchuc;
 
         public frmqluong()
@@ -51,7 +51,6 @@ namespace PMIS
                 txtMaDVI.Text = Common.glbMaDonVi;
                 lblDonVi.Text = Common.glbTenDonVi;
                 mskDenNgay.Text = DateTime.Today.ToString("dd/MM/yyyy");
-                dtNangLuong = createTable();
                 dgv.DataSource = dtNangLuong;
                 initButton();
             }
@@ -88,7 +87,6 @@ namespace PMIS
             dt.Columns.Add("totkhungCu", typeof(bool));
             dt.Columns.Add("totkhung", typeof(bool)).DefaultValue = false;
             dt.Columns.Add("nangluongsom", typeof(bool)).DefaultValue = false;
-            dt.Columns.Add("qluongid", typeof(long));
             return dt;
         }
 
@@ -239,17 +237,17 @@ namespace PMIS
         }
 
         /// <summary>
-        /// The ticked rows, or every row when none is ticked.
+        /// The ticked rows, or every row when none is ticked, without the tick column (frmqluongInput
+        /// shows every column it does not know).
         /// </summary>
         private DataTable rowsChon()
         {
             dgv.EndEdit();
             DataRow[] rows = dtNangLuong.Select("chon = true");
-            if (rows.Length == 0)
-                return dtNangLuong.Copy();
-            DataTable dt = dtNangLuong.Clone();
+            DataTable dt = rows.Length == 0 ? dtNangLuong.Copy() : dtNangLuong.Clone();
             foreach (DataRow dr in rows)
                 dt.ImportRow(dr);
+            dt.Columns.Remove("chon");
             return dt;
         }
 

@@ -98,7 +98,7 @@ namespace PMIS.NghiepVu
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     string fileName = dialog.FileName;
-                    this.strFolderPath = fileName.Substring(0, fileName.LastIndexOf(@"\")) + @"\ANH_PMIS";
+                    this.strFolderPath = fileName.Substring(0, fileName.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar + "ANH_PMIS";
                     this.dsFile = new DataSet();
                     this.dsFile.ReadXml(fileName, XmlReadMode.ReadSchema);
                     this.lblDuongdan.Text = fileName;
@@ -216,7 +216,7 @@ namespace PMIS.NghiepVu
                     // Works on a copy, so the columns that ImportData adds do not change the
                     // DataSet stored in the row.
                     this.dsFile = this.DataName.Copy();
-                    this.strFolderPath = this.FileName.Substring(0, this.FileName.LastIndexOf(@"\")) + @"\ANH_PMIS";
+                    this.strFolderPath = this.FileName.Substring(0, this.FileName.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar + "ANH_PMIS";
                     if (this.dsFile.Tables.Count > 0)
                     {
                         // Old history records are cleared only when the file holds at least 10
@@ -922,7 +922,7 @@ namespace PMIS.NghiepVu
                 TList<Soyeu> soyeuListCopy = new TList<Soyeu>();
                 for (int i = 0; i < ds.Tables["Soyeu"].Rows.Count; i++)
                 {
-                    imagePath = this.strFolderPath + @"\" + ds.Tables["Soyeu"].Rows[i]["shcc"].ToString() + ".jpg";
+                    imagePath = this.strFolderPath + Path.DirectorySeparatorChar + ds.Tables["Soyeu"].Rows[i]["shcc"].ToString() + ".jpg";
                     byte[] imageBytes = Common.ConvertBinary(imagePath);
                     if (imageBytes != null)
                     {

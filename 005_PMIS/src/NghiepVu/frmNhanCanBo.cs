@@ -220,7 +220,7 @@ namespace PMIS.NghiepVu
                     // Example: for a file at D:\Export\hs.xml, the photo folder becomes
                     // D:\Export\ANH_PMIS, and setData later looks for
                     // D:\Export\ANH_PMIS\<Shcc>.jpg.
-                    strFolderPath = path.Substring(0, path.LastIndexOf("\\")) + "\\ANH_PMIS";
+                    strFolderPath = path.Substring(0, path.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar + "ANH_PMIS";
                     // ReadSchema applies the schema embedded in the file, so column types come
                     // from the export rather than being inferred from the text.
                     ds.ReadXml(path, XmlReadMode.ReadSchema);
@@ -631,7 +631,7 @@ namespace PMIS.NghiepVu
                 }
                 // The photo file name is the file row's Shcc plus .jpg, inside the ANH_PMIS folder
                 // beside the transfer file.
-                strPathFile = strFolderPath + "\\" + shcc + ".jpg";
+                strPathFile = strFolderPath + Path.DirectorySeparatorChar + shcc + ".jpg";
                 _soyeu.Shcc = dr["Shcc"].ToString();
                 _soyeu.Hoten = dr["Hoten"].ToString();
                 _soyeu.Shcc1 = dr["Shcc1"].ToString();

@@ -232,27 +232,27 @@ namespace PMIS.NghiepVu
                         {
                             // The lookup takes the first match, so a Manvu code with no matching
                             // record throws, and the catch ends the pass for all remaining rows.
-                            tlLoai_CBQL = DataRepository.LOAI_CBQLProvider.GetDataSQL(LOAI_CBQLColumn.MA_LOAI_CBQL + " = " + dr.Cells[Manvu.Name].Value.ToString(), "");
+                            tlLoai_CBQL = DataRepository.LOAI_CBQLProvider.GetDataSQL(LOAI_CBQLColumn.Ma_loai_cbql + " = " + dr.Cells[Manvu.Name].Value.ToString(), "");
                             dr.Cells[TenLoaiCanBo.Name].Value = tlLoai_CBQL[0].Ten_loai_cbql;
 
                         }
                         if (dr.Cells[Loai.Name].Value.ToString() == "4")
                         {
 
-                            tlLoai_NHANSU = DataRepository.LOAI_NHANSUProvider.GetDataSQL(LOAI_NHANSUColumn.MA_LOAINNSU + " = " + dr.Cells[Manvu.Name].Value.ToString(), "");
+                            tlLoai_NHANSU = DataRepository.LOAI_NHANSUProvider.GetDataSQL(LOAI_NHANSUColumn.Ma_loainsu + " = " + dr.Cells[Manvu.Name].Value.ToString(), "");
                             dr.Cells[TenLoaiCanBo.Name].Value = tlLoai_NHANSU[0].Ten_loainsu;
 
                         }
                         if (dr.Cells[Loai.Name].Value.ToString() == "2")
                         {
 
-                            tlLoai_NHANVIEN = DataRepository.LOAI_NHANVIENProvider.GetDataSQL(LOAI_NHANVIENColumn.MA_LOAINV + " = " + dr.Cells[Manvu.Name].Value.ToString(), "");
+                            tlLoai_NHANVIEN = DataRepository.LOAI_NHANVIENProvider.GetDataSQL(LOAI_NHANVIENColumn.Ma_loainv + " = " + dr.Cells[Manvu.Name].Value.ToString(), "");
                             dr.Cells[TenLoaiCanBo.Name].Value = tlLoai_NHANVIEN[0].Ten_loainv;
                         }
                         if (dr.Cells[Loai.Name].Value.ToString() == "3")
                         {
 
-                            tlNhiemvu = DataRepository.NhiemvuProvider.GetDataSQL(NhiemvuColumn.MA_NVU + " = " + dr.Cells[Manvu.Name].Value.ToString(), "");
+                            tlNhiemvu = DataRepository.NhiemvuProvider.GetDataSQL(NhiemvuColumn.Manvu + " = " + dr.Cells[Manvu.Name].Value.ToString(), "");
                             dr.Cells[TenLoaiCanBo.Name].Value = tlNhiemvu[0].T_nvu;
                         }
                     }

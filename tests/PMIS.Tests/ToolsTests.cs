@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Npgsql;
+using PMIS.NghiepVu;
+using PMIS.Search;
+using solletix.Renromex.Entities;
+using Xunit;
+
+namespace PMIS.Tests
+{
+    /// <summary>
+    /// The tools menu (Công cụ) on the database of database/setup.sh, under Xvfb: the look-up (frmSearch's condition,
+    /// frmResultSearch's list) and a unit's information extracted to a file (frmTrichChonThongTin), deleted
+    /// (frmXoaThongTin) and merged back (frmGhepNoiThongTin through part 007's Updates).
+    /// </summary>
+    public class ToolsTests : IDisposable
+    {
+        private const string Phong = "84844000";
+        private const string Truong = "84844001";
+
+        public ToolsTests()
+        {
+            Common.mainStatus = new ToolStripStatusLabel();
+            Common.imageOK = new ToolStripStatusLabel();
+            Common.imageNotOK = new ToolStripStatusLabel();
+            Common.mainTimer = new Timer();
+            Dispose();
+            // Two records of the school, each with a salary line, a degree and a language.
+            for (int i = 1; i <= 2; i++)
+            {
+                Sql("insert into pmis.soyeu (shcc, hoten, ten, ma_donvi, nvbche, hsluong) values ('ZT0" + i + "', 'Nguyễn Văn Thử " + i + "', 'Thử', '" + Truong + "', '2005-09-0" + i + "', 2.34)");
+                Sql("insert into pmis.qluong (shcc, ngaybd, hsluong, bacluong) values ('ZT0" + i + "', '2020-01-01', 2.34, " + i + ")");
+                Sql("insert into pmis.qdtao (shcc, namtn, sovbang) values ('ZT0" + i + "', 2002, 'VB" + i + "')");
+                Sql("insert into pmis.qnngu (manngu, shcc, diengiai) values ('EN', 'ZT0" + i + "', 'Tiếng Anh')");
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (string t in new[] { "qluong", "qdtao", "qnngu", "soyeu" })
+                Sql("delete from pmis." + t + " where shcc like 'ZT0%'");
+        }
+
+        private static object Sql(string sql)
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["CommonString"].ConnectionString))
+            {
+                connection.Open();
+                using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
+                    return command.ExecuteScalar();
+            }
+        }
+
+        /// <summary>The unit's records and their histories, as text to compare.</summary>
+        private static string Records()
+        {
+            return (string)Sql("select string_agg(s.shcc || s.hoten || s.nvbche || s.hsluong || '/' || l.bacluong || l.hsluong || '/' || d.sovbang || d.namtn || '/' || n.diengiai, ';' order by s.shcc) "
+                + "from pmis.soyeu s join pmis.qluong l on l.shcc = s.shcc join pmis.qdtao d on d.shcc = s.shcc join pmis.qnngu n on n.shcc = s.shcc where s.ma_donvi = '" + Truong + "'");
+        }
+
+        private static object Member(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        private static void Set(object o, string name, object value)
+        {
+            PropertyInfo p = o.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic);
+            if (p != null)
+                p.SetValue(o, value);
+            else
+                o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
+        }
+
+        /// <summary>Runs a button's handler, answering Yes to the question box it opens and closing the message after.</summary>
+        private static void ClickConfirmed(Form f, string handler)
+        {
+            Timer answer = new Timer();
+            answer.Interval = 100;
+            answer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                    open.DialogResult = DialogResult.Yes;
+            };
+            answer.Start();
+            f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
+            answer.Stop();
+        }
+
+        [Fact]
+        public void SearchConditionFindsTheRecordsOfTheUnitTreeOnly()
+        {
+            SearchTask hoten = new SearchTask { TableSearch = frmSearch.TABLE_SOYEU, ColName = "hoten", ColDesc = "Họ và tên", DataType = "string" };
+            SearchTask namtn = new SearchTask { TableSearch = "PMIS.qdtao", ColName = "namtn", ColDesc = "Năm tốt nghiệp", DataType = "number" };
+            string error;
+
+            Assert.Null(frmSearch.MakeDetail(hoten, "Có chứa", "", null, out error));
+            Assert.Equal("Phải nhập giá trị cần tìm", error);
+            Assert.Null(frmSearch.MakeDetail(namtn, "=", "hai", "Và", out error));
+
+            // A name part, and a column of a history table reached through shcc.
+            List<SearchQueryDetail> lines = new List<SearchQueryDetail>
+            {
+                frmSearch.MakeDetail(hoten, "Có chứa", "văn THỬ 2", null, out error),
+                frmSearch.MakeDetail(namtn, "=", "2002", "Và", out error),
+            };
+            Assert.Equal("Và Năm tốt nghiệp = 2002", lines[1].QryDisplay);
+
+            frmResultSearch found = new frmResultSearch { callFrom = 1, strCondition = frmSearch.BuildCondition(Phong, lines) };
+            Assert.True(found.BidingDataToGrid());
+            DataGridView grid = (DataGridView)Member(Member(found, "frmList"), "dgvDSSoyeu");
+            Assert.Equal("ZT02", ((IList<Soyeu>)grid.DataSource).Single().Shcc);
+
+            // Another name: nothing.
+            lines[0] = frmSearch.MakeDetail(hoten, "=", "Trần Thị Không", null, out error);
+            Assert.False(new frmResultSearch { callFrom = 1, strCondition = frmSearch.BuildCondition(Phong, lines) }.BidingDataToGrid());
+        }
+
+        [Fact]
+        public void UnitIsExtractedDeletedAndMergedBackWithItsHistories()
+        {
+            string before = Records();
+            Assert.Contains("ZT02Nguyễn Văn Thử 2", before);
+            string folder = Path.Combine(Path.GetTempPath(), "pmis-tools-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string file = Path.Combine(folder, Truong + ".xml");
+            try
+            {
+                // Trích chọn: the file, with the session's rows in pmis.DonViTrichChon gone afterwards.
+                Assert.True(new frmTrichChonThongTin().TrichChon(Truong, file, false, false));
+                Assert.Equal(0L, Sql("select count(*) from pmis.donvitrichchon"));
+
+                // Xóa thông tin đơn vị, confirmed.
+                frmXoaThongTin xoa = new frmXoaThongTin();
+                xoa.Show();
+                Set(xoa, "maDonVi", Truong);
+                Set(xoa, "tenDonVi", "Trường Tiểu học Xã Mẫu");
+                ClickConfirmed(xoa, "btnXoa_Click");
+                xoa.Close();
+                Assert.Equal(0, frmXoaThongTin.CountSoyeu(Truong));
+                Assert.Equal(0L, Sql("select count(*) from pmis.qluong where shcc like 'ZT0%'"));
+
+                // Ghép nối: the file in the grid's first row as the file picker puts it there, then Thực hiện, confirmed.
+                frmGhepNoiThongTin ghep = new frmGhepNoiThongTin();
+                ghep.Show();
+                ((DataGridView)Member(ghep, "dgv")).Rows.Add();
+                DataSet ds = new DataSet();
+                ds.ReadXml(file, XmlReadMode.ReadSchema);
+                Set(ghep, "DataName", ds.Copy());
+                Set(ghep, "FileName", file);
+                Set(ghep, "MaDonVi", ds.Namespace);
+                ClickConfirmed(ghep, "btnThucHien_Click");
+                Set(ghep, "RowIndex", 0);
+                Assert.Equal("Ghép nối thành công", ghep.GetType().GetProperty("FileName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ghep));
+                ghep.Close();
+
+                Assert.Equal(before, Records());
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
