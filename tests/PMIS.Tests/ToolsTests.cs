@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -31,7 +33,7 @@ namespace PMIS.Tests
             Common.imageNotOK = new ToolStripStatusLabel();
             Common.mainTimer = new Timer();
             Dispose();
-            // Two records of the school, each with a salary line, a degree and a language.
+            // Two records of the school, each with a salary line, a degree and a language; the first with a photo.
             for (int i = 1; i <= 2; i++)
             {
                 Sql("insert into pmis.soyeu (shcc, hoten, ten, ma_donvi, nvbche, hsluong) values ('ZT0" + i + "', 'Nguyễn Văn Thử " + i + "', 'Thử', '" + Truong + "', '2005-09-0" + i + "', 2.34)");
@@ -39,29 +41,38 @@ namespace PMIS.Tests
                 Sql("insert into pmis.qdtao (shcc, namtn, sovbang) values ('ZT0" + i + "', 2002, 'VB" + i + "')");
                 Sql("insert into pmis.qnngu (manngu, shcc, diengiai) values ('EN', 'ZT0" + i + "', 'Tiếng Anh')");
             }
+            using (Bitmap photo = new Bitmap(66, 88))
+            using (MemoryStream jpg = new MemoryStream())
+            {
+                photo.Save(jpg, ImageFormat.Jpeg);
+                Sql("insert into pmis.images (shcc, img) values ('ZT01', @img)", new NpgsqlParameter("img", jpg.ToArray()));
+            }
         }
 
         public void Dispose()
         {
-            foreach (string t in new[] { "qluong", "qdtao", "qnngu", "soyeu" })
+            foreach (string t in new[] { "qluong", "qdtao", "qnngu", "images", "soyeu" })
                 Sql("delete from pmis." + t + " where shcc like 'ZT0%'");
         }
 
-        private static object Sql(string sql)
+        private static object Sql(string sql, params NpgsqlParameter[] parameters)
         {
             using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["CommonString"].ConnectionString))
             {
                 connection.Open();
                 using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
+                {
+                    command.Parameters.AddRange(parameters);
                     return command.ExecuteScalar();
+                }
             }
         }
 
-        /// <summary>The unit's records and their histories, as text to compare.</summary>
+        /// <summary>The test's records and their histories, as text to compare.</summary>
         private static string Records()
         {
             return (string)Sql("select string_agg(s.shcc || s.hoten || s.nvbche || s.hsluong || '/' || l.bacluong || l.hsluong || '/' || d.sovbang || d.namtn || '/' || n.diengiai, ';' order by s.shcc) "
-                + "from pmis.soyeu s join pmis.qluong l on l.shcc = s.shcc join pmis.qdtao d on d.shcc = s.shcc join pmis.qnngu n on n.shcc = s.shcc where s.ma_donvi = '" + Truong + "'");
+                + "from pmis.soyeu s join pmis.qluong l on l.shcc = s.shcc join pmis.qdtao d on d.shcc = s.shcc join pmis.qnngu n on n.shcc = s.shcc where s.shcc like 'ZT0%'");
         }
 
         private static object Member(object o, string name)
@@ -94,7 +105,7 @@ namespace PMIS.Tests
         }
 
         [Fact]
-        public void SearchConditionFindsTheRecordsOfTheUnitTreeOnly()
+        public void SearchFindsARecordByNameAndHistoryAndNotAnotherName()
         {
             SearchTask hoten = new SearchTask { TableSearch = frmSearch.TABLE_SOYEU, ColName = "hoten", ColDesc = "Họ và tên", DataType = "string" };
             SearchTask namtn = new SearchTask { TableSearch = "PMIS.qdtao", ColName = "namtn", ColDesc = "Năm tốt nghiệp", DataType = "number" };
@@ -132,9 +143,10 @@ namespace PMIS.Tests
             string file = Path.Combine(folder, Truong + ".xml");
             try
             {
-                // Trích chọn: the file, with the session's rows in pmis.DonViTrichChon gone afterwards.
-                Assert.True(new frmTrichChonThongTin().TrichChon(Truong, file, false, false));
-                Assert.Equal(0L, Sql("select count(*) from pmis.donvitrichchon"));
+                // Trích chọn with the photos: the file and ANH_PMIS beside it; the session's rows in pmis.DonViTrichChon gone afterwards.
+                Assert.True(new frmTrichChonThongTin().TrichChon(Truong, file, false, true));
+                Assert.True(File.Exists(Path.Combine(folder, "ANH_PMIS", "ZT01.jpg")));
+                Assert.Equal(0L, Sql("select count(*) from pmis.donvitrichchon where ma_donvi = '" + Truong + "'"));
 
                 // Xóa thông tin đơn vị, confirmed.
                 frmXoaThongTin xoa = new frmXoaThongTin();
@@ -144,7 +156,7 @@ namespace PMIS.Tests
                 ClickConfirmed(xoa, "btnXoa_Click");
                 xoa.Close();
                 Assert.Equal(0, frmXoaThongTin.CountSoyeu(Truong));
-                Assert.Equal(0L, Sql("select count(*) from pmis.qluong where shcc like 'ZT0%'"));
+                Assert.Equal(0L, Sql("select (select count(*) from pmis.qluong where shcc like 'ZT0%') + (select count(*) from pmis.images where shcc like 'ZT0%')"));
 
                 // Ghép nối: the file in the grid's first row as the file picker puts it there, then Thực hiện, confirmed.
                 frmGhepNoiThongTin ghep = new frmGhepNoiThongTin();
@@ -161,6 +173,7 @@ namespace PMIS.Tests
                 ghep.Close();
 
                 Assert.Equal(before, Records());
+                Assert.Equal(1L, Sql("select count(*) from pmis.images where shcc = 'ZT01'"));
             }
             finally
             {
