@@ -16,6 +16,9 @@ INSERT INTO common.tinh (ma_tinh, ten_tinh, ten_tinh_vt) VALUES ('84', 'Tỉnh M
 INSERT INTO common.quan_huyen (ma_tinh, ma_qh, ten_qh, ten_qh_vt) VALUES ('84', '844', 'Huyện Mẫu', 'HM');
 INSERT INTO common.phuong_xa (ma_tinh, ma_qh, ma_px, ten_px, ten_px_vt, khokhan, biengioi)
     VALUES ('84', '844', '84401', 'Xã Mẫu', 'XM', false, false);
+-- The geographic regions the province / district / commune / school dialogs require (no catalogue edits them).
+INSERT INTO emis.vung (ma_vungdl, ten_vungdl, ten_vt) VALUES
+    (1, 'Đồng bằng', 'ĐB'), (2, 'Trung du', 'TD'), (3, 'Miền núi', 'MN'), (4, 'Hải đảo', 'HĐ');
 
 -- The unit tree (ma_cha); 84844000 is Common.glbMaDonVi's starting value. cap is a PMIS.CAP value.
 INSERT INTO common.don_vi (ma_donvi, ma_tinh, ma_qh, ma_px, ten_donvi, ma_cha, cap) VALUES

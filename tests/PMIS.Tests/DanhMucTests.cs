@@ -23,7 +23,7 @@ namespace PMIS.Tests
         }
 
         [Fact]
-        public void CatalogueRowIsAddedRefusedTwiceAndDeleted()
+        public void CatalogueRowIsAddedRefusedAndDeleted()
         {
             Common.mainStatus = new ToolStripStatusLabel();
             Common.imageOK = new ToolStripStatusLabel();
@@ -60,10 +60,16 @@ namespace PMIS.Tests
                 Assert.Equal(1, DataRepository.TgiaoProvider.GetDataSQL("matgiao = 'ZZ'", "").Count);
                 Assert.Equal(rows + 1, f.grdDanhMuc.Rows.Count);
 
-                // The same code again is refused with the dialog's message.
-                ((TextBox)Member(d, "txtMa")).Text = "ZZ";
-                ((TextBox)Member(d, "txtTen")).Text = "Đạo khác";
+                // The same code again is refused with the dialog's message; so is an empty name.
+                TextBox txtMa = (TextBox)Member(d, "txtMa"), txtTen = (TextBox)Member(d, "txtTen");
+                txtMa.Text = "ZZ";
+                txtTen.Text = "Đạo khác";
                 Assert.False(d.validateData());
+                Assert.Equal("Dữ liệu đã tồn tại! ", Common.errpro.GetError(txtMa));
+                txtMa.Text = "ZY";
+                txtTen.Text = " ";
+                Assert.False(d.validateData());
+                Assert.Equal("Xin hãy nhập tên tôn giáo!", Common.errpro.GetError(txtTen));
                 d.Close();
 
                 // Xóa: the grid row, confirmed in the question box.
