@@ -14,4 +14,9 @@ create or replace function public.isnull(anycompatible, anycompatible) returns a
 create or replace function public.year(timestamp) returns integer
     language sql immutable as 'select extract(year from $1)::integer';
 
-grant execute on function public.getdate(), public.isnull(anycompatible, anycompatible), public.year(timestamp) to public;
+-- tonumber(text): the number a text holds, as SQL Server converts a text column compared with a number; null when
+-- the text is no number (the stand-in's rewriter wraps such a column in it).
+create or replace function public.tonumber(text) returns numeric
+    language sql immutable as $$select case when $1 ~ '^\s*[-+]?[0-9]+(\.[0-9]+)?\s*$' then trim($1)::numeric end$$;
+
+grant execute on function public.getdate(), public.isnull(anycompatible, anycompatible), public.year(timestamp), public.tonumber(text) to public;

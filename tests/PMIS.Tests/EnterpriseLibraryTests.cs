@@ -20,6 +20,7 @@ namespace PMIS.Tests
 drop schema if exists eltest cascade;
 create schema eltest;
 create table eltest.item (id serial primary key, name varchar(50) not null, ngay timestamp);
+create table eltest.code (ma_tinh varchar(8)); insert into eltest.code values ('01'), ('3'), ('12'), ('2'), ('x');
 insert into eltest.item (name, ngay) values ('Alpha', '2024-03-05 10:11:12'), ('Beta', '2024-03-06 23:59:00');
 create function eltest.item_add(name varchar, qty integer default 1) returns table (id integer, name varchar, qty integer)
     language sql as $$ insert into eltest.item (name) values ($1) returning id, name, $2 $$;
@@ -118,8 +119,8 @@ end $$;";
             Assert.Single(table.Rows);
             Assert.Equal(new DateTime(2024, 3, 6), table.Rows[0]["ngay"]);
             // A text column compared with numbers, as frmDanhMuc.8.cs and frmHienthibaocao.4.cs compare codes.
-            Assert.Single(DatabaseFactory.CreateDatabase().ExecuteDataSet(CommandType.Text,
-                "select count(*) from common.tinh where ma_tinh > -99 or ma_tinh in (1,3)").Tables[0].Rows);
+            Assert.Equal(3, Convert.ToInt32(DatabaseFactory.CreateDatabase().ExecuteScalar(CommandType.Text,
+                "select count(*) from eltest.code where ma_tinh in (1,3) or ma_tinh > 10")));
         }
 
         [Fact]

@@ -53,12 +53,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             text = bitCompare.Replace(text, m => booleanColumns.Contains(m.Groups[2].Value.ToLowerInvariant())
                 ? m.Groups[1].Value + m.Groups[2].Value + m.Groups[3].Value + "'" + m.Groups[4].Value + "'"
                 : m.Value);
-            // SQL Server converts a text column compared with a number; PostgreSQL takes the number quoted.
+            // SQL Server converts a text column compared with a number to a number ('01' = 1); so does public.tonumber.
             text = textCompare.Replace(text, m => textColumns.Contains(m.Groups[2].Value.ToLowerInvariant())
-                ? m.Groups[1].Value + m.Groups[2].Value + m.Groups[3].Value + "'" + m.Groups[4].Value + "'"
+                ? "public.tonumber(" + m.Groups[1].Value + m.Groups[2].Value + ")" + m.Groups[3].Value + m.Groups[4].Value
                 : m.Value);
             text = textInList.Replace(text, m => textColumns.Contains(m.Groups[2].Value.ToLowerInvariant())
-                ? m.Groups[1].Value + m.Groups[2].Value + m.Groups[3].Value + number.Replace(m.Groups[4].Value, "'$0'") + ")"
+                ? "public.tonumber(" + m.Groups[1].Value + m.Groups[2].Value + ")" + m.Groups[3].Value + m.Groups[4].Value + ")"
                 : m.Value);
 
             return Unmask(text, literals);
