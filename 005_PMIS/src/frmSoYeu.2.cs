@@ -77,6 +77,7 @@ namespace PMIS
                     TrackChange.WriteTrackChange("PMIS.QSKKN", "PMIS", STATUS.Delete, keyOld, keyNew, 1); 
                 if (DataRepository.QthanhtraProvider.Delete(DataRepository.QthanhtraProvider.GetDataSQL(" shcc = '" + EscapeSql(objSoYeu.Shcc) + "'")) > 0)
                     TrackChange.WriteTrackChange("PMIS.qthanhtra", "PMIS", STATUS.Delete, keyOld, keyNew, 1); 
+                DataRepository.ImagesProvider.Delete(objSoYeu.Shcc);
                 // The parent soyeu row is deleted last. The list, the tree and the soyeu log entry
                 // are updated only if this delete succeeds.
                 if (DataRepository.SoyeuProvider.Delete(objSoYeu))
@@ -147,11 +148,13 @@ namespace PMIS
                         addTreeNode(objSoYeu);
                         iTongSoHoSo++;
                         // Selecting the new node reloads the form from the record, which would
-                        // overwrite the other-languages text box. Its text is saved here and put
-                        // back afterwards.
+                        // overwrite the other-languages text box and the photo. They are saved here
+                        // and put back afterwards.
                         string txt = txtNgNguKhac.Text;
+                        Images img = objImg; Image anh = pctanh.Image;
                         trvDanhSach.SelectedNode = trvDanhSach.Nodes[trvDanhSach.Nodes.Count - 1];
                         txtNgNguKhac.Text = txt;
+                        objImg = img; pctanh.Image = anh;
                         // Language rows are inserted only after the soyeu row exists, using the
                         // new shcc.
                         if (tlQnngu.Count > 0)

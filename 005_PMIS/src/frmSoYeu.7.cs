@@ -78,7 +78,7 @@ namespace PMIS
                         txtshcc_ht.Text = string.Empty;
                     }
                     txtscmnd.Text = obj.Scmnd;
-                    mskNgaycapCMND.Text = Common.obj2StringDB(obj.NgaycapCMND);
+                    mskNgaycapCMND.Text = Common.obj2String(obj.NgaycapCMND);
                     txtNoicapCMND.Text = obj.NoicapCMND;
                 }
 
@@ -138,7 +138,7 @@ namespace PMIS
                             txtkhuyettat.Text = Common.obj2StringDB(obj.Khuyettat);
                             txttaikhoan.Text = obj.Taikhoan;
                             txtnganhang.Text = obj.Nganhang;
-                            mskngaybdBHXH.Text = Common.obj2StringDB(obj.NgaybdBHXH);
+                            mskngaybdBHXH.Text = Common.obj2String(obj.NgaybdBHXH);
                             txtsobhxh.Text = obj.Sobhxh;
                             break;
                         }
@@ -150,7 +150,7 @@ namespace PMIS
                             }
                             else
                             {
-                                msknhopdong.Text = Common.obj2StringDB(obj.Nhopdong);
+                                msknhopdong.Text = Common.obj2String(obj.Nhopdong);
                             }
                             txtcqtdung.Text = Common.dB2String(obj.Cqtdung);
                             if (obj.Macvdgiao != null)
@@ -173,8 +173,8 @@ namespace PMIS
                                 this.Event_cbonhomcvdgiao_SelectedIndexChanged();
                             cbomacvdgiao.SelectedValue = Common.dB2String(obj.Macvdgiao);
 
-                            msknvbche.Text = Common.obj2StringDB(obj.Nvbche);
-                            msknvcqhnay.Text = Common.obj2StringDB(obj.Nvcqhnay);
+                            msknvbche.Text = Common.obj2String(obj.Nvbche);
+                            msknvcqhnay.Text = Common.obj2String(obj.Nvcqhnay);
                             cbomalcbo.SelectedValue = Common.dB2String(obj.Malcbo);
                             // Same order as above: group first, then its handler fills the
                             // current-position list, then the position is selected.
@@ -193,7 +193,7 @@ namespace PMIS
                                 this.Event_cbonhomcvhnay_SelectedIndexChanged();
                             cbomacvhnay.SelectedValue = Common.dB2String(obj.Macvhnay);
                             cbomangbhxh.SelectedValue = Common.dB2String(obj.Mangbhxh);
-                            msknvnganh.Text = Common.obj2StringDB(obj.Nvnganh);
+                            msknvnganh.Text = Common.obj2String(obj.Nvnganh);
                             cbomacvcquyen.SelectedValue = Common.dB2String(obj.Macvcquyen);
                             // Selecting the government post may fill other fields through its
                             // handler; it runs before the allowance coefficient below is written,
@@ -201,16 +201,16 @@ namespace PMIS
                             if(cbomacvcquyen.IsReadOnly)
                                 this.Event_cbomacvcquyen_SelectedIndexChanged();
                             txthspccvu.Text = Common.obj2StringDB(obj.Hspccvu);
-                            msknbnhiem.Text = Common.obj2StringDB(obj.Nbnhiem);
-                            msknvaongach.Text = Common.obj2StringDB(obj.Nvaongach);
+                            msknbnhiem.Text = Common.obj2String(obj.Nbnhiem);
+                            msknvaongach.Text = Common.obj2String(obj.Nvaongach);
                             txtLanbonhiem.Text = Common.obj2StringDB(obj.Lanbonhiem);
                             cbomacvknhiem.SelectedValue = Common.dB2String(obj.Macvknhiem);
                             txtcvcndaqua.Text = obj.Cvcndaqua;
                             chkdvien.Checked = Common.obj2Bool(obj.Dvien);
                             cbomacvdthe.SelectedValue = Common.dB2String(obj.Macvdthe);
 
-                            msknvdang.Text = Common.obj2StringDB(obj.Nvdang);
-                            mskncthuc.Text = Common.obj2StringDB(obj.Ncthuc);
+                            msknvdang.Text = Common.obj2String(obj.Nvdang);
+                            mskncthuc.Text = Common.obj2String(obj.Ncthuc);
                             cbomacvdang.SelectedValue = Common.dB2String(obj.Macvdang);
                             // The employment type is stored as a list position and set by index.
                             cbomahttdung.SelectedIndex = Common.Obj2Int(obj.Mahttdung);
@@ -341,7 +341,7 @@ namespace PMIS
 
                             txtbacluong.Text = Common.obj2StringDB(obj.Bacluong);
                             txthsluong.Text = Common.obj2StringDB(obj.Hsluong);
-                            mskhtu.Text = Common.obj2StringDB(obj.Htu);
+                            mskhtu.Text = Common.obj2String(obj.Htu);
                             txtclblluong.Text = Common.obj2StringDB(obj.Clblluong);
                             txthspcudai.Text = Common.obj2StringDB(obj.Hspcudai);
                             txthspckvuc.Text = Common.obj2StringDB(obj.Hspckvuc);
@@ -356,10 +356,10 @@ namespace PMIS
                             txthspctnhiem.Text = Common.obj2StringDB(obj.Hspctnhiem);
                             txthspckhac.Text = Common.obj2StringDB(obj.Hspckhac);
                             txtvuotkhung.Text = Common.obj2StringDB(obj.Vuotkhung);
-                            mskngtnluong.Text = Common.obj2StringDB(obj.Ngtnluong);
+                            mskngtnluong.Text = Common.obj2String(obj.Ngtnluong);
                             chkptram.Checked = Common.obj2Bool(obj.Ptram);
                             chktotkhung.Checked = Common.obj2Bool(obj.Totkhung);
-                            mskNgaynghiviec.Text = Common.obj2StringDB(obj.Ngaynghiviec);
+                            mskNgaynghiviec.Text = Common.obj2String(obj.Ngaynghiviec);
                             cbomalidonghiviec.SelectedValue = Common.dB2String(obj.Malidonghiviec);
                             chkTruBHTN.Checked = Common.obj2Bool(obj.TruBHTN);
                             numTNNN.Text = Common.obj2StringDB(obj.Pctnnn);

@@ -19,9 +19,9 @@ BEGIN
 END $$;
 
 -- PMIS.GetNewSHCC_HT(strMaDonVi) (frmSoYeu.createCode, ExecuteScalar): the next record code of the unit,
--- "<ma_donvi>.<number>", the number one past the largest numeric one the unit's records hold, 3 digits at least.
+-- "<ma_donvi>.<number>", the number one past the largest numeric one the unit's records hold, 6 digits at least (frmSoYeu.validateData wants 6).
 CREATE FUNCTION pmis.getnewshcc_ht(strmadonvi varchar DEFAULT NULL) RETURNS varchar STABLE LANGUAGE sql AS $$
-SELECT $1 || '.' || lpad((coalesce(max(substr(s.shcc_ht, length($1) + 2)::bigint), 0) + 1)::text, 3, '0')
+SELECT $1 || '.' || lpad((coalesce(max(substr(s.shcc_ht, length($1) + 2)::bigint), 0) + 1)::text, 6, '0')
 FROM pmis.soyeu s
 WHERE s.shcc_ht LIKE $1 || '.%' AND substr(s.shcc_ht, length($1) + 2) ~ '^\d{1,15}$'
 $$;
