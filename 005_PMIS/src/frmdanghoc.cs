@@ -1062,7 +1062,7 @@ namespace PMIS
                 frmDSCB_DonVi frm = new frmDSCB_DonVi(ma_donvi, " and (([dangtgiadtao] is null ) or (  [dangtgiadtao] = 0))");
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    if (ma_donvi != frm.MaDonVi)
+                    if (!string.IsNullOrEmpty(frm.SHCC))
                     {
                         string newSHCC = frm.SHCC;
                         bool result = false;

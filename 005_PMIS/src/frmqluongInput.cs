@@ -460,10 +460,10 @@ namespace PMIS
                 if (i >= 0)
                 {
                     Qluong qluong = qluongList[i];
-                    // The end date is the day before the new start in mskhtu. For example, a start
-                    // on the first of a month ends the previous period on the last day of the
-                    // month before.
-                    DateTime ngaykt = Convert.ToDateTime(mskhtu.Text);
+                    // The end date is the day before the start of the record just saved. For
+                    // example, a start on the first of a month ends the previous period on the last
+                    // day of the month before.
+                    DateTime ngaykt = qluongList[i + 1].Ngaybd.Value;
                     ngaykt = ngaykt.AddDays(-1);
                     qluong.Ngaykt = ngaykt;
                     DataRepository.QluongProvider.Update(qluong);

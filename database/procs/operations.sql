@@ -112,3 +112,125 @@ SELECT nh.shcc, nh.shcc_ht, nh.ma_donvi, nh.hoten, nh.ngsinh, nh.nvaongach, nh.m
 FROM nh WHERE nh.ngaynghi BETWEEN $2 AND $3
 ORDER BY nh.ngaynghi, nh.ma_donvi, nh.ten;
 $$;
+
+-- pmis.soyeu_get(ma_donvi) (frmDoiMaSoYeu.fillGrid, ExecuteDataSet, positional): the working staff of the unit
+-- and the units under it, whose record numbers can be changed.
+CREATE FUNCTION pmis.soyeu_get(ma_donvi varchar DEFAULT NULL)
+RETURNS SETOF pmis.soyeu STABLE LANGUAGE sql AS $$
+SELECT s.* FROM pmis.soyeu s JOIN common.get_ma_donvi($1) f ON (s.ma_donvi = f.ma_donvi)
+WHERE s.malidonghiviec IS NULL ORDER BY s.ma_donvi, s.ten, s.hoten;
+$$;
+
+-- PMIS.soyeu_Update_SHCC(shcc, shcc_ht, ma_donvi) (frmDoiMaSoYeu.onSave, ExecuteScalar, positional): gives the
+-- record its new record number; returns the rows changed.
+CREATE FUNCTION pmis.soyeu_update_shcc(shcc varchar DEFAULT NULL, shcc_ht varchar DEFAULT NULL, ma_donvi varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE n integer;
+BEGIN
+    UPDATE pmis.soyeu s SET shcc_ht = $2 WHERE s.shcc = $1 AND s.ma_donvi = $3;
+    GET DIAGNOSTICS n = ROW_COUNT;
+    RETURN n;
+END $$;
+
+-- pmis.Soyeu_GetPhuCap(ma_donvi) (NghiepVu/frmCapnhatphucap.fillGrid, ExecuteDataSet, positional): the working
+-- staff of the unit and the units under it with their allowances.
+CREATE FUNCTION pmis.soyeu_getphucap(ma_donvi varchar DEFAULT NULL)
+RETURNS SETOF pmis.soyeu STABLE LANGUAGE sql AS $$
+SELECT s.* FROM pmis.soyeu s JOIN common.get_ma_donvi($1) f ON (s.ma_donvi = f.ma_donvi)
+WHERE s.malidonghiviec IS NULL ORDER BY s.ma_donvi, s.ten, s.hoten;
+$$;
+
+-- PMIS.Soyeu_TinhPhuCap(shcc) (frmCapnhatphucap.btnLayPhuCap_Click, ExecuteScalar, positional): the allowances a
+-- person is owed, as 'position|preferential|responsibility': the position allowance of the person's post
+-- (macvcquyen) at a school of that level and rank (PCCVU), the preferential and responsibility allowances of
+-- the school's special kind (LOAI_DACBIET); 0 where none applies.
+CREATE FUNCTION pmis.soyeu_tinhphucap(shcc varchar DEFAULT NULL)
+RETURNS varchar STABLE LANGUAGE sql AS $$
+SELECT concat_ws('|',
+    coalesce((SELECT max(p.hspccvu) FROM pmis.pccvu p WHERE p.macvcquyen = s.macvcquyen
+              AND p.ma_captruong IS NOT DISTINCT FROM t.ma_captruong AND p.ma_hang IS NOT DISTINCT FROM t.ma_hang), 0),
+    coalesce(l.hspcudai, 0), coalesce(l.hspctnhiem, 0))::varchar
+FROM pmis.soyeu s
+LEFT JOIN common.truong t ON (t.ma_truong = s.ma_donvi)
+LEFT JOIN common.loai_dacbiet l ON (l.ma_ldacbiet = t.ma_ldacbiet)
+WHERE s.shcc = $1 LIMIT 1;
+$$;
+
+-- PMIS.Soyeu_UpdatePhuCap(shcc, hspccvu, hspcudai, hspctnhiem) (frmCapnhatphucap.btnCapNhat_Click, ExecuteNonQuery,
+-- positional): saves a person's three allowances; returns the rows changed.
+CREATE FUNCTION pmis.soyeu_updatephucap(shcc varchar DEFAULT NULL, hspccvu numeric DEFAULT NULL, hspcudai integer DEFAULT NULL,
+    hspctnhiem numeric DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE n integer;
+BEGIN
+    UPDATE pmis.soyeu s SET hspccvu = $2, hspcudai = $3, hspctnhiem = $4 WHERE s.shcc = $1;
+    GET DIAGNOSTICS n = ROW_COUNT;
+    RETURN n;
+END $$;
+
+-- pmis.sp_getGV_ChanNN_List(ma_donvi, loai) (NghiepVu/frmqdgnn.GetDS_GV, ExecuteDataSet, positional): the staff of a
+-- school to rate against the professional standard: loai 0 the teachers (no post), 1 the managers (a post,
+-- macvcquyen); those who have left are listed too (the form shows them on request).
+CREATE FUNCTION pmis.sp_getgv_channn_list(ma_donvi varchar DEFAULT NULL, loai integer DEFAULT 0)
+RETURNS TABLE (shcc varchar, shcc_ht varchar, hoten varchar, ngaysinh varchar, t_cvhnay varchar, malidonghiviec varchar,
+    ghichu varchar)
+STABLE LANGUAGE sql AS $$
+SELECT s.shcc, s.shcc_ht, s.hoten,
+    concat_ws('/', nullif(lpad(s.ngaysinh::text, 2, '0'), '00'), nullif(lpad(s.thangsinh::text, 2, '0'), '00'), s.namsinh::text)::varchar,
+    h.t_cvhnay, s.malidonghiviec::varchar, NULL::varchar
+FROM pmis.soyeu s LEFT JOIN pmis.cvhnay h ON (h.macvhnay = s.macvhnay)
+WHERE s.ma_donvi = $1 AND (coalesce(btrim(s.macvcquyen), '') <> '') = ($2 = 1)
+ORDER BY s.ten, s.hoten;
+$$;
+
+-- PMIS.sp_BoNhiemNgach_GetList(ma_donvi, ngaytinh) (NghiepVu/frmBoNhiemNgach.fillGrid, ExecuteDataSet, positional):
+-- the working staff of the unit tree on probation in a grade whose group has a probation period (entered the
+-- grade on nvaongach, and no pay period closed since, which an appointment does), in two sets of the same rows
+-- in the same order: the keys (shcc first), then what the grid shows and the probation start and length the
+-- form computes the due date from (the form keeps those due by ngaytinh).
+CREATE FUNCTION pmis.sp_bonhiemngach_getlist(ma_donvi varchar DEFAULT NULL, ngaytinh timestamp DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE c1 refcursor; c2 refcursor;
+BEGIN
+    CREATE TEMP TABLE IF NOT EXISTS tmp_bonhiemngach (stt integer, shcc varchar, shcc_ht varchar, ma_donvi varchar, hoten varchar,
+        ten_donvi varchar, ngsinh varchar, t_tdcmon varchar, mangcchuc varchar, t_loaicvchuc varchar, ngthuviec varchar,
+        bacluong integer, hsluong numeric, thoigianthuviec integer, day_hdong integer, month_hdong integer, year_hdong integer)
+        ON COMMIT DROP;
+    DELETE FROM tmp_bonhiemngach;
+    INSERT INTO tmp_bonhiemngach
+    SELECT row_number() OVER (ORDER BY s.ma_donvi, s.ten, s.hoten)::integer, s.shcc, s.shcc_ht, s.ma_donvi, s.hoten, d.ten_donvi,
+        concat_ws('/', nullif(lpad(s.ngaysinh::text, 2, '0'), '00'), nullif(lpad(s.thangsinh::text, 2, '0'), '00'), s.namsinh::text),
+        cm.t_tdcmon, s.mangcchuc, l.t_loaicvchuc, to_char(s.nvaongach, 'DD/MM/YYYY'), s.bacluong, s.hsluong, l.thoigianthuviec,
+        extract(day FROM s.nvaongach)::integer, extract(month FROM s.nvaongach)::integer, extract(year FROM s.nvaongach)::integer
+    FROM pmis.soyeu s JOIN common.get_ma_donvi($1) f ON (s.ma_donvi = f.ma_donvi)
+    JOIN pmis.ngcchuc g ON (g.mangcchuc = s.mangcchuc)
+    JOIN pmis.loaicvchuc l ON (l.maloaicvchuc = g.maloaicvchuc)
+    LEFT JOIN common.don_vi d ON (d.ma_donvi = s.ma_donvi)
+    LEFT JOIN pmis.tdcmon cm ON (cm.matdcmon = s.matdcmon)
+    WHERE s.malidonghiviec IS NULL AND s.nvaongach IS NOT NULL AND coalesce(l.thoigianthuviec, 0) > 0
+      AND s.nvaongach <= coalesce($2, localtimestamp)
+      AND NOT EXISTS (SELECT 1 FROM pmis.qluong q WHERE q.shcc = s.shcc AND q.ngaykt >= s.nvaongach - interval '1 day');
+    OPEN c1 FOR SELECT t.shcc, t.shcc_ht, t.ma_donvi FROM tmp_bonhiemngach t ORDER BY t.stt;
+    RETURN NEXT c1;
+    OPEN c2 FOR SELECT t.shcc, t.hoten, t.ten_donvi, t.ngsinh, t.t_tdcmon, t.mangcchuc, t.t_loaicvchuc, t.ngthuviec, t.bacluong,
+        t.hsluong, t.thoigianthuviec, t.day_hdong, t.month_hdong, t.year_hdong FROM tmp_bonhiemngach t ORDER BY t.stt;
+    RETURN NEXT c2;
+END $$;
+
+-- Common.sp_srem_Thongtin_Donvi_GetData(ma_donvi) (NghiepVu/frmThongtin_donvi_sua export to Excel and XML,
+-- ExecuteDataSet, positional): the yearly class and pupil figures of the unit and the units under it, with
+-- the unit's name.
+CREATE FUNCTION common.sp_srem_thongtin_donvi_getdata(ma_donvi varchar DEFAULT NULL)
+RETURNS TABLE (ma_donvi varchar, ten_donvi varchar, ma_nam varchar, ma_ky integer, nhomtre integer, shsntre integer,
+    maugiao_1 integer, maugiao_2 integer, slmgiao integer, shsmgiao integer, lop1_1 integer, lop1_2 integer, lop2_1 integer,
+    lop2_2 integer, lop3_1 integer, lop3_2 integer, lop4_1 integer, lop4_2 integer, lop5_1 integer, lop5_2 integer,
+    slthoc integer, shsthoc integer, lop6 integer, lop7 integer, lop8 integer, lop9 integer, slthcso integer, shsthcso integer,
+    lop10 integer, lop11 integer, lop12 integer, slthpt integer, shsthpt integer)
+STABLE LANGUAGE sql AS $$
+SELECT t.ma_donvi, d.ten_donvi, t.ma_nam, t.ma_ky, t.nhomtre, t.shsntre, t.maugiao_1, t.maugiao_2, t.slmgiao, t.shsmgiao,
+    t.lop1_1, t.lop1_2, t.lop2_1, t.lop2_2, t.lop3_1, t.lop3_2, t.lop4_1, t.lop4_2, t.lop5_1, t.lop5_2, t.slthoc, t.shsthoc,
+    t.lop6, t.lop7, t.lop8, t.lop9, t.slthcso, t.shsthcso, t.lop10, t.lop11, t.lop12, t.slthpt, t.shsthpt
+FROM common.thongtin_donvi t JOIN common.get_ma_donvi($1) f ON (t.ma_donvi = f.ma_donvi)
+LEFT JOIN common.don_vi d ON (d.ma_donvi = t.ma_donvi)
+ORDER BY t.ma_donvi, t.ma_nam, t.ma_ky;
+$$;

@@ -56,7 +56,7 @@ namespace PMIS.NghiepVu
             dgv.ColumnCount = 0;
             DataGridViewColumn _col = new DataGridViewTextBoxColumn();
             _col.Name = "colShcc"; _col.HeaderText = "shcc";
-            _col.Width = 0;
+            _col.Width = _col.MinimumWidth;
             _col.DataPropertyName = "shcc";
             _col.Visible = false;
             dgv.Columns.Add(_col);
@@ -102,7 +102,7 @@ namespace PMIS.NghiepVu
             dgv.Columns.Add(_col);
             _col = new DataGridViewTextBoxColumn();
             _col.Name = "colNghiViec"; _col.HeaderText = "";
-            _col.Width = 0;
+            _col.Width = _col.MinimumWidth;
             _col.DataPropertyName = "malidonghiviec";
             _col.Visible = false;
             dgv.Columns.Add(_col);

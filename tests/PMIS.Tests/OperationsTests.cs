@@ -1,0 +1,280 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Npgsql;
+using PMIS.NghiepVu;
+using Xunit;
+
+namespace PMIS.Tests
+{
+    /// <summary>
+    /// The operations menu (Nghiệp vụ) on the database of database/setup.sh, under Xvfb, through each form's own
+    /// list building and saving: record number change, allowances, rating against the professional standard,
+    /// appointment to a grade after probation, and the rules the jobs rest on (retirement date, raise date,
+    /// yearly evaluation). Three people of the school (ZO01 a man on probation, ZO02 a woman manager,
+    /// ZO03 a man teacher) and a grade ZO.01 of a group with 12 months' probation.
+    /// </summary>
+    public class OperationsTests : IDisposable
+    {
+        private const string Truong = "84844001";
+
+        public OperationsTests()
+        {
+            Common.mainStatus = new ToolStripStatusLabel();
+            Common.imageOK = new ToolStripStatusLabel();
+            Common.imageNotOK = new ToolStripStatusLabel();
+            Common.mainTimer = new Timer();
+            Dispose();
+            Sql("insert into pmis.loaicvchuc (maloaicvchuc, t_loaicvchuc, thoigianthuviec) values ('Z1', 'Nhóm thử', 12)");
+            Sql("insert into pmis.ngcchuc (mangcchuc, t_ngcchuc, maloaicvchuc, bac1, bac2, bac3, bac4, totkhung) values ('ZO.01', 'Ngạch thử', 'Z1', 2.34, 2.67, 3.00, 3.33, 9)");
+            Sql("insert into pmis.pccvu (ma_pc, ma_captruong, ma_hang, macvcquyen, hspccvu) select 990, ma_captruong, ma_hang, 'Z1', 0.45 from common.truong where ma_truong = '" + Truong + "'");
+            Sql("insert into pmis.soyeu (shcc, shcc_ht, ma_donvi, hoten, ten, ma_gioitinh, ngaysinh, thangsinh, namsinh, mangcchuc, bacluong, hsluong, nvaongach, ngtnluong, macvcquyen) values "
+                + "('ZO01', 'ZO.000001', '" + Truong + "', 'Nguyễn Văn An', 'An', 0, 12, 3, 1990, 'ZO.01', 3, 3.00, '2025-06-01', '2026-03-01', null), "
+                + "('ZO02', 'ZO.000002', '" + Truong + "', 'Trần Thị Bình', 'Bình', 1, 5, 5, 1971, 'ZO.01', 4, 3.33, '2000-09-01', '2027-09-01', 'Z1'), "
+                + "('ZO03', 'ZO.000003', '" + Truong + "', 'Lê Văn Cường', 'Cường', 0, 10, 7, 1966, null, null, null, null, null, null)");
+            Sql("insert into pmis.qluong (shcc, ngaybd, ngaykt, bacluong, hsluong) values ('ZO02', '2021-09-01', '2024-08-31', 3, 3.00)");
+        }
+
+        public void Dispose()
+        {
+            foreach (string t in new[] { "qluong", "gdgnn", "qdgcbcc", "soyeu" })
+                Sql("delete from pmis." + t + " where shcc like 'ZO0%'");
+            Sql("delete from pmis.ngcchuc where mangcchuc = 'ZO.01'; delete from pmis.loaicvchuc where maloaicvchuc = 'Z1'; delete from pmis.pccvu where ma_pc = 990");
+        }
+
+        private static object Sql(string sql)
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["CommonString"].ConnectionString))
+            {
+                connection.Open();
+                using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
+                    return command.ExecuteScalar();
+            }
+        }
+
+        private static object Member(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        private static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+
+        /// <summary>Runs a handler, closing the message box it shows.</summary>
+        private static void ClickClosingMessages(Form f, string handler)
+        {
+            Timer close = new Timer();
+            close.Interval = 100;
+            close.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                    open.DialogResult = DialogResult.OK;
+            };
+            close.Start();
+            Call(f, handler, f, EventArgs.Empty);
+            close.Stop();
+        }
+
+        private static DataGridViewRow Row(DataGridView dgv, string column, string shcc)
+        {
+            return dgv.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[column].Value) == shcc);
+        }
+
+        [Fact]
+        public void DoiMaSoYeuListsTheUnitAndSavesANewRecordNumber()
+        {
+            using (frmDoiMaSoYeu f = new frmDoiMaSoYeu())
+            {
+                f.Show();
+                ((Control)Member(f, "txtMaDVI")).Text = Truong;
+                f.fillGrid();
+                DataGridView dgv = (DataGridView)Member(f, "dgv");
+                DataGridViewRow row = Row(dgv, "shcc", "ZO03");
+                Call(f, "dgv_RowEnter", dgv, new DataGridViewCellEventArgs(0, row.Index));
+                Assert.Equal("ZO.", ((Label)Member(f, "lbldv")).Text);
+                TextBox moi = (TextBox)Member(f, "txtShcc_ht_moi");
+                moi.Text = "77";
+                Assert.False(f.validateData());
+                moi.Text = "000777";
+                Assert.True(f.validateData());
+                f.setData();
+                f.onSave();
+                Assert.Equal("ZO.000777", Sql("select shcc_ht from pmis.soyeu where shcc = 'ZO03'"));
+            }
+        }
+
+        [Fact]
+        public void DanghocTakesAPersonOfTheSchoolPickedForTheSchool()
+        {
+            // The picker answers with a person of the school itself; every message box is closed.
+            Timer answer = new Timer();
+            answer.Interval = 100;
+            answer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                {
+                    frmDSCB_DonVi pick = open as frmDSCB_DonVi;
+                    if (pick != null)
+                    {
+                        pick.SHCC = "ZO03";
+                        pick.MaDonVi = Truong;
+                    }
+                    open.DialogResult = DialogResult.OK;
+                }
+            };
+            answer.Start();
+            try
+            {
+                using (frmdanghoc f = new frmdanghoc(Truong))
+                {
+                    f.Show();
+                    f.GetType().GetField("DaLapDanhSach", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, true);
+                    f.onAddNew();
+                    Assert.Equal("ZO03", ((TextBox)Member(f, "txtSHCC")).Text);
+                    Assert.Equal("Lê Văn Cường", ((TextBox)Member(f, "txtHoten")).Text);
+                }
+            }
+            finally
+            {
+                answer.Stop();
+            }
+        }
+
+        [Fact]
+        public void CapnhatphucapTakesThePostsAllowanceAndSavesIt()
+        {
+            using (frmCapnhatphucap f = new frmCapnhatphucap())
+            {
+                f.Show();
+                ((Control)Member(f, "txtMaDVI")).Text = Truong;
+                f.fillGrid();
+                // Only the test's people, in the same order in the list and its baseline.
+                foreach (string name in new[] { "dtSoYeu", "dtSoYeuOld" })
+                {
+                    DataTable dt = (DataTable)Member(f, name);
+                    foreach (DataRow r in dt.Select("shcc not like 'ZO0%'"))
+                        dt.Rows.Remove(r);
+                }
+                Call(f, "btnLayPhuCap_Click", f, EventArgs.Empty);
+                Call(f, "btnCapNhat_Click", f, EventArgs.Empty);
+            }
+            Assert.Equal(0.45m, Sql("select hspccvu from pmis.soyeu where shcc = 'ZO02'"));
+            Assert.Equal(0m, Sql("select hspccvu from pmis.soyeu where shcc = 'ZO01'"));
+        }
+
+        [Fact]
+        public void QdgnnListsTeachersWithTheirRatingAndSavesANewOne()
+        {
+            Sql("insert into pmis.nnxldgia (maxldgia, t_xldgia, loaixl) select 'Z1', 'Tốt', 0 where not exists (select 1 from pmis.nnxldgia where maxldgia = 'Z1' and loaixl = 0)");
+            Sql("insert into pmis.gdgnn (shcc, nam, maxldgia, ghichu) values ('ZO01', 2031, 'Z1', 'Đạt')");
+            try
+            {
+                using (frmqdgnn f = new frmqdgnn())
+                {
+                    f.Show();
+                    ((Control)Member(f, "txtMaDVI")).Text = Truong;
+                    ((Control)Member(f, "txtNam")).Text = "2031";
+                    Call(f, "btnLapDS_Click", f, EventArgs.Empty);
+                    DataGridView dgv = (DataGridView)Member(f, "dgv");
+                    Assert.Null(Row(dgv, "colShcc", "ZO02"));
+                    Assert.Equal("Z1", Row(dgv, "colShcc", "ZO01").Cells["colMaxldgia"].Value);
+                    Assert.Equal("Đạt", Row(dgv, "colShcc", "ZO01").Cells["colGhiChu"].Value);
+
+                    DataGridViewRow cuong = Row(dgv, "colShcc", "ZO03");
+                    Assert.Equal("00", cuong.Cells["colMaxldgia"].Value);
+                    cuong.Cells["colMaxldgia"].Value = "Z1";
+                    Call(f, "dgv_CellEnter", dgv, new DataGridViewCellEventArgs(5, cuong.Index));
+                    ClickClosingMessages(f, "btnGhi_Click");
+                }
+                Assert.Equal("Z1", Sql("select maxldgia from pmis.gdgnn where shcc = 'ZO03' and nam = 2031"));
+            }
+            finally
+            {
+                Sql("delete from pmis.nnxldgia where maxldgia = 'Z1' and loaixl = 0");
+            }
+        }
+
+        [Fact]
+        public void BoNhiemNgachListsThoseOnProbationNotThoseAppointed()
+        {
+            using (frmBoNhiemNgach f = new frmBoNhiemNgach())
+            {
+                f.Show();
+                f.GetType().GetField("ma_donvi", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, Truong);
+                ((MaskedTextBox)Member(f, "mskNgayTinh")).Text = "01/07/2026";
+                f.fillGrid();
+                DataGridView dgv = (DataGridView)Member(f, "dgv");
+                DataGridViewRow an = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[15].Value) == "ZO01");
+                Assert.Equal("01/06/2026", an.Cells["colNgayHanBoNhiem"].Value);
+                Assert.DoesNotContain(dgv.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells[15].Value) == "ZO02");
+            }
+        }
+
+        [Fact]
+        public void RetirementFallsOnTheMonthAfterAge60ForMenAnd55ForWomen()
+        {
+            using (frmLapDSNghiHuu f = new frmLapDSNghiHuu(Truong))
+            {
+                f.fillGrid(Truong, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
+                DataTable dt = (DataTable)Member(f, "dtNghiHuu");
+                Assert.Equal(new DateTime(2026, 6, 1), dt.Select("shcc = 'ZO02'")[0]["ngaysenghihuu"]);
+                Assert.Equal(new DateTime(2026, 8, 1), dt.Select("shcc = 'ZO03'")[0]["ngaysenghihuu"]);
+                Assert.Empty(dt.Select("shcc = 'ZO01'"));
+                Assert.True(f.saveData() >= 2);
+            }
+            Assert.Equal(new DateTime(2026, 8, 1), Sql("select ngaysenghihuu from pmis.soyeu where shcc = 'ZO03'"));
+        }
+
+        [Fact]
+        public void RaiseIsTheNextStepDueThreeYearsLaterAndEndsEachOnesPayPeriod()
+        {
+            Sql("insert into pmis.qluong (shcc, ngaybd, bacluong, hsluong) values ('ZO01', '2023-03-01', 3, 3.00), ('ZO02', '2024-09-01', 4, 3.33)");
+            using (frmqluong f = new frmqluong())
+            {
+                f.fillGrid(Truong, new DateTime(2026, 12, 31));
+                DataRow an = ((DataTable)Member(f, "dtNangLuong")).Select("shcc = 'ZO01'").Single();
+                Assert.Equal(4, an["bacluong"]);
+                Assert.Equal(3.33m, an["hsluong"]);
+                Assert.Equal(new DateTime(2026, 3, 1), an["htu"]);
+                Assert.Equal(new DateTime(2029, 3, 1), an["ngtnluong"]);
+                Assert.Empty(((DataTable)Member(f, "dtNangLuong")).Select("shcc = 'ZO02'"));
+
+                // Both raised at once (Toàn bộ HS): each one's open pay period ends the day before its own new start.
+                f.fillGrid(Truong, new DateTime(2027, 12, 31));
+                DataTable dt = ((DataTable)Member(f, "dtNangLuong")).Copy();
+                foreach (DataRow r in dt.Select("shcc not like 'ZO0%'"))
+                    dt.Rows.Remove(r);
+                dt.Columns.Remove("chon");
+                using (frmqluongInput input = new frmqluongInput(dt))
+                {
+                    input.Show();
+                    Call(input, "btnGhi_Click", input, EventArgs.Empty);
+                }
+            }
+            Assert.Equal("2026-02-28|2027-08-31", Sql("select string_agg(ngaykt::date::text, '|' order by shcc) from pmis.qluong where shcc like 'ZO0%' and ngaybd in ('2023-03-01', '2024-09-01')"));
+            Assert.Equal(5L, Sql("select bacluong + 0::bigint from pmis.soyeu where shcc = 'ZO02'"));
+        }
+
+        [Fact]
+        public void EvaluationIsSavedAndClearedForTheYear()
+        {
+            using (frmqdgcbcc f = new frmqdgcbcc())
+            {
+                f.fillGrid(Truong, 2031, "CN");
+                DataTable dt = (DataTable)Member(f, "dtDanhGia");
+                dt.Select("shcc = 'ZO01'")[0]["maxlchung"] = "01";
+                Assert.Equal(1, f.saveData());
+                Assert.Equal("01", Sql("select maxlchung from pmis.qdgcbcc where shcc = 'ZO01' and nam = 2031 and ky = 'CN'"));
+
+                dt.Select("shcc = 'ZO01'")[0]["maxlchung"] = DBNull.Value;
+                Assert.Equal(1, f.saveData());
+                Assert.Equal(0L, Sql("select count(*) from pmis.qdgcbcc where shcc = 'ZO01'"));
+            }
+        }
+    }
+}
