@@ -131,6 +131,7 @@ namespace PMIS
                 return false;
             }
             dgv.EndEdit();
+            BindingContext[dtCanBo].EndCurrentEdit();
             if (dtCanBo == null || dtCanBo.Select("chon = true").Length == 0)
             {
                 Common.NewAlert("Phải chọn ít nhất 1 hồ sơ trong danh sách!");

@@ -276,5 +276,50 @@ namespace PMIS.Tests
                 Assert.Equal(0L, Sql("select count(*) from pmis.qdgcbcc where shcc = 'ZO01'"));
             }
         }
+
+        [Fact]
+        public void TransferredPersonLeavesTheSchoolAndIsReceivedFromTheFileByTheOffice()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ZO_thuyenchuyen.xml");
+            Sql("insert into pmis.lidonghiviec (malidonghiviec, t_lidonghiviec, loaithuyenchuyen) values ('ZT', 'Chuyển thử', 1)");
+            Timer close = new Timer();
+            close.Interval = 100;
+            close.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                    open.DialogResult = DialogResult.OK;
+            };
+            close.Start();
+            try
+            {
+                using (frmthuyenchuyenCB out1 = new frmthuyenchuyenCB())
+                {
+                    out1.fillGrid(Truong);
+                    var rows = ((DataTable)Member(out1, "dtCanBo")).Select("shcc = 'ZO02'").ToList();
+                    out1.chuyenDi(rows, new DateTime(2026, 9, 1), "ZT", "Phòng GD");
+                    out1.ketXuat(rows, file, false);
+                }
+                Assert.Equal("ZT", Sql("select malidonghiviec from pmis.soyeu where shcc = 'ZO02' and ma_donvi = '" + Truong + "'"));
+                using (frmNhanCanBo in1 = new frmNhanCanBo())
+                {
+                    DataSet ds = (DataSet)Member(in1, "soyeu");
+                    ds.ReadXml(file, XmlReadMode.ReadSchema);
+                    Assert.Equal("[HỒ SƠ THUYÊN CHUYỂN]", ds.DataSetName);
+                    ((BindingSource)Member(in1, "soyeuBindingSource")).DataSource = ds.Tables[0].DefaultView;
+                    in1.Show();
+                    ((Control)Member(in1, "txtMaDVI")).Text = "84844000";
+                    foreach (DataGridViewRow r in ((DataGridView)Member(in1, "dgv")).Rows)
+                        r.Cells["chon"].Value = true;
+                    Assert.Equal(1, Call(in1, "ImportData"));
+                }
+                Assert.Equal("Trần Thị Bình|1", Sql("select hoten || '|' || (select count(*) from pmis.qluong where shcc = 'ZO02') from pmis.soyeu where shcc = 'ZO02' and ma_donvi = '84844000' and malidonghiviec is null"));
+            }
+            finally
+            {
+                close.Stop();
+                System.IO.File.Delete(file);
+                Sql("delete from pmis.qctac where shcc = 'ZO02'; delete from pmis.soyeu where shcc = 'ZO02'; delete from pmis.lidonghiviec where malidonghiviec = 'ZT'");
+            }
+        }
     }
 }

@@ -74,7 +74,6 @@ namespace PMIS.NghiepVu
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.khbcDgv.AutoGenerateColumns = false;
-            this.khbcDgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCellsExceptHeader;
             this.khbcDgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.khbcDgv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.KhbcID,
@@ -96,6 +95,7 @@ namespace PMIS.NghiepVu
             this.TenLoaiCanBo,
             this.Sohs,
             this.Solop});
+            this.khbcDgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCellsExceptHeader;
             this.khbcDgv.DataSource = this.KHBCbindingSource2;
             this.khbcDgv.Location = new System.Drawing.Point(5, 12);
             this.khbcDgv.Name = "khbcDgv";
