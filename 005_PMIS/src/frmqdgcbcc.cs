@@ -74,6 +74,7 @@ namespace PMIS
 
         private void setCatalogue(DataGridViewComboBoxColumn col, string sql)
         {
+            col.CellTemplate = new ComboBoxCodeCell();
             DataTable dt = Common.ExecuteDataSet(sql, 600);
             DataRow blank = dt.NewRow();
             blank["ma"] = DBNull.Value;
@@ -174,6 +175,7 @@ namespace PMIS
             try
             {
                 dgv.EndEdit();
+                dgv.BindingContext[dtDanhGia].EndCurrentEdit();
                 int count = saveData();
                 Common.setStatus("Đã ghi kết quả đánh giá của " + count + " cán bộ");
             }

@@ -183,11 +183,15 @@ namespace PMIS.Tests
                     DataGridView dgv = (DataGridView)Member(f, "dgv");
                     Assert.Null(Row(dgv, "colShcc", "ZO02"));
                     Assert.Equal("Z1", Row(dgv, "colShcc", "ZO01").Cells["colMaxldgia"].Value);
+                    Assert.Equal("Tốt", Row(dgv, "colShcc", "ZO01").Cells["colMaxldgia"].FormattedValue);
                     Assert.Equal("Đạt", Row(dgv, "colShcc", "ZO01").Cells["colGhiChu"].Value);
 
                     DataGridViewRow cuong = Row(dgv, "colShcc", "ZO03");
                     Assert.Equal("00", cuong.Cells["colMaxldgia"].Value);
-                    cuong.Cells["colMaxldgia"].Value = "Z1";
+                    dgv.CurrentCell = cuong.Cells["colMaxldgia"];
+                    dgv.BeginEdit(false);
+                    ((ComboBox)dgv.EditingControl).SelectedValue = "Z1";
+                    dgv.EndEdit();
                     Call(f, "dgv_CellEnter", dgv, new DataGridViewCellEventArgs(5, cuong.Index));
                     ClickClosingMessages(f, "btnGhi_Click");
                 }
@@ -263,17 +267,29 @@ namespace PMIS.Tests
         [Fact]
         public void EvaluationIsSavedAndClearedForTheYear()
         {
-            using (frmqdgcbcc f = new frmqdgcbcc())
+            Sql("insert into pmis.xlchung (maxlchung, t_xlchung) values ('Z1', 'Tốt')");
+            try
             {
-                f.fillGrid(Truong, 2031, "CN");
-                DataTable dt = (DataTable)Member(f, "dtDanhGia");
-                dt.Select("shcc = 'ZO01'")[0]["maxlchung"] = "01";
-                Assert.Equal(1, f.saveData());
-                Assert.Equal("01", Sql("select maxlchung from pmis.qdgcbcc where shcc = 'ZO01' and nam = 2031 and ky = 'CN'"));
+                using (frmqdgcbcc f = new frmqdgcbcc())
+                {
+                    f.Show();
+                    f.fillGrid(Truong, 2031, "CN");
+                    DataTable dt = (DataTable)Member(f, "dtDanhGia");
+                    DataGridView dgv = (DataGridView)Member(f, "dgv");
+                    dgv.CurrentCell = Row(dgv, "colShcc", "ZO01").Cells["colMaxlchung"];
+                    dgv.BeginEdit(false);
+                    ((ComboBox)dgv.EditingControl).SelectedValue = "Z1";
+                    Call(f, "btnGhi_Click", f, EventArgs.Empty);
+                    Assert.Equal("Z1", Sql("select maxlchung from pmis.qdgcbcc where shcc = 'ZO01' and nam = 2031 and ky = 'CN'"));
 
-                dt.Select("shcc = 'ZO01'")[0]["maxlchung"] = DBNull.Value;
-                Assert.Equal(1, f.saveData());
-                Assert.Equal(0L, Sql("select count(*) from pmis.qdgcbcc where shcc = 'ZO01'"));
+                    dt.Select("shcc = 'ZO01'")[0]["maxlchung"] = DBNull.Value;
+                    Assert.Equal(1, f.saveData());
+                    Assert.Equal(0L, Sql("select count(*) from pmis.qdgcbcc where shcc = 'ZO01'"));
+                }
+            }
+            finally
+            {
+                Sql("delete from pmis.xlchung where maxlchung = 'Z1'");
             }
         }
 

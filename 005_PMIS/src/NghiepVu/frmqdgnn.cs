@@ -85,6 +85,7 @@ namespace PMIS.NghiepVu
              _col.ReadOnly = true;
              dgv.Columns.Add(_col);
             DataGridViewComboBoxColumn _colcb = new DataGridViewComboBoxColumn();
+            _colcb.CellTemplate = new ComboBoxCodeCell();
             _colcb.Name = "colMaxldgia"; _colcb.HeaderText = "Xếp loại";
             _colcb.Width = 150;
             _colcb.DataSource = _nnxldgia;
@@ -111,6 +112,9 @@ namespace PMIS.NghiepVu
         {
             Common.initForm(this);
             Common.initDataGridView(dgv);
+            // Made before the first edit: Mono makes it lazily inside the first drop-down edit, and the
+            // grid's rebind then ends that edit with the text of the half-filled list.
+            BindingContext = new BindingContext();
             // The catalogue must exist before InitDgv binds the rating drop-down to it.
             GetDanhMuc();
             txtNam.Text = DateTime.Now.Year.ToString();
