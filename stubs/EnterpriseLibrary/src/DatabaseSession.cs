@@ -77,10 +77,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public HashSet<string> BooleanColumns(NpgsqlConnection connection, NpgsqlTransaction transaction)
         {
             if (booleanColumns == null)
-                booleanColumns = Names(connection, transaction,
-                    "select distinct lower(a.attname) from pg_attribute a join pg_class c on c.oid = a.attrelid " +
-                    "join pg_namespace n on n.oid = c.relnamespace where a.atttypid = 'boolean'::regtype and a.attnum > 0 " +
-                    "and not a.attisdropped and c.relkind in ('r', 'v', 'm', 'p', 'f') and n.nspname not in ('pg_catalog', 'information_schema')");
+                booleanColumns = ColumnsOfType(connection, transaction, "'boolean'::regtype");
             return booleanColumns;
         }
 
@@ -88,10 +85,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public HashSet<string> TextColumns(NpgsqlConnection connection, NpgsqlTransaction transaction)
         {
             if (textColumns == null)
-                textColumns = Names(connection, transaction,
-                    "select distinct lower(a.attname) from pg_attribute a join pg_class c on c.oid = a.attrelid " +
-                    "join pg_namespace n on n.oid = c.relnamespace where a.atttypid in ('text'::regtype, 'varchar'::regtype, 'bpchar'::regtype) " +
-                    "and a.attnum > 0 and not a.attisdropped and c.relkind in ('r', 'v', 'm', 'p', 'f') and n.nspname not in ('pg_catalog', 'information_schema')");
+                textColumns = ColumnsOfType(connection, transaction, "'text'::regtype, 'varchar'::regtype, 'bpchar'::regtype");
             return textColumns;
         }
 
@@ -103,6 +97,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     "select lower(a.attname) from pg_attribute a where a.atttypid = to_regtype('common.tinyint') and a.attnum > 0 and not a.attisdropped " +
                     "union select lower(x.name) from pg_proc p, unnest(p.proallargtypes, p.proargnames) x(type, name) where x.type = to_regtype('common.tinyint')");
             return tinyintColumns;
+        }
+
+        /// <summary>Names (lower case) of the columns of the database's tables and views whose type is one of types.</summary>
+        private static HashSet<string> ColumnsOfType(NpgsqlConnection connection, NpgsqlTransaction transaction, string types)
+        {
+            return Names(connection, transaction,
+                "select distinct lower(a.attname) from pg_attribute a join pg_class c on c.oid = a.attrelid " +
+                "join pg_namespace n on n.oid = c.relnamespace where a.atttypid in (" + types + ") and a.attnum > 0 " +
+                "and not a.attisdropped and c.relkind in ('r', 'v', 'm', 'p', 'f') and n.nspname not in ('pg_catalog', 'information_schema')");
         }
 
         private static HashSet<string> Names(NpgsqlConnection connection, NpgsqlTransaction transaction, string sql)
