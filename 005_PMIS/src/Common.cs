@@ -560,6 +560,8 @@ namespace PMIS
                     dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
                     dgv.ReadOnly = true;
                     dgv.RowHeadersVisible = false;
+                    foreach (DataGridViewColumn col in dgv.Columns)
+                        ComboBoxCodeCell.Use(col as DataGridViewComboBoxColumn);
                 }
                 public static void initDataGridViewNoHightLight(DataGridView dgv)
                 {

@@ -40,9 +40,9 @@ namespace PMIS.Tests
 
         public void Dispose()
         {
-            foreach (string t in new[] { "qluong", "gdgnn", "qdgcbcc", "soyeu" })
+            foreach (string t in new[] { "qluong", "gdgnn", "qdgcbcc", "qdanghoc", "soyeu" })
                 Sql("delete from pmis." + t + " where shcc like 'ZO0%'");
-            Sql("delete from pmis.ngcchuc where mangcchuc = 'ZO.01'; delete from pmis.loaicvchuc where maloaicvchuc = 'Z1'; delete from pmis.pccvu where ma_pc = 990");
+            Sql("delete from pmis.ngcchuc where mangcchuc = 'ZO.01'; delete from pmis.loaicvchuc where maloaicvchuc = 'Z1'; delete from pmis.pccvu where ma_pc = 990; delete from pmis.tdcmon where matdcmon = 'Z1'; delete from common.trackchange where key1 like 'ZO0%'");
         }
 
         private static object Sql(string sql)
@@ -109,8 +109,9 @@ namespace PMIS.Tests
         }
 
         [Fact]
-        public void DanghocTakesAPersonOfTheSchoolPickedForTheSchool()
+        public void DanghocTakesAPersonOfTheSchoolPickedForTheSchoolAndSavesHisStudy()
         {
+            Sql("insert into pmis.tdcmon (matdcmon, t_tdcmon) values ('Z1', 'Bằng thử')");
             // The picker answers with a person of the school itself; every message box is closed.
             Timer answer = new Timer();
             answer.Interval = 100;
@@ -128,6 +129,9 @@ namespace PMIS.Tests
                 }
             };
             answer.Start();
+            // Dates are read in the culture Program.Main sets (dd/MM/yyyy).
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
             try
             {
                 using (frmdanghoc f = new frmdanghoc(Truong))
@@ -137,11 +141,20 @@ namespace PMIS.Tests
                     f.onAddNew();
                     Assert.Equal("ZO03", ((TextBox)Member(f, "txtSHCC")).Text);
                     Assert.Equal("Lê Văn Cường", ((TextBox)Member(f, "txtHoten")).Text);
+                    ((MaskedTextBox)Member(f, "mskngaybd")).Text = "01/09/2024";
+                    ((ComboBox)Member(f, "cbomatdcmon")).SelectedValue = "Z1";
+                    Assert.True(f.validateData());
+                    f.setData();
+                    f.onSave();
+                    Assert.Equal("Z1", Sql("select matdcmon from pmis.qdanghoc where shcc = 'ZO03' and ngaybd = '2024-09-01'"));
+                    // The grid shows the name of the degree saved under its code.
+                    Assert.Equal("Bằng thử", Row((DataGridView)Member(f, "dgv"), "colSHCC", "ZO03").Cells["matdcmon"].FormattedValue);
                 }
             }
             finally
             {
                 answer.Stop();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
