@@ -92,6 +92,7 @@ namespace PMIS.Tests
             {
                 foreach (Tgiao t in DataRepository.TgiaoProvider.GetDataSQL("matgiao = 'ZZ'", ""))
                     DataRepository.TgiaoProvider.Delete(t);
+                DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, "delete from common.trackchange where tablename = 'PMIS.tgiao' and key1 = 'ZZ'");
             }
         }
     }

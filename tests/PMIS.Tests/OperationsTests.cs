@@ -159,6 +159,66 @@ namespace PMIS.Tests
         }
 
         [Fact]
+        public void KehoachBCMakesOneRowPerDutyWithTheStaffPresentAndSavesThePlan()
+        {
+            Sql("update pmis.soyeu set manvu = 'Z1' where shcc in ('ZO02', 'ZO03')");
+            try
+            {
+                using (frmkehoachBC f = new frmkehoachBC())
+                {
+                    f.Show();
+                    Assert.Equal(1, f.lapKeHoach(Truong, 2031));
+                    f.fillGrid();
+                    DataRow row = ((DataTable)Member(f, "dtKHBC")).Select("manvu = 'Z1'")[0];
+                    Assert.Equal(2, Convert.ToInt32(row["shckbc"]));
+                    row["bckhns"] = 3;
+                    Assert.Equal(1, f.saveData());
+                    // A second run keeps the rows already made.
+                    Assert.Equal(0, f.lapKeHoach(Truong, 2031));
+                }
+                Assert.Equal(3, Convert.ToInt32(Sql("select bckhns from pmis.khbc where madvi = '" + Truong + "' and manvu = 'Z1' and nam = 2031")));
+            }
+            finally
+            {
+                Sql("delete from pmis.khbc where nam = 2031 and manvu = 'Z1'");
+            }
+        }
+
+        [Fact]
+        public void ThongtinDonviSavesTheClassesOfATermOnceAndShowsItsYear()
+        {
+            Sql("insert into emis.nam (ma_nam, ten_nam) values ('Z31', 'Năm thử'); insert into emis.ky_baocao (ma_ky, ten_ky) values (991, 'Kỳ thử')");
+            try
+            {
+                using (frmThongtin_donvi f = new frmThongtin_donvi(Truong, "Trường thử", "TRUONG"))
+                {
+                    f.Show();
+                    for (int i = 0; i < 2; i++)
+                    {
+                        f.onAddNew();
+                        ((ComboBox)Member(f, "cboNam")).SelectedValue = "Z31";
+                        ((ComboBox)Member(f, "cboKy")).SelectedValue = 991;
+                        ((TextBox)Member(f, "numlop6")).Text = "4";
+                        // The second record of the same year and term is refused.
+                        Assert.Equal(i == 0, f.validateData());
+                        if (i == 0)
+                        {
+                            f.setData();
+                            f.onSave();
+                        }
+                    }
+                    DataGridView dgv = (DataGridView)Member(f, "dgv");
+                    Assert.Equal("Năm thử", dgv.Rows[dgv.Rows.Count - 1].Cells["manamDataGridViewTextBoxColumn"].FormattedValue);
+                }
+                Assert.Equal(4, Sql("select lop6 from common.thongtin_donvi where ma_donvi = '" + Truong + "' and ma_nam = 'Z31' and ma_ky = 991"));
+            }
+            finally
+            {
+                Sql("delete from common.thongtin_donvi where ma_nam = 'Z31'; delete from common.trackchange where key3 = 'Z31'; delete from emis.nam where ma_nam = 'Z31'; delete from emis.ky_baocao where ma_ky = 991");
+            }
+        }
+
+        [Fact]
         public void CapnhatphucapTakesThePostsAllowanceAndSavesIt()
         {
             using (frmCapnhatphucap f = new frmCapnhatphucap())
