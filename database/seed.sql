@@ -125,7 +125,8 @@ INSERT INTO common.function (functionname, description, functiontype, processtyp
     ('Chức năng', 'Các chức năng của chương trình', 'FRM', 'P'),
     ('Danh mục', 'Các bảng danh mục', 'DM', 'P');
 
--- The 38 items MainPmis.getMenu enables and the record-history links frmSoYeu checks.
+-- The 38 items MainPmis.getMenu enables, the record-history links frmSoYeu checks and the screens that
+-- check their own name.
 INSERT INTO common.functiondetail (functiondetailname, description, objectid, functionid, processtype, functiontype)
 SELECT d.name, d.name, d.objectid, f.functionid, 'P', 'FRM'
 FROM common.function f, (VALUES
@@ -184,7 +185,11 @@ FROM common.function f, (VALUES
     ('frmqthanhtra', 'Thanh tra'),
     ('frmxahoi', 'Tổ chức CT - XH'),
     ('frmqhoach_dtao', 'Quy hoạch đào tạo'),
-    ('frmqlichsubanthan', 'Lịch sử bản thân')
+    ('frmqlichsubanthan', 'Lịch sử bản thân'),
+    ('frmqdanghoc', 'Đang đi học'),
+    ('frmqnghiviec', 'Nghỉ việc'),
+    ('frmqdgcbcc', 'Đánh giá CBCC của đơn vị'),
+    ('frmkehoachBCKetqua', 'Kết quả kế hoạch biên chế')
 ) AS d (objectid, name)
 WHERE f.functionname = 'Chức năng';
 

@@ -343,10 +343,13 @@ namespace PMIS.Tests
             Sql("insert into pmis.xlchung (maxlchung, t_xlchung) values ('Z1', 'Tốt')");
             try
             {
+                Assert.True(frmLogin.LogIn("admin", "admin"));
                 using (frmqdgcbcc f = new frmqdgcbcc())
                 {
                     f.Show();
                     f.fillGrid(Truong, 2031, "CN");
+                    // The administrator's rights to the screen let the grades be saved.
+                    Assert.True(((Button)Member(f, "btnGhi")).Enabled);
                     DataTable dt = (DataTable)Member(f, "dtDanhGia");
                     DataGridView dgv = (DataGridView)Member(f, "dgv");
                     dgv.CurrentCell = Row(dgv, "colShcc", "ZO01").Cells["colMaxlchung"];
