@@ -2473,8 +2473,19 @@ namespace PMIS
                         cboComboBox.DropDownStyle = ComboBoxStyle.DropDown;
                     }
                     tt.SetToolTip(cboComboBox, strTooltip);
+                    showEmptyItemsBlank(cboComboBox);
                 }
 
+                /// <summary>Mono shows a list item whose display field is empty under its type name; .NET shows it blank.</summary>
+                private static void showEmptyItemsBlank(ComboBox cboComboBox)
+                {
+                    cboComboBox.FormattingEnabled = true;
+                    cboComboBox.Format += delegate(object sender, ListControlConvertEventArgs e)
+                    {
+                        if (e.Value == e.ListItem && cboComboBox.DisplayMember != string.Empty)
+                            e.Value = string.Empty;
+                    };
+                }
 
                 public static void initCheckBox(CheckBox chk, string strTooltip)
                 {
@@ -2494,6 +2505,7 @@ namespace PMIS
                         cboComboBox.DropDownStyle = ComboBoxStyle.DropDown;
                     }
                     tt.SetToolTip(cboComboBox, strTooltip);
+                    showEmptyItemsBlank(cboComboBox);
                 }
 
                 public static void initMaskedText(MaskedTextBox mskMask, string strMask, string strTooltip)
