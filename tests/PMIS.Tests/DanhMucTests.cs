@@ -6,21 +6,13 @@ using PMIS.DanhMuc;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.Entities;
 using Xunit;
+using static PMIS.Tests.TestSupport;
 
 namespace PMIS.Tests
 {
     /// <summary>The catalogue screen (frmDanhMuc) and one of its input dialogs, on the database of database/setup.sh, under Xvfb.</summary>
     public class DanhMucTests
     {
-        private static object Member(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (f != null) return f.GetValue(o);
-            }
-            return null;
-        }
 
         [Fact]
         public void CatalogueRowIsAddedRefusedAndDeleted()

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Npgsql;
 using PMIS.NghiepVu;
 using Xunit;
+using static PMIS.Tests.TestSupport;
 
 namespace PMIS.Tests
 {
@@ -43,26 +44,6 @@ namespace PMIS.Tests
             foreach (string t in new[] { "qluong", "gdgnn", "qdgcbcc", "qdanghoc", "soyeu" })
                 Sql("delete from pmis." + t + " where shcc like 'ZO0%'");
             Sql("delete from pmis.ngcchuc where mangcchuc = 'ZO.01'; delete from pmis.loaicvchuc where maloaicvchuc = 'Z1'; delete from pmis.pccvu where ma_pc = 990; delete from pmis.tdcmon where matdcmon = 'Z1'; delete from common.trackchange where key1 like 'ZO0%'");
-        }
-
-        private static object Sql(string sql)
-        {
-            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["CommonString"].ConnectionString))
-            {
-                connection.Open();
-                using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
-                    return command.ExecuteScalar();
-            }
-        }
-
-        private static object Member(object o, string name)
-        {
-            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        private static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
         }
 
         /// <summary>Runs a handler, closing the message box it shows.</summary>

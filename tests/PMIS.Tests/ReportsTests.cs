@@ -8,6 +8,7 @@ using Microsoft.Reporting.WinForms;
 using Npgsql;
 using PMIS.Reports;
 using Xunit;
+using static PMIS.Tests.TestSupport;
 
 namespace PMIS.Tests
 {
@@ -157,14 +158,5 @@ namespace PMIS.Tests
             return (DataTable)value.GetValue(viewer.LocalReport.DataSources.Single(s => (string)sourceName.GetValue(s) == name));
         }
 
-        private static void Sql(string sql)
-        {
-            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["CommonString"].ConnectionString))
-            using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
-            {
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
-        }
     }
 }

@@ -12,6 +12,7 @@ using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.Entities;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
+using static PMIS.Tests.TestSupport;
 
 namespace PMIS.Tests
 {
@@ -21,16 +22,6 @@ namespace PMIS.Tests
     {
         private static readonly Database Db = DatabaseFactory.CreateDatabase("CommonString");
 
-        private static object Member(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (f != null) return f.GetValue(o);
-            }
-            return null;
-        }
-
         private static object Call(object o, Type declaring, string method, params object[] args)
         {
             return declaring.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
@@ -39,11 +30,6 @@ namespace PMIS.Tests
         private static void Click(object o, string handler)
         {
             Call(o, o.GetType(), handler, o, EventArgs.Empty);
-        }
-
-        private static object Sql(string text)
-        {
-            return Db.ExecuteScalar(CommandType.Text, text);
         }
 
         /// <summary>Logs in as admin, makes sure a gender exists (the record's required combo) and answers any

@@ -9,6 +9,7 @@ using PMIS.HeThong;
 using PMIS.QuanLyNSD;
 using solletix.renromex.um;
 using Xunit;
+using static PMIS.Tests.TestSupport;
 
 namespace PMIS.Tests
 {
@@ -107,11 +108,6 @@ namespace PMIS.Tests
         private static void Text(Form frm, string field, string value)
         {
             ((TextBox)frm.GetType().GetField(field, Private).GetValue(frm)).Text = value;
-        }
-
-        private static object Call(Form frm, string method, params object[] args)
-        {
-            return frm.GetType().GetMethod(method, Private).Invoke(frm, args);
         }
 
         private static void RemoveTestRows(Database db)

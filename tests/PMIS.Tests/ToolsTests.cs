@@ -13,6 +13,7 @@ using PMIS.NghiepVu;
 using PMIS.Search;
 using solletix.Renromex.Entities;
 using Xunit;
+using static PMIS.Tests.TestSupport;
 
 namespace PMIS.Tests
 {
@@ -55,29 +56,11 @@ namespace PMIS.Tests
                 Sql("delete from pmis." + t + " where shcc like 'ZT0%'");
         }
 
-        private static object Sql(string sql, params NpgsqlParameter[] parameters)
-        {
-            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["CommonString"].ConnectionString))
-            {
-                connection.Open();
-                using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
-                {
-                    command.Parameters.AddRange(parameters);
-                    return command.ExecuteScalar();
-                }
-            }
-        }
-
         /// <summary>The test's records and their histories, as text to compare.</summary>
         private static string Records()
         {
             return (string)Sql("select string_agg(s.shcc || s.hoten || s.nvbche || s.hsluong || '/' || l.bacluong || l.hsluong || '/' || d.sovbang || d.namtn || '/' || n.diengiai, ';' order by s.shcc) "
                 + "from pmis.soyeu s join pmis.qluong l on l.shcc = s.shcc join pmis.qdtao d on d.shcc = s.shcc join pmis.qnngu n on n.shcc = s.shcc where s.shcc like 'ZT0%'");
-        }
-
-        private static object Member(object o, string name)
-        {
-            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         }
 
         private static void Set(object o, string name, object value)
