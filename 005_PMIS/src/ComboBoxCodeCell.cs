@@ -1,9 +1,9 @@
 /*
  * Drop-down grid cell that shows the name of the stored code and stores the code of the chosen
  * name, looked up in the column's DataSource (a table or a list of entities) by its ValueMember
- * and DisplayMember. The rating columns of frmqdgnn and frmqdgcbcc and the look-up columns of
- * every grid set up by Common.initDataGridView use it, since the Mono grid cell maps neither way: it showed the code
- * and stored the chosen text.
+ * and DisplayMember. Common.initDataGridView gives it to the drop-down columns of every grid it
+ * sets up (frmqdgnn, which adds its rating column later, sets it itself), since the Mono grid
+ * cell maps neither way: it showed the code and stored the chosen text.
  */
 using System;
 using System.ComponentModel;

@@ -74,7 +74,6 @@ namespace PMIS
 
         private void setCatalogue(DataGridViewComboBoxColumn col, string sql)
         {
-            col.CellTemplate = new ComboBoxCodeCell();
             DataTable dt = Common.ExecuteDataSet(sql, 600);
             DataRow blank = dt.NewRow();
             blank["ma"] = DBNull.Value;
