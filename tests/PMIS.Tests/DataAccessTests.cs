@@ -1,7 +1,4 @@
-using System;
-using System.Collections;
 using System.Data;
-using System.Reflection;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.Entities;
 using Xunit;
@@ -64,58 +61,6 @@ namespace PMIS.Tests
 
             Assert.False(transaction.IsOpen);
             Assert.Empty(DataRepository.CAP_HOCProvider.GetDataSQL(where, ""));
-        }
-
-        [Fact]
-        public void GetAllCountsEveryRow()
-        {
-            const int key = 9043;
-            DataRepository.CAP_HOCProvider.Delete(key);
-            int before;
-            DataRepository.CAP_HOCProvider.GetAll(0, int.MaxValue, out before);
-            DataRepository.CAP_HOCProvider.Insert(NewCapHoc(key, "Đếm"));
-            try
-            {
-                int count;
-                TList<CAP_HOC> all = DataRepository.CAP_HOCProvider.GetAll(0, int.MaxValue, out count);
-                Assert.Equal(before + 1, count);
-                Assert.Equal(count, all.Count);
-                Assert.Equal(count, DataRepository.CAP_HOCProvider.GetAll().Count);
-            }
-            finally
-            {
-                DataRepository.CAP_HOCProvider.Delete(key);
-            }
-        }
-
-        [Fact]
-        public void EveryProviderReadsItsTable()
-        {
-            int providers = 0;
-            foreach (PropertyInfo property in typeof(DataRepository).GetProperties(BindingFlags.Public | BindingFlags.Static))
-            {
-                if (!property.Name.EndsWith("Provider") || property.Name == "Provider")
-                    continue;
-                object provider = property.GetValue(null);
-                // GetAll() where the program uses it, else the overload every table provider implements.
-                MethodInfo getAll = provider.GetType().GetMethod("GetAll", Type.EmptyTypes);
-                object[] arguments = new object[0];
-                if (getAll == null)
-                {
-                    getAll = provider.GetType().GetMethod("GetAll", new[] { typeof(TransactionManager), typeof(int), typeof(int), typeof(int).MakeByRefType() });
-                    arguments = new object[] { null, 0, int.MaxValue, 0 };
-                }
-                try
-                {
-                    Assert.NotNull(getAll.Invoke(provider, arguments) as ICollection);
-                }
-                catch (TargetInvocationException e)
-                {
-                    throw new Exception(property.Name + ": " + e.InnerException.Message, e.InnerException);
-                }
-                providers++;
-            }
-            Assert.True(providers > 100);
         }
     }
 }

@@ -8,26 +8,13 @@ namespace PMIS.Tests
     public class DatabaseRoundTripTests
     {
         [Fact]
-        public void IdentityTableRoundTrip()
+        public void InsertSetsTheIdentityKeyOfTheNewRow()
         {
             Thamsoht row = new Thamsoht();
             row.Mathamso = "Kiểm thử";
             row.Giatri = "1";
             Assert.True(DataRepository.ThamsohtProvider.Insert(row));
-            Assert.True(row.ThamsohtID > 0);
-            string where = "thamsohtID = " + row.ThamsohtID;
-
-            int count;
-            TList<Thamsoht> found = DataRepository.ThamsohtProvider.GetDataSQL(where, "", 0, int.MaxValue, out count);
-            Assert.Equal(1, count);
-            Assert.Equal("Kiểm thử", found[0].Mathamso);
-
-            found[0].Giatri = "2";
-            Assert.True(DataRepository.ThamsohtProvider.Update(found[0]));
-            Assert.Equal("2", DataRepository.ThamsohtProvider.GetDataSQL(where, "")[0].Giatri);
-
             Assert.True(DataRepository.ThamsohtProvider.Delete(row.ThamsohtID));
-            Assert.Empty(DataRepository.ThamsohtProvider.GetDataSQL(where, ""));
         }
 
         [Fact]

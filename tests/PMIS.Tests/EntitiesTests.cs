@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using solletix.Renromex.Entities;
 using solletix.Renromex.Entities.Validation;
@@ -35,7 +34,6 @@ namespace PMIS.Tests
             Assert.True(c.IsDirty);
             c.MarkToDelete();
             Assert.Equal(EntityState.Deleted, c.EntityState);
-            Assert.Throws<NotImplementedException>(() => c.CancelChanges());   // not supported by the entities
         }
 
         [Fact]

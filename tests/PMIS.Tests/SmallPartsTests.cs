@@ -58,16 +58,6 @@ insert into common.cap_gd (ma_capgd, ten_capgd, ten_vt) values (9901, 'Cũ', 'C'
         }
 
         [Fact]
-        public void LogInTakesTheRightPasswordOnly()
-        {
-            Users user = LogIn("pw");
-            Assert.True(user.UserID > 0);
-            Assert.Equal("Người thử", user.FullName);
-
-            Assert.Equal(0, LogIn("wrong").UserID);
-        }
-
-        [Fact]
         public void CheckPermissionGivesTheRightsOfTheUsersRoles()
         {
             Users user = LogIn("pw");

@@ -13,7 +13,10 @@ using static PMIS.Tests.TestSupport;
 
 namespace PMIS.Tests
 {
-    /// <summary>The system menu's jobs (issue 13): password change, working unit, users and roles.</summary>
+    /// <summary>
+    /// The system menu's jobs (issue 13): password change, working unit, users and roles, the unit's information; and
+    /// the help menu's program state.
+    /// </summary>
     public class SystemTests
     {
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
@@ -95,6 +98,55 @@ namespace PMIS.Tests
             {
                 RemoveTestRows(db);
             }
+        }
+
+        [Fact]
+        public void ThongTinDonvi_shows_the_working_units_name_and_its_yearly_figures()
+        {
+            Sql("insert into common.thongtin_donvi (ma_donvi, ma_nam, ma_ky, shsthoc) values ('84844001', 'Z32', 1, 321)");
+            try
+            {
+                Assert.True(frmLogin.LogIn("admin", "admin"));
+                Common.glbMaDonVi = "84844001";
+                using (frmThongTinDonvi frm = new frmThongTinDonvi())
+                {
+                    frm.Show();
+                    Assert.Equal("Trường Tiểu học Xã Mẫu", Line(frm, "lsvDonVi", "Tên đơn vị"));
+                    DataGridView dgv = (DataGridView)Member(frm, "dgvThongTin");
+                    Assert.Equal(321, dgv.Rows.Cast<DataGridViewRow>().Single(r => "Z32".Equals(r.Cells["col_ma_nam"].Value)).Cells["col_shsthoc"].Value);
+                }
+            }
+            finally
+            {
+                Common.glbMaDonVi = "84844000";
+                Sql("delete from common.thongtin_donvi where ma_nam = 'Z32'");
+            }
+        }
+
+        [Fact]
+        public void Trangthaichuongtrinh_counts_the_records_of_the_working_unit_and_the_units_under_it()
+        {
+            // One record in the Phòng, one in its school, one in the Sở above it.
+            Sql("insert into pmis.soyeu (shcc, hoten, ten, ma_donvi) values ('ZS01', 'Thử 1', 'Thử', '84844000'), ('ZS02', 'Thử 2', 'Thử', '84844001'), ('ZS03', 'Thử 3', 'Thử', '84000000')");
+            try
+            {
+                Assert.True(frmLogin.LogIn("admin", "admin"));
+                using (frmtrangthaichuongtrinh frm = new frmtrangthaichuongtrinh())
+                {
+                    frm.Show();
+                    Assert.Equal("2", Line(frm, "lsvTrangThai", "Số hồ sơ của đơn vị làm việc"));
+                }
+            }
+            finally
+            {
+                Sql("delete from pmis.soyeu where shcc like 'ZS0%'");
+            }
+        }
+
+        /// <summary>The value of a form's caption-and-value line.</summary>
+        private static string Line(Form frm, string list, string caption)
+        {
+            return ((ListView)Member(frm, list)).Items.Cast<ListViewItem>().Single(i => i.Text == caption).SubItems[1].Text;
         }
 
         private static int Check(frmdoimatkhau frm, string oldPassword, string newPassword, string confirm)

@@ -19,8 +19,9 @@ namespace PMIS.Tests
 {
     /// <summary>
     /// The tools menu (Công cụ) on the database of database/setup.sh, under Xvfb: the look-up (frmSearch's condition,
-    /// frmResultSearch's list) and a unit's information extracted to a file (frmTrichChonThongTin), deleted
-    /// (frmXoaThongTin) and merged back (frmGhepNoiThongTin through part 007's Updates).
+    /// frmResultSearch's list), a unit's information extracted to a file (frmTrichChonThongTin), deleted
+    /// (frmXoaThongTin) and merged back (frmGhepNoiThongTin through part 007's Updates), the EMIS figures taken into
+    /// the program's own (frmTransferSolieu) and the duty-subject-level table (frmNhiemvuTransfer).
     /// </summary>
     public class ToolsTests : IDisposable
     {
@@ -161,6 +162,67 @@ namespace PMIS.Tests
             finally
             {
                 Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void TransferSolieuPutsTheYearsEmisFiguresOfTheTermInSolieuAndASecondRunReplacesThem()
+        {
+            int ky = (DateTime.Now.Month > 2 && DateTime.Now.Month < 8) ? 1 : 0;   // the term of today's date, as the form takes it
+            Sql("insert into common.thongtin_donvi (ma_donvi, ma_nam, ma_ky, shsthoc) values ('" + Truong + "', '2093-2094', " + ky + ", 100), ('" + Truong + "', '2093-2094', " + (1 - ky) + ", 999)");
+            try
+            {
+                Assert.True(frmLogin.LogIn("admin", "admin"));
+                using (frmTransferSolieu f = new frmTransferSolieu { CurrentTenDonVi = Common.glbTenDonVi, CurrentMaDonVi = Common.glbMaDonVi, Ma_nam = DateTime.Now.Year.ToString() })
+                {
+                    f.Show();
+                    ((TextBox)Member(f, "txtNam")).Text = "2093";
+                    foreach (int shs in new[] { 100, 120 })
+                    {
+                        Sql("update common.thongtin_donvi set shsthoc = " + shs + " where ma_nam = '2093-2094' and ma_ky = " + ky);
+                        Call(f, "btnLayDuLieu_Click", f, EventArgs.Empty);
+                        ClickConfirmed(f, "btnCapNhat_Click");
+                        Assert.Equal(Truong + " " + shs, Sql("select string_agg(madvi || ' ' || shsthoc, ';') from pmis.solieu where ma_nam like '2093%'"));
+                    }
+                }
+            }
+            finally
+            {
+                Sql("delete from common.thongtin_donvi where ma_nam = '2093-2094'; delete from pmis.solieutuemis where ma_nam = '2093-2094'; delete from pmis.solieu where ma_nam = '2093-2094'");
+            }
+        }
+
+        [Fact]
+        public void NhiemvuTransferSavesARowAndRefusesTheSameSubjectTwice()
+        {
+            Sql("insert into common.cap_hoc (ma_caphoc, ten_vt, ten_caphoc) values (9051, 'Z', 'Cấp thử'); insert into common.mon_hoc (ma_mhoc, ma_caphoc, ten_mhoc) values ('Z9', 9051, 'Môn thử'); insert into pmis.nhiemvu (manvu, t_nvu) values ('Z9', 'Nhiệm vụ thử')");
+            try
+            {
+                ToolStripStatusLabel status = new ToolStripStatusLabel();
+                Common.mainStatus = status;
+                using (frmNhiemvuTransfer f = new frmNhiemvuTransfer())
+                {
+                    f.Show();
+                    ((ComboBox)Member(f, "cboCapHoc")).SelectedValue = 9051;
+                    for (int i = 0; i < 2; i++)
+                    {
+                        status.Text = string.Empty;
+                        Call(f, "btnThem_Click", f, EventArgs.Empty);
+                        foreach (string combo in new[] { "cboMonHoc", "cboNhiemVu" })
+                        {
+                            ((ComboBox)Member(f, combo)).SelectedValue = "Z9";
+                            Call(f, combo + "_SelectionChangeCommitted", f, EventArgs.Empty);
+                        }
+                        ClickConfirmed(f, "btnGhi_Click");
+                        // Saved the first time; the second time refused before anything is written.
+                        Assert.Equal(i == 0 ? "Đã ghi bảng tham chiếu!" : string.Empty, status.Text);
+                        Assert.Equal("Z9Z9", Sql("select string_agg(ma_monhoc || manvu, ';') from common.nhiemvu_transfer where ma_caphoc = 9051"));
+                    }
+                }
+            }
+            finally
+            {
+                Sql("delete from common.nhiemvu_transfer where ma_caphoc = 9051; delete from common.mon_hoc where ma_caphoc = 9051; delete from common.cap_hoc where ma_caphoc = 9051; delete from pmis.nhiemvu where manvu = 'Z9'");
             }
         }
     }
