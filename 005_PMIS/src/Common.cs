@@ -2965,6 +2965,31 @@ namespace PMIS
                     }
                 }
 
+                /// <summary>
+                /// Check for value is exists on Database, the value passed as a parameter
+                /// </summary>
+                public static bool checkExists(string tlName, string colName, string value, System.Windows.Forms.Control objSetErr)
+                {
+                    try
+                    {
+                        Database db = DatabaseFactory.CreateDatabase();
+                        DbCommand command = db.GetSqlStringCommand("select count(*) from " + tlName + " where " + colName + " = @value");
+                        db.AddInParameter(command, "@value", DbType.String, value);
+                        if (Convert.ToInt32(db.ExecuteScalar(command)) > 0)
+                        {
+                            setError(objSetErr, "Dữ liệu đã tồn tại! ");
+                            return true;
+                        }
+                        return false;
+                    }
+                    catch (Exception ex)
+                    {
+                        Common.writeLog(ex, "Common", "checkExists");
+                        Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", "Common", "checkExists");
+                        return false;
+                    }
+                }
+
                 public static string Encrypt(string strCode)
                 {
                     try

@@ -1,6 +1,10 @@
 using System;
+using System.Data;
+using System.Data.Common;
 using System.Windows.Forms;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
 using solletix.Renromex.Entities;
 
 namespace PMIS
@@ -135,8 +139,6 @@ namespace PMIS
         {
             try
             {
-                // The staff code is spliced into the provider's SQL filter, so its quotes are doubled.
-                string shcc = (objSoYeu.Shcc ?? string.Empty).Replace("'", "''");
                 if (chuaLuuHoSo)
                 {
                     dgv.DataSource = tlQnngu;
@@ -144,11 +146,11 @@ namespace PMIS
                 else if (_frmSoyeu != null)
                 {
                     // The main language is chosen on frmSoYeu itself.
-                    dgv.DataSource = DataRepository.QnnguProvider.GetDataSQL("shcc = N'" + shcc + "' and (chinh = 0 or chinh is null)", "manngu");
+                    dgv.DataSource = getQnngu(" and (chinh = 0 or chinh is null)");
                 }
                 else
                 {
-                    dgv.DataSource = DataRepository.QnnguProvider.GetDataSQL("shcc = N'" + shcc + "'", "manngu");
+                    dgv.DataSource = getQnngu(string.Empty);
                 }
                 if (dgv.Rows.Count > 0) dgv.Rows[0].Selected = true;
                 this.rowCount = dgv.Rows.Count;
@@ -191,7 +193,7 @@ namespace PMIS
                 }
                 if (!daCo && !chuaLuuHoSo && manngu != objQnngu.Manngu)
                 {
-                    daCo = DataRepository.QnnguProvider.GetDataSQL("shcc = N'" + (objSoYeu.Shcc ?? string.Empty).Replace("'", "''") + "' and manngu = N'" + manngu.Replace("'", "''") + "'", string.Empty).Count > 0;
+                    daCo = getQnngu(string.Empty).Find("Manngu", manngu) != null;
                 }
                 if (daCo)
                 {
@@ -207,6 +209,20 @@ namespace PMIS
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
                 Common.writeLog(ex, this.Name, "validateData");
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// The record's languages (PMIS.qnngu) in order of manngu, the staff code passed as a parameter; dieuKien adds a fixed condition.
+        /// </summary>
+        private TList<Qnngu> getQnngu(string dieuKien)
+        {
+            Database db = DatabaseFactory.CreateDatabase();
+            DbCommand cmd = db.GetSqlStringCommand("select * from PMIS.qnngu where shcc = @shcc" + dieuKien + " order by manngu");
+            db.AddInParameter(cmd, "@shcc", DbType.String, objSoYeu.Shcc ?? string.Empty);
+            using (IDataReader reader = db.ExecuteReader(cmd))
+            {
+                return QnnguProviderBase.Fill(reader, new TList<Qnngu>(), 0, int.MaxValue);
             }
         }
 

@@ -113,14 +113,14 @@ namespace PMIS.DanhMuc
                 this.txtTen.Text = Common.chuanhoa(this.txtTen.Text);
                 if (formStatus == STATUS.Insert)
                 {
-                    if (Common.checkExists("PMIS.btdutien", " mabtdutien = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa) || Common.checkExists("PMIS.btdutien", " t_btdutien = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if (Common.checkExists("PMIS.btdutien", "mabtdutien", this.txtMa.Text.Trim(), this.txtMa) || Common.checkExists("PMIS.btdutien", "t_btdutien", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 else
                 {
-                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.btdutien", " mabtdutien = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
+                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.btdutien", "mabtdutien", this.txtMa.Text.Trim(), this.txtMa))
                         return false;
-                    if ((this.txtTen.Text.ToUpper() != t_Btdutien[rowindex].T_btdutien.ToUpper()) && Common.checkExists("PMIS.btdutien", " t_btdutien = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if ((this.txtTen.Text.ToUpper() != t_Btdutien[rowindex].T_btdutien.ToUpper()) && Common.checkExists("PMIS.btdutien", "t_btdutien", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 return true;

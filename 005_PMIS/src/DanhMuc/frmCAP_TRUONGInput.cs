@@ -215,18 +215,18 @@ namespace PMIS.DanhMuc
                 this.txtTen.Text = Common.chuanhoa(this.txtTen.Text);
                 if (base.formStatus == STATUS.Insert)
                 {
-                    if (Common.checkExists("Common.CAP_TRUONG", "Ma_captruong= " + this.txtMa.Text.Trim(), this.txtMa) || Common.checkExists("Common.CAP_TRUONG", "Ten_captruong= N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if (Common.checkExists("Common.CAP_TRUONG", "Ma_captruong", this.txtMa.Text.Trim(), this.txtMa) || Common.checkExists("Common.CAP_TRUONG", "Ten_captruong", this.txtTen.Text, this.txtTen))
                     {
                         return false;
                     }
                 }
                 else
                 {
-                    if ((this.txtMa.Text.ToUpper() != this.T_CAP_TRUONG[this.rowindex].Ma_captruong.ToString().ToUpper()) && Common.checkExists("Common.CAP_TRUONG", "Ma_captruong=" + this.txtMa.Text.Trim(), this.txtMa))
+                    if ((this.txtMa.Text.ToUpper() != this.T_CAP_TRUONG[this.rowindex].Ma_captruong.ToString().ToUpper()) && Common.checkExists("Common.CAP_TRUONG", "Ma_captruong", this.txtMa.Text.Trim(), this.txtMa))
                     {
                         return false;
                     }
-                    if ((this.txtTen.Text.ToUpper() != this.T_CAP_TRUONG[this.rowindex].Ten_captruong.ToString().ToUpper()) && Common.checkExists("Common.CAP_TRUONG", "Ten_captruong= N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if ((this.txtTen.Text.ToUpper() != this.T_CAP_TRUONG[this.rowindex].Ten_captruong.ToString().ToUpper()) && Common.checkExists("Common.CAP_TRUONG", "Ten_captruong", this.txtTen.Text, this.txtTen))
                     {
                         return false;
                     }

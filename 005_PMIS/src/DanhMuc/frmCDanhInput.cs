@@ -118,14 +118,14 @@ namespace PMIS.DanhMuc
                 this.txtTen.Text = Common.chuanhoa(this.txtTen.Text);
                 if (formStatus == STATUS.Insert)
                 {
-                    if (Common.checkExists("PMIS.chucdanh", " ma_chucdanh = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa) || Common.checkExists("PMIS.chucdanh", " t_chucdanh = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if (Common.checkExists("PMIS.chucdanh", "ma_chucdanh", this.txtMa.Text.Trim(), this.txtMa) || Common.checkExists("PMIS.chucdanh", "t_chucdanh", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 else
                 {
-                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.chucdanh", " ma_chucdanh = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
+                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.chucdanh", "ma_chucdanh", this.txtMa.Text.Trim(), this.txtMa))
                         return false;
-                    if ((this.txtTen.Text.ToUpper() != t_Chucdanh[rowindex].T_chucdanh.ToUpper()) && Common.checkExists("PMIS.chucdanh", " t_chucdanh = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if ((this.txtTen.Text.ToUpper() != t_Chucdanh[rowindex].T_chucdanh.ToUpper()) && Common.checkExists("PMIS.chucdanh", "t_chucdanh", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 return true;

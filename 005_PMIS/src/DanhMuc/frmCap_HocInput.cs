@@ -190,18 +190,18 @@ namespace PMIS.DanhMuc
                 this.txtTen.Text = Common.chuanhoa(this.txtTen.Text);
                 if (base.formStatus == STATUS.Insert)
                 {
-                    if (Common.checkExists("Common.CAP_HOC", "Ma_caphoc= " + this.txtMa.Text.Trim(), this.txtMa) || Common.checkExists("Common.CAP_HOC", "Ten_caphoc= N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if (Common.checkExists("Common.CAP_HOC", "Ma_caphoc", this.txtMa.Text.Trim(), this.txtMa) || Common.checkExists("Common.CAP_HOC", "Ten_caphoc", this.txtTen.Text, this.txtTen))
                     {
                         return false;
                     }
                 }
                 else
                 {
-                    if ((this.txtMa.Text.ToUpper() != this.T_Cap_Hoc[this.rowindex].Ma_caphoc.ToString().ToUpper()) && Common.checkExists("Common.CAP_HOC", "Ma_caphoc=" + this.txtMa.Text.Trim(), this.txtMa))
+                    if ((this.txtMa.Text.ToUpper() != this.T_Cap_Hoc[this.rowindex].Ma_caphoc.ToString().ToUpper()) && Common.checkExists("Common.CAP_HOC", "Ma_caphoc", this.txtMa.Text.Trim(), this.txtMa))
                     {
                         return false;
                     }
-                    if ((this.txtTen.Text.ToUpper() != this.T_Cap_Hoc[this.rowindex].Ten_caphoc.ToString().ToUpper()) && Common.checkExists("Common.CAP_HOC", "Ten_caphoc= N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if ((this.txtTen.Text.ToUpper() != this.T_Cap_Hoc[this.rowindex].Ten_caphoc.ToString().ToUpper()) && Common.checkExists("Common.CAP_HOC", "Ten_caphoc", this.txtTen.Text, this.txtTen))
                     {
                         return false;
                     }

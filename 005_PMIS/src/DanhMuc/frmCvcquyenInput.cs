@@ -118,14 +118,14 @@ namespace PMIS.DanhMuc
                 this.txtTen.Text = Common.chuanhoa(this.txtTen.Text);
                 if (formStatus == STATUS.Insert)
                 {
-                    if (Common.checkExists("PMIS.cvcquyen", " macvcquyen = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa) || Common.checkExists("PMIS.cvcquyen", " t_cvcquyen = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if (Common.checkExists("PMIS.cvcquyen", "macvcquyen", this.txtMa.Text.Trim(), this.txtMa) || Common.checkExists("PMIS.cvcquyen", "t_cvcquyen", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 else
                 {
-                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.cvcquyen", " macvcquyen = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
+                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.cvcquyen", "macvcquyen", this.txtMa.Text.Trim(), this.txtMa))
                         return false;
-                    if ((this.txtTen.Text.ToUpper() != t_Cvcquyen[rowindex].T_cvcquyen.ToUpper()) && Common.checkExists("PMIS.cvcquyen", " t_cvcquyen = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if ((this.txtTen.Text.ToUpper() != t_Cvcquyen[rowindex].T_cvcquyen.ToUpper()) && Common.checkExists("PMIS.cvcquyen", "t_cvcquyen", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 return true;

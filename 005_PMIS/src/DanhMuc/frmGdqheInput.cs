@@ -113,14 +113,14 @@ namespace PMIS.DanhMuc
                 this.txtTen.Text = Common.chuanhoa(this.txtTen.Text);
                 if (formStatus == STATUS.Insert)
                 {
-                    if (Common.checkExists("PMIS.gdqhe", " magdqhe = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa) || Common.checkExists("PMIS.gdqhe", " t_gdqhe = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if (Common.checkExists("PMIS.gdqhe", "magdqhe", this.txtMa.Text.Trim(), this.txtMa) || Common.checkExists("PMIS.gdqhe", "t_gdqhe", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 else
                 {
-                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.gdqhe", " magdqhe = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
+                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.gdqhe", "magdqhe", this.txtMa.Text.Trim(), this.txtMa))
                         return false;
-                    if ((this.txtTen.Text.ToUpper() != t_Gdqhe[rowindex].T_gdqhe.ToUpper()) && Common.checkExists("PMIS.gdqhe", " t_gdqhe = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if ((this.txtTen.Text.ToUpper() != t_Gdqhe[rowindex].T_gdqhe.ToUpper()) && Common.checkExists("PMIS.gdqhe", "t_gdqhe", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 return true;

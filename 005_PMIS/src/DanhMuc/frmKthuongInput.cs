@@ -113,14 +113,14 @@ namespace PMIS.DanhMuc
                 this.txtTen.Text = Common.chuanhoa(this.txtTen.Text);
                 if (formStatus == STATUS.Insert)
                 {
-                    if (Common.checkExists("PMIS.kthuong", " makthuong = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa) || Common.checkExists("PMIS.kthuong", " t_kthuong = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if (Common.checkExists("PMIS.kthuong", "makthuong", this.txtMa.Text.Trim(), this.txtMa) || Common.checkExists("PMIS.kthuong", "t_kthuong", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 else
                 {
-                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.kthuong", " makthuong = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
+                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.kthuong", "makthuong", this.txtMa.Text.Trim(), this.txtMa))
                         return false;
-                    if ((this.txtTen.Text.ToUpper() != t_Kthuong[rowindex].T_kthuong.ToUpper()) && Common.checkExists("PMIS.kthuong", " t_kthuong = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if ((this.txtTen.Text.ToUpper() != t_Kthuong[rowindex].T_kthuong.ToUpper()) && Common.checkExists("PMIS.kthuong", "t_kthuong", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 return true;

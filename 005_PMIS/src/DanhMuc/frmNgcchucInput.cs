@@ -155,14 +155,14 @@ namespace PMIS.DanhMuc
                 txtTen.Text = Common.chuanhoa(txtTen.Text);
                 if (formStatus == STATUS.Insert)
                 {
-                    if (Common.checkExists("PMIS.ngcchuc", " mangcchuc = N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa) || Common.checkExists("PMIS.ngcchuc", " t_ngcchuc = N'" + txtTen.Text.Replace("'", "''") + "'", txtTen))
+                    if (Common.checkExists("PMIS.ngcchuc", "mangcchuc", txtMa.Text.Trim(), txtMa) || Common.checkExists("PMIS.ngcchuc", "t_ngcchuc", txtTen.Text, txtTen))
                         return false;
                 }
                 else
                 {
-                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.ngcchuc", " mangcchuc = N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
+                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.ngcchuc", "mangcchuc", txtMa.Text.Trim(), txtMa))
                         return false;
-                    if ((txtTen.Text.ToUpper() != t_Ngcchuc[rowindex].T_ngcchuc.ToUpper()) && Common.checkExists("PMIS.ngcchuc", " t_ngcchuc = N'" + txtTen.Text.Replace("'", "''") + "'", txtTen))
+                    if ((txtTen.Text.ToUpper() != t_Ngcchuc[rowindex].T_ngcchuc.ToUpper()) && Common.checkExists("PMIS.ngcchuc", "t_ngcchuc", txtTen.Text, txtTen))
                         return false;
                 }
                 return true;

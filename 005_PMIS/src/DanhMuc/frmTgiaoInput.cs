@@ -113,14 +113,14 @@ namespace PMIS.DanhMuc
                 this.txtTen.Text = Common.chuanhoa(this.txtTen.Text);
                 if (formStatus == STATUS.Insert)
                 {
-                    if (Common.checkExists("PMIS.tgiao", " matgiao = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa) || Common.checkExists("PMIS.tgiao", " t_tgiao = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if (Common.checkExists("PMIS.tgiao", "matgiao", this.txtMa.Text.Trim(), this.txtMa) || Common.checkExists("PMIS.tgiao", "t_tgiao", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 else
                 {
-                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.tgiao", " matgiao = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
+                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.tgiao", "matgiao", this.txtMa.Text.Trim(), this.txtMa))
                         return false;
-                    if ((this.txtTen.Text.ToUpper() != t_Tgiao[rowindex].T_tgiao.ToUpper()) && Common.checkExists("PMIS.tgiao", " t_tgiao = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if ((this.txtTen.Text.ToUpper() != t_Tgiao[rowindex].T_tgiao.ToUpper()) && Common.checkExists("PMIS.tgiao", "t_tgiao", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 return true;

@@ -265,18 +265,18 @@ namespace PMIS.DanhMuc
 
                 if (formStatus == STATUS.Insert)
                 {
-                    if (Common.checkExists("Common.TINH", " ma_tinh=N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa)) return false;
-                    if (Common.checkExists("Common.TINH", " ten_tinh =N'" + txtTen.Text.Replace("'", "''") + "'", txtTen)) return false;
+                    if (Common.checkExists("Common.TINH", "ma_tinh", txtMa.Text.Trim(), txtMa)) return false;
+                    if (Common.checkExists("Common.TINH", "ten_tinh", txtTen.Text, txtTen)) return false;
                 }
                 else
                 {
                     if (txtMa.Text.ToUpper() != ((solletix.Renromex.Entities.TINH)t_Tinh[rowindex]).Ma_tinh.ToString().ToUpper())
                     {
-                        if (Common.checkExists("Common.TINH", " ma_tinh=N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa)) return false;
+                        if (Common.checkExists("Common.TINH", "ma_tinh", txtMa.Text.Trim(), txtMa)) return false;
                     }
                     if (  txtTen.Text.ToUpper() != ((solletix.Renromex.Entities.TINH)t_Tinh[rowindex]).Ten_tinh.ToString().ToUpper())
                     {
-                        if (Common.checkExists("Common.TINH", " ten_tinh =N'" + txtTen.Text.Replace("'", "''") + "'", txtTen)) return false;
+                        if (Common.checkExists("Common.TINH", "ten_tinh", txtTen.Text, txtTen)) return false;
                     }
                 }
 

@@ -113,14 +113,14 @@ namespace PMIS.DanhMuc
                 this.txtTen.Text = Common.chuanhoa(this.txtTen.Text);
                 if (formStatus == STATUS.Insert)
                 {
-                    if (Common.checkExists("PMIS.tpxthan", " matpxthan = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa) || Common.checkExists("PMIS.tpxthan", " t_tpxthan = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if (Common.checkExists("PMIS.tpxthan", "matpxthan", this.txtMa.Text.Trim(), this.txtMa) || Common.checkExists("PMIS.tpxthan", "t_tpxthan", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 else
                 {
-                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.tpxthan", " matpxthan = N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
+                    if ((txtMa.Text.Trim().ToUpper() != strMa_old.ToUpper()) && Common.checkExists("PMIS.tpxthan", "matpxthan", this.txtMa.Text.Trim(), this.txtMa))
                         return false;
-                    if ((this.txtTen.Text.ToUpper() != t_Tpxthan[rowindex].T_tpxthan.ToUpper()) && Common.checkExists("PMIS.tpxthan", " t_tpxthan = N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
+                    if ((this.txtTen.Text.ToUpper() != t_Tpxthan[rowindex].T_tpxthan.ToUpper()) && Common.checkExists("PMIS.tpxthan", "t_tpxthan", this.txtTen.Text, this.txtTen))
                         return false;
                 }
                 return true;

@@ -112,7 +112,7 @@ namespace PMIS.DanhMuc
                     Common.setError(txtMa, "Xin hãy nhập mã (số nguyên)!");
                     return false;
                 }
-                if ((formStatus == STATUS.Insert || txtMa.Text.Trim() != strMa_old) && Common.checkExists("PMIS.pccvu", " ma_pc = " + txtMa.Text.Trim(), txtMa))
+                if ((formStatus == STATUS.Insert || txtMa.Text.Trim() != strMa_old) && Common.checkExists("PMIS.pccvu", "ma_pc", txtMa.Text.Trim(), txtMa))
                     return false;
                 if (cboCaptruong.SelectedValue == null || cboHang.SelectedValue == null || cboChucvu.SelectedValue == null)
                 {
@@ -124,12 +124,15 @@ namespace PMIS.DanhMuc
                     Common.setError(txtHeso, "Xin hãy nhập hệ số phụ cấp!");
                     return false;
                 }
-                string strWhere = " ma_captruong = " + cboCaptruong.SelectedValue + " and ma_hang = " + cboHang.SelectedValue
-                    + " and macvcquyen = N'" + cboChucvu.SelectedValue.ToString().Replace("'", "''") + "'";
-                if (formStatus != STATUS.Insert)
-                    strWhere += " and ma_pc <> " + strMa_old;
-                if (Common.checkExists("PMIS.pccvu", strWhere, cboChucvu))
-                    return false;
+                foreach (Pccvu item in DataRepository.PccvuProvider.GetAll())
+                {
+                    if (item.Ma_captruong == Common.obj2Int(cboCaptruong.SelectedValue) && item.Ma_hang == Common.obj2Int(cboHang.SelectedValue)
+                        && item.Macvcquyen == cboChucvu.SelectedValue.ToString() && item.Ma_pc.ToString() != strMa_old)
+                    {
+                        Common.setError(cboChucvu, "Dữ liệu đã tồn tại! ");
+                        return false;
+                    }
+                }
                 return true;
             }
             catch (Exception ex)

@@ -9,10 +9,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Globalization;
 using System.Windows.Forms;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace PMIS.Search
 {
@@ -266,7 +269,15 @@ namespace PMIS.Search
 
         private void fillTruyVan()
         {
-            TList<SearchQuery> tl = DataRepository.SearchQueryProvider.GetDataSQL("userid = " + Common.glbUserID + " and tablesearch = '" + TABLE_SOYEU + "'", "qryname");
+            Database db = DatabaseFactory.CreateDatabase();
+            DbCommand cmd = db.GetSqlStringCommand("select * from PMIS.SearchQuery where userid = @userid and tablesearch = @tablesearch order by qryname");
+            db.AddInParameter(cmd, "@userid", DbType.Int32, Common.glbUserID);
+            db.AddInParameter(cmd, "@tablesearch", DbType.String, TABLE_SOYEU);
+            TList<SearchQuery> tl;
+            using (IDataReader reader = db.ExecuteReader(cmd))
+            {
+                tl = SearchQueryProviderBase.Fill(reader, new TList<SearchQuery>(), 0, int.MaxValue);
+            }
             cboTruyVan.DataSource = null;
             cboTruyVan.DisplayMember = "QryName";
             cboTruyVan.ValueMember = "QueryID";
