@@ -215,9 +215,8 @@ namespace PMIS
                     _strhelpLink = "1pmishelp\\outline_0.htm";
                     break;
             }
-            // The help window opens, owned by the given form, once the help file is there.
-            if (!HelpFileExists(_strhelpfile))
-                return;
+            // This always opens the help window, owned by the given form, after the switch,
+            // whatever branch was taken.
             Help.ShowHelp(frm, _strhelpfile, _strhelpLink);
         }
         /// <summary>
@@ -248,20 +247,7 @@ namespace PMIS
                     _strhelpLink = "1pmishelp\\outline_0.htm";
                     break;
             }
-            if (!HelpFileExists(_strhelpfile))
-                return;
             Help.ShowHelp(frm, _strhelpfile, _strhelpLink);
-        }
-
-        /// <summary>
-        /// The help file is not shipped with every copy: without it the user is told so instead of the help call failing.
-        /// </summary>
-        private static bool HelpFileExists(string helpFile)
-        {
-            if (System.IO.File.Exists(helpFile))
-                return true;
-            MessageBox.Show("Không tìm thấy tệp trợ giúp " + helpFile, "PMIS", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            return false;
         }
     }
 }
