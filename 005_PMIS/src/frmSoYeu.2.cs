@@ -151,10 +151,12 @@ namespace PMIS
                         // overwrite the other-languages text box and the photo. They are saved here
                         // and put back afterwards.
                         string txt = txtNgNguKhac.Text;
-                        Images img = objImg; Image anh = pctanh.Image;
+                        Images img = objImg;
+                        Image anh = pctanh.Image;
                         trvDanhSach.SelectedNode = trvDanhSach.Nodes[trvDanhSach.Nodes.Count - 1];
                         txtNgNguKhac.Text = txt;
-                        objImg = img; pctanh.Image = anh;
+                        objImg = img;
+                        pctanh.Image = anh;
                         // Language rows are inserted only after the soyeu row exists, using the
                         // new shcc.
                         if (tlQnngu.Count > 0)

@@ -234,7 +234,8 @@ namespace PMIS.NghiepVu
                     soyeu.ReadXml(path, XmlReadMode.ReadSchema);
                     soyeuBindingSource.DataSource = soyeu.Tables[0].DefaultView;
                     // Rebinding makes the grid map its columns onto the file's table (Mono keeps the old map).
-                    dgv.DataSource = null; dgv.DataSource = soyeuBindingSource;
+                    dgv.DataSource = null;
+                    dgv.DataSource = soyeuBindingSource;
                     // Save is enabled only when the first table holds at least one row.
                     if (soyeu.Tables[0].Rows.Count > 0) btnGhi.Enabled = true;
                     else btnGhi.Enabled = false;

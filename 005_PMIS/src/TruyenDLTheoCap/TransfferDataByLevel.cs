@@ -81,10 +81,10 @@ namespace PMIS.TruyenDLTheoCap
             int retval = 0;
             try
             {
+                UpdateTransferData.CreateDatabase("CommonString");
                 // The keys mix upper case and lower case as they stand, so a new table must be
                 // added here with exactly the spelling the caller passes, or its rows are never
                 // imported.
-                UpdateTransferData.CreateDatabase("CommonString");
                 switch (tableName)
                 {
                     case "CAP_GD":
