@@ -75,17 +75,18 @@ LEFT JOIN pmis.ndtao n ON n.mandtao = q.mandtao
 LEFT JOIN pmis.tdcmon c ON c.matdcmon = q.matdcmon;
 
 -- frmBoNhiemNgach: the mail-merge fields of the decision appointing a person into the grade (NangNgach.doc), by shcc.
--- Probation runs from nvaongach for the grade class's thoigianthuviec months; the appointment takes effect at its end.
+-- Printed after the appointment, which sets nvaongach to the appointment date (frmChuyenNgach.boNhiem): probation ran
+-- the grade class's thoigianthuviec months up to it, and the appointment takes effect on it.
 CREATE VIEW pmis.vw_srem_soyeu_quyetdinh_bonhiem_ngvchuc AS
 SELECT s.shcc, t.ten_tinh::varchar AS tinhnormal, upper(t.ten_tinh)::varchar AS tinhupcase,
     to_char(current_date, 'DD')::varchar AS ngaybcao, to_char(current_date, 'MM')::varchar AS thangbcao,
     to_char(current_date, 'YYYY')::varchar AS nambcao, d.ten_donvi AS donvi, s.hoten,
     concat_ws('/', lpad(s.ngaysinh::text, 2, '0'), lpad(s.thangsinh::text, 2, '0'), s.namsinh::text)::varchar AS sinhngay,
-    to_char(s.nvaongach, 'DD/MM/YYYY')::varchar AS thuviectu,
-    to_char(s.nvaongach + make_interval(months => coalesce(l.thoigianthuviec, 0)), 'DD/MM/YYYY')::varchar AS thuviecden,
+    to_char(s.nvaongach - make_interval(months => coalesce(l.thoigianthuviec, 0)), 'DD/MM/YYYY')::varchar AS thuviectu,
+    to_char(s.nvaongach, 'DD/MM/YYYY')::varchar AS thuviecden,
     coalesce(s.cqtdung, d.ten_donvi)::varchar AS thuviectai, s.mangcchuc AS mangach, g.t_ngcchuc AS tenngach,
     l.t_loaicvchuc AS nhomngach,
-    to_char(s.nvaongach + make_interval(months => coalesce(l.thoigianthuviec, 0)), 'DD/MM/YYYY')::varchar AS ngaybonhiem,
+    to_char(s.nvaongach, 'DD/MM/YYYY')::varchar AS ngaybonhiem,
     s.bacluong, s.hsluong AS heso, n.t_ndtao AS noidaotao, coalesce(c.t_cmdtao, nd.t_ngdtao)::varchar AS nganhdaotao
 FROM pmis.soyeu s
 LEFT JOIN common.don_vi d ON d.ma_donvi = s.ma_donvi

@@ -114,11 +114,11 @@ ORDER BY nh.ngaynghi, nh.ma_donvi, nh.ten;
 $$;
 
 -- pmis.soyeu_get(ma_donvi) (frmDoiMaSoYeu.fillGrid, ExecuteDataSet, positional): the working staff of the unit
--- and the units under it, whose record numbers can be changed.
+-- itself, whose record numbers can be changed (its check looks within that unit only).
 CREATE FUNCTION pmis.soyeu_get(ma_donvi varchar DEFAULT NULL)
 RETURNS SETOF pmis.soyeu STABLE LANGUAGE sql AS $$
-SELECT s.* FROM pmis.soyeu s JOIN common.get_ma_donvi($1) f ON (s.ma_donvi = f.ma_donvi)
-WHERE s.malidonghiviec IS NULL ORDER BY s.ma_donvi, s.ten, s.hoten;
+SELECT s.* FROM pmis.soyeu s
+WHERE s.ma_donvi = $1 AND s.malidonghiviec IS NULL ORDER BY s.ten, s.hoten;
 $$;
 
 -- PMIS.soyeu_Update_SHCC(shcc, shcc_ht, ma_donvi) (frmDoiMaSoYeu.onSave, ExecuteScalar, positional): gives the

@@ -72,14 +72,20 @@ namespace PMIS.Tests
             using (frmDoiMaSoYeu f = new frmDoiMaSoYeu())
             {
                 f.Show();
-                ((Control)Member(f, "txtMaDVI")).Text = Truong;
+                // The office lists its own staff only, as its check of a new number looks in it only.
+                ((Control)Member(f, "txtMaDVI")).Text = "84844000";
                 f.fillGrid();
                 DataGridView dgv = (DataGridView)Member(f, "dgv");
+                Assert.Null(Row(dgv, "shcc", "ZO03"));
+                ((Control)Member(f, "txtMaDVI")).Text = Truong;
+                f.fillGrid();
                 DataGridViewRow row = Row(dgv, "shcc", "ZO03");
                 Call(f, "dgv_RowEnter", dgv, new DataGridViewCellEventArgs(0, row.Index));
                 Assert.Equal("ZO.", ((Label)Member(f, "lbldv")).Text);
                 TextBox moi = (TextBox)Member(f, "txtShcc_ht_moi");
                 moi.Text = "77";
+                Assert.False(f.validateData());
+                moi.Text = "000001";
                 Assert.False(f.validateData());
                 moi.Text = "000777";
                 Assert.True(f.validateData());
@@ -271,6 +277,16 @@ namespace PMIS.Tests
                 Assert.Equal("01/06/2026", an.Cells["colNgayHanBoNhiem"].Value);
                 Assert.DoesNotContain(dgv.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells[15].Value) == "ZO02");
             }
+        }
+
+        [Fact]
+        public void BoNhiemNgachDecisionReadsTheProbationUpToTheAppointment()
+        {
+            Sql("insert into pmis.qluong (shcc, ngaybd, bacluong, hsluong) values ('ZO01', '2025-06-01', 1, 2.34)");
+            using (frmChuyenNgach f = new frmChuyenNgach("ZO01", "Nguyễn Văn An", "01/06/2026", "01/06/2025"))
+                Assert.Equal(1, f.boNhiem("ZO.01", 1, 2.34m, new DateTime(2026, 6, 1), new DateTime(2028, 6, 1)));
+            Assert.Equal(new DateTime(2026, 5, 31), Sql("select ngaykt from pmis.qluong where shcc = 'ZO01' and ngaybd = '2025-06-01'"));
+            Assert.Equal("01/06/2025 01/06/2026 01/06/2026", Sql("select concat_ws(' ', thuviectu, thuviecden, ngaybonhiem) from pmis.vw_srem_soyeu_quyetdinh_bonhiem_ngvchuc where shcc = 'ZO01'"));
         }
 
         [Fact]
