@@ -130,11 +130,14 @@ namespace PMIS.Tests
         [Fact]
         public void ReportViewer_KHBC_shows_the_staffing_plan_of_the_unit_and_year()
         {
+            MainPmis.getParameters();
             using (frmReportViewer frm = new frmReportViewer())
             {
                 frm.ShowReport_KHBC(Truong, Nam);
                 DataRow r = Source(frm, "DataSet2_sp_srem_GetKHBC_ForReport").Rows.Cast<DataRow>().Single();
                 Assert.Equal(12, Convert.ToInt32(r["bcduyet"]));
+                // The heading names the parameter "Đơn vị chủ quản".
+                Assert.Contains("Donvichuquan: UBND Huyện Mẫu", ((Control)Member(Member(frm, "reportViewer1"), "header")).Text);
             }
         }
 

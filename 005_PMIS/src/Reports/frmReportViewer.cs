@@ -14,9 +14,9 @@ namespace PMIS.Reports
 {
     public partial class frmReportViewer : Form
     {
-        private string _ten_dvicq = string.Empty;
+        private string _ten_dvicq = Common.glbDonViChuQuan;
         /// <summary>
-        /// Tên đơn vị chủ quản printed in the report heading.
+        /// Tên đơn vị chủ quản printed in the report heading: the parameter "Đơn vị chủ quản" unless the caller sets it.
         /// </summary>
         public string Ten_dvicq
         {
