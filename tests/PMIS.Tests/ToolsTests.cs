@@ -153,6 +153,15 @@ namespace PMIS.Tests
                 ClickConfirmed(ghep, "btnThucHien_Click");
                 Set(ghep, "RowIndex", 0);
                 Assert.Equal("Ghép nối thành công", ghep.GetType().GetProperty("FileName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ghep));
+                // A second merge in the same window: the finished row is skipped and the new one merged.
+                ((DataGridView)Member(ghep, "dgv")).Rows.Add();
+                Set(ghep, "RowIndex", 1);
+                Set(ghep, "DataName", ds.Copy());
+                Set(ghep, "FileName", file);
+                Set(ghep, "MaDonVi", ds.Namespace);
+                ClickConfirmed(ghep, "btnThucHien_Click");
+                Set(ghep, "RowIndex", 1);
+                Assert.Equal("Ghép nối thành công", ghep.GetType().GetProperty("FileName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ghep));
                 ghep.Close();
 
                 Assert.Equal(before, Records());

@@ -216,9 +216,9 @@ namespace PMIS.NghiepVu
                     // Works on a copy, so the columns that ImportData adds do not change the
                     // DataSet stored in the row.
                     this.dsFile = this.DataName.Copy();
-                    this.strFolderPath = this.FileName.Substring(0, this.FileName.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar + "ANH_PMIS";
                     if (this.dsFile.Tables.Count > 0)
                     {
+                        this.strFolderPath = this.FileName.Substring(0, this.FileName.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar + "ANH_PMIS";
                         // Old history records are cleared only when the file holds at least 10
                         // staff rows. A file with 9 staff rows is merged on top of the existing
                         // history. The table lookup by name ignores case, so "Soyeu" here and
