@@ -65,11 +65,13 @@ namespace PMIS
         }
 
         /// <summary>
-        /// The unit this copy of the program works for: the system parameter "Mã ĐVI" (else the starting value
-        /// of glbMaDonVi), named as in the unit list (else by the parameter "Tên ĐVI").
+        /// The unit this copy of the program works for: the system parameter "Mã ĐVI" (else the registered unit
+        /// glbMaDonViDK, not the working unit chosen since), named as in the unit list (else by the parameter "Tên ĐVI").
         /// </summary>
         private static void getDonVi()
         {
+            Common.glbMaDonVi = Common.glbMaDonViDK;
+            Common.glbTenDonVi = Common.glbTenDonViDK;
             TList<Thamsoht> g = DataRepository.ThamsohtProvider.GetAll();
             foreach (Thamsoht ht in g)
             {
@@ -78,9 +80,9 @@ namespace PMIS
                 else if (ht.Mathamso == "Tên ĐVI")
                     Common.glbTenDonVi = ht.Giatri;
             }
-            TList<DON_VI> dl = DataRepository.DON_VIProvider.GetDataSQL("ma_donvi = N'" + Common.glbMaDonVi.Replace("'", "''") + "'", "");
-            if (dl.Count > 0)
-                Common.glbTenDonVi = dl[0].Ten_donvi;
+            DON_VI dv = DataRepository.DON_VIProvider.GetAll().Find("Ma_donvi", Common.glbMaDonVi);
+            if (dv != null)
+                Common.glbTenDonVi = dv.Ten_donvi;
             Common.glbMaDonViDK = Common.glbMaDonVi;
             Common.glbTenDonViDK = Common.glbTenDonVi;
         }

@@ -64,6 +64,10 @@ namespace PMIS.Tests
                 Assert.Equal("84844001", Common.glbMaDonVi);
                 Assert.Equal("Trường Tiểu học Xã Mẫu", Common.glbTenDonVi);
                 Assert.Equal("Trường Tiểu học Xã Mẫu", status.Text);
+                // Logging in again starts from the registered unit, not the one chosen.
+                Assert.True(frmLogin.LogIn("admin", "admin"));
+                Assert.Equal("84844000", Common.glbMaDonViDK);
+                Assert.Equal("84844000", Common.glbMaDonVi);
             }
             finally
             {
