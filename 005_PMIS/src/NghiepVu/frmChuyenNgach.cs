@@ -7,8 +7,12 @@
  * to the pay history (qluong), then hands the result back to frmBoNhiemNgach.
  */
 using System;
+using System.Data;
+using System.Data.Common;
 using System.Windows.Forms;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
 using solletix.Renromex.Entities;
 
 namespace PMIS.NghiepVu
@@ -36,7 +40,8 @@ namespace PMIS.NghiepVu
         public frmChuyenNgach(string shcc, string hoTen, string ngayHan, string strNgayThuViec)
         {
             InitializeComponent();
-            tlSoyeu = DataRepository.SoyeuProvider.GetDataSQL("shcc = '" + shcc.Replace("'", "''") + "' AND malidonghiviec IS NULL", "");
+            using (IDataReader dr = docTheoShcc("SELECT * FROM pmis.soyeu WHERE shcc = @shcc AND malidonghiviec IS NULL", shcc))
+                tlSoyeu = SoyeuProviderBaseCore.Fill(dr, new TList<Soyeu>(), 0, int.MaxValue);
             ngachMacDinh = tlSoyeu.Count > 0 ? tlSoyeu[0].Mangcchuc : null;
             ngayBoNhiem = ngayHan;
             ngayThuViec = strNgayThuViec;
@@ -197,7 +202,10 @@ namespace PMIS.NghiepVu
                 sy.Ngtnluong = ngtnluong;
                 if (!DataRepository.SoyeuProvider.Update(sy))
                     continue;
-                foreach (Qluong cu in DataRepository.QluongProvider.GetDataSQL("shcc = '" + sy.Shcc.Replace("'", "''") + "' AND ngaykt IS NULL", ""))
+                TList<Qluong> dangHuong;
+                using (IDataReader dr = docTheoShcc("SELECT * FROM pmis.qluong WHERE shcc = @shcc AND ngaykt IS NULL", sy.Shcc))
+                    dangHuong = QluongProviderBaseCore.Fill(dr, new TList<Qluong>(), 0, int.MaxValue);
+                foreach (Qluong cu in dangHuong)
                 {
                     if (cu.Ngaybd.HasValue && cu.Ngaybd.Value < ngay)
                     {
@@ -218,6 +226,17 @@ namespace PMIS.NghiepVu
                 count++;
             }
             return count;
+        }
+
+        /// <summary>
+        /// The rows of the SQL text, with the record number given as its parameter @shcc.
+        /// </summary>
+        private static IDataReader docTheoShcc(string sql, string shcc)
+        {
+            Database db = DatabaseFactory.CreateDatabase();
+            DbCommand cmd = db.GetSqlStringCommand(sql);
+            db.AddInParameter(cmd, "@shcc", DbType.String, shcc);
+            return db.ExecuteReader(cmd);
         }
 
         private void btnThoat_Click(object sender, EventArgs e)
