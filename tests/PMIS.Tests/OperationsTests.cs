@@ -242,14 +242,19 @@ namespace PMIS.Tests
 
                     DataGridViewRow cuong = Row(dgv, "colShcc", "ZO03");
                     Assert.Equal("00", cuong.Cells["colMaxldgia"].Value);
+                    // Picked and typed through the grid's edit as a user does, then on to the next cell.
                     dgv.CurrentCell = cuong.Cells["colMaxldgia"];
                     dgv.BeginEdit(false);
                     ((ComboBox)dgv.EditingControl).SelectedValue = "Z1";
                     dgv.EndEdit();
-                    Call(f, "dgv_CellEnter", dgv, new DataGridViewCellEventArgs(5, cuong.Index));
+                    dgv.CurrentCell = cuong.Cells["colGhiChu"];
+                    dgv.BeginEdit(false);
+                    dgv.EditingControl.Text = "Khá";
+                    dgv.EndEdit();
+                    dgv.CurrentCell = cuong.Cells["colHoten"];
                     ClickClosingMessages(f, "btnGhi_Click");
                 }
-                Assert.Equal("Z1", Sql("select maxldgia from pmis.gdgnn where shcc = 'ZO03' and nam = 2031"));
+                Assert.Equal("Z1 Khá", Sql("select maxldgia || ' ' || ghichu from pmis.gdgnn where shcc = 'ZO03' and nam = 2031"));
             }
             finally
             {

@@ -73,7 +73,7 @@ namespace PMIS.NghiepVu
             this.dgv.Name = "dgv";
             this.dgv.Size = new System.Drawing.Size(797, 400);
             this.dgv.TabIndex = 1;
-            this.dgv.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_CellEnter);
+            this.dgv.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_CellEnter);
             // 
             // groupBox1
             // 

@@ -314,8 +314,8 @@ namespace PMIS.NghiepVu
         }
 
         /// <summary>
-        /// Wired to CellValidated in the designer, so it runs after the user leaves an edited cell;
-        /// only the rating and note columns matter.
+        /// Wired to CellEndEdit in the designer, so it runs once the user's edit is stored in the
+        /// cell (Mono raises CellValidated before that); only the rating and note columns matter.
         /// </summary>
         private void dgv_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
