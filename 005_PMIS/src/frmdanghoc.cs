@@ -1511,9 +1511,9 @@ namespace PMIS
         }
         public override void onCheclAll(Boolean isChecked)
         {
-            // Editing mode is opened and closed around the loop so the grid takes the new tick
-            // values.
-            dgv.BeginEdit(true);
+            // Any edit is ended before the loop, so that Mono's EndEdit does not write the current
+            // cell's old tick back over the new value.
+            dgv.EndEdit();
             if (isChecked)
             {
                 for (int g = 0; g < dgv.Rows.Count; g++)

@@ -130,6 +130,9 @@ namespace PMIS.Tests
                     Assert.Equal("Z1", Sql("select matdcmon from pmis.qdanghoc where shcc = 'ZO03' and ngaybd = '2024-09-01'"));
                     // The grid shows the name of the degree saved under its code.
                     Assert.Equal("Bằng thử", Row((DataGridView)Member(f, "dgv"), "colSHCC", "ZO03").Cells["matdcmon"].FormattedValue);
+                    // "Chọn tất cả" ticks the current row too.
+                    ((CheckBox)Member(f, "chkChonTatCa")).Checked = true;
+                    Assert.Equal("True", Convert.ToString(Row((DataGridView)Member(f, "dgv"), "colSHCC", "ZO03").Cells["colChon"].Value));
                 }
             }
             finally
@@ -275,6 +278,13 @@ namespace PMIS.Tests
                 DataGridViewRow an = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[15].Value) == "ZO01");
                 Assert.Equal("01/06/2026", an.Cells["colNgayHanBoNhiem"].Value);
                 Assert.DoesNotContain(dgv.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells[15].Value) == "ZO02");
+                // Once appointed, "Chọn toàn bộ cán bộ" ticks the current row of the appointed list too.
+                an.Cells["colCheck"].Value = "True";
+                f.UpdateDGV_DanhSachDaBoNhiem("ZO.01", "01/06/2027");
+                DataGridView dgv2 = (DataGridView)Member(f, "dgv2");
+                dgv2.CurrentCell = dgv2.Rows[0].Cells["colCheck2"];
+                ((CheckBox)Member(f, "chkchonSY")).Checked = true;
+                Assert.Equal("True", Convert.ToString(dgv2.Rows[0].Cells["colCheck2"].Value));
             }
         }
 

@@ -575,14 +575,15 @@ namespace PMIS.NghiepVu
         /// </summary>
         private void Check_uncheckDGV()
         {
-            // Sets every tick in the first grid to match chkchonSY, wrapped in BeginEdit and
-            // EndEdit so the current cell commits the new value. An empty grid returns early.
+            // Sets every tick in the first grid to match chkchonSY, after ending any edit so that
+            // Mono's EndEdit does not write the current cell's old tick back. An empty grid
+            // returns early.
             try
             {
                 if (dgv.Rows.Count == 0)
                     return;
 
-                dgv.BeginEdit(true);
+                dgv.EndEdit();
                 if (chkchonSY.Checked)
                 {
                     for (int i = 0; i < dgv.Rows.Count; i++)
@@ -615,7 +616,7 @@ namespace PMIS.NghiepVu
                 if (dgv2.Rows.Count == 0)
                     return;
 
-                dgv2.BeginEdit(true);
+                dgv2.EndEdit();
                 if (chkchonSY.Checked)
                 {
                     for (int i = 0; i < dgv2.Rows.Count; i++)
