@@ -364,7 +364,7 @@ namespace PMIS
                             chkTruBHTN.Checked = Common.obj2Bool(obj.TruBHTN);
                             numTNNN.Text = Common.obj2StringDB(obj.Pctnnn);
                             txtPccongvu.Text = Common.obj2StringDB(obj.Pccongvu);
-                            msnhpctnnn.Text = Common.obj2StringDB(obj.Nhpctnnn);
+                            msnhpctnnn.Text = Common.obj2String(obj.Nhpctnnn);
                             txtghichu.Text = obj.Gchu;
                             break;
                         }

@@ -138,6 +138,7 @@ namespace PMIS
             // 
             // dgvsoyeu
             // 
+            this.dgvsoyeu.AllowUserToAddRows = false;
             this.dgvsoyeu.AllowUserToOrderColumns = true;
             this.dgvsoyeu.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvsoyeu.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {

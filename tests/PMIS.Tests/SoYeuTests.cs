@@ -156,6 +156,8 @@ namespace PMIS.Tests
                     s.Shcc = s.Shcc_ht = prefix + p[0];
                     s.Hoten = p[1];
                     s.Ten = p[2];
+                    s.Ma_gioitinh = 1;
+                    s.Gchu = "Ghi chú " + p[2];
                     s.Ma_donvi = Common.glbMaDonVi;
                     Assert.True(DataRepository.SoyeuProvider.Insert(s));
                 }
@@ -165,6 +167,7 @@ namespace PMIS.Tests
                 foreach (frmSoYeu f in new[] { new frmSoYeu(), new frmSoYeu(given) })
                 {
                     f.Show();
+                    ((TabControl)Member(f, "tabSoYeu")).SelectedIndex = 3;
                     TreeView trv = (TreeView)Member(f, "trvDanhSach");
                     trv.SelectedNode = trv.Nodes[prefix + "0001"];
                     Assert.Equal("Lê Văn Thứnhất", ((TextBox)Member(f, "txthoten")).Text);
@@ -179,6 +182,8 @@ namespace PMIS.Tests
 
                     Assert.Equal(prefix + "0002", trv.SelectedNode.Name);
                     Assert.Equal("Đỗ Thị Thứhai", ((TextBox)Member(f, "txthoten")).Text);
+                    // Each record shows its own note (tab 4), not the one chosen before.
+                    Assert.Equal("Ghi chú Thứhai", ((TextBox)Member(f, "txtghichu")).Text);
                     f.Close();
                     Common.dsSoYeuTimKiem = new DataSet();
                 }
