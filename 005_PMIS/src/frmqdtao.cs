@@ -88,6 +88,9 @@ namespace PMIS
                 {
                     return;
                 }
+                // Mono enters the new-row placeholder while binding; no list item is behind it.
+                if (dgv.Rows[e.RowIndex].IsNewRow)
+                    return;
                 // The grid is bound to the provider's TList, so the row index is the list index.
                 objQdtao = ((TList<Qdtao>)dgv.DataSource)[e.RowIndex];
                 viewData(objQdtao);
