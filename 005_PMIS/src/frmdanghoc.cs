@@ -1519,7 +1519,7 @@ namespace PMIS
                 for (int g = 0; g < dgv.Rows.Count; g++)
                 {
 
-                    dgv.Rows[g].Cells["colChon"].Value = "True";
+                    dgv.Rows[g].Cells["colChon"].Value = true;
                 }
             }
             else

@@ -274,23 +274,24 @@ namespace PMIS.Tests
         [Fact]
         public void BoNhiemNgachListsThoseOnProbationNotThoseAppointed()
         {
-            using (frmBoNhiemNgach f = new frmBoNhiemNgach())
+            using (frmBoNhiemNgach f = new frmBoNhiemNgach(Truong))
             {
                 f.Show();
-                f.GetType().GetField("ma_donvi", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, Truong);
                 ((MaskedTextBox)Member(f, "mskNgayTinh")).Text = "01/07/2026";
                 f.fillGrid();
                 DataGridView dgv = (DataGridView)Member(f, "dgv");
                 DataGridViewRow an = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[15].Value) == "ZO01");
                 Assert.Equal("01/06/2026", an.Cells["colNgayHanBoNhiem"].Value);
                 Assert.DoesNotContain(dgv.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells[15].Value) == "ZO02");
-                // Once appointed, "Chọn toàn bộ cán bộ" ticks the current row of the appointed list too.
+                // A row is ticked by its own box; once appointed, "Chọn toàn bộ cán bộ" ticks the current row of the
+                // appointed list too, with a value Mono draws as a tick.
+                Assert.False(an.Cells["colCheck"].ReadOnly);
                 an.Cells["colCheck"].Value = "True";
                 f.UpdateDGV_DanhSachDaBoNhiem("ZO.01", "01/06/2027");
                 DataGridView dgv2 = (DataGridView)Member(f, "dgv2");
                 dgv2.CurrentCell = dgv2.Rows[0].Cells["colCheck2"];
                 ((CheckBox)Member(f, "chkchonSY")).Checked = true;
-                Assert.Equal("True", Convert.ToString(dgv2.Rows[0].Cells["colCheck2"].Value));
+                Assert.Equal(true, dgv2.Rows[0].Cells["colCheck2"].Value);
             }
         }
 

@@ -60,9 +60,9 @@ namespace PMIS.NghiepVu
             {
                 Process.Start(output);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Common.writeLog(ex, "MailMerge", "MailMergeFromFileXLS");
+                // No program opens .doc files here: the user is told where the decision is.
                 Common.NewMessage("Đã tạo quyết định tại: " + output);
             }
             return output;

@@ -292,7 +292,6 @@ namespace PMIS.NghiepVu
             // 
             this.colCheck.HeaderText = "";
             this.colCheck.Name = "colCheck";
-            this.colCheck.ReadOnly = true;
             this.colCheck.Width = 50;
             // 
             // colHoten

@@ -3,9 +3,9 @@
  * hands them to the grade-change dialog. Control flows from unit choice (btnDonVi) to list
  * building (btnInDS, which calls fillGrid), then to printing or appointing. The first grid (dgv)
  * holds the due list, and the second (dgv2) receives appointed rows through
- * UpdateDGV_DanhSachDaBoNhiem. Both grids keep their tick state as text values in the first
- * column. The handlers read that column with Convert.ToBoolean, so every row must hold a parseable
- * value such as "True" or "False".
+ * UpdateDGV_DanhSachDaBoNhiem. Both grids keep their tick state in the first column: the text
+ * "False" when listed, true once ticked (Mono draws a tick for a boolean only). The handlers read
+ * that column with Convert.ToBoolean, so every row must hold a parseable value.
  */
 using System;
 using System.Windows.Forms;
@@ -272,9 +272,8 @@ namespace PMIS.NghiepVu
         }
 
         /// <summary>
-        /// Ticks or unticks every row of the first grid only, using lowercase text that
-        /// Convert.ToBoolean still parses. It runs after CheckedChanged has already toggled the
-        /// box.
+        /// Ticks or unticks every row of the first grid only. It runs after CheckedChanged has
+        /// already toggled the box.
         /// </summary>
         private void chkchonSY_Click(object sender, EventArgs e)
         {
@@ -283,7 +282,7 @@ namespace PMIS.NghiepVu
                 {
                     for (int i = 0; i < dgv.Rows.Count; i++)
                     {
-                        dgv.Rows[i].Cells[cols_dgv.colCheck].Value = "true";
+                        dgv.Rows[i].Cells[cols_dgv.colCheck].Value = true;
                     }
                 }
                 else
@@ -588,7 +587,7 @@ namespace PMIS.NghiepVu
                 {
                     for (int i = 0; i < dgv.Rows.Count; i++)
                     {
-                        dgv.Rows[i].Cells[cols_dgv.colCheck].Value = "True";
+                        dgv.Rows[i].Cells[cols_dgv.colCheck].Value = true;
                     }
                 }
                 else
@@ -621,7 +620,7 @@ namespace PMIS.NghiepVu
                 {
                     for (int i = 0; i < dgv2.Rows.Count; i++)
                     {
-                        dgv2.Rows[i].Cells[cols_dgv2.colCheck].Value = "True";
+                        dgv2.Rows[i].Cells[cols_dgv2.colCheck].Value = true;
                     }
                 }
                 else
