@@ -254,6 +254,18 @@ namespace PMIS
                     
                 }
 
+                // The values are given to the SQL text as its parameters @p0, @p1, ... in their order.
+                public static IDataReader ExecuteReader(string sQuery, params object[] values)
+                {
+                    Database databaseReport = DatabaseFactory.CreateDatabase();      // Default database
+                    DbCommand command = databaseReport.GetSqlStringCommand(sQuery);
+                    for (int i = 0; i < values.Length; i++)
+                    {
+                        databaseReport.AddInParameter(command, "@p" + i, DbType.String, values[i]);
+                    }
+                    return databaseReport.ExecuteReader(command);
+                }
+
                 public static DataSet ExecuteDataSet(string storeProcedurename, params object[] parameterValue)
                 {
                     return DataRepository.Provider.ExecuteDataSet(3600, storeProcedurename, parameterValue);

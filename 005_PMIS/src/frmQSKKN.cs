@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
 using solletix.Renromex.Entities;
 
 namespace PMIS
@@ -139,9 +141,8 @@ namespace PMIS
         {
             try
             {
-                // The staff code is spliced into the provider's SQL filter, so its quotes are doubled.
-                string shcc = (objSoYeu.Shcc ?? string.Empty).Replace("'", "''");
-                dgv.DataSource = DataRepository.QSKKNProvider.GetDataSQL("shcc = N'" + shcc + "'", "nambd");
+                using (IDataReader dr = Common.ExecuteReader("select * from PMIS.QSKKN where shcc = @p0 order by nambd", objSoYeu.Shcc ?? string.Empty))
+                    dgv.DataSource = QSKKNProviderBase.Fill(dr, new TList<QSKKN>(), 0, int.MaxValue);
                 if (dgv.Rows.Count > 0) dgv.Rows[0].Selected = true;
                 this.rowCount = dgv.Rows.Count;
                 base.fillGrid();

@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
 using solletix.Renromex.Entities;
 
 namespace PMIS
@@ -85,9 +87,8 @@ namespace PMIS
         {
             try
             {
-                // The staff code is spliced into the provider's SQL filter, so its quotes are doubled.
-                string shcc = (objSoYeu.Shcc ?? string.Empty).Replace("'", "''");
-                dgv.DataSource = DataRepository.QctacProvider.GetDataSQL("shcc = N'" + shcc + "'", "pmis.fn_convertdate(ngaybd)");
+                using (IDataReader dr = Common.ExecuteReader("select * from PMIS.qctac where shcc = @p0 order by pmis.fn_convertdate(ngaybd)", objSoYeu.Shcc ?? string.Empty))
+                    dgv.DataSource = QctacProviderBase.Fill(dr, new TList<Qctac>(), 0, int.MaxValue);
                 if (dgv.Rows.Count > 0) dgv.Rows[0].Selected = true;
                 this.rowCount = dgv.Rows.Count;
                 base.fillGrid();

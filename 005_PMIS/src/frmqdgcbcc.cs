@@ -11,6 +11,7 @@ using System.Data.Common;
 using System.Windows.Forms;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
 using solletix.Renromex.Entities;
 
 namespace PMIS
@@ -213,7 +214,9 @@ namespace PMIS
                 }
                 else
                 {
-                    TList<Qdgcbcc> tl = DataRepository.QdgcbccProvider.GetDataSQL("qdgcbccid = " + Convert.ToInt64(dr["qdgcbccid"]), "");
+                    TList<Qdgcbcc> tl;
+                    using (IDataReader reader = Common.ExecuteReader("select * from PMIS.qdgcbcc where qdgcbccid = @p0", dr["qdgcbccid"]))
+                        tl = QdgcbccProviderBase.Fill(reader, new TList<Qdgcbcc>(), 0, int.MaxValue);
                     if (tl.Count == 0)
                         continue;
                     obj = tl[0];

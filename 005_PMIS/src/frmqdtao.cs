@@ -4,6 +4,7 @@ using System.Data.Common;
 using System.Windows.Forms;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
 using solletix.Renromex.Entities;
 
 namespace PMIS
@@ -195,9 +196,8 @@ namespace PMIS
         {
             try
             {
-                // The staff code is spliced into the provider's SQL filter, so its quotes are doubled.
-                string shcc = (objSoYeu.Shcc ?? string.Empty).Replace("'", "''");
-                dgv.DataSource = DataRepository.QdtaoProvider.GetDataSQL("shcc = N'" + shcc + "'", "namnh");
+                using (IDataReader dr = Common.ExecuteReader("select * from PMIS.qdtao where shcc = @p0 order by namnh", objSoYeu.Shcc ?? string.Empty))
+                    dgv.DataSource = QdtaoProviderBase.Fill(dr, new TList<Qdtao>(), 0, int.MaxValue);
                 if (dgv.Rows.Count > 0) dgv.Rows[0].Selected = true;
                 this.rowCount = dgv.Rows.Count;
                 base.fillGrid();

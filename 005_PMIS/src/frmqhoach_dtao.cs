@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
 using solletix.Renromex.Entities;
 
 namespace PMIS
@@ -124,9 +126,8 @@ namespace PMIS
         {
             try
             {
-                // The staff code is spliced into the provider's SQL filter, so its quotes are doubled.
-                string shcc = (objSoYeu.Shcc ?? string.Empty).Replace("'", "''");
-                dgv.DataSource = DataRepository.Qhoach_dtaoProvider.GetDataSQL("shcc = N'" + shcc + "'", "namquyhoach");
+                using (IDataReader dr = Common.ExecuteReader("select * from PMIS.qhoach_dtao where shcc = @p0 order by namquyhoach", objSoYeu.Shcc ?? string.Empty))
+                    dgv.DataSource = Qhoach_dtaoProviderBase.Fill(dr, new TList<Qhoach_dtao>(), 0, int.MaxValue);
                 if (dgv.Rows.Count > 0) dgv.Rows[0].Selected = true;
                 this.rowCount = dgv.Rows.Count;
                 base.fillGrid();

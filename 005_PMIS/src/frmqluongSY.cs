@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
 using solletix.Renromex.Entities;
 
 namespace PMIS
@@ -114,9 +116,8 @@ namespace PMIS
         {
             try
             {
-                // The staff code is spliced into the provider's SQL filter, so its quotes are doubled.
-                string shcc = (objSoYeu.Shcc ?? string.Empty).Replace("'", "''");
-                dgv.DataSource = DataRepository.QluongProvider.GetDataSQL("shcc = N'" + shcc + "'", "ngaybd");
+                using (IDataReader dr = Common.ExecuteReader("select * from PMIS.qluong where shcc = @p0 order by ngaybd", objSoYeu.Shcc ?? string.Empty))
+                    dgv.DataSource = QluongProviderBase.Fill(dr, new TList<Qluong>(), 0, int.MaxValue);
                 if (dgv.Rows.Count > 0) dgv.Rows[0].Selected = true;
                 this.rowCount = dgv.Rows.Count;
                 base.fillGrid();

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.Data.Common;
 using System.Windows.Forms;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.DataAccessLayer.Bases;
 using solletix.Renromex.Entities;
@@ -220,10 +218,7 @@ namespace PMIS
         /// </summary>
         private TList<Qnngu> getQnngu(string dieuKien)
         {
-            Database db = DatabaseFactory.CreateDatabase();
-            DbCommand cmd = db.GetSqlStringCommand("select * from PMIS.qnngu where shcc = @shcc" + dieuKien + " order by manngu");
-            db.AddInParameter(cmd, "@shcc", DbType.String, objSoYeu.Shcc ?? string.Empty);
-            using (IDataReader reader = db.ExecuteReader(cmd))
+            using (IDataReader reader = Common.ExecuteReader("select * from PMIS.qnngu where shcc = @p0" + dieuKien + " order by manngu", objSoYeu.Shcc ?? string.Empty))
             {
                 return QnnguProviderBase.Fill(reader, new TList<Qnngu>(), 0, int.MaxValue);
             }

@@ -17,6 +17,7 @@ using System.IO;
 using System.Windows.Forms;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
 using solletix.Renromex.Entities;
 
 namespace PMIS
@@ -188,7 +189,8 @@ namespace PMIS
             {
                 List<Soyeu> list = new List<Soyeu>();
                 foreach (DataRow dr in rows)
-                    list.Add(DataRepository.SoyeuProvider.GetDataSQL("shcc = '" + dr["shcc"].ToString().Replace("'", "''") + "' AND ma_donvi = '" + dr["ma_donvi"].ToString().Replace("'", "''") + "'", "")[0]);
+                    using (IDataReader reader = Common.ExecuteReader("select * from PMIS.soyeu where shcc = @p0 AND ma_donvi = @p1", dr["shcc"].ToString(), dr["ma_donvi"].ToString()))
+                        list.Add(SoyeuProviderBase.Fill(reader, new TList<Soyeu>(), 0, int.MaxValue)[0]);
                 trans.BeginTransaction(IsolationLevel.ReadCommitted);
                 foreach (Soyeu sy in list)
                 {

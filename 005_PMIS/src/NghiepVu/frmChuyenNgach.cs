@@ -8,9 +8,7 @@
  */
 using System;
 using System.Data;
-using System.Data.Common;
 using System.Windows.Forms;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.DataAccessLayer.Bases;
 using solletix.Renromex.Entities;
@@ -40,7 +38,7 @@ namespace PMIS.NghiepVu
         public frmChuyenNgach(string shcc, string hoTen, string ngayHan, string strNgayThuViec)
         {
             InitializeComponent();
-            using (IDataReader dr = docTheoShcc("SELECT * FROM pmis.soyeu WHERE shcc = @shcc AND malidonghiviec IS NULL", shcc))
+            using (IDataReader dr = Common.ExecuteReader("SELECT * FROM pmis.soyeu WHERE shcc = @p0 AND malidonghiviec IS NULL", shcc))
                 tlSoyeu = SoyeuProviderBaseCore.Fill(dr, new TList<Soyeu>(), 0, int.MaxValue);
             ngachMacDinh = tlSoyeu.Count > 0 ? tlSoyeu[0].Mangcchuc : null;
             ngayBoNhiem = ngayHan;
@@ -203,7 +201,7 @@ namespace PMIS.NghiepVu
                 if (!DataRepository.SoyeuProvider.Update(sy))
                     continue;
                 TList<Qluong> dangHuong;
-                using (IDataReader dr = docTheoShcc("SELECT * FROM pmis.qluong WHERE shcc = @shcc AND ngaykt IS NULL", sy.Shcc))
+                using (IDataReader dr = Common.ExecuteReader("SELECT * FROM pmis.qluong WHERE shcc = @p0 AND ngaykt IS NULL", sy.Shcc))
                     dangHuong = QluongProviderBaseCore.Fill(dr, new TList<Qluong>(), 0, int.MaxValue);
                 foreach (Qluong cu in dangHuong)
                 {
@@ -226,17 +224,6 @@ namespace PMIS.NghiepVu
                 count++;
             }
             return count;
-        }
-
-        /// <summary>
-        /// The rows of the SQL text, with the record number given as its parameter @shcc.
-        /// </summary>
-        private static IDataReader docTheoShcc(string sql, string shcc)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            DbCommand cmd = db.GetSqlStringCommand(sql);
-            db.AddInParameter(cmd, "@shcc", DbType.String, shcc);
-            return db.ExecuteReader(cmd);
         }
 
         private void btnThoat_Click(object sender, EventArgs e)

@@ -7,9 +7,11 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
+using solletix.Renromex.DataAccessLayer.Bases;
 
 namespace PMIS.NghiepVu
 {
@@ -73,9 +75,11 @@ namespace PMIS.NghiepVu
                 if (cboCapHoc.SelectedValue != null)
                 {
                     int capHoc = Common.Obj2Int(cboCapHoc.SelectedValue);
-                    tlMonHoc = DataRepository.MON_HOCProvider.GetDataSQL("ma_caphoc = " + capHoc, "ten_mhoc");
+                    using (IDataReader dr = Common.ExecuteReader("select * from Common.MON_HOC where ma_caphoc = @p0 order by ten_mhoc", capHoc))
+                        tlMonHoc = MON_HOCProviderBase.Fill(dr, new TList<MON_HOC>(), 0, int.MaxValue);
                     Common.FillCombo(tlMonHoc, cboMonHoc, "Ten_mhoc", "Ma_mhoc");
-                    tlNhiemvuTransfer = DataRepository.Nhiemvu_TransferProvider.GetDataSQL("ma_caphoc = " + capHoc, "ma_monhoc");
+                    using (IDataReader dr = Common.ExecuteReader("select * from Common.Nhiemvu_Transfer where ma_caphoc = @p0 order by ma_monhoc", capHoc))
+                        tlNhiemvuTransfer = Nhiemvu_TransferProviderBase.Fill(dr, new TList<Nhiemvu_Transfer>(), 0, int.MaxValue);
                 }
                 bindGrid(0);
             }

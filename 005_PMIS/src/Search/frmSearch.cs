@@ -9,13 +9,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Common;
 using System.Globalization;
 using System.Windows.Forms;
 using solletix.Renromex.Entities;
 using solletix.Renromex.DataAccessLayer;
 using solletix.Renromex.DataAccessLayer.Bases;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace PMIS.Search
 {
@@ -230,7 +228,8 @@ namespace PMIS.Search
                 if (query == null)
                     return;
                 txtTenTruyVan.Text = query.QryName;
-                tlDieuKien = DataRepository.SearchQueryDetailProvider.GetDataSQL("queryid = " + query.QueryID, "row");
+                using (IDataReader reader = Common.ExecuteReader("select * from PMIS.SearchQueryDetail where queryid = @p0 order by row", query.QueryID))
+                    tlDieuKien = SearchQueryDetailProviderBase.Fill(reader, new TList<SearchQueryDetail>(), 0, int.MaxValue);
                 bindDieuKien();
             }
             catch (Exception ex)
@@ -247,7 +246,8 @@ namespace PMIS.Search
                 SearchQuery query = cboTruyVan.SelectedItem as SearchQuery;
                 if (query == null || Common.MessageDelete(query.QryName) != DialogResult.Yes)
                     return;
-                DataRepository.SearchQueryDetailProvider.Delete(DataRepository.SearchQueryDetailProvider.GetDataSQL("queryid = " + query.QueryID, "row"));
+                using (IDataReader reader = Common.ExecuteReader("select * from PMIS.SearchQueryDetail where queryid = @p0 order by row", query.QueryID))
+                    DataRepository.SearchQueryDetailProvider.Delete(SearchQueryDetailProviderBase.Fill(reader, new TList<SearchQueryDetail>(), 0, int.MaxValue));
                 DataRepository.SearchQueryProvider.Delete(query.QueryID);
                 fillTruyVan();
             }
@@ -269,12 +269,8 @@ namespace PMIS.Search
 
         private void fillTruyVan()
         {
-            Database db = DatabaseFactory.CreateDatabase();
-            DbCommand cmd = db.GetSqlStringCommand("select * from PMIS.SearchQuery where userid = @userid and tablesearch = @tablesearch order by qryname");
-            db.AddInParameter(cmd, "@userid", DbType.Int32, Common.glbUserID);
-            db.AddInParameter(cmd, "@tablesearch", DbType.String, TABLE_SOYEU);
             TList<SearchQuery> tl;
-            using (IDataReader reader = db.ExecuteReader(cmd))
+            using (IDataReader reader = Common.ExecuteReader("select * from PMIS.SearchQuery where userid = @p0 and tablesearch = @p1 order by qryname", Common.glbUserID, TABLE_SOYEU))
             {
                 tl = SearchQueryProviderBase.Fill(reader, new TList<SearchQuery>(), 0, int.MaxValue);
             }
