@@ -51,6 +51,9 @@ namespace PMIS
         {
             try
             {
+                // Mono enters the new-row placeholder while binding; no list item is behind it.
+                if (dgv.Rows[e.RowIndex].IsNewRow)
+                    return;
                 // The grid is bound to the provider's TList, so the row index is the list index.
                 objQSKKN = ((TList<QSKKN>)dgv.DataSource)[e.RowIndex];
                 viewData(objQSKKN);

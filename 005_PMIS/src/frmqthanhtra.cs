@@ -48,6 +48,9 @@ namespace PMIS
         {
             try
             {
+                // Mono enters the new-row placeholder while binding; no list item is behind it.
+                if (dgv.Rows[e.RowIndex].IsNewRow)
+                    return;
                 // The grid is bound to the provider's TList, so the row index is the list index.
                 objQthanhtra = ((TList<Qthanhtra>)dgv.DataSource)[e.RowIndex];
                 viewData(objQthanhtra);

@@ -193,5 +193,27 @@ namespace PMIS.Tests
                 Stop(answer, added, prefix + "%");
             }
         }
+
+        [Fact]
+        public void RecordHistoryFormsOpenWithoutLoggingAnError()
+        {
+            Common.mainStatus = new ToolStripStatusLabel();
+            Assert.True(frmLogin.LogIn("admin", "admin"));
+            Soyeu s = new Soyeu();
+            s.Shcc = "ZH01";
+            s.Ma_donvi = "84844001";
+            System.IO.File.Delete("logs.txt");
+            foreach (Form f in new Form[] { new frmqnngu(s), new frmqctac(s), new frmqdtao(s), new frmqhgdinh(s), new frmqkluat(s),
+                new frmqluongSY(s), new frmqgiangday(s), new frmqthanhtra(s), new frmQSKKN(s), new frmqhoach_dtao(s), new frmqllvt(s),
+                new frmxahoi(s), new frmqnngoai(s) })
+            {
+                using (f)
+                {
+                    f.Show();
+                    Application.DoEvents();
+                }
+            }
+            Assert.False(System.IO.File.Exists("logs.txt"));
+        }
     }
 }
