@@ -34,6 +34,14 @@ namespace PMIS
             return r != null ? Convert.ToString(Item(r, DisplayMember)) : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
         }
 
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono rebinds the list without selecting the cell's item, so the box showed (and saved) the last one picked.
+            ComboBox cb = (ComboBox)DataGridView.EditingControl;
+            cb.SelectedIndex = cb.FindStringExact(Convert.ToString(initialFormattedValue));
+        }
+
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
             object r = Find(DisplayMember, formattedValue);

@@ -233,8 +233,8 @@ namespace PMIS.Tests
         [Fact]
         public void QdgnnListsTeachersWithTheirRatingAndSavesANewOne()
         {
-            Sql("insert into pmis.nnxldgia (maxldgia, t_xldgia, loaixl) select 'Z1', 'Tốt', 0 where not exists (select 1 from pmis.nnxldgia where maxldgia = 'Z1' and loaixl = 0)");
-            Sql("insert into pmis.gdgnn (shcc, nam, maxldgia, ghichu) values ('ZO01', 2031, 'Z1', 'Đạt')");
+            Sql("insert into pmis.nnxldgia (maxldgia, t_xldgia, loaixl) values ('Z1', 'Tốt', 0), ('Z2', 'Khá', 0)");
+            Sql("insert into pmis.gdgnn (shcc, nam, maxldgia, ghichu) values ('ZO01', 2031, 'Z2', 'Đạt')");
             try
             {
                 using (frmqdgnn f = new frmqdgnn())
@@ -245,8 +245,8 @@ namespace PMIS.Tests
                     Call(f, "btnLapDS_Click", f, EventArgs.Empty);
                     DataGridView dgv = (DataGridView)Member(f, "dgv");
                     Assert.Null(Row(dgv, "colShcc", "ZO02"));
-                    Assert.Equal("Z1", Row(dgv, "colShcc", "ZO01").Cells["colMaxldgia"].Value);
-                    Assert.Equal("Tốt", Row(dgv, "colShcc", "ZO01").Cells["colMaxldgia"].FormattedValue);
+                    Assert.Equal("Z2", Row(dgv, "colShcc", "ZO01").Cells["colMaxldgia"].Value);
+                    Assert.Equal("Khá", Row(dgv, "colShcc", "ZO01").Cells["colMaxldgia"].FormattedValue);
                     Assert.Equal("Đạt", Row(dgv, "colShcc", "ZO01").Cells["colGhiChu"].Value);
 
                     DataGridViewRow cuong = Row(dgv, "colShcc", "ZO03");
@@ -260,14 +260,19 @@ namespace PMIS.Tests
                     dgv.BeginEdit(false);
                     dgv.EditingControl.Text = "Khá";
                     dgv.EndEdit();
+                    // A drop-down left without a pick keeps the row's own rating.
+                    dgv.CurrentCell = Row(dgv, "colShcc", "ZO01").Cells["colMaxldgia"];
+                    dgv.BeginEdit(false);
+                    dgv.EndEdit();
                     dgv.CurrentCell = cuong.Cells["colHoten"];
                     ClickClosingMessages(f, "btnGhi_Click");
                 }
                 Assert.Equal("Z1 Khá", Sql("select maxldgia || ' ' || ghichu from pmis.gdgnn where shcc = 'ZO03' and nam = 2031"));
+                Assert.Equal("Z2", Sql("select maxldgia from pmis.gdgnn where shcc = 'ZO01' and nam = 2031"));
             }
             finally
             {
-                Sql("delete from pmis.nnxldgia where maxldgia = 'Z1' and loaixl = 0");
+                Sql("delete from pmis.nnxldgia where maxldgia in ('Z1', 'Z2') and loaixl = 0");
             }
         }
 
