@@ -84,7 +84,7 @@ SELECT s.shcc, t.ten_tinh::varchar AS tinhnormal, upper(t.ten_tinh)::varchar AS 
     concat_ws('/', lpad(s.ngaysinh::text, 2, '0'), lpad(s.thangsinh::text, 2, '0'), s.namsinh::text)::varchar AS sinhngay,
     to_char(s.nvaongach - make_interval(months => coalesce(l.thoigianthuviec, 0)), 'DD/MM/YYYY')::varchar AS thuviectu,
     to_char(s.nvaongach, 'DD/MM/YYYY')::varchar AS thuviecden,
-    coalesce(s.cqtdung, d.ten_donvi)::varchar AS thuviectai, s.mangcchuc AS mangach, g.t_ngcchuc AS tenngach,
+    coalesce(nullif(s.cqtdung, ''), d.ten_donvi)::varchar AS thuviectai, s.mangcchuc AS mangach, g.t_ngcchuc AS tenngach,
     l.t_loaicvchuc AS nhomngach,
     to_char(s.nvaongach, 'DD/MM/YYYY')::varchar AS ngaybonhiem,
     s.bacluong, s.hsluong AS heso, n.t_ndtao AS noidaotao, coalesce(c.t_cmdtao, nd.t_ngdtao)::varchar AS nganhdaotao

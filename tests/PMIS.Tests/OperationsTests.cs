@@ -304,10 +304,13 @@ namespace PMIS.Tests
         public void BoNhiemNgachDecisionReadsTheProbationUpToTheAppointment()
         {
             Sql("insert into pmis.qluong (shcc, ngaybd, bacluong, hsluong) values ('ZO01', '2025-06-01', 1, 2.34)");
+            // The recruiting office's box saved empty: probation was served at the person's unit.
+            Sql("update pmis.soyeu set cqtdung = '' where shcc = 'ZO01'");
             using (frmChuyenNgach f = new frmChuyenNgach("ZO01", "Nguyễn Văn An", "01/06/2026", "01/06/2025"))
                 Assert.Equal(1, f.boNhiem("ZO.01", 1, 2.34m, new DateTime(2026, 6, 1), new DateTime(2028, 6, 1)));
             Assert.Equal(new DateTime(2026, 5, 31), Sql("select ngaykt from pmis.qluong where shcc = 'ZO01' and ngaybd = '2025-06-01'"));
             Assert.Equal("01/06/2025 01/06/2026 01/06/2026", Sql("select concat_ws(' ', thuviectu, thuviecden, ngaybonhiem) from pmis.vw_srem_soyeu_quyetdinh_bonhiem_ngvchuc where shcc = 'ZO01'"));
+            Assert.Equal(true, Sql("select thuviectai = donvi from pmis.vw_srem_soyeu_quyetdinh_bonhiem_ngvchuc where shcc = 'ZO01'"));
         }
 
         [Fact]
