@@ -2,8 +2,8 @@
  * Drop-down grid cell that shows the name of the stored code and stores the code of the chosen
  * name, looked up in the column's DataSource (a table or a list of entities) by its ValueMember
  * and DisplayMember. Common.initDataGridView gives it to the drop-down columns of every grid it
- * sets up (frmqdgnn, which adds its rating column later, sets it itself), since the Mono grid
- * cell maps neither way: it showed the code and stored the chosen text.
+ * sets up, and to those added later (frmDanhMuc's catalogue columns), since the Mono grid cell
+ * maps neither way: it showed the code and stored the chosen text.
  */
 using System;
 using System.ComponentModel;

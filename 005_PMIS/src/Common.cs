@@ -574,6 +574,7 @@ namespace PMIS
                     dgv.RowHeadersVisible = false;
                     foreach (DataGridViewColumn col in dgv.Columns)
                         ComboBoxCodeCell.Use(col as DataGridViewComboBoxColumn);
+                    dgv.ColumnAdded += delegate(object sender, DataGridViewColumnEventArgs e) { ComboBoxCodeCell.Use(e.Column as DataGridViewComboBoxColumn); };
                 }
                 public static void initDataGridViewNoHightLight(DataGridView dgv)
                 {

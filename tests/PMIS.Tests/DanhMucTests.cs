@@ -27,6 +27,7 @@ namespace PMIS.Tests
             user.LogIn();
             user.RoleFunctions.LoadRoleFunctions();
             Common.User = user;
+            DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, "insert into common.cap_gd (ma_capgd, ten_capgd) values (98, 'Cấp thử'); insert into common.cap_truong (ma_captruong, ma_capgd, ten_captruong) values (98, 98, 'Trường thử')");
             try
             {
                 frmDanhMuc f = new frmDanhMuc();
@@ -78,6 +79,11 @@ namespace PMIS.Tests
                 answer.Stop();
                 Assert.Equal(0, DataRepository.TgiaoProvider.GetDataSQL("matgiao = 'ZZ'", "").Count);
                 Assert.Equal(rows, f.grdDanhMuc.Rows.Count);
+
+                // A list's drop-down column shows the name of the stored code.
+                trv.SelectedNode = trv.Nodes[0].Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "CAP_TRUONG");
+                DataGridViewRow row = f.grdDanhMuc.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[0].Value) == "98");
+                Assert.Equal("Cấp thử", row.Cells[3].FormattedValue);
                 f.Close();
             }
             finally
@@ -85,6 +91,7 @@ namespace PMIS.Tests
                 foreach (Tgiao t in DataRepository.TgiaoProvider.GetDataSQL("matgiao = 'ZZ'", ""))
                     DataRepository.TgiaoProvider.Delete(t);
                 DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, "delete from common.trackchange where tablename = 'PMIS.tgiao' and key1 = 'ZZ'");
+                DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, "delete from common.cap_truong where ma_captruong = 98; delete from common.cap_gd where ma_capgd = 98");
             }
         }
     }
