@@ -853,7 +853,7 @@ namespace PMIS
                         break;
                     case "NDTAO":
                         {
-                            // Training places are linked to a group through the Nhom property. The
+                            // Training places are linked to a group through Manhom_ndtao. The
                             // choices come from Nhom_ndtao and are matched on Manhom_ndtao.
                             t_NDTAO = DataRepository.NdtaoProvider.GetAll();
                             col_id.DataPropertyName = NdtaoColumn.Mandtao.ToString();
@@ -864,7 +864,7 @@ namespace PMIS
                             DataGridViewComboBoxColumn col_nhom_ndtao = new DataGridViewComboBoxColumn();
                             col_nhom_ndtao.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             col_nhom_ndtao.DataSource = Nhom_ndtao;
-                            col_nhom_ndtao.DataPropertyName = NdtaoColumn.Nhom.ToString();
+                            col_nhom_ndtao.DataPropertyName = NdtaoColumn.Manhom_ndtao.ToString();
                             col_nhom_ndtao.DisplayMember = Nhom_ndtaoColumn.T_nhom_ndtao.ToString();
                             col_nhom_ndtao.ValueMember = Nhom_ndtaoColumn.Manhom_ndtao.ToString();
                             col_nhom_ndtao.HeaderText = "Nhóm nơi đào tạo";
@@ -1120,7 +1120,7 @@ namespace PMIS
                             DataGridViewComboBoxColumn cmb_bchd = new DataGridViewComboBoxColumn();
                             cmb_bchd.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                             cmb_bchd.DataSource = l_bchd;
-                            cmb_bchd.DataPropertyName = LcboColumn.Malcbo.ToString();
+                            cmb_bchd.DataPropertyName = LcboColumn.Ma_loaibchd.ToString();
                             cmb_bchd.DisplayMember = LOAI_BCHDColumn.Ten_loaibchd.ToString();
                             cmb_bchd.ValueMember = LOAI_BCHDColumn.Ma_loaibchd.ToString();
                             cmb_bchd.HeaderText = "Loại biên chế hợp đồng";

@@ -27,7 +27,9 @@ namespace PMIS.Tests
             user.LogIn();
             user.RoleFunctions.LoadRoleFunctions();
             Common.User = user;
-            DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, "insert into common.cap_gd (ma_capgd, ten_capgd) values (98, 'Cấp thử'); insert into common.cap_truong (ma_captruong, ma_capgd, ten_captruong) values (98, 98, 'Trường thử')");
+            DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, "insert into common.cap_gd (ma_capgd, ten_capgd) values (98, 'Cấp thử'); insert into common.cap_truong (ma_captruong, ma_capgd, ten_captruong) values (98, 98, 'Trường thử'); "
+                + "insert into common.loai_bchd (ma_loaibchd, ten_loaibchd) values (97, 'Biên chế thử'); insert into pmis.lcbo (malcbo, t_lcbo, ma_loaibchd) values ('98', 'Loại thử', 97); "
+                + "insert into pmis.nhom_ndtao (manhom_ndtao, t_nhom_ndtao) values ('98', 'Nhóm thử'); insert into pmis.ndtao (mandtao, t_ndtao, manhom_ndtao) values ('98', 'Nơi thử', '98')");
             try
             {
                 frmDanhMuc f = new frmDanhMuc();
@@ -80,10 +82,14 @@ namespace PMIS.Tests
                 Assert.Equal(0, DataRepository.TgiaoProvider.GetDataSQL("matgiao = 'ZZ'", "").Count);
                 Assert.Equal(rows, f.grdDanhMuc.Rows.Count);
 
-                // A list's drop-down column shows the name of the stored code.
-                trv.SelectedNode = trv.Nodes[0].Nodes.Cast<TreeNode>().First(n => (string)n.Tag == "CAP_TRUONG");
-                DataGridViewRow row = f.grdDanhMuc.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[0].Value) == "98");
-                Assert.Equal("Cấp thử", row.Cells[3].FormattedValue);
+                // A list's drop-down column shows the name of the code its row stores: a school level's education
+                // level, a staff type's kind of post, a training place's group.
+                foreach (string[] list in new[] { new[] { "CAP_TRUONG", "Cấp thử" }, new[] { "LCBO", "Biên chế thử" }, new[] { "NDTAO", "Nhóm thử" } })
+                {
+                    trv.SelectedNode = trv.Nodes[0].Nodes.Cast<TreeNode>().First(n => (string)n.Tag == list[0]);
+                    DataGridViewRow row = f.grdDanhMuc.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[0].Value) == "98");
+                    Assert.Equal(list[1], row.Cells[row.Cells.Count - 1].FormattedValue);
+                }
                 f.Close();
             }
             finally
@@ -91,7 +97,8 @@ namespace PMIS.Tests
                 foreach (Tgiao t in DataRepository.TgiaoProvider.GetDataSQL("matgiao = 'ZZ'", ""))
                     DataRepository.TgiaoProvider.Delete(t);
                 DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, "delete from common.trackchange where tablename = 'PMIS.tgiao' and key1 = 'ZZ'");
-                DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, "delete from common.cap_truong where ma_captruong = 98; delete from common.cap_gd where ma_capgd = 98");
+                DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, "delete from common.cap_truong where ma_captruong = 98; delete from common.cap_gd where ma_capgd = 98; delete from pmis.lcbo where malcbo = '98'; "
+                    + "delete from common.loai_bchd where ma_loaibchd = 97; delete from pmis.ndtao where mandtao = '98'; delete from pmis.nhom_ndtao where manhom_ndtao = '98'");
             }
         }
     }
