@@ -226,14 +226,14 @@ namespace solletix.renromex.bu
         }
         #endregion
         /// <summary>
-        /// Runs the stored procedure without parameters on the default database.
+        /// Runs the stored procedure with the given user ID on the default database.
         /// </summary>
         public static DataSet GetUser(int userID)
         {
             DataSet ds;
             Database dataAccess = DatabaseFactory.CreateDatabase();
             string storedProc = "sp_srem_getUserByID";
-            DbCommand dbCommand = dataAccess.GetStoredProcCommand(storedProc);
+            DbCommand dbCommand = dataAccess.GetStoredProcCommand(storedProc, userID);
             ds = new DataSet();
             ds = dataAccess.ExecuteDataSet(dbCommand);
             return ds;
