@@ -155,9 +155,9 @@ namespace solletix.Renromex.DataAccessLayer
 		
 		/// <summary>
 		/// Connection providers are keyed by connection string name. This field is built lazily by
-		/// Connections and changed only by AddConnection, both under SyncRoot.
+		/// Connections and replaced only by AddConnection, both under SyncRoot.
 		/// </summary>
-		private static Dictionary<string, ConnectionProvider> _connections;
+		private static volatile Dictionary<string, ConnectionProvider> _connections;
 
 		/// <summary>
 		/// A connection provider helping to add, remove connections strings
@@ -169,7 +169,7 @@ namespace solletix.Renromex.DataAccessLayer
 			/// ConnectionProvider keeps its own provider set, separate from the default one.
 			/// </summary>
 			private NetTiersProvider _provider;
-			private NetTiersProviderCollection _providers;
+			private volatile NetTiersProviderCollection _providers;
 			private string _connectionStringName;
 			private string _connectionString;
 			
@@ -245,13 +245,14 @@ namespace solletix.Renromex.DataAccessLayer
 
 							// A fresh collection is created, so the default repository's
 							// _providers is never shared or changed by this connection.
-							_providers  = new NetTiersProviderCollection();
-							ProvidersHelper.InstantiateProviders(section.Providers, _providers, typeof(NetTiersProvider));
+							NetTiersProviderCollection providers = new NetTiersProviderCollection();
+							ProvidersHelper.InstantiateProviders(section.Providers, providers, typeof(NetTiersProvider));
 
 							// Unlike the outer load, this does not throw when the default name is
 							// missing. Provider can then return null while Providers is already
 							// non-null, so the load is not retried.
-							_provider = _providers[section.DefaultProvider];
+							_provider = providers[section.DefaultProvider];
+							_providers = providers;
 						}
 					}
 				}
@@ -273,10 +274,9 @@ namespace solletix.Renromex.DataAccessLayer
 					{
 						if (_connections == null)
 						{
-							// The dictionary is assigned before it is filled. Another thread that
-							// passes the outer null check can see it while entries are still being
-							// added.
-							_connections = new Dictionary<string, ConnectionProvider>();
+							// The dictionary is filled first and assigned afterwards, so another
+							// thread that passes the outer null check sees it complete.
+							Dictionary<string, ConnectionProvider> connections = new Dictionary<string, ConnectionProvider>();
 							
 							// The connection strings always come from WebConfigurationManager,
 							// even when LoadProviders chose the exe configuration. Outside a web
@@ -287,14 +287,15 @@ namespace solletix.Renromex.DataAccessLayer
 								// One entry is added per configured connection string, keyed by
 								// its name. Adding a name that is already in the dictionary
 								// throws.
-								_connections.Add(conn.Name, new ConnectionProvider(conn.Name));
+								connections.Add(conn.Name, new ConnectionProvider(conn.Name));
 							}	
+							_connections = connections;
 							
 						}
 					}
 				}
-				// The same mutable dictionary is returned to every caller. AddConnection is the
-				// only path shown that changes it under SyncRoot.
+				// The same dictionary is returned to every caller. AddConnection replaces it under
+				// SyncRoot with an updated copy rather than changing it.
 				return _connections; 
 			}
 		}
@@ -312,13 +313,15 @@ namespace solletix.Renromex.DataAccessLayer
 			// calling it inside this lock does not deadlock.
 			lock (SyncRoot)
 			{
+				Dictionary<string, ConnectionProvider> connections = new Dictionary<string, ConnectionProvider>(Connections);
 				// Remove on a name that is not present does nothing, so this works for both new
 				// and existing names.
-				Connections.Remove(connectionStringName);	
+				connections.Remove(connectionStringName);	
 				// The new provider builds nothing until its Provider or Providers property is
 				// read.
 				c = new ConnectionProvider(connectionStringName, connectionString);
-				Connections.Add(connectionStringName, c);
+				connections.Add(connectionStringName, c);
+				_connections = connections;
 			}
 		}
 
