@@ -281,12 +281,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		#region ClearDatabaseCache
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so clearing it affects every provider in the
 			// domain sharing this key, not only this instance.
 			Hashtable dbCache = (Hashtable)System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (dbCache != null)
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 		#endregion
@@ -295,8 +298,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		// choose the database accessor: Microsoft Enterprise Library, using a Hashtable as cache.
 		public SqlDatabase GetDatabase(string connectionString)
 		{
-			// Check-then-set on a shared Hashtable with no lock; concurrent first calls may each
-			// create a SqlDatabase, and the last write wins.
+			lock (AppDomain.CurrentDomain)
+			{
+			// Check-then-set on a shared Hashtable under a lock on the AppDomain, so concurrent
+			// first calls create one SqlDatabase.
 			Hashtable dbCache = (Hashtable)System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");            
 			if(dbCache == null)
 			{
@@ -314,6 +319,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return db;
+			}
 		}
 		#endregion
 		#endregion
@@ -371,9 +377,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<Bienche> entities)
         {
             DataTable dataTable = null;
+            SqlBulkCopy bulkCopy = null;
             try
             {
-                SqlBulkCopy bulkCopy = null;
 
                 // A manager that exists but is not open falls through to a separate connection, so
                 // the copy is then outside any transaction.
@@ -392,9 +398,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
                 // Timeout in seconds: 360 is six minutes for the whole WriteToServer call.
                 bulkCopy.BulkCopyTimeout = 360;
-                // Unqualified table name, resolved against the connection user's default schema,
-                // whereas the stored procedures name PMIS explicitly.
-                bulkCopy.DestinationTableName = "bienche";
+                // Table name qualified with PMIS, as the stored procedures name it explicitly.
+                bulkCopy.DestinationTableName = "PMIS.bienche";
 
                 dataTable = new DataTable();
                 // The DataTable columns and AllowDBNull flags must match the entity's nullable
@@ -483,6 +488,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 if (dataTable != null)
                 {
                     dataTable.Dispose();
+                }
+                if (bulkCopy != null)
+                {
+                    bulkCopy.Close();
                 }
             }
         }
