@@ -347,10 +347,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<CAP_GD> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				//create and set properties to bulkcopy pbject
-				SqlBulkCopy bulkCopy = null;
 
 				// A bulk copy joins the caller's transaction only if it is open; otherwise it uses
 				// its own connection from the connection string and commits on its own.
@@ -368,7 +368,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				// Timeout is in seconds: 360 gives six minutes.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "CAP_GD";
+				bulkCopy.DestinationTableName = "Common.CAP_GD";
 				
 				//create datatable which will be used as datasource for bulkcopy
 				dataTable = new DataTable();
@@ -425,8 +425,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally
 			{
-				// Only the DataTable is disposed here; the SqlBulkCopy object is not.
 				if(dataTable != null) dataTable.Dispose();
+				if(bulkCopy != null) bulkCopy.Close();
 			}
 		}//bulkinsert
 		#endregion
@@ -504,12 +504,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clears every cached SqlDatabase for the whole AppDomain, not just this provider's;
 			// the next GetDatabase call for any connection string builds a new one.
 			Hashtable databases = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databases != null)
 			{
 				databases.Clear();
+			}
 			}
 		}
 
@@ -519,10 +522,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>SQL Database Manager</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Connections are cached per process in a Hashtable held in AppDomain data, keyed by
 			// the exact connection string, so two strings that differ only in spacing or key order
-			// get separate SqlDatabase instances. Check-then-set here is not locked, so concurrent
-			// first calls may each create and store an instance; the last write wins.
+			// get separate SqlDatabase instances. Check-then-set here is locked, so concurrent
+			// first calls share one instance.
 			Hashtable databases = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (databases == null)
@@ -540,6 +545,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 	}//End Class
 
