@@ -306,11 +306,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key, so clearing it affects every
 			// provider in the domain that uses that key, not just this one.
 			Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(cache != null)
 				cache.Clear();
+			}
 		}
 
 		/// <summary>
@@ -318,8 +321,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
-			// The check, creation and store are not locked. Two callers may each create a cache or
-			// a database, and the last one stored wins.
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(cache == null)
 			{
@@ -336,6 +339,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 
 
@@ -393,9 +397,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<CAP_HOC> entities)
         {
 			DataTable dataTable = null;
+			SqlBulkCopy bulkInsert = null;
 			try
 			{
-				SqlBulkCopy bulkInsert = null;
 				// A transaction manager that is present but not open is treated like none: the
 				// copy uses its own connection outside any transaction.
 				if(transactionManager != null && transactionManager.IsOpen)
@@ -412,7 +416,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Timeout in seconds, so a copy may run up to 6 minutes before it is cut off.
 				bulkInsert.BulkCopyTimeout = 360;
 
-				bulkInsert.DestinationTableName = "CAP_HOC";
+				bulkInsert.DestinationTableName = "Common.CAP_HOC";
 				dataTable = new DataTable();
 				DataColumn dc;
 				
@@ -461,6 +465,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				if(dataTable != null) dataTable.Dispose();
+				if(bulkInsert != null) bulkInsert.Close();
 			}
         }
         
