@@ -314,8 +314,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = ( Hashtable ) System.AppDomain.CurrentDomain.GetData( "netTiersDatabaseCache" );
 			if ( cache != null ) cache.Clear();
+			}
 		}	
 		
 		/// <summary>
@@ -324,6 +327,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <param name="connectionString">The connection string.</param>
 		public SqlDatabase GetDatabase( string connectionString )
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = ( Hashtable ) System.AppDomain.CurrentDomain.GetData( "netTiersDatabaseCache" );
 			if ( cache == null )
 			{
@@ -338,6 +343,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[ connectionString ] = database;
 			}
 			return database;
+			}
 		}
 
 		/// <summary>
@@ -392,9 +398,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<CAP_QLY> entities)
 		{
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy;
 				// An open manager supplies the connection and transaction so the copy commits or
 				// rolls back with the rest of that work. Otherwise the copy uses a separate
 				// connection.
@@ -410,7 +416,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				// 360 seconds for the whole copy.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = @"CAP_QLY";
+				bulkCopy.DestinationTableName = @"Common.CAP_QLY";
 
 				table = new DataTable();
 				// The Int64 column type matches the long key. The names must equal the destination
@@ -452,6 +458,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (table != null)
 					table.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 
