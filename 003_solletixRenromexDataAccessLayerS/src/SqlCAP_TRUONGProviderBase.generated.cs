@@ -287,10 +287,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so clearing it affects every provider in the
 			// application domain, not just this instance.
 			Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null) cache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -300,9 +303,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>An instance of the <see cref="SqlDatabase"/> class.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Hashtable is safe for one writer with many readers, but two threads that both find
-			// no cache can each create and store their own; the last SetData wins and the other
-			// Hashtable is dropped.
+			// no cache could each create and store their own, so the whole lookup is locked.
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache == null)
 			{
@@ -321,6 +325,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 
@@ -380,8 +385,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			DataTable dt = null;
 			
 			
+			System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 			try {
-				System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 				
 				// The bulk copy can only join the caller's transaction when it is open. Otherwise
 				// it opens its own connection from the connection string, outside any transaction
@@ -402,7 +407,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Timeout in seconds (six minutes). It is much longer than the command default
 				// because a large list goes in one call.
 				bulkCopy.BulkCopyTimeout = 360;			
-				bulkCopy.DestinationTableName = "CAP_TRUONG";
+				bulkCopy.DestinationTableName = "Common.CAP_TRUONG";
 
 	      		dt = new DataTable();
 				// The DataTable columns and the mappings must use the table's column names. The
@@ -456,6 +461,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally {
 				if (dt != null) dt.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
         }
 		#endregion
