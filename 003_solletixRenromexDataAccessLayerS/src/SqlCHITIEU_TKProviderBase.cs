@@ -341,12 +341,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared across the whole AppDomain, so clearing it affects every
 			// provider that uses GetDatabase.
 			Hashtable dbCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (dbCache != null)
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 
@@ -356,11 +359,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <param name="connectionString"></param>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is stored on the AppDomain so that every provider instance and type shares
 			// one SqlDatabase per connection string.
 			Hashtable dbCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
-			// Creating and storing the cache is not synchronized, so two threads can each create a
-			// new Hashtable and the last SetData wins.
+			// Creating and storing the cache is synchronized on the AppDomain, so two threads cannot
+			// each create a new Hashtable.
 			if (dbCache == null)
 			{
 				dbCache = new Hashtable();
@@ -381,6 +386,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		#region Reader Fill Method
@@ -438,9 +444,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<CHITIEU_TK> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
                 // An open transaction is reused so the bulk copy commits or rolls back with the
                 // caller's other work; otherwise it opens its own connection from the connection
                 // string.
@@ -460,7 +466,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds, so 360 allows six minutes per WriteToServer call.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "CHITIEU_TK";
+				bulkCopy.DestinationTableName = "PMIS.CHITIEU_TK";
                 dataTable = new DataTable();
                 DataColumn dataColumn;
 
@@ -529,6 +535,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
                 if (dataTable != null) dataTable.Dispose();
+                if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 		
