@@ -293,12 +293,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This empties the shared cache for every provider in the AppDomain, not just this
 			// one; the next GetDatabase call builds a fresh SqlDatabase.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(dbCache != null)
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 	
@@ -308,6 +311,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
             // Create database cache
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (dbCache == null)
@@ -318,7 +323,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			
 			// Database objects are cached per connection string in AppDomain data shared by every
 			// provider in the domain, so two providers with the same string share one SqlDatabase.
-			// The Hashtable is read and written here without a lock.
+			// The Hashtable is read and written here under a lock.
 			SqlDatabase database = (SqlDatabase) dbCache[connectionString];
 			if(database == null)
 			{
@@ -326,6 +331,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				dbCache[connectionString] = database;				
 			}
 			return database;
+			}
 		}        
         #endregion Helper Methods
         
@@ -379,9 +385,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, Entities.TList<CHITIEU_TK_MAP> entities)
 		{
 			DataTable myDataTable = null;
+			SqlBulkCopy myBulkCopy = null;
 			try
 			{	
-				SqlBulkCopy myBulkCopy;
 				
 				// A TransactionManager that is given but not open falls through to the else
 				// branch, so the copy then runs on its own connection outside that transaction.
@@ -401,7 +407,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				// The timeout is in seconds, so 360 allows six minutes for the whole copy.
 				myBulkCopy.BulkCopyTimeout = 360;
-				myBulkCopy.DestinationTableName = "CHITIEU_TK_MAP";
+				myBulkCopy.DestinationTableName = "PMIS.CHITIEU_TK_MAP";
 				myDataTable = new DataTable();
 				DataColumn dataColumn;
 				
@@ -457,6 +463,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (myDataTable != null)
 				{
 					myDataTable.Dispose();
+				}
+				if (myBulkCopy != null)
+				{
+					myBulkCopy.Close();
 				}
 			}
         }
