@@ -308,12 +308,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
 		public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // The cache is the one shared through the AppDomain by all providers. Clearing it
             // makes each of them build a new SqlDatabase on its next call.
             Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
             if (databaseCache != null)
                 databaseCache.Clear();
+            }
         }
 
         /// <summary>
@@ -323,6 +326,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// <returns></returns>
         public SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // Every provider reads the same AppDomain slot name, so cached database objects are
             // shared across entity types.
             Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -345,6 +350,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             }
 
             return db;
+            }
         }
 
         /// <summary>
@@ -399,9 +405,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<Chucdanh> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy sqlCopy = null;
 			try
 			{
-                SqlBulkCopy sqlCopy = null;
 				// insert using SqlBulkCopy
                 if (transactionManager != null && transactionManager.IsOpen)
 				{
@@ -421,7 +427,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 sqlCopy.BulkCopyTimeout = 360;
 
                 //Set the database table name
-                sqlCopy.DestinationTableName = "chucdanh";
+                sqlCopy.DestinationTableName = "PMIS.chucdanh";
                 
                 dataTable = new DataTable();
 				// map all columns including PK which is set by insert table mapping;
@@ -476,9 +482,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally
 			{
-				// Only the DataTable is released here. The SqlBulkCopy object is not disposed.
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (sqlCopy != null)
+					sqlCopy.Close();
 			}
 		
 		}
