@@ -278,6 +278,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This clears the shared cache for every provider in the AppDomain, not just this one.
 			// The next GetDatabase call builds a fresh SqlDatabase.
 			Hashtable table = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -285,6 +287,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (table != null)
 			{
 				table.Clear();
+			}
 			}
 		}
 		
@@ -296,6 +299,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///<returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// All providers in the AppDomain share one cache, stored under the
 			// "netTiersDatabaseCache" key and indexed by connection string. Two providers with the
 			// same connection string get the same SqlDatabase instance.
@@ -316,6 +321,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return tempDb;
+			}
 		}
 
 		#endregion
@@ -371,12 +377,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Chungchi> entities)
 		{
 		    DataTable myDataTable = null;
+		    SqlBulkCopy bulkCopy = null;
 
 			try
 
 			{
                 #region BulkInsert
-                SqlBulkCopy bulkCopy = null;
 
                 try
                 {
@@ -399,7 +405,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                     // The timeout is in seconds, so the copy may run for up to 6 minutes before it
                     // is aborted.
                     bulkCopy.BulkCopyTimeout = 360;
-                    bulkCopy.DestinationTableName = "chungchi";
+                    bulkCopy.DestinationTableName = "PMIS.chungchi";
                     myDataTable = new DataTable();
 
                 
@@ -463,6 +469,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (myDataTable != null)
 				{
 					myDataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 
 			}
