@@ -303,6 +303,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This is the same AppDomain key the role provider uses, so clearing here also empties
 			// the cache the role provider reads.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -310,6 +312,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if(databaseCache != null )
 			{
 				databaseCache.Clear();
+			}
 			}
 		}
 		
@@ -321,11 +324,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The databaseCache holds the Database objects
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
-			// Lazy creation is unsynchronized, so a race can briefly store two separate caches.
-			// The last one stored wins.
 			if (databaseCache == null )
 			{
 				databaseCache = new Hashtable();
@@ -345,6 +348,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		#endregion Helper Functions
 
@@ -429,9 +433,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable table = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy;
 				
 				// A transaction manager that exists but is not open is treated like null, so the
 				// copy then runs and commits outside it.
@@ -455,9 +459,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// 360 seconds is the limit for the whole copy before it times out.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination is the unqualified name "ConvertLog", resolved through the
-				// connection's default schema rather than "Common".
-				bulkCopy.DestinationTableName = "ConvertLog";
+				// The destination is the schema-qualified name "Common.ConvertLog".
+				bulkCopy.DestinationTableName = "Common.ConvertLog";
 
 				table = new DataTable();
 				DataColumn dc;
@@ -521,6 +524,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (table != null)
 				{
 					table.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 			
