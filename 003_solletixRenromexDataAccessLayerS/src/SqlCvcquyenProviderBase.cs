@@ -289,12 +289,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing empties the same AppDomain-wide table that GetDatabase fills, so it affects
 			// every provider in the process, not just this one.
 			Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databaseCache != null)
 			{
 				databaseCache.Clear();
+			}
 			}
 		}
 		#endregion
@@ -307,6 +310,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A new Database object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databaseCache == null)
 			{
@@ -316,7 +321,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			
 			// Database objects are shared through the AppDomain under one key, one per distinct
 			// connection string, so every provider in the process reuses the same instance. The
-			// Hashtable is read and filled without a lock.
+			// Hashtable is read and filled under a lock on the AppDomain.
 			SqlDatabase database = (SqlDatabase) databaseCache[connectionString];
 			if (database == null)
 			{
@@ -325,6 +330,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		#endregion
 		
@@ -379,9 +385,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
 		   	
+			System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 			try
 			{
-				System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 				
 				// When an open transaction is given, the copy runs on its connection and
 				// transaction so it commits or rolls back with the other work; otherwise it opens
@@ -402,7 +408,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// Timeout in seconds: 360 gives six minutes before the copy is abandoned.
 				bulkCopy.BulkCopyTimeout = 360;			  
-				bulkCopy.DestinationTableName = "cvcquyen";
+				bulkCopy.DestinationTableName = "PMIS.cvcquyen";
 			   	
 				dataTable = new DataTable();
                 //Creating the column names manually
@@ -463,6 +469,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 		#endregion
