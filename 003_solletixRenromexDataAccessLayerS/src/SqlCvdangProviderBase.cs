@@ -328,10 +328,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			System.Collections.Hashtable cache = (System.Collections.Hashtable)System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
 			{
 				cache.Clear();
+			}
 			}
 		}
 		#endregion
@@ -344,6 +347,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A Database object that represents the specified database.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			System.Collections.Hashtable cache = (System.Collections.Hashtable)System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache == null)
 			{
@@ -358,6 +363,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                     cache[connectionString] = database;
                 }
                 return database;
+			}
 		}
 		#endregion
 		
@@ -403,9 +409,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Cvdang> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
             { 
-				SqlBulkCopy bulkCopy = null;
 				// The caller's transaction is joined only while it is open. Otherwise the copy
 				// uses its own connection and commits apart from the caller's work.
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -423,7 +429,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		
 				// The timeout is in seconds, so 360 allows six minutes for the copy.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "cvdang";	
+				bulkCopy.DestinationTableName = "PMIS.cvdang";	
 				
 				dataTable = new DataTable();
 				DataColumn dataColumn;
@@ -475,6 +481,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
