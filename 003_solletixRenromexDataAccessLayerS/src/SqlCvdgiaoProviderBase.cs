@@ -294,12 +294,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing the cache drops the database objects for every connection string, not just
 			// this provider's. The next GetDatabase call builds them again.
 			Hashtable runtimeCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (runtimeCache != null)
 			{
 				runtimeCache.Clear();
+			}
 			}
 		}
 				
@@ -310,6 +313,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is stored as AppDomain data, so every provider instance in the domain
 			// shares it. Each distinct connection string maps to one SqlDatabase that is created
 			// on first use.
@@ -330,6 +335,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 						
 			return database;
+			}
 		}
         #endregion
 
@@ -397,9 +403,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         {
 			DataTable dt = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-			 	SqlBulkCopy bulkCopy = null;
 				
 				// A transaction manager that is not open is treated like no transaction, and the
 				// copy then opens its own connection from ConnectionString.
@@ -420,7 +426,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 		 		// The timeout is in seconds, so 360 allows six minutes for the whole copy.
 		 		bulkCopy.BulkCopyTimeout = 360;
-		 		bulkCopy.DestinationTableName = "cvdgiao";
+		 		bulkCopy.DestinationTableName = "PMIS.cvdgiao";
 		 		dt = new DataTable();
 			 	
 			 	DataColumn c0 = dt.Columns.Add("macvdgiao", typeof(string));
@@ -482,6 +488,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dt != null)
 				{
 					dt.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
