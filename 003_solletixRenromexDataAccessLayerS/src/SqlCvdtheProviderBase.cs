@@ -327,11 +327,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clears the cache shared with every provider that uses this AppDomain key, not only
 			// this one.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(cache != null)
 				cache.Clear();
+			}
 		}
 		#endregion
 		
@@ -345,6 +348,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>An initialized <see cref="SqlDatabase"/>.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The same AppDomain slot and key as the Dthoc provider, so both providers share one
 			// cache.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -361,6 +366,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 		
@@ -419,10 +425,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Cvdthe> entities)
 		{
 			DataTable myTable = null;
+			SqlBulkCopy copy = null;
 			try
 			{
 				//converts SqlDbType column properties into .NET type Dataset datatable columns
-				SqlBulkCopy copy;
 				
 				// Only an open manager is joined. Otherwise the copy opens its own connection and
 				// commits on its own.
@@ -439,7 +445,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				// 360 seconds, 6 minutes, for the entire write.
 				copy.BulkCopyTimeout = 360;
-				copy.DestinationTableName = "cvdthe";
+				copy.DestinationTableName = "PMIS.cvdthe";
 				
 				myTable = new DataTable();
 				
@@ -487,6 +493,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (myTable != null)
 					myTable.Dispose();
+				if (copy != null)
+					copy.Close();
 			} // finally
 		}
 		#endregion
