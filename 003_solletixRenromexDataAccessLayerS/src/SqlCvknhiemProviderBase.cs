@@ -285,11 +285,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This empties the table shared by every provider in the AppDomain, and instances are
 			// rebuilt lazily on the next GetDatabase.
 			Hashtable hT = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(null != hT)
 				hT.Clear();
+			}
 		}
 
 		/// <summary>
@@ -299,9 +302,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns a reference to the <see cref="SqlDatabase"/> object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The table lives in AppDomain data under a fixed name shared with other providers.
-			// Creation below is not locked, so concurrent first calls may each build a table, and
-			// the last SetData wins.
+			// Creation below is locked, so concurrent first calls cannot each build a table.
 			Hashtable hT = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (hT == null)
 			{
@@ -317,6 +321,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				hT[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		
 		/// <summary>
@@ -360,9 +365,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Cvknhiem> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc = null;
 
 				// Within an open transaction, the copy uses its connection and transaction so the
 				// rows share its outcome. Otherwise the rows are written on a separate connection
@@ -378,7 +383,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds: 360 seconds is six minutes for the full copy.
 				sbc.BulkCopyTimeout = 360;
-				sbc.DestinationTableName = "cvknhiem";
+				sbc.DestinationTableName = "PMIS.cvknhiem";
 
 				dataTable = new DataTable();
 				DataColumn c;
@@ -426,6 +431,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (sbc != null)
+				{
+					sbc.Close();
 				}
 			}
 		}
