@@ -332,6 +332,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		#region Updated Caches
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Only empties the shared table. Later GetDatabase calls build new SqlDatabase
 			// instances on demand.
 			Hashtable htDatabaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -339,13 +341,16 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				htDatabaseCache.Clear();
 			}
+			}
 		}
 
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 	        // The cache lives in AppDomain data under a fixed name, so every provider in the
-	        // domain that uses the same name shares it. Creating and storing it here is not
-	        // locked, so two threads may each create a table and one of them replaces the other.
+	        // domain that uses the same name shares it. Creating and storing it here is
+	        // locked, so two threads cannot each create a table.
 	        Hashtable htDatabaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 	        if (htDatabaseCache == null)
 	        {
@@ -362,6 +367,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				htDatabaseCache[connectionString] = database; 
 			}
 			return database;
+			}
 		}
 		#endregion
 		#region RefreshEntity Methods
@@ -427,9 +433,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dt = null; 
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy;
 				// The shared connection and transaction are only used when the manager is open.
 				// Otherwise the bulk copy opens its own connection and runs outside any
 				// transaction the caller has.
@@ -451,10 +457,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 		        // The timeout is in seconds, so a copy running longer than six minutes is stopped.
 		        bulkCopy.BulkCopyTimeout = 360;
-				// The table name carries no schema, while the stored procedures use PMIS, so the
-				// copy writes to whichever table this name resolves to for the connection's
-				// default schema.
-				bulkCopy.DestinationTableName = "DINHMUC_CBQL_NHANVIEN";
+				// The table name carries the PMIS schema, as the stored procedures do.
+				bulkCopy.DestinationTableName = "PMIS.DINHMUC_CBQL_NHANVIEN";
 				dt = new DataTable();
 				DataColumn column;
 				// Create the 10 columns; only the key columns are not nullable
@@ -534,8 +538,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally
 			{
-				// Only the DataTable is disposed. The SqlBulkCopy object is not.
+				// The DataTable is disposed and the SqlBulkCopy object closed.
 				if (dt != null) dt.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 		#endregion
