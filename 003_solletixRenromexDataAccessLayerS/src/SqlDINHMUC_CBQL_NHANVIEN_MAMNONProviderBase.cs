@@ -351,10 +351,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 			DataTable dataTable = null;
 			
+			SqlBulkCopy copy = null;
 			try
 			{
 				// setup your bulk copy parameters
-				SqlBulkCopy copy = null;
 				
 				// A transaction manager that is not open is treated like none, and the copy then
 				// runs on its own connection outside any transaction.
@@ -373,7 +373,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// The timeout is in seconds, so 360 allows six minutes for the copy.
 				copy.BulkCopyTimeout = 360;
-				copy.DestinationTableName = "DINHMUC_CBQL_NHANVIEN_MAMNON";
+				copy.DestinationTableName = "PMIS.DINHMUC_CBQL_NHANVIEN_MAMNON";
 				
 				dataTable = new DataTable();
 				
@@ -452,6 +452,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				{
 					dataTable.Dispose();
 				}				
+				if (copy != null)
+				{
+					copy.Close();
+				}
 			}
 			#endregion
 		}
@@ -461,6 +465,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
         public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // The cache lives in the AppDomain, so clearing it affects every provider in the
             // process that shares it.
             Hashtable cache = (Hashtable) System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -469,14 +475,16 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             {
                 cache.Clear();
             }
+            }
         }
 
 		
         public SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // Each connection string maps to a single SqlDatabase kept for the life of the
-            // AppDomain. Two threads may create the cache or a database at the same time, and the
-            // last one written is kept.
+            // AppDomain. Two threads cannot create the cache or a database at the same time.
             Hashtable cache = (Hashtable) System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
             if (cache == null)
@@ -494,6 +502,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             }
 
             return database;
+            }
         }
         #endregion
 
