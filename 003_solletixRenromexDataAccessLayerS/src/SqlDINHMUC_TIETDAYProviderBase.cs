@@ -277,6 +277,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared across the whole AppDomain under this key, not kept per
 			// provider. Clearing it drops the cached SqlDatabase objects for every connection
 			// string, not only this table's.
@@ -284,6 +286,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (cacheData != null)
 			{
 				cacheData.Clear();
+			}
 			}
 		}
 		
@@ -294,9 +297,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns a Database Object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
-			// The Hashtable is read, created and filled without a lock. Two threads arriving
-			// together may each create and store their own table or database object, and the last
-			// one stored wins.
+			lock (AppDomain.CurrentDomain)
+			{
+			// The Hashtable is read, created and filled under a lock.
 			Hashtable cacheData = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (cacheData == null)
@@ -314,6 +317,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cacheData[connectionString] = database;
 			}			
 			return database;
+			}
 		}
 
 		/// <summary>
@@ -370,9 +374,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<DINHMUC_TIETDAY> entities)
 		{
 	    	DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 
 				// Bulk copy joins the caller's connection and transaction only when the manager is
 				// open. Otherwise SqlBulkCopy opens its own connection from the connection string,
@@ -393,7 +397,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so 360 allows six minutes for the whole write before
 				// SqlBulkCopy aborts.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "DINHMUC_TIETDAY";
+				bulkCopy.DestinationTableName = "PMIS.DINHMUC_TIETDAY";
 				dataTable = new DataTable();
 
 				// Create Column Mapping of Columns that are NOT Identity Column
@@ -454,6 +458,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			} // try-catch					
 		}
 
