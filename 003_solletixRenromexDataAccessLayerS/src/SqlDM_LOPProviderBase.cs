@@ -334,6 +334,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 	    /// </summary>
 	    public void ClearDatabaseCache()
 	    { 
+            lock (AppDomain.CurrentDomain)
+            {
             Hashtable dbCare = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if (dbCare != null)
             {
@@ -342,6 +344,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 dbCare.Clear();
             }
 
+            }
         }
        
         /// <summary>
@@ -350,6 +353,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 	    /// </summary>
 	    public SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // One Hashtable of SqlDatabase objects is shared by the whole AppDomain under the key
             // "netTiersDatabaseCache", keyed by connection string, so every provider using the
             // same string reuses one instance.
@@ -357,7 +362,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             if (dbCare == null)
             {
                 // Create and register the cache on first use; two threads arriving here together
-                // may each create a table, and the last SetData wins.
+                // cannot each create a table.
                 dbCare = new Hashtable();
                 AppDomain.CurrentDomain.SetData("netTiersDatabaseCache", dbCare);
             }
@@ -371,6 +376,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 dbCare[connectionString] = database;
             }
             return database;
+            }
         } 
         #endregion Get Methods
         
@@ -425,9 +431,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<DM_LOP> entities)
         {
             DataTable dataTable = null;
+            SqlBulkCopy bulkCopy = null;
             try
             {
-                SqlBulkCopy bulkCopy = null;
                 // A bulk copy joins the caller's transaction only when the manager is open;
                 // otherwise it opens its own connection from the connection string and each batch
                 // commits independently of any later rollback.
@@ -446,7 +452,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 
                 // Timeout in seconds: 360 is six minutes for the whole WriteToServer call.
                 bulkCopy.BulkCopyTimeout = 360;
-                bulkCopy.DestinationTableName = "DM_LOP";
+                bulkCopy.DestinationTableName = "EMIS.DM_LOP";
 
         		dataTable = new DataTable();
         		// Column names and types must match the DM_LOP table; all three are non-null, so
@@ -505,6 +511,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 if (dataTable != null)
                 {
                     dataTable.Dispose();
+                }
+                if (bulkCopy != null)
+                {
+                    bulkCopy.Close();
                 }
             }
         }
