@@ -325,11 +325,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Delete Data Cache
 			System.Collections.Hashtable tables = (System.Collections.Hashtable)System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (tables != null)
 				tables.Clear();
+			}
 		}
 
 		/// <summary>
@@ -337,6 +340,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One Hashtable of SqlDatabase objects per connection string is shared across the
 			// whole AppDomain. ClearDatabaseCache empties it, and the next call builds new
 			// instances.
@@ -360,6 +365,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				databasesTable[connectionString] = database;
 			}
 			return database;
+			}
 		}
 
 		/// <summary>
@@ -423,9 +429,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{			
 			DataTable table = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 
 				// A bulk copy inside an open transaction has to reuse that transaction's
 				// connection and SqlTransaction. If the manager is null or closed, SqlBulkCopy
@@ -448,7 +454,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360;
 				// The copy writes to the DON_VI table by name, not through a stored procedure, so
 				// the UseStoredProcedure setting has no effect here.
-				bulkCopy.DestinationTableName = "DON_VI";
+				bulkCopy.DestinationTableName = "Common.DON_VI";
 
 				table = new DataTable(); 
 				// The column types have to match what SqlBulkCopy can convert into the destination
@@ -538,6 +544,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (table != null)
 				{
 					table.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
