@@ -304,6 +304,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This is the same AppDomain slot that every provider's GetDatabase uses, so clearing
 			// it drops the cached objects for all tables and connection strings, not just this
 			// one.
@@ -311,6 +313,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			
 			if (databaseCache != null)
 				databaseCache.Clear();
+			}
 		}
 
 		
@@ -321,6 +324,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key, so all providers in the process
 			// share one Hashtable keyed by connection string.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -340,6 +345,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		#endregion
@@ -396,9 +402,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<Dacthu> entities)
         {
 			DataTable dataTable = null;
+			SqlBulkCopy sqlBulkCopy = null;
 			try
 			{
-				SqlBulkCopy sqlBulkCopy = null;
 
 				// The transaction's connection is used only when the manager is open; otherwise
 				// the copy opens a separate connection and commits outside any transaction the
@@ -416,7 +422,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// Timeout in seconds: 360 gives a bulk load six minutes before it is aborted.
 				sqlBulkCopy.BulkCopyTimeout = 360;
-				sqlBulkCopy.DestinationTableName = "Dacthu";
+				sqlBulkCopy.DestinationTableName = "Common.Dacthu";
 			
 				dataTable = new DataTable();
 				DataColumn column;
@@ -465,6 +471,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (sqlBulkCopy != null)
+				{
+					sqlBulkCopy.Close();
 				}
 			}
         }
