@@ -262,11 +262,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Only empties the shared cache; the next GetDatabase call builds a new SqlDatabase.
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (null != cache)
 				cache.Clear();
+			}
 		}
 		
 		///<summary>
@@ -277,10 +280,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///<returns>A Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase instance.</returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Creates one SqlDatabase per connection string and caches it in AppDomain data, so
 			// every provider in the AppDomain shares it and ClearDatabaseCache drops all of them
-			// at once. The check and the insert are not locked, so two threads can both create an
-			// instance and the last one stored wins.
+			// at once. The check and the insert are locked, so two threads cannot both create an
+			// instance.
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if ( null == cache)
 			{
@@ -296,6 +301,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return _database;
+			}
 		}
 		
 		/// <summary>
@@ -349,9 +355,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			System.Data.DataTable dataTable = null;
 
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 
 				// Join the caller's open transaction by reusing its connection and transaction; a
 				// closed or absent manager makes the bulk copy open its own connection from
@@ -368,7 +374,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// Timeout in seconds; 360 is six minutes for the whole copy.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "dantoc";
+				bulkCopy.DestinationTableName = "PMIS.dantoc";
 
 				dataTable = new System.Data.DataTable();
 
@@ -438,6 +444,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
