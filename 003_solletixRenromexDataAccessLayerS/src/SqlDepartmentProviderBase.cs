@@ -322,12 +322,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+		    lock (AppDomain.CurrentDomain)
+		    {
 		    // This only empties the shared cache. The next GetDatabase call creates a new
 		    // SqlDatabase for each connection string.
 		    Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 		    if (dbCache != null)
 		    {
 		        dbCache.Clear();
+		    }
 		    }
 		}
 
@@ -338,14 +341,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>SqlDatabase</returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+		    lock (AppDomain.CurrentDomain)
+		    {
 		    // The cache is stored in AppDomain data so that every provider instance in the process
 		    // shares it.
 		    Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 		    if (dbCache == null)
 		    {
 		        dbCache = new Hashtable();
-		        // Two threads that find no cache at the same moment can each store a new table. In
-		        // that case, the last one stored wins.
 		        AppDomain.CurrentDomain.SetData("netTiersDatabaseCache", dbCache);
 		    }
 		    Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase _db = (Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase)dbCache[connectionString];
@@ -357,6 +360,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		        dbCache[connectionString] = _db;
 		    }
 		    return _db;
+		    }
 		}
 		
 		#endregion		
@@ -415,10 +419,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Department> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			
 			try
 			{
-				SqlBulkCopy bulkCopy;
 				// The copy uses the caller's open transaction, so the rows commit or roll back
 				// with it. Otherwise, SqlBulkCopy opens its own connection from the connection
 				// string.
@@ -433,9 +437,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is given in seconds.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination table name has no schema prefix, while the procedures use the
-				// Common schema. The name must resolve under the connection's default schema.
-				bulkCopy.DestinationTableName = "Department";
+				bulkCopy.DestinationTableName = "Common.Department";
 				
 				// Create datatable w/ appropriate schema
 				dataTable = new DataTable();
@@ -495,6 +497,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				//Clear datatable and dispose, if necessary
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 			
 		}
