@@ -278,12 +278,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			//clear Enterprise Library cache
 			Hashtable currentDatabases = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			// After clearing, the next GetDatabase call builds a fresh SqlDatabase for each
 			// connection string.
 			if (currentDatabases != null)
 				currentDatabases.Clear();
+			}
 		}
 				
 		/// <summary>
@@ -293,6 +296,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// get the EntLib database from our cache
 			// If one doesn't exist for the current appDomain, create it
 			Hashtable currentDatabases = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -315,6 +320,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return theDatabase;
+			}
 		}		
 		
 		#region RefreshEntity
@@ -363,9 +369,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Dsmtquan> entities)
 		{
 			DataTable tmp = null;
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc;
 				// Inside an open transaction, the copy borrows that transaction's connection, so
 				// the load commits or rolls back with the other work. Otherwise SqlBulkCopy opens
 				// and closes its own connection from the stored connection string.
@@ -382,7 +388,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// The timeout is in seconds, so a single load may run for up to six minutes before it
 			// is abandoned.
 			sbc.BulkCopyTimeout = 360;
-            sbc.DestinationTableName = "dsmtquan";
+            sbc.DestinationTableName = "PMIS.dsmtquan";
 
             tmp = new DataTable();
 
@@ -453,6 +459,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (tmp != null)
 					tmp.Dispose();
+				if (sbc != null)
+					sbc.Close();
 			}
 		}	
 		#endregion
