@@ -350,12 +350,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is the same AppDomain slot that GetDatabase fills. Clearing it drops the
 			// cached databases for every provider and connection string in the domain, not just
 			// this one.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(cache != null)
 				cache.Clear();
+			}
 		}
 		#endregion
 		
@@ -369,6 +372,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>An initialized <see cref="SqlDatabase"/>.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key, so it outlives this instance
 			// and is shared by every provider using that key.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -385,6 +390,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 		
@@ -445,10 +451,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Dthoc> entities)
 		{
 			DataTable myTable = null;
+			SqlBulkCopy copy = null;
 			try
 			{
 				//converts SqlDbType column properties into .NET type Dataset datatable columns
-				SqlBulkCopy copy;
 				
 				// A bulk copy joins the transaction only if the manager is open. A manager that is
 				// present but not open falls back to a separate connection outside any
@@ -469,9 +475,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				// The timeout is in seconds: 360 s is 6 minutes for the whole write.
 				copy.BulkCopyTimeout = 360;
-				// The table name is unqualified, so it resolves through the connection's default
-				// schema, unlike the procedures, which name the PMIS schema.
-				copy.DestinationTableName = "dthoc";
+				// The table name is qualified with the PMIS schema, like the procedures.
+				copy.DestinationTableName = "PMIS.dthoc";
 				
 				myTable = new DataTable();
 				
@@ -520,9 +525,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				// The DataTable is disposed whether the copy succeeded or not. The SqlBulkCopy
-				// object itself is not disposed here.
+				// object itself is closed here too.
 				if (myTable != null)
 					myTable.Dispose();
+				if (copy != null)
+					copy.Close();
 			} // finally
 		}
 		#endregion
