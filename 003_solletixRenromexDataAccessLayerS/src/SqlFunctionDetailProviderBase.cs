@@ -266,6 +266,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so clearing it affects every provider in the
 			// domain that shares this key.
 			Hashtable dataCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -273,6 +275,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			//The data store cache worker creates it on the first request so if it is null then it does not exist
 			if(null != dataCache)
 				dataCache.Clear();
+			}
 		}
 		
 		///<summary>
@@ -282,14 +285,16 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///<returns>A Microsoft.Practices.EnterpriseLibrary.Data.SqlDatabase object initialized with the connectionstring.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			//get the cached data
 			Hashtable dataCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			//The data store cache worker creates it on the first request so if it is null then create it.
 			if(dataCache==null)
 			{
-				// Creating and storing the table is not synchronized, so two threads arriving
-				// together may each install a table and one set of entries is lost.
+				// Creating and storing the table is synchronized, so two threads arriving
+				// together cannot each install a table.
 				dataCache = new Hashtable();
 				AppDomain.CurrentDomain.SetData("netTiersDatabaseCache", dataCache);
 			}
@@ -303,6 +308,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				dataCache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		
 
@@ -393,9 +399,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 		 DataTable dataTable = null;
 
+			SqlBulkCopy bulkCopy = null;
 			try 
 			{
-				SqlBulkCopy bulkCopy = null;
 				// An open transaction is joined on its own connection so the bulk copy commits or
 				// rolls back with it; otherwise SqlBulkCopy opens its own connection.
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -412,9 +418,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				// Timeout in seconds, so the copy may run up to six minutes before failing.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination is the bare table name, with no schema prefix, unlike the Common
+				// The destination is the table name with its schema prefix, like the Common
 				// schema procedures used elsewhere.
-				bulkCopy.DestinationTableName = "FunctionDetail";
+				bulkCopy.DestinationTableName = "Common.FunctionDetail";
 				dataTable = new DataTable();
 				
 				// Create Column Mappings
@@ -489,6 +495,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 	
