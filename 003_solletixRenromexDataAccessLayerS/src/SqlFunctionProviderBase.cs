@@ -298,12 +298,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <remarks>The database cache is shared between all instances.</remarks>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing affects every provider in the process. Later calls build new SqlDatabase
 			// objects on demand.
 			Hashtable cache =  (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
 			{
 				cache.Clear();
+			}
 			}
 		}//End Method ClearDatabaseCache
 
@@ -315,6 +318,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <remarks>New object is not created if the connection string matches an already existing object.</remarks>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is stored in AppDomain data, so every provider instance in the process
 			// shares one SqlDatabase per connection string.
 			Hashtable cache =  (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -335,6 +340,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 		
 			return database;
+			}
 		}//End Method GetDatabase
 		#endregion
 		
@@ -395,9 +401,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			DataTable dataTable = null;
 
 			// Create BulkCopy object
+			SqlBulkCopy copy = null;
 			try
 			{
-				SqlBulkCopy copy;
 
 				// The shared transaction is joined only when it is open. Otherwise the copy opens
 				// its own connection from ConnectionString and commits outside any transaction the
@@ -419,7 +425,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so a copy may run for up to six minutes before
 				// failing.
 				copy.BulkCopyTimeout = 360;
-				copy.DestinationTableName = "Function";
+				copy.DestinationTableName = "Common.Function";
 				dataTable = new DataTable();
 
 				DataColumn column;
@@ -482,6 +488,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (copy != null)
+					copy.Close();
 			}
 		}
 
