@@ -325,9 +325,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// clear database cache to get new context
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache!=null) cache.Clear();
+			}
 		}
 			
 		/// <summary>
@@ -336,6 +339,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A Database object.</returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a key shared with the other providers.
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
@@ -356,6 +361,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 	
@@ -414,12 +420,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<GIOITINH> entities)
 		{
             DataTable dataTable = null;
+            System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 
             try
             {
 
                 // create an instance of SqlBulkCopy class
-                System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 		// The shared transaction is used only if it is open; otherwise the copy uses its own
 		// connection and commits on its own.
 		if ((transactionManager != null) && (transactionManager.IsOpen))
@@ -440,7 +446,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		bulkCopy.BulkCopyTimeout = 360;
 
                 // set the destination table name
-                bulkCopy.DestinationTableName = "GIOITINH";
+                bulkCopy.DestinationTableName = "Common.GIOITINH";
 
                 // write the data in the "dataTable"
                 dataTable = new DataTable();
@@ -497,6 +503,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 if(dataTable!=null)
                 {
                 	dataTable.Dispose();
+                }
+                if(bulkCopy!=null)
+                {
+                	bulkCopy.Close();
                 }
             }
 			
