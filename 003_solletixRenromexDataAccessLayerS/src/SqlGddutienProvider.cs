@@ -285,12 +285,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>		
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing the shared cache affects every provider in the AppDomain, not only this
 			// one; the next GetDatabase call rebuilds the entries.
 			System.Collections.Hashtable databaseCache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databaseCache != null)
 			{
 				databaseCache.Clear();
+			}
 			}
 		}
 		#endregion
@@ -303,13 +306,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Database objects are cached per connection string in an AppDomain slot, so all
 			// providers in the process share one instance per connection string.
 			System.Collections.Hashtable databaseCache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if (databaseCache == null)
             {
-                // Creation and insertion are not locked, so concurrent first calls may each build
-                // a SqlDatabase; the last one written stays in the cache.
                 databaseCache = new System.Collections.Hashtable();
                 AppDomain.CurrentDomain.SetData("netTiersDatabaseCache", databaseCache);
             }
@@ -324,6 +327,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             }
 
 			return database;
+			}
 		}
 
 		#endregion
@@ -385,10 +389,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				// create a bulk copy class and sets it properties
-				SqlBulkCopy bulkCopy = null;
 				// A transaction manager that exists but is not open is ignored, and the copy then
 				// runs on its own connection outside any transaction.
 				if(transactionManager != null && transactionManager.IsOpen)
@@ -406,9 +410,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// Timeout is in seconds, so 360 allows six minutes for the whole copy.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination name carries no schema prefix, unlike the procedure names, so it
-				// resolves against the connection's default schema.
-				bulkCopy.DestinationTableName = "gddutien";
+				bulkCopy.DestinationTableName = "PMIS.gddutien";
 				
 				// create an empty DataTable with columns to match each Entity property
 				// DataTables are accepted by the WriteToServer method
@@ -463,6 +465,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if ( table != null )
 					table.Dispose();
+				if ( bulkCopy != null )
+					bulkCopy.Close();
 			}
 		}
 		#endregion
