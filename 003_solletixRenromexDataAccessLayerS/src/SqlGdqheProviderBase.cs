@@ -302,6 +302,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (cache != null)
@@ -309,9 +311,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// clear the database cache
 				cache.Clear();
 			}
+			}
 		}
         public SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // The cache lives in AppDomain data under a fixed key, so ClearDatabaseCache and this
             // method always refer to the same table.
             Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -323,7 +328,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
             // One SqlDatabase is kept per distinct connection string for the whole AppDomain and
             // shared by every provider using the same key; the Hashtable is read and written
-            // without a lock.
+            // under a lock.
             SqlDatabase database = (SqlDatabase)cache[connectionString];
             if (database == null)
             {
@@ -332,6 +337,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             }
 
             return database;
+            }
         }
 		
 		#endregion Get Methods
@@ -392,9 +398,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 
 				// initialize the bulk copy object
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -412,7 +418,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// Timeout is in seconds, so 360 allows six minutes for the whole write.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "gdqhe";
+				bulkCopy.DestinationTableName = "PMIS.gdqhe";
 				
 				dataTable = new DataTable();
 				
@@ -472,6 +478,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
