@@ -363,12 +363,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clears the cache shared by every provider in the AppDomain. Later GetDatabase calls
 			// build new SqlDatabase instances.
 			Hashtable ht = ( Hashtable ) AppDomain.CurrentDomain.GetData( "netTiersDatabaseCache" );
 			if ( ht != null )
 			{
 				ht.Clear();
+			}
 			}
 		}
 		
@@ -385,10 +388,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A <see cref="SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase( string connectionString )
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key, so all providers with the same
 			// connection string share one SqlDatabase. Hashtable allows many readers with one
-			// writer; concurrent first calls may each create and store an instance, and the last
-			// one stored stays.
+			// writer; the AppDomain lock keeps concurrent first calls from each creating and
+			// storing an instance.
 			Hashtable ht = ( Hashtable ) AppDomain.CurrentDomain.GetData( "netTiersDatabaseCache" );
 			if ( ht == null )
 			{
@@ -406,6 +411,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 			return database;
 
+			}
 		}
 	
 	
@@ -461,9 +467,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<HANG> entities)
 		{
 			DataTable entityTable = null;
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc = null;
 				
 				// get a configured SqlBulkCopy instance
 				if ( transactionManager != null && transactionManager.IsOpen )
@@ -481,7 +487,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 					// The timeout is in seconds, so this is six minutes.
 					sbc.BulkCopyTimeout = 360;
-					sbc.DestinationTableName = "HANG";
+					sbc.DestinationTableName = "Common.HANG";
 			
 					// create the DataTable
 					entityTable = new DataTable();
@@ -538,6 +544,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				if (entityTable != null) entityTable.Dispose();
+				if (sbc != null) sbc.Close();
 			}
 		}
 		#endregion
