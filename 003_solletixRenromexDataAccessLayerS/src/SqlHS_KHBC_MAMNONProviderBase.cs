@@ -301,6 +301,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is a Hashtable kept as AppDomain data, so clearing it affects every
 			// provider in the domain that uses this key.
 			Hashtable htDbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -308,6 +310,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (htDbCache != null)
 			{
 				htDbCache.Clear();
+			}
 			}
 		}
 		
@@ -318,18 +321,20 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A <see cref="SqlDatabase"/>.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable htDbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
-			// The first caller creates and stores the cache. Two threads arriving at once can each
-			// create one, and the second SetData replaces the first.
+			// The first caller creates and stores the cache. Two threads arriving at once cannot
+			// each create one.
 			if (htDbCache == null)
 			{
 				htDbCache = new Hashtable();
 				AppDomain.CurrentDomain.SetData("netTiersDatabaseCache", htDbCache);
 			}
 
-			// The Hashtable is read and written without a lock; with concurrent callers, two
-			// SqlDatabase objects may be built for one string and the last one stored wins.
+			// The Hashtable is read and written under a lock; with concurrent callers, only one
+			// SqlDatabase object is built for one string.
 			SqlDatabase db = (SqlDatabase)htDbCache[connectionString];
 
 			if (db == null)
@@ -340,6 +345,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return db;
+			}
 		}
 		#endregion Helper Methods
 
@@ -354,9 +360,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 								
 				// A transaction manager that is not open is treated like none: the bulk copy opens
 				// its own connection and runs outside any transaction.
@@ -381,9 +387,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// timeout = 360 seconds
 				bulkCopy.BulkCopyTimeout = 360;
 	
-				// The destination table name has no schema prefix, unlike the PMIS procedures, so
-				// it resolves through the connection's default schema.
-				bulkCopy.DestinationTableName = "HS_KHBC_MAMNON";
+				// The destination table name has a schema prefix, like the PMIS procedures, so
+				// it does not resolve through the connection's default schema.
+				bulkCopy.DestinationTableName = "PMIS.HS_KHBC_MAMNON";
 	
 				dataTable = new DataTable();
 				
@@ -480,8 +486,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally
 			{
-				// Only the DataTable is disposed here; the SqlBulkCopy object is not.
+				// The DataTable is disposed here and the SqlBulkCopy object is closed.
 				if ( dataTable != null ) { dataTable.Dispose(); }
+				if ( bulkCopy != null ) { bulkCopy.Close(); }
 			}
 		}
 		#endregion
