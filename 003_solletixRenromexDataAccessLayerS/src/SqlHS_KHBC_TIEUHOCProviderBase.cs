@@ -243,11 +243,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         
         public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // The cache lives in the application domain rather than in this instance, so clearing
             // it affects every provider that shares the same key.
             System.Collections.Hashtable databaseCache = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if (databaseCache != null)
                 databaseCache.Clear();
+            }
         }
 
         /// <summary>
@@ -256,6 +259,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
         public SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             System.Collections.Hashtable databaseCache = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             // The first caller creates the shared table and stores it under the domain key; later
             // callers reuse it.
@@ -273,6 +278,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 databaseCache[connectionString] = logicalDB;
             }
             return logicalDB;
+            }
         }
 
         #endregion
@@ -329,9 +335,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert (TransactionManager transactionManager, TList<HS_KHBC_TIEUHOC> entities)
 		{
 			DataTable dt = null;
+			SqlBulkCopy bulkCopy = null;
 			try 
 			{
-				SqlBulkCopy bulkCopy = null;
 				// Only an open transaction manager supplies its connection and transaction;
 				// otherwise the copy opens its own connection outside any transaction.
 				if(transactionManager != null && transactionManager.IsOpen)
@@ -348,7 +354,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				// The timeout is in seconds: 6*60 gives six minutes.
 				bulkCopy.BulkCopyTimeout = 6*60;
-				bulkCopy.DestinationTableName = "HS_KHBC_TIEUHOC";
+				bulkCopy.DestinationTableName = "PMIS.HS_KHBC_TIEUHOC";
 				// Create a table with some rows. 
 				dt = new DataTable();
 				
@@ -421,6 +427,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dt != null)
 				{
 					dt.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
