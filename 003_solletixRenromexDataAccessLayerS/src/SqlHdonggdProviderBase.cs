@@ -312,6 +312,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing the shared cache affects every provider in the AppDomain; the next
 			// GetDatabase call builds a new instance. If no cache has been created yet, this does
 			// nothing.
@@ -320,6 +322,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if(dictionary != null)
 			{
 				dictionary.Clear();
+			}
 			}
 		}
 		
@@ -330,8 +333,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Database objects are cached per connection string in an AppDomain-wide Hashtable, so
-			// every provider in the domain shares them. The reads and writes here take no lock.
+			// every provider in the domain shares them. The reads and writes here take a lock.
 			Hashtable dictionary = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if(dictionary == null)
@@ -349,6 +354,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				dictionary[connectionString] = database;
 			}
 			return database;
+			}
 		}
 
         /// <summary>
@@ -398,10 +404,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Hdonggd> entities)
 		{
             DataTable dataTable = null;
+            SqlBulkCopy bulkCopy = null;
 
             try
             {
-                SqlBulkCopy bulkCopy = null;
 
 				try
 				{
@@ -423,7 +429,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
                     // The timeout is in seconds, so 360 allows six minutes for the whole copy.
                     bulkCopy.BulkCopyTimeout = 360;
-                    bulkCopy.DestinationTableName = "hdonggd";
+                    bulkCopy.DestinationTableName = "PMIS.hdonggd";
                     dataTable = new DataTable();
 
                     DataColumn dataColumn;
@@ -495,9 +501,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 
                 if (dataTable != null)
                 {
-                    // DataTable is disposed here, but the SqlBulkCopy instance is not disposed in
-                    // this method.
+                    // DataTable is disposed here, and the SqlBulkCopy instance is closed below.
                     dataTable.Dispose();
+                }
+                if (bulkCopy != null)
+                {
+                    bulkCopy.Close();
                 }
             }
 		}
