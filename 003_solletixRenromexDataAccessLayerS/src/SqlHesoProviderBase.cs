@@ -319,22 +319,27 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Empties the AppDomain-wide cache used by GetDatabase, so the next call for any
 			// connection string builds a fresh SqlDatabase; if the slot was never created there is
 			// nothing to clear.
 			Hashtable ht = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (ht != null)
 				ht.Clear();
+			}
 		} // end clearDatabaseCache
 		
 		/// <summary>
 		/// Returns one SqlDatabase per distinct connection string, shared across the whole
 		/// AppDomain through the "netTiersDatabaseCache" slot, so every provider instance with the
-		/// same string reuses the same object. The check-then-add on the Hashtable has no lock, so
-		/// two threads can each build a SqlDatabase for the same string and the later write wins.
+		/// same string reuses the same object. The check-then-add on the Hashtable is locked, so
+		/// two threads cannot each build a SqlDatabase for the same string.
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable ht;
 
 			ht = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -354,6 +359,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			} // end if
 
 			return database;
+			}
         } // end GetDatabase
 
 
@@ -413,9 +419,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dt = null;
 
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc = null;
 				// The bulk copy joins the caller's connection and transaction only when the
 				// manager is open; otherwise it opens its own connection, and the rows are then
 				// committed apart from any transaction the caller holds.
@@ -436,7 +442,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// place of the 30-second default.
 				sbc.BulkCopyTimeout = 360;
 				
-				sbc.DestinationTableName = "heso";
+				sbc.DestinationTableName = "PMIS.heso";
 				
 				dt = new DataTable();
 				DataColumn column = null; 
@@ -522,6 +528,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dt != null)
 				{
 					dt.Dispose();
+				}
+				if (sbc != null)
+				{
+					sbc.Close();
 				}
 			}
 		}
