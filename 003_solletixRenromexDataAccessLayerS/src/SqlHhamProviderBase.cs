@@ -300,12 +300,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key and is shared with every
 			// provider that uses the same key; clearing it drops cached databases for all of them.
 			Hashtable htable = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(htable != null)
 			{
 				htable.Clear();
+			}
 			}
 		}
 		
@@ -314,6 +317,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 		
 			// The Hashtable is created lazily on first use and stored back, so later calls in the
 			// same AppDomain reuse one SqlDatabase per connection string.
@@ -332,6 +337,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				htable[connectionString] = sqlDatabase;
 			}
 		return sqlDatabase;  	
+			}
 		}
 
 		#endregion
@@ -392,9 +398,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			DataTable dataTable = null;	
 
 			// For bulk copy
+			SqlBulkCopy bulkCopy = null;
 			try
 			{	
-				SqlBulkCopy bulkCopy = null;
 				
 				// Create the SqlBulkCopy object from the specified connection string.
 				if(transactionManager != null && transactionManager.IsOpen)
@@ -411,7 +417,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				// Set the destination table name
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "hham";
+				bulkCopy.DestinationTableName = "PMIS.hham";
 				
 				dataTable = new DataTable();
 				
@@ -465,6 +471,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				if(dataTable != null) dataTable.Dispose();
+				if(bulkCopy != null) bulkCopy.Close();
 			}
 		}
 		#endregion
