@@ -306,6 +306,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared across the AppDomain, so this also clears entries used by the
 			// kthuong provider.
 			System.Collections.Hashtable dbCache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -314,6 +316,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				dbCache.Clear();
 			}
+			}
 		}
 		
 		/// <summary>
@@ -321,6 +324,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Cache the database reference object per connection string.
 			System.Collections.Hashtable dbCache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 						
@@ -345,6 +350,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return db;
+			}
 		}
 
 		///<summary>
@@ -402,11 +408,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Htdtao> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkcopy = null;
 			try
 			{
 				#region BulkCopy
 				
-				SqlBulkCopy bulkcopy = null;
 				// A manager that exists but is not open is treated like no manager, and the copy
 				// runs outside any transaction.
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -422,7 +428,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// Timeout in seconds: 360 is six minutes.
 				bulkcopy.BulkCopyTimeout = 360;
-				bulkcopy.DestinationTableName = "htdtao";
+				bulkcopy.DestinationTableName = "PMIS.htdtao";
 				dataTable = new DataTable();
 				
 				
@@ -475,6 +481,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkcopy != null)
+				{
+					bulkcopy.Close();
 				}
 			}
 		}
