@@ -310,12 +310,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
 		public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // The cache lives in AppDomain data under a fixed name. Clearing it drops the cached
             // database objects of every provider in the AppDomain, not only this one.
             Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
             if (databaseCache != null)
                 databaseCache.Clear();
+            }
         }
 
         /// <summary>
@@ -325,6 +328,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// <returns></returns>
         public SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // The same AppDomain slot name is read in every provider, so all entity types reuse
             // one SqlDatabase per connection string.
             Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -349,6 +354,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             }
 
             return db;
+            }
         }
 
         /// <summary>
@@ -403,9 +409,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<Images> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy sqlCopy = null;
 			try
 			{
-                SqlBulkCopy sqlCopy = null;
 				// insert using SqlBulkCopy
                 if (transactionManager != null && transactionManager.IsOpen)
 				{
@@ -425,7 +431,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 sqlCopy.BulkCopyTimeout = 360;
 
                 //Set the database table name
-                sqlCopy.DestinationTableName = "Images";
+                sqlCopy.DestinationTableName = "PMIS.Images";
                 
                 dataTable = new DataTable();
 				// map all columns including PK which is set by insert table mapping;
@@ -476,9 +482,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally
 			{
-				// Only the DataTable is disposed here. sqlCopy is not disposed in this method.
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (sqlCopy != null)
+					sqlCopy.Close();
 			}
 		
 		}
