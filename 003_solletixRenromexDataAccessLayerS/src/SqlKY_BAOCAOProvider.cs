@@ -292,6 +292,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </remarks>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable databaseCache;
 						
 			// Clears the table shared by all providers in this application domain, not only this
@@ -300,6 +302,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 						
 			if(databaseCache != null)
 				databaseCache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -309,6 +312,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns the appropriate Database object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable databaseCache;
 			
 			// lookup the database object in cach
@@ -331,6 +336,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;			
+			}
 		}
 		
 		/// <summary>
@@ -379,10 +385,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<KY_BAOCAO> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			
 			try
 			{
-	            SqlBulkCopy bulkCopy = null;
 				// With an open transaction manager the copy reuses its connection and transaction,
 				// so the rows commit or roll back with it. A manager that is not null but not open
 				// falls through to a separate connection from the connection string.
@@ -403,7 +409,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// In seconds, so one copy may run up to six minutes before timing out.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "KY_BAOCAO";
+				bulkCopy.DestinationTableName = "EMIS.KY_BAOCAO";
 				
 				// create the datatable schema
 				dataTable = new DataTable();
@@ -457,6 +463,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				// The DataTable is disposed whether or not the copy succeeded.
 				if (dataTable != null) dataTable.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 
