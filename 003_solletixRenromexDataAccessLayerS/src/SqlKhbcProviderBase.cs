@@ -312,6 +312,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Attempt to retrieve cache from the current context
 			System.Collections.Hashtable cache = (System.Collections.Hashtable)System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
@@ -321,6 +323,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// databases for every provider using this key, not only this one. Each is rebuilt
 				// lazily on its next GetDatabase call.
 				cache.Clear();
+			}
 			}
 		}	
 		#endregion ClearDatabaseCache
@@ -332,12 +335,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <remarks>Connection strings are cached.</remarks>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+		lock (AppDomain.CurrentDomain)
+		{
 		// Attempt to retrieve cache from the current context
 		System.Collections.Hashtable cache = (System.Collections.Hashtable)System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 					
-		// The check-then-set on the AppDomain data is not atomic. Two threads can both create a
-		// table here, and one table wins, losing the other thread's entries. That costs only
-		// re-creation, because entries are rebuilt on demand.
 		if (cache == null)
 		{		
 			cache = new System.Collections.Hashtable();
@@ -356,6 +358,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			cache[connectionString] = _tmp;
 		} 		
 		return _tmp;
+		}
 	}
 	#endregion GetDatabase
 	
@@ -411,9 +414,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			using (DataTable dt = new DataTable())
 			{
+				System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 				try
 				{
-					System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 					
 					// Only an open transaction supplies a connection and transaction to enlist the
 					// bulk copy in. Otherwise the copy opens its own connection from the
@@ -432,7 +435,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 					}
 					
 					// set the destination table name
-					bulkCopy.DestinationTableName = "khbc";
+					bulkCopy.DestinationTableName = "PMIS.khbc";
 					// The value is in seconds, so 360 allows six minutes for WriteToServer before
 					// it times out. The default timeout would apply if this line were removed.
 					bulkCopy.BulkCopyTimeout = 360;
@@ -656,6 +659,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 					// The using block already disposes the table, so this extra Dispose is
 					// harmless. Disposing a DataTable twice has no further effect.
 					dt.Dispose();
+					if (bulkCopy != null) bulkCopy.Close();
 				}
 			}
 		}
