@@ -288,11 +288,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing affects every provider in the AppDomain that uses this shared table, not
 			// only this one; the next GetDatabase call rebuilds entries on demand.
 			Hashtable hT = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(null != hT)
 				hT.Clear();
+			}
 		}
 
 		/// <summary>
@@ -302,11 +305,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns a reference to the <see cref="SqlDatabase"/> object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The table lives in AppDomain data under a fixed name, so it outlives this provider
 			// and is shared with every other provider class that reads the same key.
 			Hashtable hT = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
-			// The check and the SetData below are not locked, so two threads arriving together may
-			// each create a table, and the later SetData wins.
 			if (hT == null)
 			{
 				hT = new Hashtable();
@@ -322,6 +325,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				hT[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		
 		/// <summary>
@@ -367,9 +371,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Kluat> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc = null;
 
 				// When the transaction is open, the bulk copy joins its connection and
 				// transaction, so the rows commit or roll back with it. Otherwise SqlBulkCopy
@@ -386,7 +390,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds, so 360 allows six minutes for the whole copy.
 				sbc.BulkCopyTimeout = 360;
-				sbc.DestinationTableName = "kluat";
+				sbc.DestinationTableName = "PMIS.kluat";
 
 				dataTable = new DataTable();
 				DataColumn c;
@@ -442,6 +446,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (sbc != null)
+				{
+					sbc.Close();
 				}
 			}
 		}
