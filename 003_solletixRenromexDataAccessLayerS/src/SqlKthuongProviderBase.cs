@@ -318,6 +318,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is keyed by name in the AppDomain, so clearing it affects every provider
 			// sharing that domain, not only this one.
 			System.Collections.Hashtable dbCache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -326,6 +328,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				dbCache.Clear();
 			}
+			}
 		}
 		
 		/// <summary>
@@ -333,6 +336,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Cache the database reference object per connection string.
 			System.Collections.Hashtable dbCache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 						
@@ -357,6 +362,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return db;
+			}
 		}
 
 		///<summary>
@@ -415,11 +421,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Kthuong> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkcopy = null;
 			try
 			{
 				#region BulkCopy
 				
-				SqlBulkCopy bulkcopy = null;
 				// A manager that exists but is not open is treated like no manager, and the copy
 				// runs on its own connection outside any transaction.
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -436,7 +442,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// Timeout in seconds: 360 is six minutes, longer than the default for commands.
 				bulkcopy.BulkCopyTimeout = 360;
-				bulkcopy.DestinationTableName = "kthuong";
+				bulkcopy.DestinationTableName = "PMIS.kthuong";
 				dataTable = new DataTable();
 				
 				
@@ -497,6 +503,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkcopy != null)
+				{
+					bulkcopy.Close();
 				}
 			}
 		}
