@@ -295,12 +295,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		#region ClearDatabaseCache
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clears the cache for every provider in the AppDomain, not only this one.
 			Hashtable dbCache = ( Hashtable )AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (dbCache != null)
 			{  
 				dbCache.Clear();
+			}
 			}
 		}
 		#endregion
@@ -313,8 +316,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>An initialized instance of the SqlDatabase class.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The fixed AppDomain key shares this Hashtable across all providers. It is accessed
-			// without locking.
+			// under a lock.
 			Hashtable dbCache = ( Hashtable )AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (dbCache == null)
@@ -332,6 +337,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				dbCache[connectionString] = databaseObj;
 			}
 			return databaseObj;
+			}
 		}
 		#endregion
 		
@@ -384,9 +390,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 	  
 			DataTable dataTable = null;
 			
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc = null;
 
 				// A closed transaction manager is treated like none, and the copy then commits on
 				// its own connection.
@@ -403,8 +409,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// Set the destination table name
 				sbc.BulkCopyTimeout = 360;
-				// The table name has no schema prefix, unlike the Common procedures.
-				sbc.DestinationTableName = "LOAI_BCHD";
+				// The table name has the schema prefix, like the Common procedures.
+				sbc.DestinationTableName = "Common.LOAI_BCHD";
 				dataTable = new DataTable();
 				DataColumn workCol;
         
@@ -473,6 +479,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (sbc != null)
+				{
+					sbc.Close();
 				}
 			}
 		}
