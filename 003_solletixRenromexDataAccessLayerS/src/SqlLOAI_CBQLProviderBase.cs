@@ -334,10 +334,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// clear database cache to get new context
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			// Clearing affects every provider in the AppDomain, since they share one cache.
 			if (cache!=null) cache.Clear();
+			}
 		}
 			
 		/// <summary>
@@ -346,6 +349,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A Database object.</returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is stored in AppDomain data under a fixed key, so all providers in the
 			// process share it.
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -367,6 +372,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 	
@@ -428,11 +434,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
             DataTable dataTable = null;
 
+            System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
             try
             {
 
                 // create an instance of SqlBulkCopy class
-                System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 		// The shared transaction is used only if it is open; otherwise the copy runs on a fresh
 		// connection and commits independently.
 		if ((transactionManager != null) && (transactionManager.IsOpen))
@@ -454,7 +460,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		bulkCopy.BulkCopyTimeout = 360;
 
                 // set the destination table name
-                bulkCopy.DestinationTableName = "LOAI_CBQL";
+                bulkCopy.DestinationTableName = "Common.LOAI_CBQL";
 
                 // write the data in the "dataTable"
                 dataTable = new DataTable();
@@ -519,6 +525,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 if(dataTable!=null)
                 {
                 	dataTable.Dispose();
+                }
+                if(bulkCopy!=null)
+                {
+                	bulkCopy.Close();
                 }
             }
 			
