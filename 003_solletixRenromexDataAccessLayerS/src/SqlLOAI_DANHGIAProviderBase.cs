@@ -325,8 +325,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = ( Hashtable ) System.AppDomain.CurrentDomain.GetData( "netTiersDatabaseCache" );
 			if ( cache != null ) cache.Clear();
+			}
 		}	
 		
 		/// <summary>
@@ -335,6 +338,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <param name="connectionString">The connection string.</param>
 		public SqlDatabase GetDatabase( string connectionString )
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = ( Hashtable ) System.AppDomain.CurrentDomain.GetData( "netTiersDatabaseCache" );
 			if ( cache == null )
 			{
@@ -342,8 +347,6 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				System.AppDomain.CurrentDomain.SetData( "netTiersDatabaseCache", cache );
 			}
 			
-			// The check-then-add sequence is not locked. Two first calls racing on the same string
-			// can each build a SqlDatabase, and the later write to the cache wins.
 			SqlDatabase database = (SqlDatabase) cache[ connectionString ];
 			if (database == null)
 			{
@@ -351,6 +354,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[ connectionString ] = database;
 			}
 			return database;
+			}
 		}
 
 		/// <summary>
@@ -407,9 +411,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<LOAI_DANHGIA> entities)
 		{
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy;
 				// When the manager is open, the copy runs on its connection and transaction, so a
 				// later rollback also undoes the copied rows. Otherwise SqlBulkCopy opens its own
 				// connection from _connectionString and commits on its own.
@@ -428,7 +432,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Timeout in seconds: 360 is six minutes for the whole copy, instead of the
 				// SqlBulkCopy default of 30 seconds.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = @"LOAI_DANHGIA";
+				bulkCopy.DestinationTableName = @"Common.LOAI_DANHGIA";
 
 				table = new DataTable();
 				// Column names must match the destination table columns, because the mappings
@@ -473,6 +477,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (table != null)
 					table.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 
