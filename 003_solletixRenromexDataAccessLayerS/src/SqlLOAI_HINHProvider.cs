@@ -323,12 +323,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Only entries cached under this key are dropped; later calls to GetDatabase rebuild
 			// them on demand.
 			System.Collections.Hashtable cache = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null) 
 			{
 				cache.Clear();
+			}
 			}
 		}    
 		/// <summary>
@@ -338,8 +341,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is stored as AppDomain data, so every provider in the domain shares it,
-			// and lookup and insert take no lock.
+			// and lookup and insert take a lock.
 			System.Collections.Hashtable cache = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache == null) 
 			{
@@ -353,6 +358,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 
@@ -409,9 +415,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<LOAI_HINH> entities)
 		{		
 			System.Data.DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				// Bulk copy joins the caller's connection and transaction only when the manager is
 				// open; otherwise it opens its own connection and commits on its own.
 				if(transactionManager != null && transactionManager.IsOpen)
@@ -428,7 +434,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				// Timeout in seconds: 360 is six minutes for the whole copy.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "LOAI_HINH";
+				bulkCopy.DestinationTableName = "Common.LOAI_HINH";
 				table = new DataTable();
 				
 				DataColumn tempDataColumn;
@@ -484,6 +490,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if(table != null)
 				{
 					table.Dispose();
+				}
+				if(bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
