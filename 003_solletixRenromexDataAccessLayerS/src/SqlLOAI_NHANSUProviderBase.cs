@@ -320,12 +320,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing affects every provider sharing the AppDomain cache, not only this instance;
 			// the next GetDatabase call for any connection string builds a fresh SqlDatabase.
 			Hashtable _databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (_databaseCache != null)
 			{
 				_databaseCache.Clear();
+			}
 			}
 		}
 		
@@ -336,6 +339,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///<returns>A Database object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under "netTiersDatabaseCache", so every provider
 			// in the same AppDomain that uses this key shares one table of SqlDatabase objects.
 			Hashtable _databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -355,6 +360,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return _db;
+			}
 		}
 		
 		#endregion Helper Functions
@@ -414,9 +420,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				// A transaction manager that exists but is not open is treated like no manager, so
 				// the copy runs on its own connection, outside that transaction.
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -438,7 +444,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so one WriteToServer call may run for up to six
 				// minutes before it fails.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "LOAI_NHANSU";
+				bulkCopy.DestinationTableName = "Common.LOAI_NHANSU";
 				
 				//construct the DataTable that will be used to load the data
 				dataTable = new DataTable();
@@ -495,6 +501,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 			
