@@ -297,12 +297,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Only the cached SqlDatabase instances are dropped, and the next GetDatabase call
 			// rebuilds them. A cache that was never created is left as it is.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
 			{
 				cache.Clear();
+			}
 			}
 		}
 		
@@ -313,6 +316,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A SqlDatabase class instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is a Hashtable kept in AppDomain data under "netTiersDatabaseCache", so
 			// every provider in the domain shares it and ClearDatabaseCache empties it for all of
 			// them.
@@ -326,8 +331,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// the connection string is the key for the database instances
 			SqlDatabase database = (SqlDatabase) cache[connectionString];
 			// The first call for a connection string creates the SqlDatabase and later calls reuse
-			// that same instance. Two threads hitting a missing key together may each create one,
-			// and the last write wins.
+			// that same instance. Two threads hitting a missing key together cannot each create one.
 			if (database == null)
 			{
 				database = new SqlDatabase(connectionString);
@@ -335,6 +339,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		#region RefreshEntity
@@ -392,9 +397,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
     
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				
 				// A transaction manager that exists but is not open is ignored, and the copy then
 				// runs on its own connection outside any transaction.
@@ -416,9 +421,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Timeout in seconds: 360 is six minutes.
 				bulkCopy.BulkCopyTimeout = 360;
 
-				// The table name has no schema prefix, while the procedures use the Common schema,
-				// so the table is resolved through the connection's default schema.
-				bulkCopy.DestinationTableName = "LOAI_NHANVIEN";
+				// The table name has the schema prefix, as the procedures use the Common schema,
+				// so the table is not resolved through the connection's default schema.
+				bulkCopy.DestinationTableName = "Common.LOAI_NHANVIEN";
 
 				dataTable = new DataTable();
 				DataColumn dataColumn;
@@ -482,11 +487,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally
 			{
-				// The DataTable is disposed even on failure. The SqlBulkCopy object is not
-				// disposed here.
+				// The DataTable is disposed and the SqlBulkCopy object is closed even on failure.
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
