@@ -324,12 +324,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing only forces new SqlDatabase instances on later calls; objects already
 			// handed out are still usable.
 			Hashtable ht = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (ht != null)
 			{
 				ht.Clear();
+			}
 			}
 		}
 
@@ -340,10 +343,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns a cached <see cref="SqlDatabase"/> instance based on the specified connection string.</returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key, so all providers in the domain
-			// share it and ClearDatabaseCache empties it for all of them. Hashtable is not locked
-			// here, so two first calls at once may each create and store an instance, and the last
-			// one stored wins.
+			// share it and ClearDatabaseCache empties it for all of them. Hashtable access is locked
+			// here, so two first calls at once cannot each create and store an instance.
 			Hashtable ht = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (ht == null)
 			{
@@ -360,6 +364,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				ht[connectionString] = db;
 			}
 			return db;
+			}
 		}
 		
 		/// <summary>
@@ -407,9 +412,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, solletix.Renromex.Entities.TList<LOAI_NHO> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{	
-				SqlBulkCopy bulkCopy;
 				// A bulk copy can join the caller's transaction only while it is open; otherwise
 				// it opens its own connection and commits on its own, outside any transaction the
 				// caller holds.
@@ -427,9 +432,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so 360 allows six minutes before the copy is
 				// abandoned.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The table name has no schema, so the server resolves it against the login's
-				// default schema, while the procedures name the Common schema explicitly.
-				bulkCopy.DestinationTableName = "LOAI_NHO";
+				bulkCopy.DestinationTableName = "Common.LOAI_NHO";
 
 				dataTable = new DataTable();
 				DataColumn dataColumn;
@@ -486,6 +489,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
