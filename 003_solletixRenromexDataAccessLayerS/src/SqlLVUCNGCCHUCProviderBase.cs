@@ -268,15 +268,20 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 	    public void ClearDatabaseCache()
 	    {
+	        lock (AppDomain.CurrentDomain)
+	        {
 	        System.Collections.Hashtable hash = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if ( hash != null )
             {
 	            hash.Clear();
             }
+	        }
 	    }
 	    
 	    public SqlDatabase GetDatabase(string connectionString)
 	    {
+	        lock (AppDomain.CurrentDomain)
+	        {
 	        System.Collections.Hashtable hash = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if ( hash == null )
             {
@@ -291,6 +296,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			     hash[connectionString] = database;
 			}
 			return database;
+	        }
 		}
 		#endregion
 
@@ -350,11 +356,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			
 			try
 			{
 				// get the databases objects we need ...
-				SqlBulkCopy bulkCopy = null;
 				
 				if ( transactionManager != null && transactionManager.IsOpen)
 				{
@@ -375,7 +381,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360;
 				
 				// set the target table
-				bulkCopy.DestinationTableName = "LVUCNGCCHUC";
+				bulkCopy.DestinationTableName = "PMIS.LVUCNGCCHUC";
 				
 
 				// create the DataTable and build its columns and column mappings
@@ -429,6 +435,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if ( dataTable != null )
 				{
 					dataTable.Dispose();
+				}
+				if ( bulkCopy != null )
+				{
+					bulkCopy.Close();
 				}
 			}
 			
