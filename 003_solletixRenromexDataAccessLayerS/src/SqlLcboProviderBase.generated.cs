@@ -278,9 +278,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clears the database cache
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null) cache.Clear();
+			}
 		}	
 		#endregion	
 		
@@ -292,6 +295,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>The cached or newly created <see cref="SqlDatabase"/>.</returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache == null)
 			{
@@ -308,6 +313,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		#endregion
 		
@@ -358,9 +364,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Lcbo> entities)
 		{
 			DataTable table = null;
+			SqlBulkCopy copy = null;
 			try
 			{
-				SqlBulkCopy copy = null;
 				if (transactionManager != null && transactionManager.IsOpen)
 				{
 					// get a reference to the underlying connection
@@ -377,7 +383,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 
 				copy.BulkCopyTimeout = 360;
-				copy.DestinationTableName = "lcbo";
+				copy.DestinationTableName = "PMIS.lcbo";
 
 				// Build Schema in DataTable
 				table = new DataTable();
@@ -429,6 +435,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (table != null)
 				{
 					table.Dispose();
+				}
+				if (copy != null)
+				{
+					copy.Close();
 				}
 			}
 
