@@ -270,11 +270,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in the AppDomain's data slot, so every provider in the process
 			// shares it. Clearing it forces each later GetDatabase call to build a new
 			// SqlDatabase.
 			Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databaseCache != null) databaseCache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -284,6 +287,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns a Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is looked up under a fixed key in the AppDomain's data. It is created the
 			// first time it is needed and shared by every provider instance in the process.
 			Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -303,6 +308,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				databaseCache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		
 		/// <summary>
@@ -347,9 +353,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<LichSuSaoluu> entities)
 		{	
 			DataTable dataTable = null;
+			SqlBulkCopy copy = null;
 			try
 			{
-				SqlBulkCopy copy;
 				// The bulk copy joins the caller's transaction only when it is open. Otherwise it
 				// opens its own connection from _connectionString and commits by itself.
 				// CheckConstraints makes the server enforce table constraints during the copy.
@@ -365,7 +371,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				// The timeout is in seconds, so 360 allows six minutes.
 				copy.BulkCopyTimeout = 360;
-				copy.DestinationTableName = "LichSuSaoluu";
+				copy.DestinationTableName = "Common.LichSuSaoluu";
 				dataTable = new DataTable();
 				DataColumn dataColumn;
                 // The column names here must match both the row assignments below and the
@@ -430,6 +436,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				// The DataTable is disposed on both success and failure.
 				if (dataTable != null) dataTable.Dispose();
+				if (copy != null) copy.Close();
 			}
 		}
 		#endregion
