@@ -280,18 +280,23 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing this shared cache affects every provider in the application domain, not
 			// just this one.
 			System.Collections.Hashtable databaseCache = (System.Collections.Hashtable) System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (databaseCache != null)
 				databaseCache.Clear();
+			}
 		}
 		/// <summary> 
 		/// Gets the database.
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Retrieve from cache, if any
 			System.Collections.Hashtable databaseCache = (System.Collections.Hashtable) System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 	
@@ -315,6 +320,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			
 			return database;
 		
+			}
 		}
 		/// <summary>
 		/// Refreshes the <see cref="Lidonghiviec"/> object using the primary key.
@@ -361,9 +367,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<Lidonghiviec> entities)
         {
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				// When a transaction is open the copy must use its connection and transaction,
 				// otherwise it would run outside the caller's unit of work.
 				if(transactionManager != null && transactionManager.IsOpen)
@@ -381,7 +387,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// Timeout in seconds, so a large copy may run up to six minutes before failing.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "lidonghiviec";
+				bulkCopy.DestinationTableName = "PMIS.lidonghiviec";
 
 				table = new DataTable();
 					DataColumn dataColumnMalidonghiviec = table.Columns.Add("malidonghiviec", typeof(System.String));
@@ -435,6 +441,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				if (table != null) table.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 
