@@ -277,10 +277,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// A missing cache means there is nothing to clear.
 			Hashtable databaseCache = AppDomain.CurrentDomain.GetData("netTiersDatabaseCache") as System.Collections.Hashtable;
 			if (databaseCache != null) 
 				databaseCache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -291,10 +294,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in the AppDomain, so all provider instances in the domain share one
 			// SqlDatabase per connection string.
 			Hashtable databaseCache = AppDomain.CurrentDomain.GetData("netTiersDatabaseCache") as System.Collections.Hashtable;
-			// This check-then-set on the shared Hashtable is not locked, so two threads can each
+			// This check-then-set on the shared Hashtable is locked, so two threads cannot each
 			// create and store a cache.
 			if (databaseCache == null)
 			{
@@ -312,6 +317,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				databaseCache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 		#endregion
@@ -364,9 +370,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{	
 			DataTable bulkData = null;
 			
+			System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 			try
 			{
-				System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 				// With an open transaction the copy runs on that transaction's connection so it
 				// commits or rolls back with the other work; otherwise it opens its own connection
 				// from the connection string.
@@ -386,7 +392,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// Timeout in seconds for the whole copy.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "LoaiCVCHUC";
+				bulkCopy.DestinationTableName = "PMIS.LoaiCVCHUC";
 				
 				bulkData = new DataTable();
 				DataColumn c;
@@ -457,6 +463,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The DataTable is disposed even when the copy fails.
 				if (bulkData != null)
 					bulkData.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 		#endregion BulkInsert
