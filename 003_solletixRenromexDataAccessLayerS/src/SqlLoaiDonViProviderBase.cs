@@ -302,6 +302,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		#region ClearDatabaseCache
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing the shared cache affects every provider in the AppDomain that uses this
 			// key, not only this one.
 			Hashtable dbCache = ( Hashtable )AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -309,6 +311,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (dbCache != null)
 			{  
 				dbCache.Clear();
+			}
 			}
 		}
 		#endregion
@@ -321,8 +324,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>An initialized instance of the SqlDatabase class.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key, so the providers of all
-			// entities share it. The Hashtable is read and filled without a lock.
+			// entities share it. The Hashtable is read and filled under a lock.
 			Hashtable dbCache = ( Hashtable )AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (dbCache == null)
@@ -341,6 +346,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				dbCache[connectionString] = databaseObj;
 			}
 			return databaseObj;
+			}
 		}
 		#endregion
 		
@@ -395,9 +401,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 	  
 			DataTable dataTable = null;
 			
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc = null;
 
 				// A manager that exists but is not open is treated as absent, so the copy then
 				// runs on its own connection outside any transaction.
@@ -416,9 +422,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// Set the destination table name
 				sbc.BulkCopyTimeout = 360;
-				// The bulk copy names the table without the Common schema the procedures use, so
-				// the table name resolves through the connection's default schema.
-				sbc.DestinationTableName = "LoaiDonVi";
+				// The bulk copy names the table with the Common schema the procedures use.
+				sbc.DestinationTableName = "Common.LoaiDonVi";
 				dataTable = new DataTable();
 				DataColumn workCol;
         
@@ -477,6 +482,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (sbc != null)
+				{
+					sbc.Close();
 				}
 			}
 		}
