@@ -280,12 +280,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in the AppDomain, so clearing it affects every provider in the
 			// process that shares this slot name, not just this one.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (dbCache != null)
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 
@@ -296,9 +299,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A <see cref="SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The Hashtable is created on first use and keyed by connection string, so each
 			// distinct string gets exactly one shared SqlDatabase. Two threads arriving here
-			// together can each create and store a table or instance; the last write wins.
+			// together cannot each create and store a table or instance.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (dbCache == null)
 			{
@@ -313,6 +318,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return db;
+			}
 		}
 		#endregion Helper Functions
 		
@@ -367,9 +373,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;		
 			
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc;
 
 				// An existing open transaction is joined through its own connection so the bulk
 				// copy commits or rolls back with it; otherwise SqlBulkCopy opens its own
@@ -391,7 +397,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// Timeout is in seconds, so 360 allows six minutes for the whole write.
 				sbc.BulkCopyTimeout = 360;
-				sbc.DestinationTableName = "MenuRole";
+				sbc.DestinationTableName = "Common.MenuRole";
 				dataTable = new DataTable();
 				// MenuRoleID is copied explicitly and must not be null, even though Insert treats
 				// it as server-generated.
@@ -451,10 +457,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				// The DataTable is disposed on both success and failure; the SqlBulkCopy object
-				// itself is not closed here.
+				// itself is also closed here.
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (sbc != null)
+				{
+					sbc.Close();
 				}
 			}
 		}
