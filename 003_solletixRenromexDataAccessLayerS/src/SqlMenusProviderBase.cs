@@ -368,6 +368,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// If it's there, then clear it
 			const string cacheName = "netTiersDatabaseCache";
 			// This cache is shared across the whole AppDomain by every provider that uses this
@@ -378,6 +380,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				cache.Clear();
 			}
+			}
 		}
 
 		/// <summary>
@@ -386,6 +389,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <param name="connectionString">The database connection string.</param>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Default cache name
 			const string cacheName = "netTiersDatabaseCache";
 			
@@ -416,6 +421,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		#endregion Misc Methods
 
@@ -484,9 +490,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<solletix.Renromex.Entities.Menus> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy;
 	   
 				// A transaction manager that exists but is not open is treated as absent, and the
 				// copy then opens its own connection from _connectionString.
@@ -508,7 +514,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360; //seconds
 
 				// Set the destination table name
-				bulkCopy.DestinationTableName = "Menus";
+				bulkCopy.DestinationTableName = "Common.Menus";
 	   
 				// The DataTable mirrors the destination columns. AllowDBNull false on the first
 				// four columns makes a null in those fields fail when the row is added, before
@@ -600,6 +606,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		} // BulkInsert
