@@ -329,6 +329,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so clearing it affects every provider in the
 			// process, not only this instance.
 			System.Collections.Hashtable netTiersDatabaseCache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -338,6 +340,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Handles are rebuilt on the next GetDatabase call, so clearing is cheap to undo.
 				netTiersDatabaseCache.Clear();
 			}		
+			}
 		}
 
 		/// <summary>
@@ -347,6 +350,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A typed <see cref="SqlDatabase"/> object.</returns>	
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{		
+			lock (AppDomain.CurrentDomain)
+			{
 			System.Collections.Hashtable netTiersDatabaseCache = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			// The first caller in the AppDomain creates and publishes the shared table.
 			if (netTiersDatabaseCache == null)
@@ -366,6 +371,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				netTiersDatabaseCache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 
 		#endregion
@@ -426,11 +432,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
 		
+			SqlBulkCopy bulkCopy = null;  // Initialized in the if-else block below.
 			try
 			{
 				
 				
-				SqlBulkCopy bulkCopy = null;  // Initialized in the if-else block below.
 				
 				// The transaction is joined only when it is open; otherwise the copy opens its own
 				// connection and commits apart from any transaction.
@@ -456,7 +462,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360;
 				// Only rows in the Added state are copied, so modified or unchanged entities in
 				// the list are skipped, not updated.
-				bulkCopy.DestinationTableName = "NAM";
+				bulkCopy.DestinationTableName = "EMIS.NAM";
 				dataTable = new DataTable();
 															
 				// initialize a column and it's attributes						
@@ -516,6 +522,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				{
 					dataTable.Dispose();
 				}	
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
+				}
             }		
 		} // BulkInsert
 		#endregion
