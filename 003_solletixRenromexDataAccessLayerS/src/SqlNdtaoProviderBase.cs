@@ -301,6 +301,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Reset hashtable to ensure we don't cache any data retrieved
 			// in previous executions
 			Hashtable htb = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -309,6 +311,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				// Clear any data model we might have had
 				htb.Clear();
+			}
 			}
 		}
 		#endregion
@@ -321,6 +324,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>An instance of Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Get SqlDatabase from Cache
 			Hashtable htb =  (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
@@ -339,6 +344,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				htb[connectionString] = db;
 			}
 			return db;
+			}
 		}
 		#endregion
 
@@ -395,10 +401,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Ndtao> entities)
 		{
 		    DataTable _dataTable = null;
+			SqlBulkCopy _bulkCopy = null;
 			try
 			{
 				// data is submitted using SqlBulkCopy
-				SqlBulkCopy _bulkCopy = null;
 				
 				// if we have a transaction open, share it with bulk copy
 				if ( transactionManager != null && transactionManager.IsOpen)
@@ -420,7 +426,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				_bulkCopy.BulkCopyTimeout = 360;
 	            
 				// ensure destination table is correct
-				_bulkCopy.DestinationTableName = "ndtao";
+				_bulkCopy.DestinationTableName = "PMIS.ndtao";
 	
 				#region - Define table schema -
 	        
@@ -510,6 +516,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if ( _dataTable != null )
 					_dataTable.Dispose();
+				if ( _bulkCopy != null )
+					_bulkCopy.Close();
 			}
 		}
 		
