@@ -5390,21 +5390,26 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			System.Collections.Hashtable currentCache = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if( currentCache != null )
 			{
 				currentCache.Clear();
+			}
 			}
 		}
 		
 		/// <summary>
 		/// Returns one SqlDatabase per distinct connection string, cached in the AppDomain under
 		/// "netTiersDatabaseCache", so every provider instance in the domain shares it. The
-		/// check-then-add below runs without a lock, so concurrent first calls may each create a
-		/// SqlDatabase, and the last one written stays in the cache.
+		/// check-then-add below runs under a lock, so concurrent first calls create only one
+		/// SqlDatabase.
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// get the current cache
 			System.Collections.Hashtable currentCache = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
@@ -5428,6 +5433,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return db;
+			}
 		}
 		#endregion
 	}
