@@ -312,12 +312,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			//Clear cache of database objects
 			Hashtable databaseCache = (Hashtable)(AppDomain.CurrentDomain.GetData("netTiersDatabaseCache"));
 			if ( databaseCache != null  )
 			{
 				// Later GetDatabase calls build and cache fresh SqlDatabase instances.
 				databaseCache.Clear();
+			}
 			}
 		}
 		
@@ -328,6 +331,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///<returns>A <see cref="Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase"/> instance.</returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase( string connectionString )
 		{			
+			lock (AppDomain.CurrentDomain)
+			{
 			//Get cache
 			Hashtable databaseCache = (Hashtable)(AppDomain.CurrentDomain.GetData("netTiersDatabaseCache"));
 			// The cache is stored in the AppDomain, so it is shared by every provider instance in
@@ -349,6 +354,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 		
 			return database;
+			}
 		}
 		#endregion
 		
@@ -395,9 +401,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Ngbhxh> entities)
 		{	
 			DataTable tmp = null;
+			SqlBulkCopy bulkcopy = null;
 			try
 			{
-				SqlBulkCopy bulkcopy = null;
 				
 				// When a transaction is open, the copy runs on its connection and inside it, so a
 				// rollback also undoes the copy. Otherwise SqlBulkCopy opens its own connection
@@ -418,7 +424,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, 360 being six minutes for the whole copy.
 				bulkcopy.BulkCopyTimeout = 360;
 
-				bulkcopy.DestinationTableName = "ngbhxh";
+				bulkcopy.DestinationTableName = "PMIS.ngbhxh";
 				tmp = new DataTable();
 				
 				// Columns are mapped by name, so these names must match the ngbhxh table. mangbhxh
@@ -468,6 +474,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (tmp != null)
 				{
 					tmp.Dispose();
+				}
+				if (bulkcopy != null)
+				{
+					bulkcopy.Close();
 				}
 			}
 		}
