@@ -291,11 +291,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		  /// </summary>
 		  public void ClearDatabaseCache()
 		  {
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing the table forces the next GetDatabase call to build fresh SqlDatabase
 			// objects. A missing table is left missing.
 			Hashtable ht = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (ht != null)
 				ht.Clear();
+			}
 		  }
 		  
 		  /// <summary>
@@ -303,6 +306,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		  /// </summary>
 		  public SqlDatabase GetDatabase(string connectionString)
 		  {
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed name, so every provider in the
 			// domain shares one table. ClearDatabaseCache must use the same name.
 			Hashtable ht = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -326,6 +331,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				ht[connectionString] = database;				
 			}
 			return database;
+			}
 		  }
 		#endregion
 	  
@@ -382,10 +388,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Ngcchuc> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{	
 				// Create the SQLBulkCopy object
-				SqlBulkCopy bulkCopy = null;
 				
 				// Check if a transaction exists
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -410,7 +416,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360;
 				
 				// Set the Database Table we want to work with
-				bulkCopy.DestinationTableName = "ngcchuc";
+				bulkCopy.DestinationTableName = "PMIS.ngcchuc";
 	
 				// Create a new instance of a DataTable.
 				dataTable = new DataTable();
@@ -623,6 +629,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 
 			}
