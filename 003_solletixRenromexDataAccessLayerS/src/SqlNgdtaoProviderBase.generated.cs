@@ -352,6 +352,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
         public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // The cache is one Hashtable per AppDomain, shared by every provider instance that
             // uses the "netTiersDatabaseCache" key; clearing it makes the next GetDatabase call
             // build new SqlDatabase objects for every connection string.
@@ -359,6 +361,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             if(dbCache != null)
             {
                 dbCache.Clear();
+            }
             }
         }
 
@@ -369,9 +372,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
             // On the first call no cache exists, so one is created and stored in the AppDomain;
-            // later calls reuse it. Two threads arriving together may each create and store a
-            // table, and the last one stored wins.
+            // later calls reuse it. The lock keeps two threads arriving together from each
+            // creating and storing a table.
             Hashtable dbCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if(dbCache == null)
             {
@@ -391,6 +396,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 		return db;
+			}
 		}		
 		#endregion
 	
@@ -450,9 +456,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         {
             DataTable table = null;
 
+            SqlBulkCopy copy = null;
             try
             {
-                SqlBulkCopy copy = null;
 
                 // The existing connection and transaction are reused only when the manager is
                 // open; otherwise the copy opens its own connection and commits independently of
@@ -471,7 +477,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 }
                 // The timeout is in seconds, so the copy may run for up to six minutes.
                 copy.BulkCopyTimeout = 360;
-                copy.DestinationTableName = "ngdtao";
+                copy.DestinationTableName = "PMIS.ngdtao";
                 table = new DataTable();
 				DataColumn c1 = table.Columns.Add("mangdtao", typeof(System.String));
 				c1.AllowDBNull = false;
@@ -519,6 +525,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             {
                 if (table != null)
                    table.Dispose();
+                if (copy != null)
+                   copy.Close();
             }
         }    
         #endregion
