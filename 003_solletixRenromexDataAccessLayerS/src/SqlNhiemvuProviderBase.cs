@@ -281,11 +281,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = ( Hashtable )AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(cache != null)
 			{
 				// This empties the cache for all providers in the AppDomain.
 				cache.Clear();
+			}
 			}
 		}
 		
@@ -295,6 +298,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = ( Hashtable )AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache == null)
 			{
@@ -311,6 +316,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = tmpDatabase;
 			}
 			return tmpDatabase;
+			}
 		}
 
 		/// <summary>
@@ -361,9 +367,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager,TList<Nhiemvu> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{	
-			    SqlBulkCopy bulkCopy = null;
 				// The copy joins the caller's transaction only when it is open. Otherwise it
 				// commits on its own connection.
 				if((transactionManager != null) && (transactionManager.IsOpen==true))
@@ -380,7 +386,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is 360 seconds. The destination table name and column mappings must
 				// match nhiemvu.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "nhiemvu";
+				bulkCopy.DestinationTableName = "PMIS.nhiemvu";
 				
 				dataTable = new DataTable();
 				
@@ -432,6 +438,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if(dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if(bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
