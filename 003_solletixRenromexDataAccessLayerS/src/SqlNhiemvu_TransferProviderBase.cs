@@ -289,12 +289,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		#region Helper methods
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key, so clearing it affects every
 			// provider in the AppDomain that uses GetDatabase.
 			Hashtable database_cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (((database_cache != null)))
 			{
 				database_cache.Clear();
+			}
 			}
 		}
 
@@ -304,9 +307,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable database_cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
-			// The check and the SetData are not locked, so two threads arriving at once may each
-			// create a cache; the later SetData replaces the earlier one.
+			// The check and the SetData are locked, so two threads arriving at once cannot each
+			// create a cache.
 			if (((database_cache == null)))
 			{
 				database_cache = new Hashtable();
@@ -321,6 +326,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		#endregion
@@ -391,9 +397,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			DataRow dataRow = null;
 			#pragma warning restore 168
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				// A transaction manager that is present but not open is treated like none: the
 				// copy runs on its own connection outside any transaction.
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -412,7 +418,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Timeout is in seconds, giving six minutes before the copy is abandoned.
 				bulkCopy.BulkCopyTimeout = 360;
 				
-				bulkCopy.DestinationTableName = "Nhiemvu_Transfer";
+				bulkCopy.DestinationTableName = "Common.Nhiemvu_Transfer";
 				dataTable = new DataTable();
 				DataColumn dataColumn;
 
@@ -460,6 +466,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if ((dataTable != null))
 				{
 					dataTable.Dispose();
+				}
+				if ((bulkCopy != null))
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
