@@ -274,10 +274,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable databases = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databases != null)
 			{
 				databases.Clear();
+			}
 			}
 		}
 
@@ -288,6 +291,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns the <see cref="SqlDatabase"/> object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable databases = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databases == null)
 			{
@@ -302,6 +307,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				databases[connectionString] = database;
 			}
 			return database;
+			}
 		}
 
 		#endregion
@@ -348,10 +354,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<Nhiemvukhbc> entities)
 		{
 		    DataTable table = null;
+		    SqlBulkCopy copy = null;
 		    
 		    try
 		    {	        
-		        SqlBulkCopy copy = null;
                 if (transactionManager != null && transactionManager.IsOpen)
                 {
                     SqlConnection conn = transactionManager.TransactionObject.Connection as SqlConnection;
@@ -364,7 +370,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 }
 			
 		        copy.BulkCopyTimeout = 360;
-		        copy.DestinationTableName = "nhiemvukhbc";
+		        copy.DestinationTableName = "PMIS.nhiemvukhbc";
 			
 			    table = new DataTable();
 
@@ -421,6 +427,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 if (table != null)
                 {
                     table.Dispose();
+                }
+                if (copy != null)
+                {
+                    copy.Close();
                 }
             }
 		}
