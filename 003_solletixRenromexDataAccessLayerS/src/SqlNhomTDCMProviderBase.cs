@@ -308,6 +308,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing the cache affects every provider in the AppDomain; the next GetDatabase
 			// call builds fresh instances. It does nothing if the cache was never created.
 			System.Collections.Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -315,6 +317,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// Make sure we got a valid cache
 			if (cache != null)
 				cache.Clear();
+			}
 		}
 		
 		
@@ -325,6 +328,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A <see cref="SqlDatabase"/>.</returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{			
+			lock (AppDomain.CurrentDomain)
+			{
 			System.Collections.Hashtable databaseCache = null;
 			
 			Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase db = null;
@@ -332,8 +337,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// The cache is a single Hashtable for the whole AppDomain, keyed by connection string,
 			// so every provider that uses the same string shares one SqlDatabase instance.
 			databaseCache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
-			// The first call creates the cache. The check and store are not synchronized, so
-			// concurrent first calls can each create and set their own table.
+			// The first call creates the cache. The check and store are synchronized, so
+			// concurrent first calls cannot each create and set their own table.
 			if (databaseCache == null)
 			{
 				// Create the cache and store it in the application domain
@@ -354,6 +359,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 	
 			return db;
+			}
 		}
 		#endregion Cache Methods
 
@@ -414,10 +420,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable table = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 	
-				SqlBulkCopy bulkCopy = null;
 				
 				//Open a SqlBulkCopy connection to the database.
 				if ((transactionManager != null) && (transactionManager.IsOpen))
@@ -436,9 +442,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds, so 360 means six minutes.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination name has no schema prefix, unlike the procedure names, so the
-				// table is resolved through the connection's default schema.
-				bulkCopy.DestinationTableName = "NhomTDCM";
+				bulkCopy.DestinationTableName = "PMIS.NhomTDCM";
 				
 				//Create the DataTable for NhomTDCM rows.
 				table = new DataTable();
@@ -500,6 +504,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if(table != null){
 				    table.Dispose();
+				}
+				if(bulkCopy != null){
+				    bulkCopy.Close();
 				}
 			}
 		}
