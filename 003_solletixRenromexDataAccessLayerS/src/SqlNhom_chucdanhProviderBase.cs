@@ -291,12 +291,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = ( Hashtable )AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(cache != null)
 			{
 				// The cache is shared by the whole AppDomain, so this clears it for every
 				// provider, not just this table. Later calls build new SqlDatabase instances.
 				cache.Clear();
+			}
 			}
 		}
 		
@@ -306,6 +309,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The key "netTiersDatabaseCache" must match the one in ClearDatabaseCache and in any
 			// other provider that shares the cache.
 			Hashtable cache = ( Hashtable )AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -316,7 +321,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			// The cache is a plain Hashtable checked and then filled. Two callers that miss at the
-			// same time can each build an instance, and the last one written is the one kept.
+			// same time cannot each build an instance.
 			SqlDatabase tmpDatabase = ((SqlDatabase)cache[connectionString]);
 			if (tmpDatabase == null)
 			{
@@ -324,6 +329,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = tmpDatabase;
 			}
 			return tmpDatabase;
+			}
 		}
 
 		/// <summary>
@@ -376,9 +382,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager,TList<Nhom_chucdanh> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{	
-			    SqlBulkCopy bulkCopy = null;
 				// The bulk copy joins the caller's transaction only when one is open. Otherwise it
 				// opens its own connection, and the insert commits on its own, apart from any
 				// later rollback.
@@ -399,7 +405,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360;
 				// The column names and mappings below must match the nhom_chucdanh table. The key
 				// column rejects null in the DataTable itself, before anything is sent.
-				bulkCopy.DestinationTableName = "nhom_chucdanh";
+				bulkCopy.DestinationTableName = "PMIS.nhom_chucdanh";
 				
 				dataTable = new DataTable();
 				
@@ -452,6 +458,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if(dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if(bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
