@@ -319,6 +319,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under this key, so clearing it drops every cached
 			// SqlDatabase for every provider that shares the key in this domain, not only this
 			// table's.
@@ -326,6 +328,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if ( dbCache != null )
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 		
@@ -336,10 +339,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>SQL Database.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Databases are cached per connection string in a Hashtable stored on the AppDomain;
-			// the lookup and the create-and-add below are two separate steps, so two callers
-			// racing on a new connection string can each build a SqlDatabase, and the last write
-			// wins.
+			// the lookup and the create-and-add below run under one lock on the AppDomain, so two
+			// callers racing on a new connection string cannot each build a SqlDatabase.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if ( dbCache == null )
 			{
@@ -356,6 +360,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				dbCache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		/// <summary>
 		///	Refreshes the <see cref="Nhom_cmdtao"/> object from the <see cref="IDataReader"/>.
@@ -410,9 +415,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable table = null;
 			
+			System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 			try
 			{
-				System.Data.SqlClient.SqlBulkCopy bulkCopy;
 				
 				// Use the open transaction's connection if there is one
 				if ((transactionManager != null) && (transactionManager.IsOpen))
@@ -435,7 +440,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360;
 				
 				//Set the destination table name
-				bulkCopy.DestinationTableName = "nhom_cmdtao";
+				bulkCopy.DestinationTableName = "PMIS.nhom_cmdtao";
 				
 				// Create the required columns
 				table = new DataTable();
@@ -491,6 +496,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if( table != null )
 				{
 					table.Dispose();
+				}
+				if( bulkCopy != null )
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
