@@ -280,10 +280,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing empties the shared table for every provider in the AppDomain, so the next
 			// GetDatabase call builds fresh instances.
 			Hashtable t = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if ( t != null ) t.Clear();
+			}
 		}
 
 		///<summary>
@@ -291,10 +294,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable t = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
-			// The lookup and creation are not locked, so two threads starting at once may each
-			// build a table or a database, and the last write wins.
+			// The lookup and creation are locked, so two threads starting at once cannot each
+			// build a table or a database.
 			if (t == null)
 			{
 				t = new Hashtable();
@@ -313,6 +318,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return database;
+			}
 		}
 		#endregion Cache Related methods
 		
@@ -372,9 +378,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Nhom_cvdgiao> entities)
 		{
 			DataTable dt = null;
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc = null;
 				
 				// An open transaction is joined by using its own connection and transaction, so
 				// the copied rows commit or roll back with the other work; otherwise SqlBulkCopy
@@ -395,7 +401,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			
                 // Timeout is in seconds, so 360 allows six minutes before the copy is abandoned.
                 sbc.BulkCopyTimeout = 360;
-				sbc.DestinationTableName = "nhom_cvdgiao";
+				sbc.DestinationTableName = "PMIS.nhom_cvdgiao";
 				
 				dt = new DataTable();
 				// Column names and mappings must match the destination table, and the primary key
@@ -450,6 +456,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if(dt != null)
 					((IDisposable)dt).Dispose();
+				if(sbc != null)
+					sbc.Close();
 			}
 		}
 		#endregion
