@@ -294,12 +294,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache() 
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in the AppDomain under a fixed key and is shared by every provider,
 			// so this also drops their cached databases.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (dbCache != null) 
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 
@@ -311,6 +314,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </returns>
 		public SqlDatabase GetDatabase(string connectionString) 
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is created lazily and stored in the AppDomain, so it outlives any single
 			// provider instance.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -333,6 +338,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return dbDatabase;
+			}
 		}
 		
 		#endregion
@@ -393,9 +399,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Nhom_cvhnay> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc;
 				// The copy joins the manager's transaction only while it is open. Otherwise it
 				// uses a separate connection and commits on its own.
 				if(transactionManager != null && transactionManager.IsOpen)
@@ -416,9 +422,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 	
 				// The timeout is in seconds: 360 allows six minutes for the whole copy.
 				sbc.BulkCopyTimeout = 360;
-				// The table name is given without the PMIS schema, so it resolves against the
-				// login's default schema.
-				sbc.DestinationTableName = "nhom_cvhnay";
+				// The table name is given with the PMIS schema.
+				sbc.DestinationTableName = "PMIS.nhom_cvhnay";
 			
 			    dataTable = new DataTable();
 				DataColumn dataColumn;
@@ -476,6 +481,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if ( dataTable != null )
 					dataTable.Dispose();
+				if ( sbc != null )
+					sbc.Close();
 			}
 		}
 		#endregion
