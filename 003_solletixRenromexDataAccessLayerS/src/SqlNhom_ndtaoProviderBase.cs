@@ -298,6 +298,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache() 
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is stored in the AppDomain under a fixed key, so it is shared by every
 			// provider in the domain. Clearing it here also drops the databases cached by all
 			// other providers.
@@ -305,6 +307,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (dbCache != null) 
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 
@@ -316,6 +319,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </returns>
 		public SqlDatabase GetDatabase(string connectionString) 
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is created on first use and stored in the AppDomain, so it lives for the
 			// life of the domain and is shared by all providers that use this key.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -338,6 +343,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return dbDatabase;
+			}
 		}
 		
 		#endregion
@@ -399,9 +405,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Nhom_ndtao> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc;
 				// The copy can join an existing transaction only while that transaction is open.
 				// Otherwise it opens its own connection and commits on its own.
 				if(transactionManager != null && transactionManager.IsOpen)
@@ -422,9 +428,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 	
 				// The timeout is in seconds, so 360 allows six minutes for the whole copy.
 				sbc.BulkCopyTimeout = 360;
-				// The table name is given without the PMIS schema that the stored procedures use,
-				// so it resolves against the login's default schema.
-				sbc.DestinationTableName = "nhom_ndtao";
+				sbc.DestinationTableName = "PMIS.nhom_ndtao";
 			
 			    dataTable = new DataTable();
 				DataColumn dataColumn;
@@ -482,6 +486,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if ( dataTable != null )
 					dataTable.Dispose();
+				if ( sbc != null )
+					sbc.Close();
 			}
 		}
 		#endregion
