@@ -320,11 +320,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This key is shared with GetDatabase and with other providers, so this clears their
 			// cached objects too.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
 				cache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -334,6 +337,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is created lazily in app-domain data so all provider instances share it.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache == null)
@@ -353,6 +358,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 
 		#endregion Standard Method
@@ -422,9 +428,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Nngu> entities)
 		{
 			DataTable dt = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{				
-				SqlBulkCopy bulkCopy = null;
 				// The bulk copy uses the open transaction's connection so the copy commits or
 				// rolls back with it. Without one it uses its own connection.
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -442,7 +448,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}				
 				// The timeout is 360 seconds, or six minutes.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "nngu";
+				bulkCopy.DestinationTableName = "PMIS.nngu";
 				
 				dt = new DataTable();
 			DataColumn dc;
@@ -496,6 +502,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dt != null)
 				{
 					dt.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}		
