@@ -297,6 +297,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared by every provider in the application domain under this key, so
 			// clearing it drops the cached database objects for all connection strings, not just
 			// this one.
@@ -304,6 +306,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (databaseCache != null) 
 			{
 				databaseCache.Clear();
+			}
 			}
 		}
 		
@@ -314,13 +317,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///<returns>A <see cref="Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One SqlDatabase is kept per distinct connection string for the life of the
 			// application domain; two strings that differ only in spacing or key order get
 			// separate entries.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
-			// Creating the table and storing it are two separate steps without a lock, so two
-			// threads arriving first can each install their own table, and the last one stored
-			// wins.
 			if (databaseCache == null) 
 			{
 				databaseCache = new Hashtable();
@@ -336,6 +338,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 		    
 			return database;
+			}
 		}
 		#endregion Get Methods
 		
@@ -398,9 +401,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         {
 		    DataTable dataTable = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				
 				// A manager that exists but is not open falls back to a separate connection from
 				// this provider's string, so those rows are written outside the caller's
@@ -421,9 +424,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so 360 gives the copy six minutes before it is
 				// cancelled.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The table name is unqualified, while the procedures use the Common schema, so
-				// the target resolves through the connection user's default schema.
-				bulkCopy.DestinationTableName = "PHUONG_XA";
+				// The table name is qualified with the Common schema, like the procedures.
+				bulkCopy.DestinationTableName = "Common.PHUONG_XA";
 						
 				dataTable = new DataTable();
 				DataColumn column;
@@ -515,6 +517,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 			    if (dataTable != null)
 					dataTable.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 		#endregion
