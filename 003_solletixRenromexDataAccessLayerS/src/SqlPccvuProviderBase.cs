@@ -302,12 +302,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable databases = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databases != null)
 			{
 				// This empties the cache shared by every provider in the AppDomain, so each one
 				// builds a fresh SqlDatabase on its next call.
 				databases.Clear();
+			}
 			}
 		}
 
@@ -318,6 +321,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///<returns>The <see cref="SqlDatabase"/> object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One Hashtable in the AppDomain caches one SqlDatabase per connection string for
 			// every provider that shares this cache key. Repeated calls with the same string reuse
 			// the same instance.
@@ -328,9 +333,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				AppDomain.CurrentDomain.SetData("netTiersDatabaseCache", databases);
 			}
 
-			// An access-then-add sequence with no lock means two threads can both create a
-			// database object for a new connection string. The later one replaces the earlier in
-			// the cache.
+			// The access-then-add sequence runs under a lock on the AppDomain, so two threads
+			// cannot both create a database object for a new connection string.
 			SqlDatabase database = (SqlDatabase)databases[connectionString];
 			if (database == null)
 			{
@@ -338,6 +342,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				databases[connectionString] = database;
 			}
 			return database;
+			}
 		}
 				
 		/// <summary>
@@ -395,10 +400,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, solletix.Renromex.Entities.TList<Pccvu> entities)
 		{	
 			System.Data.DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				// create connection.
-				SqlBulkCopy bulkCopy = null;
 				if ( transactionManager != null && transactionManager.IsOpen)
 				{
 					// Inside an open transaction the copy reuses that connection and transaction,
@@ -416,7 +421,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360;
 				
 				// set the destination table name
-				bulkCopy.DestinationTableName = "pccvu";
+				bulkCopy.DestinationTableName = "PMIS.pccvu";
 
 				dataTable = new DataTable();
 
@@ -496,6 +501,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				{	
 					dataTable.Dispose();
 					dataTable = null;
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
