@@ -323,12 +323,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a shared key, so clearing it affects every
 			// provider in the domain that uses the same key, not just this one.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
 			{
 				cache.Clear();
+			}
 			}
 		}
 		#endregion
@@ -340,12 +343,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>The cached or newly created <see cref="SqlDatabase"/>.</returns>
 		public SqlDatabase GetDatabase(string connectionString) 
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One Hashtable is kept per AppDomain so all providers reuse a single SqlDatabase per
 			// connection string.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
-			// The first caller creates and stores the cache; Hashtable is not locked here, so
-			// concurrent first calls may each create one.
+			// The first caller creates and stores the cache; Hashtable is locked here, so
+			// concurrent first calls cannot each create one.
 			if (cache == null)
 			{
 				cache = new Hashtable();
@@ -362,6 +367,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		#endregion
 
@@ -417,6 +423,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 	
 			DataTable rows = null;
 			
+			System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 			try {
 			
 				// Create the destination table
@@ -437,7 +444,6 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 					
 				// Create the SqlBulkCopy and ColumnMappings
-				System.Data.SqlClient.SqlBulkCopy bulkCopy;
 				
 				// An open transaction manager makes the bulk copy run on its connection and
 				// transaction, so a rollback also undoes the loaded rows.
@@ -458,9 +464,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// Set the timeout
 				bulkCopy.BulkCopyTimeout = 360;		
-				// The target is given without a schema, so it resolves against the login's default
-				// schema, unlike the stored procedures, which name one.
-				bulkCopy.DestinationTableName = "Position";
+				// The target is given with a schema, like the stored procedures, so it does not
+				// resolve against the login's default schema.
+				bulkCopy.DestinationTableName = "Common.Position";
 				
 					
 				// Mappings pair DataTable columns with table columns by name, so renaming either
@@ -511,6 +517,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				// Clean up
 				if (rows != null) rows.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 		#endregion
