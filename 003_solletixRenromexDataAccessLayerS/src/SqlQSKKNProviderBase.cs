@@ -269,6 +269,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Both methods share the cache stored under this AppDomain key, so clearing it here
 			// makes every provider in the domain build new SqlDatabase objects on their next call.
 			Hashtable ht = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -276,6 +278,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (ht != null)
 			{
 				ht.Clear();
+			}
 			}
 		}
 		
@@ -342,13 +345,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </remarks>
 		public SqlDatabase GetDatabase(String connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so it is shared by all providers in the domain
 			// and keyed by the exact connection string text. Strings that differ only in spelling
 			// or order each get their own entry.
 			Hashtable ht = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
-			// The check and the create are not locked, so two threads arriving at once may each
-			// store a Hashtable, and the last one stored wins.
+			// The check and the create are locked, so two threads arriving at once cannot each
+			// store a Hashtable.
 			if (ht == null)
 			{
 				ht = new Hashtable();
@@ -364,6 +369,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return db;
+			}
 		}
 
 		#endregion 
@@ -378,9 +384,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<QSKKN> entities)
 		{
 		    DataTable dataTable = null;
+		    SqlBulkCopy bulkCopy = null;
 		    try
 		    {
-                SqlBulkCopy bulkCopy = null;
 
                 // The copy joins the caller's transaction only when the manager is open. A manager
                 // that is not null but closed falls through to a separate connection that is not
@@ -400,10 +406,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 	            // The timeout is in seconds, so 360 gives the whole copy six minutes.
 	            bulkCopy.BulkCopyTimeout = 360;
-                // The destination is the unqualified table name, while the stored procedures use
-                // the PMIS schema. The name therefore resolves against the default schema of the
-                // connection's login.
-                bulkCopy.DestinationTableName = "QSKKN";
+                // The destination is the qualified table name, in the PMIS schema the stored
+                // procedures use.
+                bulkCopy.DestinationTableName = "PMIS.QSKKN";
 	        
                 //create the datatable
                 dataTable = new DataTable();
@@ -488,10 +493,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		    }
 		    finally
 		    {
-                // Only the DataTable is disposed here; bulkCopy is not closed in this method.
                 if (dataTable != null)
                 {
                     dataTable.Dispose();
+                }
+                if (bulkCopy != null)
+                {
+                    bulkCopy.Close();
                 }
 		    }
 		} 
