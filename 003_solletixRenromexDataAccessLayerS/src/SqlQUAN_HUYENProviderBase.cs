@@ -330,6 +330,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The key must match the one used in GetDatabase, or this clears nothing.
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
@@ -337,6 +339,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				cache.Clear();
 			}			
+			}
 		}
 		
 		
@@ -349,12 +352,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A strongly-typed <see cref="SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is kept on the AppDomain, so it lasts for the whole application domain and
 			// is shared across instances, keyed by the exact connection string text.
 			System.Collections.Hashtable Db = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
-			// Creating and storing the table takes no lock, so two threads arriving together can
-			// each create their own table and one can replace the other.
 			if(Db == null)
 			{
 				Db = new Hashtable();
@@ -374,6 +377,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 
 		/// <summary>
@@ -426,10 +430,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<QUAN_HUYEN> entities)
 		{
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			
 			try
 			{
-				SqlBulkCopy bulkCopy;
 
                 // An open transaction manager makes the bulk copy run on its connection and
                 // transaction, so the rows are committed or rolled back with that transaction;
@@ -449,9 +453,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// Set at 6 Minutes
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination is the bare table name without the Common schema that the stored
-				// procedures use, so the table resolves through the connection's default schema.
-				bulkCopy.DestinationTableName = "QUAN_HUYEN";
+				bulkCopy.DestinationTableName = "Common.QUAN_HUYEN";
 
 				table = new DataTable();
 
@@ -517,10 +519,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally
 			{
-				// The table is disposed on both success and failure, but the SqlBulkCopy object
-				// itself is not disposed here.
+				// The table is disposed on both success and failure, and the SqlBulkCopy object
+				// is closed.
 				if (table != null)
 					table.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 		#endregion
