@@ -256,10 +256,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{			
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing the shared cache affects every provider in this AppDomain, and later
 			// GetDatabase calls build new instances.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (dbCache != null) dbCache.Clear();
+			}
 		}
 
 		/// <summary>
@@ -269,11 +272,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is held in AppDomain data under a fixed key, so every provider class that
 			// reads that key shares it.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
-			// The check and the insert are not synchronized, so concurrent first calls can each
-			// create and store a Hashtable; the last one stored wins.
 			if (dbCache == null)
 			{
 				dbCache = new Hashtable();
@@ -289,6 +292,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				dbCache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 		
@@ -335,9 +339,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<QUOC_GIA> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy;
 
 				// With an open transaction the bulk copy reuses its connection and transaction, so
 				// the rows commit or roll back with it; otherwise SqlBulkCopy opens its own
@@ -355,7 +359,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// Timeout is in seconds, so 360 allows six minutes for the whole copy.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "QUOC_GIA";
+				bulkCopy.DestinationTableName = "Common.QUOC_GIA";
 				// Column names and nullability mirror the QUOC_GIA table: ma_qg and ten_qg are
 				// required, ten_vt may be null.
 				dataTable = new DataTable();
@@ -402,6 +406,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 		
