@@ -298,18 +298,22 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null) {
 				cache.Clear();
+			}
 			}
 		}
 		
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so every provider instance in the domain shares
 			// one SqlDatabase per connection string. A Hashtable allows many readers but only one
-			// writer at a time; two threads that miss at once may each create an instance, and the
-			// last one stored wins.
+			// writer at a time; two threads that miss at once cannot each create an instance.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache == null) {
 				cache = new Hashtable();
@@ -325,6 +329,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return foo;
+			}
 		}
 		
 		/// <summary>		
@@ -383,10 +388,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				// Default to CheckConstraints option when performing the bulk copy operation.
-				SqlBulkCopy bulkCopy = null;
 				// The bulk copy joins the caller's transaction only when the manager is open; a
 				// manager that exists but is not open falls through to a separate connection built
 				// from the connection string.
@@ -406,7 +411,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				
 				// Setup the destination table.
-				bulkCopy.DestinationTableName = "qbduong";
+				bulkCopy.DestinationTableName = "PMIS.qbduong";
 
 				dataTable = new DataTable();
 
@@ -487,6 +492,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			} // Finally
 		}
