@@ -273,12 +273,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under "netTiersDatabaseCache", so clearing it
 			// affects every provider in the domain that uses the same key, not only this instance.
 			// A missing cache is left missing; GetDatabase recreates it on next use.
 			System.Collections.Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
 				cache.Clear();
+			}
 		}
 
 		#region GetDatabase
@@ -289,10 +292,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>The <see cref="SqlDatabase"/>.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is looked up per call rather than held in a field, so a ClearDatabaseCache
 			// from any provider takes effect on the next call here. Check-then-set on a plain
-			// Hashtable is not synchronized, so two threads may each create a SqlDatabase for the
-			// same string; the later write wins.
+			// Hashtable is synchronized on the AppDomain, so two threads cannot each create a
+			// SqlDatabase for the same string.
 			System.Collections.Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache == null)
 			{
@@ -309,6 +314,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 
@@ -364,10 +370,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         {
             DataTable dt = null;
 
+            SqlBulkCopy bulkCopy = null;
             try
             {
 
-                SqlBulkCopy bulkCopy = null;
 
                 // A bulk copy can only join the caller's transaction when it is already open;
                 // otherwise it opens its own connection from the connection string and commits
@@ -390,7 +396,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 bulkCopy.BulkCopyTimeout = 360;
 
                 // This is the destination table
-                bulkCopy.DestinationTableName = "qctac";
+                bulkCopy.DestinationTableName = "PMIS.qctac";
 
                 // Create the datatable to bulk load
                 // This is the DataTable used to load the rows for bulk insert
@@ -492,6 +498,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             {
                 if (dt != null)
                     dt.Dispose();
+                if (bulkCopy != null)
+                    bulkCopy.Close();
             }
         }
         #endregion
