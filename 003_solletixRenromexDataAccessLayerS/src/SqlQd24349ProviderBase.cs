@@ -304,11 +304,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This clears the cache shared by all providers in the AppDomain, not just the entries
 			// for this connection string.
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache!=null)
 				cache.Clear();
+			}
 		}
 
 		/// <summary>
@@ -318,10 +321,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// check the cache
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			// The cache lives in AppDomain data, so every provider in the domain shares one
-			// SqlDatabase per connection string. The Hashtable is filled without a lock.
+			// SqlDatabase per connection string. The Hashtable is filled under a lock.
 			if (cache == null)
 			{
 				// no cache, so create one
@@ -344,6 +349,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         
             // return the cached or new object
 			return database;
+			}
 		}
 
 		#endregion
@@ -403,10 +409,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Qd24349> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 			
-			SqlBulkCopy bulkCopy = null;
 			// Inside an open transaction the bulk copy has to use the transaction's own connection
 			// and SqlTransaction, or its rows would fall outside the commit or rollback.
 			if (transactionManager != null && transactionManager.IsOpen)
@@ -425,9 +431,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 								
 			// The timeout is in seconds, so 360 allows six minutes for the whole write.
 			bulkCopy.BulkCopyTimeout = 360;
-			// The destination name has no schema, unlike the PMIS procedures, so it resolves
+			// The destination name has a schema, like the PMIS procedures, so it does not resolve
 			// against the default schema of the connecting user.
-			bulkCopy.DestinationTableName = "qd24349";
+			bulkCopy.DestinationTableName = "PMIS.qd24349";
 			
 			// Create in-memory table
 			dataTable = new DataTable();
@@ -497,6 +503,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Clean up
 				if (dataTable!= null)
 					dataTable.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 					
 		}
