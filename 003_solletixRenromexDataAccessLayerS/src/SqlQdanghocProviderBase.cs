@@ -282,12 +282,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key, so clearing it affects every
 			// provider in the domain that uses GetDatabase, not just this instance.
 			Hashtable databases = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if ( databases != null )
 			{
 				databases.Clear();
+			}
 			}
 		}
 		
@@ -296,6 +299,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase ( string connectionString )
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 		
 			// The Hashtable is created lazily on first use and stored back in AppDomain data;
 			// later calls reuse that same table.
@@ -315,6 +320,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				databases[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		
 		/// <summary>
@@ -359,9 +365,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Qdanghoc> entities)
 		{
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 
 				// get the sql connection
 				if (transactionManager != null && transactionManager.IsOpen) 
@@ -380,7 +386,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so 360 allows six minutes for the whole copy.
 				bulkCopy.BulkCopyTimeout = 360;
 				
-				bulkCopy.DestinationTableName = "qdanghoc";
+				bulkCopy.DestinationTableName = "PMIS.qdanghoc";
 				
 				table = new DataTable();
 				
@@ -460,6 +466,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The table is disposed whether or not the copy succeeded.
 				if (table != null)
 					table.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 		#endregion
