@@ -296,12 +296,15 @@ TList<Qdgcbcc> tmp = new TList<Qdgcbcc>();
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in the AppDomain data slot, so clearing it affects every provider in
 			// the domain that uses the same slot, not only this instance.
 			Hashtable _cachedDatabaseInstances = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (_cachedDatabaseInstances != null)
 			{
 				_cachedDatabaseInstances.Clear();
+			}
 			}
 		}
 		
@@ -312,12 +315,14 @@ TList<Qdgcbcc> tmp = new TList<Qdgcbcc>();
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			
 			// Get the Database instance from cache
 			Hashtable _cachedDatabaseInstances = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			// The first call in the AppDomain creates the shared table; two threads reaching this
-			// point together can each create one, and the later SetData wins.
+			// point together are serialized by the lock, so only one is created.
 			if (_cachedDatabaseInstances == null)
 			{
 				_cachedDatabaseInstances = new Hashtable();
@@ -337,6 +342,7 @@ TList<Qdgcbcc> tmp = new TList<Qdgcbcc>();
 			}
 			
 			return database;
+			}
 		}
 		
 		#endregion
@@ -391,9 +397,9 @@ TList<Qdgcbcc> tmp = new TList<Qdgcbcc>();
         public override void BulkInsert(TransactionManager transactionManager, TList<Qdgcbcc> entities)
         {
             DataTable table = null;
+            SqlBulkCopy bulkCopy = null;
             try
             {
-                SqlBulkCopy bulkCopy = null;
 
                 // The bulk copy joins the caller's transaction only when the manager is open; a
                 // non-null but closed manager falls through to a separate connection outside any
@@ -412,9 +418,7 @@ TList<Qdgcbcc> tmp = new TList<Qdgcbcc>();
                 }
                 // The timeout is in seconds, so 360 allows six minutes for the whole write.
                 bulkCopy.BulkCopyTimeout = 360;
-                // The table name carries no schema, unlike the procedures, which all use the PMIS
-                // schema; it resolves against the connection's default schema.
-                bulkCopy.DestinationTableName = "qdgcbcc";
+                bulkCopy.DestinationTableName = "PMIS.qdgcbcc";
 				table = new DataTable();
 	
 				// The qdgcbccID value is copied from the entity, so unlike Insert the IDs must
@@ -503,6 +507,10 @@ TList<Qdgcbcc> tmp = new TList<Qdgcbcc>();
 				if (table != null)
 				{
 					table.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
         }
