@@ -320,11 +320,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
         public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             
             if (cache != null)
             {
                 cache.Clear();
+            }
             }
         }
 
@@ -335,6 +338,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A <see cref="SqlDatabase"/> object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+            lock (AppDomain.CurrentDomain)
+            {
             Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             
             if (cache == null)
@@ -353,6 +358,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             }
             
             return database;
+            }
 		}
 
 		/// <summary>
@@ -412,9 +418,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{			
 			DataTable dataTable = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				if (transactionManager != null && transactionManager.IsOpen)
 				{
 					// user the SqlClient TransactionObject connection
@@ -430,7 +436,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360;			
 				
 				// Set the destination table name
-				bulkCopy.DestinationTableName = "qdnngoai";
+				bulkCopy.DestinationTableName = "PMIS.qdnngoai";
 				
 				dataTable = new DataTable();			
 				DataColumn dataColumn;			
@@ -531,6 +537,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				if (dataTable != null) dataTable.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 				// You should manualy close your transactions
 			}
 			
