@@ -358,6 +358,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing the shared cache forces the next GetDatabase call to build new SqlDatabase
 			// objects for every connection string. It does nothing if no cache has been created
 			// yet.
@@ -365,6 +367,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (cache != null)
 			{
 				cache.Clear();
+			}
 			}
 		}
 		#endregion ClearDatabaseCache
@@ -379,6 +382,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>The database instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache == null)
 			{
@@ -397,6 +402,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}				
 			return database;
+			}
 		}
 		
 		#endregion Get Database instance and manual advanced type conversion & casting
@@ -462,9 +468,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// Declared outside the try so the finally block can dispose it even when building the
 			// table or copying fails.
 			DataTable dt = null;
+			SqlBulkCopy bulkcopy = null;
 			try
 			{
-				SqlBulkCopy bulkcopy = null;
 				
 				// use the open transaction's connection if there is one
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -488,7 +494,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Rows go straight into the table, bypassing the insert procedure. The server
 				// therefore supplies nothing back, and each entity keeps the qdtao value it
 				// already had.
-				bulkcopy.DestinationTableName = "qdtao";
+				bulkcopy.DestinationTableName = "PMIS.qdtao";
 				dt = new DataTable();
 				DataColumn c;
 				// The column names and types here must match the mappings below and the
@@ -564,6 +570,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (dt != null)
 					dt.Dispose();
+				if (bulkcopy != null)
+					bulkcopy.Close();
 			}
 		}
 		#endregion
