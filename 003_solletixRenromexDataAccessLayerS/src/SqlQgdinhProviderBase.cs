@@ -313,6 +313,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
     /// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing the shared cache affects every provider in the AppDomain, not just this
 			// one, because they all use the same key.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -320,6 +322,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if(dbCache != null)
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 		
@@ -334,10 +337,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
     /// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString) 
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is stored on the AppDomain under a fixed key, so every provider in the
 			// process shares one SqlDatabase per connection string. The check-then-create steps
-			// are not locked, so concurrent first calls can each build an instance, and the last
-			// one written wins.
+			// are locked on the AppDomain, so concurrent first calls cannot each build an
+			// instance.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			// first see if there is a dbCache on the AppDomain
@@ -367,6 +372,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return db;
+			}
 		}
 		
 		#endregion
@@ -424,9 +430,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable table = null;
 
+			SqlBulkCopy bulkCopy = null;
 			try
 			{	
-				SqlBulkCopy bulkCopy;
 				// When an open transaction is supplied, the bulk copy reuses its connection and
 				// transaction, so a rollback also removes the copied rows. Otherwise it opens its
 				// own connection, and the rows are committed independently of any caller
@@ -447,7 +453,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so 360 gives six minutes before a large load is
 				// abandoned.
 				bulkCopy.BulkCopyTimeout=360;
-				bulkCopy.DestinationTableName="qgdinh";
+				bulkCopy.DestinationTableName="PMIS.qgdinh";
 
 
 
@@ -538,10 +544,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				// The table is disposed whether or not the copy succeeded; the SqlBulkCopy
-				// instance itself is never disposed here.
+				// instance itself is closed here too.
 				if (table != null) 
 				{
 					table.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
