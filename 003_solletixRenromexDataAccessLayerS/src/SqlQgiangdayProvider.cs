@@ -303,11 +303,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </remarks>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing only drops the cached SqlDatabase objects; the next GetDatabase call builds
 			// them again.
 			Hashtable DatabaseCache = (Hashtable) System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (DatabaseCache != null)
 				DatabaseCache.Clear();
+			}
 		}
 
 		/// <summary>
@@ -315,6 +318,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			
 			// One Hashtable per AppDomain, stored under "netTiersDatabaseCache", keeps one
 			// SqlDatabase per connection string. Every provider that uses this key shares it.
@@ -335,6 +340,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return database;
+			}
 		}		
 		#endregion			
 
@@ -385,9 +391,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         {
         	DataTable dataTable = null;
             
+            SqlBulkCopy bulkCopy = null;
             try
             {            
-                SqlBulkCopy bulkCopy = null;
                 
                 // A transaction manager that is null or not open makes the bulk copy use its own
                 // connection from _connectionString, outside any caller transaction.
@@ -405,7 +411,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 
                 // Timeout is in seconds (360 = 6 minutes) for the whole WriteToServer call.
                 bulkCopy.BulkCopyTimeout = 360;
-                bulkCopy.DestinationTableName = "qgiangday";
+                bulkCopy.DestinationTableName = "PMIS.qgiangday";
                 dataTable = new DataTable();
 
     			// The column names here must match both the ColumnMappings below and the columns
@@ -479,6 +485,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             {
                 if (dataTable != null)
                     dataTable.Dispose();
+                if (bulkCopy != null)
+                    bulkCopy.Close();
             }
         }        
         #endregion		
