@@ -301,6 +301,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is held in AppDomain data under a fixed name, so clearing it drops the
 			// SqlDatabase instances for every provider in the process.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -308,6 +310,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (databaseCache != null)
 			{
 				databaseCache.Clear();
+			}
 			}
 		}
 
@@ -318,9 +321,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One SqlDatabase is kept per connection string for each AppDomain. Hashtable permits
-			// many readers but only one writer at a time, and nothing here locks it, so two first
-			// calls at once may each create an instance; the last one stored is kept.
+			// many readers but only one writer at a time, and a lock here guards it, so two first
+			// calls at once cannot each create an instance.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (databaseCache == null)
@@ -340,6 +345,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		/// <summary>
@@ -397,9 +403,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Qhoach_dtao > entities)
 		{
 			DataTable schemaTable = null;
+			SqlBulkCopy bulkHelper = null;
 			try 
 			{		
-				SqlBulkCopy bulkHelper;		
 				// The transaction's connection is used only while it is open. Otherwise
 				// SqlBulkCopy opens its own connection from the connection string, and the copy
 				// then takes no part in the caller's transaction.
@@ -418,7 +424,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// Timeout in seconds: 360 is six minutes for the whole copy.
 				bulkHelper.BulkCopyTimeout = 360;			
-				bulkHelper.DestinationTableName = "qhoach_dtao";
+				bulkHelper.DestinationTableName = "PMIS.qhoach_dtao";
 			
 				// The column names and order must match the mappings below and the destination
 				// table qhoach_dtao. The first three columns form the record key and may not be
@@ -501,6 +507,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (schemaTable != null)
 				{
 					schemaTable.Dispose();
+				}
+				if (bulkHelper != null)
+				{
+					bulkHelper.Close();
 				}
 	
 			}
