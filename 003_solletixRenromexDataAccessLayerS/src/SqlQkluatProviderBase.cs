@@ -288,10 +288,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         #region ClearDatabaseCache
         public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             System.Collections.Hashtable cache = (System.Collections.Hashtable) System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if (cache != null)
             {
                 cache.Clear();
+            }
             }
         }
         #endregion
@@ -300,6 +303,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         
         public SqlDatabase GetDatabase(string connectionString)
 		{			
+			lock (AppDomain.CurrentDomain)
+			{
 			// The database cache is one Hashtable kept in AppDomain data under
 			// "netTiersDatabaseCache", so every provider in the process shares it and one
 			// SqlDatabase per distinct connection string is reused. ClearDatabaseCache empties
@@ -312,8 +317,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 				
 			// A connection string not seen before yields null here, which makes a new SqlDatabase.
-			// Two threads may both miss and each create one; the later assignment replaces the
-			// earlier entry.
+			// Under the lock, two threads cannot both miss and each create one.
 			SqlDatabase database = (SqlDatabase)cache[connectionString];
 			if (database == null)
 			{
@@ -321,6 +325,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}			
 			return database;
+			}
 		}	
 	
 		#endregion
@@ -380,9 +385,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 	    public override void BulkInsert(TransactionManager transactionManager, solletix.Renromex.Entities.TList<solletix.Renromex.Entities.Qkluat> entities)
 		{
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 	        try 
 			{
-				SqlBulkCopy bulkCopy = null;
 	            // A manager that is given but not open is ignored, and the copy then uses its own
 	            // connection from _connectionString outside that transaction.
 	            if ((transactionManager != null) && (transactionManager.IsOpen)) {
@@ -399,7 +404,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds, so 360 allows six minutes for WriteToServer.
 				bulkCopy.BulkCopyTimeout = 360;
-			    bulkCopy.DestinationTableName = "qkluat";
+			    bulkCopy.DestinationTableName = "PMIS.qkluat";
 			
 			    
 				// Create the destination table
@@ -492,9 +497,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally {
 				// The DataTable is disposed whether or not the copy succeeded. The SqlBulkCopy
-				// itself is not disposed here.
+				// itself is closed here.
 				if (table != null)
 					table.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 	        }
 		}
 		
