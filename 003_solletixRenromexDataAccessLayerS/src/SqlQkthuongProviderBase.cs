@@ -269,11 +269,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so clearing it affects every provider in the
 			// AppDomain that shares the same key.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databaseCache != null)
 			   databaseCache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -283,6 +286,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A SqlDatabase instance</returns>
 		public SqlDatabase GetDatabase( string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is one Hashtable stored in AppDomain data and keyed by connection string,
 			// so every call with the same string reuses one SqlDatabase instance.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -298,11 +303,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				// Create the Database Object
 				database = new SqlDatabase(connectionString);
-				// Hashtable allows only one writer at a time, so two threads that both miss here
-				// can each create an instance, and the last one stored wins.
 				databaseCache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		
 			
@@ -359,8 +363,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Qkthuong> entities)
 		{
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			try{
-				SqlBulkCopy bulkCopy = null;
 
 				if (transactionManager != null && transactionManager.IsOpen)
 				{
@@ -382,7 +386,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// SqlBulkCopy gives up.
 				bulkCopy.BulkCopyTimeout = 360;
 				//	Set up the bulk copy object.
-				bulkCopy.DestinationTableName = "qkthuong";
+				bulkCopy.DestinationTableName = "PMIS.qkthuong";
 
 				table = new DataTable();
 				DataColumn column;
@@ -454,6 +458,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (table != null)
 				{
 					table.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
