@@ -286,10 +286,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This clears the cache that every provider in the app domain shares under this key,
 			// not only the entry for this instance's connection string.
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null) cache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -298,12 +301,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <param name="connectionString">The connection string.</param>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// get cached database
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			// The cache is created lazily and stored in the app domain, so every provider that
 			// asks with the same connection string gets back the same SqlDatabase object.
-			// Hashtable allows one writer with many readers, so two threads that miss at once may
-			// each create a database, and the last one stored wins.
+			// Hashtable allows one writer with many readers, so the whole lookup is locked.
 			if (cache == null)
 			{
 				cache = new Hashtable();
@@ -319,6 +323,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		
 		/// <summary>
@@ -375,9 +380,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try			
 			{				
-				SqlBulkCopy bulkCopy;
 				// The bulk copy has to share the caller's open connection and transaction, or its
 				// rows would commit on their own and outlive a rollback. A manager that is not
 				// open falls through to a fresh connection built from the connection string.
@@ -395,7 +400,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// SqlBulkCopy reads this timeout in seconds, so 360 lets one bulk write run for
 				// six minutes before it fails; zero would mean no limit at all.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "qlichsubanthan";
+				bulkCopy.DestinationTableName = "PMIS.qlichsubanthan";
 				
 				#region DataTable Construction
 				// Create the destination data table
@@ -468,6 +473,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
