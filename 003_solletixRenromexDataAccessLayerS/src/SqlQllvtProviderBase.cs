@@ -319,9 +319,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 	/// </summary>
 	public void ClearDatabaseCache()
 	{
+		lock (AppDomain.CurrentDomain)
+		{
 		Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 		if(cache != null)
 			cache.Clear();
+		}
 	}
 	
 	
@@ -332,6 +335,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 	/// </summary>
 	public SqlDatabase GetDatabase(string connectionString)
 	{
+		lock (AppDomain.CurrentDomain)
+		{
 		// The cache is kept in AppDomain data under a fixed key, so every provider class using the
 		// same key reads and fills the same table.
 		Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -353,6 +358,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		}
 			
 		return db;
+		}
 	}
 
 
@@ -418,9 +424,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{		
 			DataTable dataTable = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				
 				// The bulk copy joins the caller's connection and transaction only while the
 				// manager is open. With a null or closed manager, it opens its own connection from
@@ -444,7 +450,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360;
 				// Column mappings below are by name, so DataTable column names must match the
 				// destination columns exactly.
-				bulkCopy.DestinationTableName = "qllvt";
+				bulkCopy.DestinationTableName = "PMIS.qllvt";
 			
 				// Create Data Table
 				dataTable = new DataTable();
@@ -529,10 +535,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				// The DataTable is disposed even when the copy fails. The SqlBulkCopy object is
-				// not disposed here.
+				// closed here as well.
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
