@@ -327,12 +327,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing empties the shared cache for every provider in the AppDomain, not just this
 			// one. The next GetDatabase call builds a fresh SqlDatabase for each connection
 			// string.
 			System.Collections.Hashtable htable = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (htable != null)
 				htable.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -341,10 +344,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One Hashtable of SqlDatabase objects is shared by the whole AppDomain under the key
 			// "netTiersDatabaseCache", keyed by connection string. Every provider using that key
 			// reuses the same instances. Hashtable permits only one writer at a time, and this
-			// read-then-add sequence takes no lock.
+			// read-then-add sequence takes a lock.
 			Hashtable htable = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
 			if (htable == null)
@@ -365,6 +370,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 
 			return database;				
+			}
 		}
 		
 		#endregion Get Methods
@@ -425,9 +431,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Qluong> entities)
 		{	
 		    DataTable table = null;
+		    SqlBulkCopy bulkCopy = null;
 		    try
 		    {
-		        SqlBulkCopy bulkCopy;
 		        // Inside an open transaction the bulk copy must use that transaction's connection
 		        // and transaction object, or SqlBulkCopy would run outside it. Otherwise
 		        // SqlBulkCopy opens its own connection from _connectionString.
@@ -446,7 +452,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		        bulkCopy.BulkCopyTimeout = 360;
 		        // Column types and AllowDBNull must match the 'qluong' table. Each name used in
 		        // the mappings below must exist in this DataTable, or WriteToServer fails.
-		        bulkCopy.DestinationTableName = @"qluong";    
+		        bulkCopy.DestinationTableName = @"PMIS.qluong";    
 			    table = new DataTable();
 			    DataColumn dataColumn;
 			    // qluongID is copied from the entity as-is. Unlike Insert, no key is read back
@@ -602,9 +608,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		    }
 		    finally
 		    {
-		        // The DataTable is disposed on every path. The SqlBulkCopy object is not disposed
-		        // here.
+		        // The DataTable is disposed and the SqlBulkCopy object is closed on every path.
 		        if (table != null) table.Dispose();
+		        if (bulkCopy != null) bulkCopy.Close();
 		    }
 		}	
 		
