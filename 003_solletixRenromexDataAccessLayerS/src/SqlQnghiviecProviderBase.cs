@@ -306,12 +306,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clears the cache shared by every provider in this AppDomain, not just this class, so
 			// all later GetDatabase calls build new SqlDatabase objects.
 			Hashtable table = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
 			if (table != null)
 				table.Clear();
+			}
 		}
 		#endregion
 		
@@ -325,12 +328,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <remarks>Warning: Do NOT call it DbDatabase (plurial).</remarks>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The SqlDatabase cache is kept as AppDomain data under a fixed key, so every provider
 			// that uses the same key shares one Hashtable across the process.
 			Hashtable table = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 		
-			// The check and the store are not locked, so two threads may both create a table here;
-			// the later SetData replaces the earlier table and its entries.
+			// The check and the store are locked, so two threads cannot both create a table here.
 			if (table == null)
 			{
 				table = new Hashtable();
@@ -349,6 +353,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 				
 			return database;
+			}
 		}
 		#endregion
 		
@@ -404,9 +409,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		   // ADO.NET only allows bulk inserting on a SQL Server database connection. 
 			// This code performs a conditional check to ensure that the current connection meets this need.
 			DataTable table = null;
+			SqlBulkCopy copy = null;
 			try
 			{
-				SqlBulkCopy copy = null;
 				// The copy joins the caller's transaction only when the manager is open; a manager
 				// that is not null but closed falls through to its own connection with no
 				// transaction.
@@ -427,7 +432,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// The timeout is in seconds, so 360 allows six minutes for the whole copy.
 				copy.BulkCopyTimeout = 360;
-				copy.DestinationTableName = "qnghiviec";
+				copy.DestinationTableName = "PMIS.qnghiviec";
 				
 				// Create New DataTable instance
 				table = new DataTable();
@@ -494,6 +499,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (table != null)
 					table.Dispose();
+				if (copy != null)
+					copy.Close();
 			}
 		}
 		#endregion Containment Models			
