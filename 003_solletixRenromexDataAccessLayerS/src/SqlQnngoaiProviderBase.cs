@@ -300,12 +300,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
 		public void ClearDatabaseCache()
 		{	
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing empties the shared table for every provider in the AppDomain, not only this
 			// one; the next GetDatabase call builds the entries again.
 			Hashtable DatabaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (DatabaseCache != null)
 			{
 				DatabaseCache.Clear();
+			}
 			}
 		}
 		
@@ -316,10 +319,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A Database instance.</returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in the AppDomain under a fixed key, so every provider in the domain
 			// shares one SqlDatabase per distinct connection string. The check-then-create steps
-			// are not locked, so two threads can each build a database object for the same string,
-			// and the later one is the one kept.
+			// are locked, so two threads cannot each build a database object for the same string.
 			Hashtable DatabaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (DatabaseCache == null)
@@ -339,6 +343,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			} 
 			
 			return db;
+			}
 		}
 		#endregion Custom Methods
 		
@@ -395,10 +400,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Qnngoai> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy =  null;
 						
 			try
 			{
-				SqlBulkCopy bulkCopy =  null;
 				// The caller's connection and transaction are used only when the manager is
 				// present and open. Otherwise the copy opens its own connection, and its rows are
 				// not part of the caller's work even if a manager was passed.
@@ -418,9 +423,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Timeout is in seconds: 360 allows six minutes for the whole copy before it is
 				// aborted.
 				bulkCopy.BulkCopyTimeout = 360; 
-				// Unlike the stored procedures, which use the PMIS schema, the target table name
-				// carries no schema, so it resolves against the connection's default schema.
-				bulkCopy.DestinationTableName = "qnngoai";
+				bulkCopy.DestinationTableName = "PMIS.qnngoai";
 				
 				
 				dataTable = new DataTable();
@@ -517,10 +520,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally 
 			{
 				// The table is disposed whether or not the copy succeeded; the SqlBulkCopy object
-				// is not disposed here.
+				// is closed here.
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
