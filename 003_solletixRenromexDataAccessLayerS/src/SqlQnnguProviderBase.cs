@@ -330,10 +330,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is kept per AppDomain under a fixed name, so clearing it drops the cached
 			// database objects for every provider that uses this helper, not only this one.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null) cache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -344,9 +347,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns a SqlDatabase instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One SqlDatabase is cached per connection string for the life of the AppDomain. Reads
-			// and writes on this Hashtable are not locked, so two threads may each create an
-			// instance for the same string, and the last one stored is kept.
+			// and writes on this Hashtable are locked, so two threads cannot each create an
+			// instance for the same string.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (cache == null)
@@ -366,6 +371,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return db;
+			}
 		}
 		#endregion
     
@@ -424,10 +430,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				// Create instance of SqlBulkCopy
-				SqlBulkCopy bulkCopy;
 				// The bulk copy joins an existing transaction only when one is open; otherwise it
 				// opens its own connection from the connection string, and the rows are then not
 				// part of any caller's transaction.
@@ -446,7 +452,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so a batch may run up to six minutes before it is
 				// abandoned.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "qnngu";
+				bulkCopy.DestinationTableName = "PMIS.qnngu";
 				
 				dataTable = new DataTable();
 				
@@ -507,6 +513,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				// clean up
 				if (dataTable != null) dataTable.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
         
