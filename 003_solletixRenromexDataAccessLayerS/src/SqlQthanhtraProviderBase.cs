@@ -305,6 +305,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing forces the next GetDatabase call for each connection string to build a new
 			// SqlDatabase.
 			Hashtable cache = ((Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache"));
@@ -312,6 +314,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (cache != null)
 			{
 				cache.Clear();
+			}
 			}
 		}
 
@@ -322,8 +325,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// <returns>A <see cref="Database"/> object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so every provider instance in the domain shares
-			// one Database per connection string; it is a plain Hashtable with no locking around
+			// one Database per connection string; it is a plain Hashtable with locking around
 			// the create-and-add step.
 			Hashtable cache = ((Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache"));
 
@@ -348,6 +353,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return database;
+			}
 		}
 		#endregion
 
@@ -398,10 +404,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Qthanhtra> entities)
 		{
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				// grab a SqlBulkCopy object
-				SqlBulkCopy bulkCopy = null;
 				
 				// destination is this page database
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -419,7 +425,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360;
 	
 				// bulk copy to the target table
-				bulkCopy.DestinationTableName = @"qthanhtra";
+				bulkCopy.DestinationTableName = @"PMIS.qthanhtra";
 				
 				table = new DataTable();
 				DataColumn column;
@@ -520,6 +526,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// cleanup and release any resources
 				if (table != null)
 					table.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 		#endregion
