@@ -297,6 +297,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so clearing it affects every provider in the
 			// domain that shares it, not just this instance. The next GetDatabase call builds
 			// fresh instances.
@@ -305,6 +307,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (hashtable != null)
 			{
 				hashtable.Clear();
+			}
 			}
 		}
 		
@@ -316,6 +319,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Database</returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One SqlDatabase per connection string is kept for the whole AppDomain and reused by
 			// every call. A Hashtable throws on a null key, so a null connection string fails
 			// here.
@@ -338,6 +343,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		/// <summary>
@@ -383,9 +389,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<RoleFunction> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy;
 				
 				// Reusing the open transaction's connection and transaction keeps the bulk rows
 				// inside that unit of work; without an open transaction the copy uses its own
@@ -409,7 +415,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// Column names in the table and mappings must match the destination columns
 				// exactly, or WriteToServer fails.
-				bulkCopy.DestinationTableName = "RoleFunction";
+				bulkCopy.DestinationTableName = "Common.RoleFunction";
 				dataTable = new DataTable();
 				DataColumn dataColumn;
 				// RoleFunctionID, RoleID and FunctionID reject nulls here, matching non-nullable
@@ -491,6 +497,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The DataTable is disposed whether the copy succeeds or fails. An empty or
 				// all-skipped list still sends an empty table.
 				if (dataTable != null) dataTable.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 				
 			}	
 		}
