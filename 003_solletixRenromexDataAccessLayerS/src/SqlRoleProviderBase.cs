@@ -302,6 +302,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is kept in AppDomain data under a fixed key, so every provider in the
 			// domain that uses this key shares it.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -311,6 +313,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Clearing the cache drops the cached database objects for every connection
 				// string. The next GetDatabase call builds them again.
 				databaseCache.Clear();
+			}
 			}
 		}
 		
@@ -322,11 +325,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The databaseCache holds the Database objects
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
-			// The cache is created on first use. Two threads can get here together, and each may
-			// store its own Hashtable.
+			// The cache is created on first use. Two threads cannot get here together, so only one
+			// stores a Hashtable.
 			if (databaseCache == null )
 			{
 				databaseCache = new Hashtable();
@@ -346,6 +351,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		#endregion Helper Functions
 
@@ -430,9 +436,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable table = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy;
 				
 				// The copy joins the caller's transaction only if one is open. Otherwise it opens
 				// its own connection and each batch commits on its own.
@@ -456,10 +462,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// The timeout is in seconds, so 360 lets a single copy run for up to six minutes.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination is the bare table name "Role", which resolves through the
-				// connection's default schema and not through the "Common" schema the procedures
-				// use.
-				bulkCopy.DestinationTableName = "Role";
+				// The destination is the table name "Role", which resolves through the "Common"
+				// schema the procedures use and not through the connection's default schema.
+				bulkCopy.DestinationTableName = "Common.Role";
 
 				table = new DataTable();
 				DataColumn dc;
@@ -524,6 +529,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (table != null)
 				{
 					table.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 			
