@@ -312,12 +312,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing the cache affects every provider in the AppDomain, not just this one; later
 			// calls create new SqlDatabase instances on demand.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData( "netTiersDatabaseCache" );
 			if(dbCache != null)
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 		
@@ -328,6 +331,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase( string connectionString )
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is stored on the AppDomain, so every provider in the process shares one
 			// SqlDatabase for each distinct connection string. Strings that differ only in spacing
 			// or order get separate entries.
@@ -342,8 +347,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// for it.
 			SqlDatabase database = (SqlDatabase)dbCache[ connectionString ];
 			
-			// The check and the add are not synchronized, so concurrent first calls may each
-			// create an instance, and the last one stored wins.
+			// The check and the add are synchronized, so concurrent first calls cannot each
+			// create an instance.
 			if(database == null)
 			{
 				database = new SqlDatabase(connectionString);
@@ -351,6 +356,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}  
 
 		#endregion
@@ -402,10 +408,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<RoleReport> entities)
 		{
 			DataTable dt = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				
-				SqlBulkCopy bulkCopy = null;
 				// Inside an open transaction, the copy must reuse its connection and transaction
 				// so the rows commit or roll back with the rest of the work. A manager that is not
 				// open falls back to a separate connection.
@@ -423,7 +429,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Timeout in seconds, so large loads get up to six minutes before the copy is
 				// cancelled.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "RoleReport";
+				bulkCopy.DestinationTableName = "Common.RoleReport";
 				
 				dt = new DataTable();
 				
@@ -492,6 +498,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			   if (dt != null)
 			   {
 			   	dt.Dispose(); 
+			   }
+			   if (bulkCopy != null)
+			   {
+			   	bulkCopy.Close();
 			   }
 			}
 		}
