@@ -291,6 +291,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This empties the shared cache for every provider in the AppDomain, not only this
 			// one. The next GetDatabase call creates new instances.
 			Hashtable database = AppDomain.CurrentDomain.GetData("netTiersDatabaseCache") as Hashtable;
@@ -299,6 +301,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				database.Clear();	
 			}	
+			}
 		}
 
 		/// <summary>
@@ -308,7 +311,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{						
-			// The cache is shared across the whole AppDomain and is read and written with no lock.
+			lock (AppDomain.CurrentDomain)
+			{
+			// The cache is shared across the whole AppDomain and is read and written with a lock.
 			// The key is the exact connection string text, so two strings that differ only in
 			// spelling or order get separate entries.
 			Hashtable connTable = AppDomain.CurrentDomain.GetData("netTiersDatabaseCache") as Hashtable;
@@ -328,6 +333,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;			
+			}
 		}
 		
 		/// <summary>
@@ -388,10 +394,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<SearchQueryDetail> entities)
 		{
 			DataTable bulkData = null;
+			SqlBulkCopy bulkCopy = null;
 			
 			try
 			{
-				SqlBulkCopy bulkCopy;
 				// A transaction manager that exists but is not open is treated the same as none,
 				// and the copy then runs on its own connection outside any transaction.
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -409,10 +415,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so 360 allows six minutes for the whole WriteToServer
 				// call.
 				bulkCopy.BulkCopyTimeout = 360;
-				// This table name has no schema prefix, but the stored procedures use PMIS., so
-				// the copy goes to whatever table this name resolves to for the connecting login's
-				// default schema.
-				bulkCopy.DestinationTableName = "SearchQueryDetail";
+				bulkCopy.DestinationTableName = "PMIS.SearchQueryDetail";
 				bulkData = new DataTable();
 				DataColumn dataColumn;
 				
@@ -499,6 +502,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				if (bulkData != null) bulkData.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 
