@@ -336,12 +336,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Only entries are removed; the Hashtable stays in the AppDomain, so the next
 			// GetDatabase call refills it rather than allocating a new one.
 			Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databaseCache != null)
 			{
 				databaseCache.Clear();
+			}
 			}
 		}
 
@@ -352,6 +355,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A SqlDatabase Object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// First check the app domain for the key
 			// When using static text, we need to scope the database object per app domain. 
 			Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -368,7 +373,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 			// The cache is keyed by the exact connection string, so two strings that differ only
 			// in spacing or keyword order get separate SqlDatabase instances. The Hashtable is
-			// shared through the AppDomain and is read and written here without a lock.
+			// shared through the AppDomain and is read and written here under a lock.
 			SqlDatabase database = (SqlDatabase)databaseCache[connectionString];
 			if (database == null)
 			{
@@ -377,6 +382,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return database ;
+			}
 		}
 			
 	#endregion Get By Index Methods
@@ -447,9 +453,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable table = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy;
 				// A manager that is not open is treated like no manager: the copy then uses its
 				// own connection and is not part of the caller's transaction.
 				if ( transactionManager != null && transactionManager.IsOpen )	
@@ -472,7 +478,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, 360 seconds or six minutes, instead of the
 				// SqlBulkCopy default of 30 seconds.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "SearchQuery";
+				bulkCopy.DestinationTableName = "PMIS.SearchQuery";
 				
 				// Create a DataTypes.DataTable that mirrors SearchQuery.
 				table = new DataTable();
@@ -553,6 +559,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (table != null)
 				{
 					table.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
