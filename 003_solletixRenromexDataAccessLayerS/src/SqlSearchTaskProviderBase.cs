@@ -302,12 +302,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         #region ClearDatabaseCache
         public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // The cache is shared by every provider in the AppDomain under this key, so clearing
             // it drops database objects for all connection strings.
             System.Collections.Hashtable dbCache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if(dbCache != null)
             {
                 dbCache.Clear();
+            }
             }
         }
         #endregion
@@ -319,6 +322,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
         public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // look in the AppDomain if a dictionary containing this database is available
             System.Collections.Hashtable dbCache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             
@@ -344,6 +349,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             }
 
             return db;
+            }
         }
         #endregion
 			
@@ -402,9 +408,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
 			
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc = null;
 				// Reuses the open transaction's connection so the bulk copy commits or rolls back
 				// with the rest of the work; a manager that is present but not open falls through
 				// to a separate connection outside any transaction.
@@ -428,7 +434,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Timeout is in seconds, so 360 allows six minutes for the whole WriteToServer
 				// call.
 				sbc.BulkCopyTimeout = 360;
-				sbc.DestinationTableName = "SearchTask";
+				sbc.DestinationTableName = "PMIS.SearchTask";
 
 				//Create new datatable in correct order
 				dataTable = new DataTable();
@@ -514,6 +520,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{				
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (sbc != null)
+					sbc.Close();
 			}
 		} // end BulkInsert
 
