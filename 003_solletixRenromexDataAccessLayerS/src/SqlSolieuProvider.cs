@@ -336,6 +336,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared by every provider in the application domain, so clearing it
 			// drops the Database instances of all of them.
 			Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -343,6 +345,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if ( databaseCache != null )
 			{
 				databaseCache.Clear();
+			}
 			}
 		}
 		
@@ -352,6 +355,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A Database.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{	
+			lock (AppDomain.CurrentDomain)
+			{
 			// NOTE! Potential deadlock. Make sure we are not in a lock already before calling this method.
 			Hashtable databaseCache;
 			// The Database instances live in application-domain data under a fixed key, so every
@@ -381,6 +386,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return db;
+			}
 		}
 		
 		/// <summary>
@@ -436,9 +442,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Solieu> entities)
 		{
 			DataTable table = null ;
+			SqlBulkCopy copy = null ;
 			try
 			{
-				SqlBulkCopy copy = null ;
 				// When an open transaction exists, the bulk copy joins its connection and
 				// transaction, so the rows commit or roll back with it.
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -458,7 +464,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds, 360 seconds being six minutes, for large loads.
 				copy.BulkCopyTimeout = 360;
-				copy.DestinationTableName = "solieu";
+				copy.DestinationTableName = "PMIS.solieu";
 				table = new DataTable();
 				// Key columns reject nulls, so an entity with a null Ma_nam or Madvi fails when
 				// its row is added, before anything is sent.
@@ -573,6 +579,10 @@ ten_donvi.AllowDBNull = true;
 				if (table != null)
 				{
 					table.Dispose();
+				}
+				if (copy != null)
+				{
+					copy.Close();
 				}
 			}
 		}
