@@ -293,12 +293,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache ()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared by the whole AppDomain, so clearing it affects every provider in
 			// that domain, not just this one.
 			Hashtable databaseCache = ( Hashtable ) AppDomain.CurrentDomain.GetData ("netTiersDatabaseCache");
 			if ( databaseCache != null )
 			{
 				databaseCache.Clear();
+			}
 			}
 		}
 		
@@ -316,6 +319,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </remarks>
 		public SqlDatabase GetDatabase (string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable databaseCache;
 
 			// Get hashtable containing the database cache from AppDomain.
@@ -336,13 +341,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// If connectionString did not exist in the cache, then create a new Database instance.
 			if ( database == null )
 			{
-				// There is no locking here, so two threads asking for the same new connection
-				// string can each create a SqlDatabase, and the last one written is the one kept.
+				// This runs under a lock, so two threads asking for the same new connection
+				// string cannot each create a SqlDatabase.
 				database = new SqlDatabase(connectionString);
 				databaseCache[ connectionString ] = database;
 			}
 
 			return database;
+			}
 		}
 			
 		///<summary>
@@ -397,9 +403,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<SolieutuEMIS> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy sqlBulkCopy = null;
 			try
 			{				
-				SqlBulkCopy sqlBulkCopy = null;
 				
 				// A transaction manager that is present but not open is treated like no
 				// transaction manager, and the bulk copy then opens its own connection.
@@ -420,7 +426,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds, so 360 gives one bulk copy up to six minutes.
 				sqlBulkCopy.BulkCopyTimeout = 360;
-				sqlBulkCopy.DestinationTableName = "solieutuEMIS";
+				sqlBulkCopy.DestinationTableName = "PMIS.solieutuEMIS";
 				
 				dataTable = new DataTable();
 				
@@ -530,11 +536,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally
 			{
-				// The data table is disposed in every path, while the bulk copy object itself is
-				// left as it is.
+				// The data table is disposed and the bulk copy object closed in every path.
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (sqlBulkCopy != null)
+				{
+					sqlBulkCopy.Close();
 				}
 			}
 		}
