@@ -410,6 +410,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, not in an instance field. Clearing it affects
 			// every provider instance in the application domain, not just this one.
 			System.Collections.Hashtable userCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -420,6 +422,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// After clearing, the next GetDatabase call builds a fresh SqlDatabase for each
 				// connection string. Objects that callers already hold keep working.
 				userCache.Clear();
+			}
 			}
 		}
 		#endregion ClearDatabaseCache method
@@ -433,6 +436,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>The database.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One Hashtable per application domain, shared by all providers that use this slot
 			// name. Every provider must store SqlDatabase values under it, or the cast below
 			// fails.
@@ -460,6 +465,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return db;
+			}
 		}
 		#endregion GetDatabase
 		
@@ -476,9 +482,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// finally whether or not the copy succeeds.
 			DataTable dataTable = new DataTable();
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 			
 				// The caller's transaction is used only when it is open. A manager that exists but
 				// is not open falls through to a separate connection, and the copy then commits
@@ -504,9 +510,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds: 360 gives six minutes for the whole WriteToServer
 				// call before it is aborted.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The table name has no schema prefix, unlike the PMIS procedure names. SQL Server
-				// resolves it against the default schema of the login used by the connection.
-				bulkCopy.DestinationTableName =  "soyeu";
+				// The table name has a schema prefix, like the PMIS procedure names.
+				bulkCopy.DestinationTableName =  "PMIS.soyeu";
 				
 				// Create the table schema client-side so we don't have to query
 				// the database to get it.
@@ -1050,6 +1055,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
