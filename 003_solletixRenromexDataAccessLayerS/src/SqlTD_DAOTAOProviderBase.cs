@@ -333,6 +333,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+		      lock (AppDomain.CurrentDomain)
+		      {
 		      // Empties the cache that GetDatabase shares among all providers in the AppDomain,
 		      // not just this one, so the next GetDatabase call builds a fresh SqlDatabase. It
 		      // does nothing if no cache has been created yet.
@@ -340,6 +342,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		      if (cache != null)
 		      {
 		            cache.Clear();
+		      }
 		      }
 		}
 		
@@ -351,6 +354,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns a SqlDatabase object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// add cache support
 			Hashtable cache = ( Hashtable ) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 		      // The cache is created on first use and stored in AppDomain data, so every provider
@@ -372,6 +377,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		            cache[connectionString] = database;
 		      }
 			return database;
+			}
 		}
 
 		/// <summary>
@@ -427,9 +433,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// Declared outside the try so that finally can dispose it whether or not the copy
 			// succeeds.
 			DataTable table = null;
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc;
 
 				// The manager's connection and transaction are reused only when it exists and is
 				// open. A manager that is not open is ignored, and the copy runs on a new
@@ -449,9 +455,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so the copy may run for up to six minutes before
 				// failing.
 				sbc.BulkCopyTimeout = 360;
-				// The table name is unqualified, unlike the Common-schema procedures, so SQL
-				// Server resolves it in the connection's default schema.
-				sbc.DestinationTableName = "TD_DAOTAO";
+				sbc.DestinationTableName = "Common.TD_DAOTAO";
 				table = new DataTable();
 				
 				DataColumn dc;
@@ -503,6 +507,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if( table != null )
 				{
 					table.Dispose();
+				}
+				if( sbc != null )
+				{
+					sbc.Close();
 				}
 			}
 		}
