@@ -301,6 +301,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Get AppDomain-specific cache (if exists)
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
@@ -309,17 +311,20 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// new SqlDatabase objects on its next call.
 				cache.Clear();
 		    }
+			}
 		}
 		
 		/// <summary>
 		/// Returns one SqlDatabase per distinct connection string, kept in a Hashtable stored in
 		/// AppDomain data under "netTiersDatabaseCache", so every provider instance in the domain
 		/// shares it. The key is the exact string, so two strings that differ only in spacing or
-		/// option order get separate entries. The check and the insert are not locked, so two
-		/// threads can both miss and each create an instance; the last write wins.
+		/// option order get separate entries. The check and the insert are locked, so two
+		/// threads cannot both miss and each create an instance.
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 		    // Get AppDomain-specific cache (if exists)
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache == null)
@@ -337,6 +342,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		        cache[connectionString] = db;
 		        }
 		    return (SqlDatabase) db;
+			}
 		}
 
 
@@ -399,9 +405,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<TK_BCHD> entities)
         {
 			DataTable dt = null;
+			SqlBulkCopy copy = null;
 			try
 			{
-				SqlBulkCopy copy = null;
 				// The bulk copy joins the caller's transaction only when the manager is open. A
 				// manager that exists but is closed falls through to a separate connection built
 				// from _connectionString, outside any transaction.
@@ -422,10 +428,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// We only want to copy newly added records, so filter on AddNew
 				copy.BulkCopyTimeout = 360;
-				// The table name has no schema prefix, while the stored procedures use the PMIS
-				// schema. The server resolves the name through the connection user's default
-				// schema.
-				copy.DestinationTableName = "TK_BCHD";
+				// The table name has the same PMIS schema prefix as the stored procedures.
+				copy.DestinationTableName = "PMIS.TK_BCHD";
 				// Construct DataTable instance
 				dt = new DataTable();
 				DataColumn dc;
@@ -482,6 +486,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				// cleanup
 				if (dt != null) dt.Dispose();
+				if (copy != null) copy.Close();
 			}
         }
 		
