@@ -306,12 +306,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in an AppDomain data slot, so clearing it drops the database objects
 			// of every provider in the domain, not only this one.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(databaseCache != null)
 			{
 				databaseCache.Clear();
+			}
 			}
 		}
 
@@ -320,6 +323,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{	
+			lock (AppDomain.CurrentDomain)
+			{
 			// The slot is shared by every provider in the AppDomain, so all of them reuse one
 			// SqlDatabase per connection string.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");			
@@ -339,6 +344,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				databaseCache[connectionString] = database; 
 			}
 			return database;
+			}
 		}
 #endregion
 
@@ -392,10 +398,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable table = null;
 			
+			SqlBulkCopy sqlBulkCopy = null;
 			try
 			{
 				// Get Connection object from the TransactionManager
-				SqlBulkCopy sqlBulkCopy;
 
 				// A transaction manager that is not open is treated like none, and the copy then
 				// opens its own connection outside any transaction.
@@ -418,9 +424,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so a copy may run up to six minutes before failing.
 				sqlBulkCopy.BulkCopyTimeout = 360;
 
-				// The destination name carries no schema, unlike the procedure names, so it
-				// resolves against the connection's default schema.
-				sqlBulkCopy.DestinationTableName = "TK_DOTUOI";
+				// The destination name carries the PMIS schema, like the procedure names.
+				sqlBulkCopy.DestinationTableName = "PMIS.TK_DOTUOI";
 
 				table = new System.Data.DataTable();
 				// Create Columns
@@ -517,6 +522,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 					table.Dispose();
 					table = null;
 				}	
+				if (sqlBulkCopy != null)
+				{
+					sqlBulkCopy.Close();
+				}
 			}
 		}
 		/// <summary>
