@@ -339,6 +339,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is the shared AppDomain table that GetDatabase fills, so clearing it
 			// affects every provider in the same AppDomain that reads this key, and later calls
 			// build fresh SqlDatabase objects.
@@ -346,6 +348,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (databaseCache != null)
 			{
 				databaseCache.Clear();
+			}
 			}
 		}
 
@@ -358,6 +361,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns the database object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			System.Collections.Hashtable databaseCache = (System.Collections.Hashtable) System.AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			// The table is created lazily on the first call and stored in the AppDomain, so all
 			// later calls share one instance.
@@ -381,6 +386,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				databaseCache[connectionString] = db;
 			}
 			return db;
+			}
 		}
 		
 		/// <summary>
@@ -436,9 +442,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				// The caller's transaction is used only when it is both present and open;
 				// otherwise the copy runs on its own connection and is not part of any caller
 				// transaction.
@@ -460,9 +466,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds and covers the whole WriteToServer call.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The table name carries no schema, so SQL Server resolves it for the connecting
-				// user.
-				bulkCopy.DestinationTableName = "TK_LOAINGHIVIEC";
+				// The table name carries its schema, so SQL Server does not resolve it for the
+				// connecting user.
+				bulkCopy.DestinationTableName = "PMIS.TK_LOAINGHIVIEC";
 				
 
 				dataTable = new DataTable();
@@ -533,6 +539,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				// The DataTable is disposed on every path, including when the copy throws.
 				if (dataTable != null) dataTable.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 		
