@@ -277,12 +277,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This clears the cached objects for every connection string, not just this
 			// provider's. The next GetDatabase call builds a fresh SqlDatabase.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(dbCache != null)
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 		#endregion
@@ -293,6 +296,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is stored in AppDomain data under a fixed name, so every provider in the
 			// domain that uses the same name shares the same Hashtable.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -312,6 +317,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				dbCache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 
@@ -360,9 +366,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<TK_LOAINGHIVIEC_MAP> entities)
 		{		
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				
 				// The bulk copy joins the caller's connection and transaction only when the
 				// manager is open. Otherwise it opens its own connection from the connection
@@ -381,7 +387,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// This timeout is in seconds.
 				bulkCopy.BulkCopyTimeout  = 360;
-				bulkCopy.DestinationTableName = "TK_LOAINGHIVIEC_MAP";
+				bulkCopy.DestinationTableName = "PMIS.TK_LOAINGHIVIEC_MAP";
 
 				dataTable = new DataTable();
 				// These column names must match the destination columns given in the mappings
@@ -425,6 +431,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if(dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if(bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
