@@ -329,6 +329,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This clears the same shared cache that GetDatabase fills, so every provider in the
 			// AppDomain is affected. Databases are created again on next use.
 			Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -337,6 +339,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				databaseCache.Clear();
 			}
 		
+			}
 		}
         
 		#region Find By Indexed Functions
@@ -352,12 +355,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///<returns>An instance of a SqlDatabase class.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so every provider in the domain shares one
-			// SqlDatabase per connection string. The Hashtable is used without locking.
+			// SqlDatabase per connection string. The Hashtable is used with locking.
 			Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
-			// The first caller creates and stores the cache. Two threads doing this at once can
-			// each install a Hashtable, and the later one replaces the earlier.
+			// The first caller creates and stores the cache. Two threads doing this at once cannot
+			// each install a Hashtable.
 			if (databaseCache == null)
 			{
 				// Create the Database Cache
@@ -380,6 +385,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		/// <summary>
@@ -432,10 +438,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<TK_NGACH_CC> entities)
 		{
 			DataTable resultTable = null;
+			SqlBulkCopy sbc = null;
 
 			try
 			{
-				SqlBulkCopy sbc = null;
 				
 				// Inside an open transaction, the bulk copy runs on the transaction's own
 				// connection so it commits or rolls back with the rest of it. Otherwise it opens
@@ -462,7 +468,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds (6 minutes), and it covers the whole WriteToServer
 				// call.
 				sbc.BulkCopyTimeout = 360;
-				sbc.DestinationTableName = "TK_NGACH_CC";
+				sbc.DestinationTableName = "PMIS.TK_NGACH_CC";
 				resultTable = new DataTable();
 				
 				DataColumn dataColumn;
@@ -534,6 +540,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (resultTable != null)
 				{
 					resultTable.Dispose();
+				}
+				if (sbc != null)
+				{
+					sbc.Close();
 				}
 			}
 		}
