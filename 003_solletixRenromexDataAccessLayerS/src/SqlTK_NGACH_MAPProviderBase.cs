@@ -277,11 +277,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
         public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // This clears the AppDomain-wide table shared by all providers, not just this one.
             // Later calls to GetDatabase rebuild entries on demand.
             System.Collections.Hashtable bin = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if (bin != null)
                 bin.Clear();
+            }
         }
 
         /// <summary>
@@ -289,9 +292,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
         public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             System.Collections.Hashtable bin = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
-            // The cache is created on first use. Two threads arriving here together can each
-            // create a table, and the later SetData replaces the earlier one.
+            // The cache is created on first use. Two threads arriving here together cannot each
+            // create a table.
             if (bin == null)  // Create database cache
             {
                 bin = new System.Collections.Hashtable();
@@ -309,6 +314,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             }
             
             return db;																
+            }
         }
         
 		#endregion
@@ -360,9 +366,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// create a DataTable that matches the query that will be executed			
 			DataTable dataTable = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy;
 				// An open transaction lends its connection and transaction so the copy commits or
 				// rolls back with it. A manager that is not open falls through to a separate
 				// connection outside any transaction.
@@ -388,7 +394,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// Set the Timeout to be a Full 6 Minutes
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "TK_NGACH_MAP";
+				bulkCopy.DestinationTableName = "PMIS.TK_NGACH_MAP";
 				dataTable = new DataTable();
 				DataColumn nullable;
 				// These column names must match the destination table, because the mappings pair
@@ -437,6 +443,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}//end if
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}//end if
 			}//end finally
 		}
