@@ -266,12 +266,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing affects every connection string in the AppDomain, not only this provider's.
 			// The next GetDatabase call rebuilds its entry.
 			Hashtable netTiersDatabaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (netTiersDatabaseCache != null)
 				netTiersDatabaseCache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -281,9 +284,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>The configured database.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared by the whole AppDomain under the key "netTiersDatabaseCache", so
 			// every provider that reads that key sees the same instances. It is a plain Hashtable
-			// and is read and written here without a lock.
+			// and is read and written here under a lock.
 			Hashtable netTiersDatabaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (netTiersDatabaseCache == null)
 			{
@@ -303,6 +308,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		/// <summary>
@@ -356,10 +362,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable table = null;
 			
+			SqlBulkCopy bulkClient = null;
 			try
 			{
 				// Use Transaction if there is one
-				SqlBulkCopy bulkClient = null;
 				// A manager that is not null but not open falls through to a separate connection,
 				// so the copy then runs outside the caller's transaction.
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -379,7 +385,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// The timeout is in seconds, so 360 gives six minutes.
 				bulkClient.BulkCopyTimeout = 360;
-				bulkClient.DestinationTableName = "TK_NHIEMVU";
+				bulkClient.DestinationTableName = "PMIS.TK_NHIEMVU";
 
 				table = new DataTable();
 				#region BulkInsert DataTable Construction
@@ -447,6 +453,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				// cleanup
 				if (table != null) table.Dispose();
+				if (bulkClient != null) bulkClient.Close();
 			}
 		}
 
