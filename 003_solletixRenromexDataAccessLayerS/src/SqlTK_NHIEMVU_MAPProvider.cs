@@ -295,11 +295,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
         public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // Clearing the cache drops every provider's cached instances, not only this one's; the
             // next GetDatabase call creates them again.
             System.Collections.Hashtable hash = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if (hash != null)
                 hash.Clear();
+            }
         }
 
         /// <summary>
@@ -309,9 +312,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// <returns>A SQL database.</returns>
         public SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // The cache is one Hashtable kept in AppDomain data under a fixed name, so every
             // provider in the domain that uses this name shares it. Hashtable allows many readers
-            // but only one writer at a time, and this method writes without a lock.
+            // but only one writer at a time, so this method writes under a lock on the AppDomain.
             System.Collections.Hashtable hash = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if (hash == null)
             {
@@ -328,6 +333,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 hash[connectionString] = database;
             }
             return database;
+            }
         }
 
         #endregion
@@ -382,10 +388,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			System.Data.DataTable dt = null;
 		
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 			
-				SqlBulkCopy bulkCopy;
 				// With an open transaction the copy must run on that transaction's own connection
 				// and transaction, or its rows would commit separately from the rest of the unit
 				// of work.
@@ -402,7 +408,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so a single copy may run for up to six minutes before
 				// it fails.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "TK_NHIEMVU_MAP";
+				bulkCopy.DestinationTableName = "PMIS.TK_NHIEMVU_MAP";
 
 				// Create datatable for bulkcopy
 				dt = new DataTable();
@@ -457,6 +463,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// release resources
 				if (dt != null)
 					dt.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 		#endregion
