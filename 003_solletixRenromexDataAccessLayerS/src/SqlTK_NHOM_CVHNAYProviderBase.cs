@@ -354,9 +354,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		)
 		{
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				// A shared transaction is used only when it is open; otherwise the copy runs on
 				// its own connection outside any caller transaction.
 				if (transactionManager != null && transactionManager.IsOpen)
@@ -374,7 +374,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				// Timeout in seconds; 360 allows six minutes for the whole write.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "TK_NHOM_CVHNAY";
+				bulkCopy.DestinationTableName = "PMIS.TK_NHOM_CVHNAY";
 				
 				table = new DataTable();
 				DataColumn c_Tk_nhom_cvhnayid = table.Columns.Add("tk_nhom_cvhnayid", typeof(System.Byte));
@@ -438,6 +438,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (table != null)
 				{
 					table.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
@@ -539,12 +543,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared across the whole AppDomain, so clearing it affects every
 			// provider that uses it.
 			Hashtable htable = ( Hashtable ) ( AppDomain.CurrentDomain.GetData("netTiersDatabaseCache") );
 			if ( htable != null )
 			{
 				htable.Clear();
+			}
 			}
 		}
 		
@@ -555,13 +562,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns a <see cref="SqlDatabase"/> object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One SqlDatabase is kept per connection string for the AppDomain; the first call
 			// creates the table that holds them.
 			Hashtable htable = ( Hashtable ) ( AppDomain.CurrentDomain.GetData("netTiersDatabaseCache") );
 			if ( htable == null )
 			{
-				// The check and the store are not locked, so two threads starting together may
-				// each create a table or database object; the last one stored is kept.
+				// The check and the store are locked, so two threads starting together cannot
+				// each create a table or database object.
 				htable = new Hashtable();
 				AppDomain.CurrentDomain.SetData("netTiersDatabaseCache", htable);
 			}
@@ -576,6 +585,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		#endregion
 	}
