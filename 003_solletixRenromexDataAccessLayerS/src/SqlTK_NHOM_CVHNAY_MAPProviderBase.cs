@@ -379,9 +379,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<TK_NHOM_CVHNAY_MAP> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				// A manager that exists but is not open is treated like no manager. The copy then
 				// opens its own connection with no transaction.
 				if ((transactionManager != null) && transactionManager.IsOpen)
@@ -401,9 +401,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// This timeout is in seconds, so a copy may run for 6 minutes before it times out.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The table name has no schema prefix, while the procedures use the PMIS schema.
-				// The name resolves under the connecting user's default schema.
-				bulkCopy.DestinationTableName = "TK_NHOM_CVHNAY_MAP";
+				// The table name has the PMIS schema prefix that the procedures use.
+				bulkCopy.DestinationTableName = "PMIS.TK_NHOM_CVHNAY_MAP";
 
 				dataTable = new DataTable();
 					
@@ -459,6 +458,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}	
@@ -548,6 +551,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under this key. It is shared with every provider
 			// that uses the same key, so clearing it affects them all.
 			Hashtable dbCache = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -555,6 +560,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (dbCache != null)
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 
@@ -565,8 +571,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A <see cref="SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
-			// The Hashtable check, create and store are not locked. Two threads can each create
-			// and store a cache, and entries added to the losing one are dropped.
+			lock (AppDomain.CurrentDomain)
+			{
+			// The Hashtable check, create and store are locked.
 			Hashtable dbCache = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
 			if (dbCache == null) 
@@ -588,6 +595,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return _database;		
+			}
 		}
 
 		#endregion
