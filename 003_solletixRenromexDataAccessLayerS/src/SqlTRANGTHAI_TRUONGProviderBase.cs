@@ -329,9 +329,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<TRANGTHAI_TRUONG> entities)
 		{
 			DataTable dt = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				// Find out if our connection is part of the current Transaction
 				if( transactionManager != null && transactionManager.IsOpen)
 				{
@@ -349,7 +349,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Timeout is in seconds, so a single write may run up to six minutes before it
 				// fails.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "TRANGTHAI_TRUONG";
+				bulkCopy.DestinationTableName = "Common.TRANGTHAI_TRUONG";
 				
 				// create datatable with 2 columns using explicit datatypes
 				dt = new DataTable();
@@ -400,6 +400,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				if (dt != null) dt.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 		#endregion
@@ -481,12 +482,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clears the shared cache for every provider in the application domain, not just this
 			// one.
 			System.Collections.Hashtable cache = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
 			{
 				cache.Clear();
+			}
 			}
 		}
 		
@@ -497,6 +501,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>The Database object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+		    lock (AppDomain.CurrentDomain)
+		    {
 		    // Database objects are cached per connection string for the whole application domain,
 		    // so all providers share one instance per string.
 		    System.Collections.Hashtable cache = (System.Collections.Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -505,14 +511,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache = new System.Collections.Hashtable();  
 				AppDomain.CurrentDomain.SetData("netTiersDatabaseCache", cache); 
 			}
-			// The check and the insert are not locked together, so two threads may each create an
-			// instance; the later one replaces the earlier.
 			if (cache[connectionString] == null)
 			{
 			    cache[connectionString] = new SqlDatabase(connectionString);
 			}
 			
 			return (SqlDatabase) cache[connectionString];
+		    }
 		}
 		
 		#endregion
