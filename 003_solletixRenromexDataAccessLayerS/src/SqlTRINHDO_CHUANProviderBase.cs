@@ -314,12 +314,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
     /// </summary>
     public void ClearDatabaseCache()
     {
+        lock (AppDomain.CurrentDomain)
+        {
         // Clearing the shared cache affects every provider in the AppDomain; the next GetDatabase
         // call builds a fresh SqlDatabase.
         Hashtable dbCache = AppDomain.CurrentDomain.GetData("netTiersDatabaseCache") as Hashtable;
         if (dbCache != null)
         {
             dbCache.Clear();
+        }
         }
     }
     
@@ -330,11 +333,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
     /// <returns></returns>
     public SqlDatabase GetDatabase(string connectionString)
     {
+        lock (AppDomain.CurrentDomain)
+        {
         // The cache lives in AppDomain data so it is shared across all provider instances and
         // types that use the same key.
         Hashtable dbCache = AppDomain.CurrentDomain.GetData("netTiersDatabaseCache") as Hashtable;
-        // Hashtable allows many readers with one writer, but two first calls racing here can each
-        // create and store a table, and the last one stored wins.
         if (dbCache == null)
         {
             dbCache = new Hashtable();
@@ -343,8 +346,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
         // retrieve the database from cache. if not available, create one and put in cache
         SqlDatabase database = dbCache[connectionString] as SqlDatabase;
-        // A miss builds a new SqlDatabase and stores it; a race at worst builds a spare that is
-        // replaced, with no harm to callers.
+        // A miss builds a new SqlDatabase and stores it.
         if (database == null)
         {
             database = new SqlDatabase(connectionString);
@@ -352,6 +354,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         }
 
         return database;
+        }
     }
     
 		/// <summary>
@@ -405,9 +408,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
     {
 		DataTable dataTable = null;
 
+		SqlBulkCopy bulkCopy = null;
 		try
 		{
-			SqlBulkCopy bulkCopy = null;
 
 			// The bulk copy enlists only when the manager has an open transaction; otherwise it
 			// opens its own connection and is not part of any caller transaction.
@@ -427,9 +430,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			
 			// Seconds; 360 gives six minutes before the copy times out.
 			bulkCopy.BulkCopyTimeout = 360;
-			// The bare table name resolves through the connection's default schema, while the
-			// stored procedures name the Common schema.
-			bulkCopy.DestinationTableName = "TRINHDO_CHUAN";
+			bulkCopy.DestinationTableName = "Common.TRINHDO_CHUAN";
 
 			dataTable = new DataTable();
 			DataColumn column;
@@ -496,6 +497,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (dataTable != null)
 			{
 				dataTable.Dispose();
+			}
+			if (bulkCopy != null)
+			{
+				bulkCopy.Close();
 			}
 		}
 	}
