@@ -333,6 +333,8 @@ DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key, so every provider in the domain
 			// shares it. Clearing it makes the next GetDatabase call build new SqlDatabase
 			// instances.
@@ -340,6 +342,7 @@ DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "
 			if(dbCache != null)
 			{
 				dbCache.Clear();
+			}
 			}
 		}
 
@@ -349,9 +352,11 @@ DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "
 		/// <param name="connectionString">A valid connectionString.</param>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One SqlDatabase is kept per distinct connection string and reused on later calls.
-			// Check and insert are not locked, so two threads that miss at the same moment can
-			// each create an instance, and the later write wins.
+			// Check and insert are locked, so two threads that miss at the same moment cannot
+			// each create an instance.
 			Hashtable dbCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if(dbCache == null)
@@ -370,6 +375,7 @@ DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "
 			}
 
 			return instance;
+			}
 		}
 
 		#endregion
@@ -429,10 +435,10 @@ DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "
 		public override void BulkInsert(TransactionManager transactionManager, TList<TRUONG> entities)
 		{
 			DataTable bulkTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				// create SqlBulkCopy object
-				SqlBulkCopy bulkCopy = null;
         
 				// The copy joins the caller's connection and transaction only when the manager
 				// exists and is open. A closed or null manager makes the copy use its own
@@ -454,7 +460,7 @@ DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "
 				bulkCopy.BulkCopyTimeout = 360;
         
 				// set destination table name
-				bulkCopy.DestinationTableName = "TRUONG";
+				bulkCopy.DestinationTableName = "Common.TRUONG";
         
 				// create a datatable which bulk copy function will use for getting
 				// a source data for copying
@@ -644,11 +650,15 @@ DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "
 			}
 			finally
 			{
-				// The DataTable is disposed on every path. The SqlBulkCopy object itself is not
-				// disposed here.
+				// The DataTable is disposed on every path. The SqlBulkCopy object itself is
+				// closed here too.
 				if (bulkTable != null)
 				{
 					bulkTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
