@@ -270,6 +270,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed name, so clearing it affects every
 			// provider in the application domain, not only this one. The next GetDatabase call
 			// starts a new Hashtable.
@@ -277,6 +279,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if (cache != null) 
 			{
 				cache.Clear();
+			}
 			}
 		}
 		
@@ -287,6 +290,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns><see cref="Database" />.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable databaseCache;
 			databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databaseCache == null)
@@ -303,10 +308,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				databaseCache[connectionString] = database;
 			}
 			// The cache is keyed by connection string, so every provider built with the same
-			// string shares one SqlDatabase. The check-then-add on a shared Hashtable is not
-			// locked, so two threads can both miss and each create an instance; the later write
-			// wins.
+			// string shares one SqlDatabase. The check-then-add on a shared Hashtable is
+			// locked on the AppDomain, so two threads cannot both miss and each create an instance.
 			return database;
+			}
 		}
 
 		
@@ -359,9 +364,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
 						
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				// An open transaction has its connection and transaction shared, so the copy
 				// commits or rolls back with the rest of the work. Otherwise the copy opens its
 				// own connection from the connection string.
@@ -381,7 +386,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds, here 360, or six minutes, instead of the default 30.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "TT_DANTOC";
+				bulkCopy.DestinationTableName = "Common.TT_DANTOC";
 				dataTable = new DataTable();
 				DataColumn dataColumn = null;
 				
@@ -422,9 +427,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally
 			{
-				// The DataTable is disposed on both success and failure. The SqlBulkCopy is not
-				// disposed here.
+				// The DataTable is disposed on both success and failure. The SqlBulkCopy is
+				// closed here too.
 				if (dataTable != null) dataTable.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 		
