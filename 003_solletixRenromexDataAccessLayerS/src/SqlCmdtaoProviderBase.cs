@@ -285,6 +285,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{				
+			lock (AppDomain.CurrentDomain)
+			{
 			// get the hashtable from the AppDomain
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			// Clearing drops the cached SqlDatabase for every connection string in the AppDomain,
@@ -293,6 +295,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				// clear the hashtable					
 				databaseCache.Clear();
+			}
 			}
 		}
 
@@ -303,6 +306,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// <param name="connectionString"></param>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// get the hashtable from the AppDomain
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databaseCache == null)
@@ -313,8 +318,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 						
 			// The cache is one Hashtable shared by the whole AppDomain and keyed by the exact
 			// connection string, so two strings that differ only in spacing or key order get
-			// separate SqlDatabase instances. The lookup and the insert are not locked, so
-			// concurrent first calls can each create an instance and the last write wins.
+			// separate SqlDatabase instances. The lookup and the insert are locked, so
+			// concurrent first calls cannot each create an instance.
 			SqlDatabase database = (SqlDatabase)databaseCache[connectionString];
 			if (database == null)
 			{
@@ -323,6 +328,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return database;
+			}
 		}
 
 		/// <summary>
@@ -367,10 +373,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{			
 				// bulk insert with the SqlBulkCopy class.	
-				SqlBulkCopy bulkCopy;
 				// Inside an open TransactionManager the bulk copy must use its SqlConnection and
 				// SqlTransaction, or the copy would run on a separate connection outside that
 				// transaction; both casts assume the manager wraps SqlClient objects.
@@ -392,7 +398,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds: 360 allows six minutes for the whole copy.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "cmdtao";
+				bulkCopy.DestinationTableName = "PMIS.cmdtao";
 				
 				// Create a DataTable that matches the schema of the database table 
 				dataTable = new DataTable();
@@ -476,6 +482,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if(dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if(bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
