@@ -339,12 +339,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in the AppDomain, so clearing it affects every provider in the
 			// process that uses this key, not just this instance.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if ( cache != null )
 			{
 				cache.Clear();
+			}
 			}
 		}
 
@@ -355,6 +358,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// each database has unique connectionString so we can key off of that
 			// to hold our cached databases.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -381,6 +386,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 
 
@@ -437,9 +443,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Cvhnay> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				// Joins the caller's connection and transaction only while it is open; otherwise
 				// the bulk copy opens its own connection and its rows commit apart from any
 				// transaction.
@@ -459,9 +465,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so a large load may run for up to six minutes before
 				// it times out.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination name has no schema prefix, unlike the procedure names, so it
-				// resolves against the connection user's default schema.
-				bulkCopy.DestinationTableName = "cvhnay";
+				bulkCopy.DestinationTableName = "PMIS.cvhnay";
 					
 				dataTable = new DataTable();
 				DataColumn dataColumn;
@@ -530,6 +534,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if ( dataTable != null )
 					dataTable.Dispose();
+				if ( bulkCopy != null )
+					bulkCopy.Close();
 			}
 		}		
 
