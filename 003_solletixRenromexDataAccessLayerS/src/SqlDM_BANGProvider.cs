@@ -250,21 +250,25 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		#region database
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a shared key, so clearing it drops the
 			// cached databases of every provider in the domain that uses that key, not just this
 			// one.
 			Hashtable dbcache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (dbcache != null) 
 			  dbcache.Clear();
+			}
 		}
 		
 		/// <summary>
 		/// Keeps one SqlDatabase per connection string for the whole AppDomain, created on first
-		/// use. The check and the add are not locked, so two threads can both create one, and the
-		/// later write wins.
+		/// use. The check and the add are locked, so two threads cannot both create one.
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable dbcache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (dbcache == null)
@@ -282,6 +286,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 		
 			return database;
+			}
 		}
 		#endregion
 		#region _RefreshEntity
@@ -331,9 +336,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			
 			DataTable rows = null;
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc = null;
 				// The copy joins the caller's transaction only when the manager is open. A manager
 				// that exists but is closed falls back to a fresh connection outside any
 				// transaction.
@@ -350,7 +355,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds, so 360 means six minutes for the whole copy.
 				sbc.BulkCopyTimeout = 360;
-				sbc.DestinationTableName = "DM_BANG";
+				sbc.DestinationTableName = "Common.DM_BANG";
 				rows = new DataTable();
 				
 				DataColumn column;
@@ -429,6 +434,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if(rows != null)
 					rows.Dispose();
+				if(sbc != null)
+					sbc.Close();
 			} //  finally
 			
 		} //  End _BulkInsert Method
