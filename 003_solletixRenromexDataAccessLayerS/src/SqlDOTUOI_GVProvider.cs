@@ -308,12 +308,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing the shared cache makes the next GetDatabase call build new SqlDatabase
 			// instances for all providers in the AppDomain.
 			System.Collections.Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 		
 			if (cache != null)
 				cache.Clear();
+			}
 		}
 		#endregion
 		
@@ -326,9 +329,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// <returns>A <see cref="SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			
 			// Every provider in the AppDomain shares one SqlDatabase per connection string through
-			// this cache. The Hashtable is read and filled without a lock.
+			// this cache. The Hashtable is read and filled under a lock on the AppDomain.
 			System.Collections.Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 		
 			if (cache == null)
@@ -347,6 +352,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 		
@@ -399,9 +405,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<DOTUOI_GV> entities)
         {
             DataTable dt = null;
+            System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
             try
             {
-                System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
                 // With an open transaction, the bulk copy joins its connection and transaction, so
                 // the rows commit or roll back with the rest of the work. Otherwise it opens its
                 // own connection from the connection string.
@@ -418,7 +424,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 }
                 // The timeout is in seconds, so 360 means six minutes before WriteToServer fails.
                 bulkCopy.BulkCopyTimeout = 360;
-                bulkCopy.DestinationTableName = "DOTUOI_GV";
+                bulkCopy.DestinationTableName = "Common.DOTUOI_GV";
 
                 dt = new DataTable();
 
@@ -480,6 +486,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             {
                 if (dt != null) {
                     dt.Dispose();
+                }
+                if (bulkCopy != null) {
+                    bulkCopy.Close();
                 }
             }
         }
