@@ -315,6 +315,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
             // After this call, the next GetDatabase builds a fresh SqlDatabase. Instances already
             // handed out keep working.
             Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -322,6 +324,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             {
                 databaseCache.Clear();
             }
+			}
 		}
 		
 		/// <summary>
@@ -331,6 +334,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>The correct database for the connectionString</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so every provider in the domain shares one
 			// SqlDatabase per distinct connection string. For example, two providers built with
 			// the same string get the same instance.
@@ -351,6 +356,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		/// <summary>
@@ -401,9 +407,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Hoicmhs> entities)
 		{		
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-                SqlBulkCopy bulkCopy = null;
                 // The copy joins the caller's transaction only when the manager is open. Otherwise
                 // it opens its own connection and commits independently.
                 if (transactionManager != null && transactionManager.IsOpen)
@@ -423,7 +429,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 
                 // The timeout is in seconds, so a copy running longer than 6 minutes is aborted.
                 bulkCopy.BulkCopyTimeout = 360;
-                bulkCopy.DestinationTableName = "hoicmhs";
+                bulkCopy.DestinationTableName = "PMIS.hoicmhs";
                 
 
                 dataTable = new DataTable();
@@ -491,10 +497,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				// The table is disposed even when the copy fails. The SqlBulkCopy instance itself
-				// is left to the garbage collector.
+				// is closed as well.
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
