@@ -292,10 +292,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		///</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			System.Collections.Hashtable ht = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (ht != null)
 			{
 				ht.Clear();
+			}
 			}
 		}
 
@@ -306,6 +309,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A <see cref="SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Cache the database objects for each connection string for better performance
 			System.Collections.Hashtable ht = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(ht==null)
@@ -320,6 +325,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				ht[connectionString] = database;
 			}
 			return database;
+			}
 		}
 
 		#endregion
@@ -371,10 +377,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<LOAI_DACBIET> entities)
 		{
 			DataTable bulkTable = null;
+			SqlBulkCopy bulkCopy = null;
 		
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				if (transactionManager != null && transactionManager.IsOpen)
 				{
 					SqlConnection connection = transactionManager.TransactionObject.Connection as SqlConnection;
@@ -388,7 +394,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "LOAI_DACBIET";
+				bulkCopy.DestinationTableName = "Common.LOAI_DACBIET";
 				bulkTable = new System.Data.DataTable();
 				System.Data.DataColumn tempColumn;
 				
@@ -451,6 +457,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (bulkTable != null)
 				{
 					bulkTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
