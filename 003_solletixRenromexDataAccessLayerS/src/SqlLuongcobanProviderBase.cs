@@ -297,17 +297,22 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <summary>Clears the database cache held by the current application domain.</summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// After the cache is cleared, the next GetDatabase call builds a fresh SqlDatabase for
 			// each connection string.
 			Hashtable store = ( Hashtable ) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if ( store != null )
 				store.Clear();
+			}
 		}
 		
 		/// <summary>Gets the cached database for the connection string, creating it if needed.</summary>
 		/// <returns>A <see cref="SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable store = ( Hashtable ) AppDomain.CurrentDomain.GetData( "netTiersDatabaseCache" );
 			
 			if ( store == null )
@@ -326,6 +331,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}		
 
 			return database;
+			}
 		}
 		
 		#endregion Helper Functions
@@ -383,9 +389,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 
 			DataTable dataTable = null;
+			SqlBulkCopy sbc = null;
 			try
 			{
-				SqlBulkCopy sbc;
 				
 				// A bulk copy joins the caller's transaction only when the manager is open.
 				// Otherwise it opens its own connection and commits independently of any pending
@@ -407,7 +413,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The name must match the destination table, and each mapping below pairs a
 				// DataTable column with a server column of the same name. Renaming one side
 				// without the other makes WriteToServer fail.
-				sbc.DestinationTableName = "luongcoban";
+				sbc.DestinationTableName = "PMIS.luongcoban";
 				dataTable = new DataTable();
 				
 				DataColumn colLuongcobanID = dataTable.Columns.Add("luongcobanID", typeof(System.Int32));
@@ -460,6 +466,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				{
 					// The DataTable is disposed whether or not the copy succeeded.
 					dataTable.Dispose();
+				}
+				if (sbc != null)
+				{
+					sbc.Close();
 				}
 			}
 
