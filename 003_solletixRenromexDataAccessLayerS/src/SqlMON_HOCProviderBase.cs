@@ -326,9 +326,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy;
 				// A missing or closed transaction manager makes the copy open its own connection,
 				// outside any transaction.
 				if (transactionManager == null || !transactionManager.IsOpen)
@@ -346,7 +346,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds, so a copy may run for up to six minutes.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "MON_HOC";
+				bulkCopy.DestinationTableName = "Common.MON_HOC";
 
 				//Create a DataTable with the columns being used for Bulk Insert
 				dataTable = new DataTable();
@@ -422,6 +422,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The DataTable is disposed on both success and failure.
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
         } 
         /// <summary>
@@ -510,6 +512,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		#region SupportingReadMethods
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing only drops the cached SqlDatabase objects; the next GetDatabase call builds
 			// a fresh one for each connection string.
 			Hashtable cache = ((Hashtable)(AppDomain.CurrentDomain.GetData("netTiersDatabaseCache")));
@@ -517,10 +521,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				cache.Clear();
 			}
+			}
 		}
 
 		public SqlDatabase GetDatabase(String connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			
 			// The cache lives in AppDomain data under a fixed key rather than in a field, so it is
 			// shared by all provider instances and survives their disposal.
@@ -545,6 +552,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return retval;
+			}
 		}
 #endregion
 		
