@@ -297,12 +297,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// A missing cache means nothing was created yet, so there is nothing to clear.
 			System.Collections.Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
 			if (cache != null)
 			{
 				cache.Clear();
+			}
 			}
 		}
 
@@ -314,13 +317,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A <see cref="SqlDatabase" /> instance</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			 // One Hashtable is shared by the whole AppDomain under a fixed name, so every
 			 // provider that uses the same connection string shares one SqlDatabase;
 			 // ClearDatabaseCache empties it for all of them.
 			 System.Collections.Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
-			// The check and the SetData are not locked, so two first callers may each create a
-			// table and one replaces the other; the only effect is a SqlDatabase built twice.
 			if (cache == null)
 			{
 				cache = new System.Collections.Hashtable();
@@ -338,6 +341,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return database;
+			}
 		}
 		
 		#endregion
@@ -392,9 +396,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, solletix.Renromex.Entities.TList<solletix.Renromex.Entities.TINH> entities )
 		{
 			System.Data.DataTable dataTable = null;
+			System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 			try
 			{
-				System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 
 				// Only an open transaction manager lends its connection and transaction to the
 				// bulk copy; otherwise the copy opens its own connection and commits apart from
@@ -415,9 +419,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds (6 minutes) because the whole list goes up as one
 				// operation.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination table name carries no schema, unlike the procedures, which are
-				// called under Common.
-				bulkCopy.DestinationTableName = "TINH";
+				bulkCopy.DestinationTableName = "Common.TINH";
 				
 				dataTable = new System.Data.DataTable();
 				System.Data.DataColumn column;
@@ -497,6 +499,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		  
 		}
