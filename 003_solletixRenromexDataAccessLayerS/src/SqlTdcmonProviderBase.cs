@@ -289,11 +289,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
     /// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This clears the shared AppDomain cache used by every provider, not only this
 			// instance. The next GetDatabase call builds a new SqlDatabase.
 			Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (databaseCache != null) 
 			  databaseCache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -303,8 +306,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>The cached <see cref="SqlDatabase"/> for the connection string.</returns>
         public SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // The cache lives in the AppDomain under a fixed key, so every provider in the domain
-            // shares it, whatever its instance or type. The check and the insert are not locked
+            // shares it, whatever its instance or type. The check and the insert are locked
             // against each other.
             Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if (databaseCache == null)
@@ -322,6 +327,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 databaseCache[connectionString] = database;
             }
             return database;
+            }
         }
 		#endregion Helper functions
 	
@@ -382,10 +388,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dataTable = null;			
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				
-				SqlBulkCopy bulkCopy = null;
 				
 					// An open transaction must lend both its connection and its transaction to
 					// SqlBulkCopy, because a bulk copy on the same connection outside that
@@ -405,9 +411,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 					
 					// The timeout is in seconds, so 360 gives six minutes for the whole copy.
 					bulkCopy.BulkCopyTimeout = 360;
-					// The destination name has no schema, while the stored procedures use the PMIS
-					// schema. The table is resolved under the login's default schema.
-					bulkCopy.DestinationTableName = "tdcmon";
+					// The destination name has a schema, as the stored procedures use the PMIS
+					// schema. The table is not resolved under the login's default schema.
+					bulkCopy.DestinationTableName = "PMIS.tdcmon";
 				
 					// Create the DataTable with exactly the same schema
 					dataTable = new DataTable();
@@ -462,6 +468,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				if (dataTable != null) { dataTable.Dispose(); }
+				if (bulkCopy != null) { bulkCopy.Close(); }
 			}
 		}
 		#endregion
