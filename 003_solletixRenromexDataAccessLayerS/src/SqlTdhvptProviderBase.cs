@@ -349,12 +349,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This empties the cache shared by all providers in the AppDomain, not just this one;
 			// the next GetDatabase call rebuilds each entry on demand.
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
 			{
 				cache.Clear();
+			}
 			}
 		}
 
@@ -368,9 +371,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Returns the SQL Database object.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data so that every provider instance in the domain
 			// shares one SqlDatabase per connection string. The Hashtable is read and filled
-			// without a lock.
+			// under a lock.
 			Hashtable cachedatabase = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cachedatabase == null)
 			{
@@ -389,6 +394,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 
 		#endregion
@@ -442,9 +448,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy ;
 				
 				//If we have no transactionManager, well, we'll create a BulkCopy without wrapping it into any transaction
 				if(transactionManager != null && transactionManager.IsOpen)
@@ -460,9 +466,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// Timeout in seconds, that is six minutes for the whole write.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The target is the bare table name, resolved by the server through the login's
-				// default schema, whereas the procedures are called with the PMIS schema.
-				bulkCopy.DestinationTableName = "tdhvpt";
+				// The target is qualified with the PMIS schema, like the procedures.
+				bulkCopy.DestinationTableName = "PMIS.tdhvpt";
 				
 				table = new DataTable();
 				DataColumn col;
@@ -519,6 +524,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// Disposed in finally so the in-memory rows are released whether or not the copy
 				// succeeds.
 				if (table != null) table.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 		
