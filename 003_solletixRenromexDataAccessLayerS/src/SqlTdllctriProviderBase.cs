@@ -341,10 +341,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is per AppDomain under a fixed key, so clearing it affects every provider
 			// sharing that key.
 			Hashtable htDatabase = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (htDatabase != null) htDatabase.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -358,10 +361,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </remarks>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable htDatabase = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
-			// Creation is not locked, so concurrent first calls may each create a table and the
-			// later SetData wins.
 			if (htDatabase==null)
 			{
 				htDatabase = new Hashtable();
@@ -375,6 +378,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			database = new SqlDatabase(connectionString);
 			htDatabase[connectionString] = database;
 			return database;			
+			}
 		}		
 		
 		#endregion
@@ -430,9 +434,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Tdllctri> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy sqlBulkCopy = null;
 			try
 			{
-				SqlBulkCopy sqlBulkCopy = null;
 				
 				// The copy joins the caller's transaction only when it is open; otherwise it
 				// commits on its own connection.
@@ -450,7 +454,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				sqlBulkCopy.BulkCopyTimeout = 360;
 				
 				// Set the destination table name
-				sqlBulkCopy.DestinationTableName = "tdllctri";
+				sqlBulkCopy.DestinationTableName = "PMIS.tdllctri";
 				
 				dataTable = new DataTable();
 				
@@ -497,6 +501,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				if (dataTable != null) dataTable.Dispose();
+				if (sqlBulkCopy != null) sqlBulkCopy.Close();
 			}
 		}			
 		
