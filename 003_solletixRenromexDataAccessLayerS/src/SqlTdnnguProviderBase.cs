@@ -289,11 +289,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared across the whole AppDomain under one fixed key, so clearing it
 			// here also drops databases that other providers cached.
 			Hashtable _databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (_databaseCache != null)
 				_databaseCache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -303,8 +306,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A <see cref="Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
-			// The Hashtable is created and read with no lock, so concurrent first calls can each
-			// create and store a cache or a database; the last write wins.
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable _databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (_databaseCache == null)
 			{
@@ -322,6 +325,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		#endregion Database functions
@@ -387,9 +391,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Tdnngu> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				
 				// An open transaction makes the bulk copy enlist in that same connection and
 				// transaction, so its rows commit or roll back together with the caller's other
@@ -409,9 +413,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds, so 360 allows six minutes for the whole copy.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination table name has no schema prefix, so it resolves against the
-				// connection user's default schema.
-				bulkCopy.DestinationTableName = "tdnngu";
+				bulkCopy.DestinationTableName = "PMIS.tdnngu";
 				dataTable = new DataTable();
 				DataColumn dataColumn;
 					
@@ -473,6 +475,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
