@@ -361,6 +361,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Gets the Database object from the cache
 			Hashtable databases = ( Hashtable ) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
@@ -368,6 +370,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if ( databases != null)
 			{
 				databases.Clear();
+			}
 			}
 		}
 		#endregion ClearDatabaseCache
@@ -380,6 +383,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A SqlDatabase instance</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+            lock (AppDomain.CurrentDomain)
+            {
             // Gets the Database object from the cache
             Hashtable databases = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             
@@ -406,6 +411,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             }
 
             return database;
+            }
 		}
 		#endregion GetDatabase		
 
@@ -478,10 +484,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             #region Initialize DataTable
 
             DataTable table = null;
+            System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 		    try
 		    {
                 // Create DataTable columns
-                        System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 			
                         // An open transaction lends its connection and transaction so that the
                         // copy commits or rolls back with it. Otherwise the copy opens its own
@@ -501,7 +507,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 					
                         // The timeout is in seconds, giving six minutes for the whole copy.
                         bulkCopy.BulkCopyTimeout = 360;
-                        bulkCopy.DestinationTableName = "tdqlgd";
+                        bulkCopy.DestinationTableName = "PMIS.tdqlgd";
 			
                         table = new DataTable();
                         DataColumn c;
@@ -553,6 +559,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 {
                     // The table is disposed on both the success and the failure paths.
                     table.Dispose();
+                }
+                if (bulkCopy != null)
+                {
+                    bulkCopy.Close();
                 }
             }
 		    #endregion
