@@ -290,11 +290,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared across the whole AppDomain under one fixed key, so clearing it
 			// here also drops databases that other providers cached.
 			Hashtable _databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (_databaseCache != null)
 				_databaseCache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -304,8 +307,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A <see cref="Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
-			// The Hashtable is created and read with no lock, so two threads can both create and
-			// store a cache or a database for the same key; the last write wins.
+			lock (AppDomain.CurrentDomain)
+			{
+			// The Hashtable is created and read under a lock on the AppDomain, so two threads cannot
+			// both create and store a cache or a database for the same key.
 			Hashtable _databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (_databaseCache == null)
 			{
@@ -324,6 +329,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		#endregion Database functions
@@ -390,9 +396,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Tdqlnn> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				
 				// An open transaction makes the bulk copy enlist in that same connection and
 				// transaction, so its rows commit or roll back together with the caller's other
@@ -413,9 +419,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// The timeout is in seconds, so 360 allows six minutes for the whole copy.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination table name has no schema prefix, unlike the procedures, so it
-				// resolves against the connection user's default schema.
-				bulkCopy.DestinationTableName = "tdqlnn";
+				// The destination table name has the PMIS schema prefix, like the procedures.
+				bulkCopy.DestinationTableName = "PMIS.tdqlnn";
 				dataTable = new DataTable();
 				DataColumn dataColumn;
 					
@@ -469,11 +474,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			finally
 			{
-				// The bulkCopy instance itself is not disposed here; only the DataTable is
-				// released.
+				// Both the bulkCopy instance and the DataTable are released here.
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
