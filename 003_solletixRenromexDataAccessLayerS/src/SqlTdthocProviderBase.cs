@@ -298,11 +298,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This clears the cache for the whole AppDomain, affecting every provider stored under
 			// this key.
 			Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(cache != null)
 				cache.Clear();
+			}
 		}
 
 		/// <summary>
@@ -310,7 +313,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
-			// The cache is created and filled without locking, so concurrent first calls may each
+			lock (AppDomain.CurrentDomain)
+			{
+			// The cache is created and filled under a lock, so concurrent first calls cannot each
 			// build an object.
 			Hashtable cache = (System.Collections.Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(cache == null)
@@ -326,6 +331,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 
 
@@ -382,9 +388,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<Tdthoc> entities)
         {
 			DataTable dataTable = null;
+			SqlBulkCopy bulkInsert = null;
 			try
 			{
-				SqlBulkCopy bulkInsert = null;
 				// Only an open transaction is used; a closed or missing one makes the copy open
 				// its own connection.
 				if(transactionManager != null && transactionManager.IsOpen)
@@ -399,7 +405,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// A 360-second limit for the whole copy.
 				bulkInsert.BulkCopyTimeout = 360;
 
-				bulkInsert.DestinationTableName = "tdthoc";
+				bulkInsert.DestinationTableName = "PMIS.tdthoc";
 				dataTable = new DataTable();
 				DataColumn dc;
 				
@@ -444,6 +450,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				if(dataTable != null) dataTable.Dispose();
+				if(bulkInsert != null) bulkInsert.Close();
 			}
         }
         
