@@ -327,12 +327,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This key must match the one GetDatabase uses. Clearing it drops the cached database
 			// objects for every provider in the app domain, not just this one, and the next
 			// GetDatabase call builds a new one.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
 				cache.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -342,6 +345,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns></returns>
 		public Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in app-domain data so all provider instances share it. It is created
 			// the first time it is needed.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -363,6 +368,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 
 		#endregion Standard Method
@@ -432,9 +438,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Tgiao> entities)
 		{
 			DataTable dt = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{				
-				SqlBulkCopy bulkCopy = null;
 				// The bulk copy joins an open transaction only. It uses that transaction's
 				// connection so the rows commit or roll back with the rest of the work. Otherwise
 				// it opens its own connection.
@@ -453,7 +459,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}				
 				// The timeout is in seconds, so 360 allows six minutes.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "tgiao";
+				bulkCopy.DestinationTableName = "PMIS.tgiao";
 				
 				dt = new DataTable();
 			DataColumn dc;
@@ -509,6 +515,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dt != null)
 				{
 					dt.Dispose();
+				}
+				if (bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}		
