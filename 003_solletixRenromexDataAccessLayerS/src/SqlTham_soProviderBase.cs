@@ -321,12 +321,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache key is shared with every provider in the AppDomain, so clearing it drops
 			// their cached databases too.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
 			{
 				cache.Clear();
+			}
 			}
 		}
 		#endregion
@@ -338,8 +341,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>The cached or newly created <see cref="SqlDatabase"/>.</returns>
 		public SqlDatabase GetDatabase(string connectionString) 
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One Hashtable per AppDomain lets all providers reuse a single SqlDatabase per
-			// connection string; it is not locked.
+			// connection string; it is locked.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (cache == null)
@@ -356,6 +361,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		#endregion
 
@@ -409,6 +415,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 	
 			DataTable rows = null;
+			System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 			
 			try {
 			
@@ -431,7 +438,6 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 					
 				// Create the SqlBulkCopy and ColumnMappings
-				System.Data.SqlClient.SqlBulkCopy bulkCopy;
 				
 				// An open transaction manager makes the bulk copy join its transaction, so a
 				// rollback also undoes the loaded rows.
@@ -450,9 +456,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// Set the timeout
 				bulkCopy.BulkCopyTimeout = 360;		
-				// The target is given without a schema, while the procedures use the PMIS schema,
-				// so it resolves against the login's default schema.
-				bulkCopy.DestinationTableName = "tham_so";
+				bulkCopy.DestinationTableName = "PMIS.tham_so";
 				
 					
 				bulkCopy.ColumnMappings.Add("id", "id");
@@ -498,6 +502,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				// Clean up
 				if (rows != null) rows.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 		#endregion
