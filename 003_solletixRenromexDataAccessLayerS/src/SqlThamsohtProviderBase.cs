@@ -270,11 +270,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// <exclude />
         public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 	
             if (databaseCache != null)
             {
                 databaseCache.Clear();
+            }
             }
         }
         
@@ -284,6 +287,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// <exclude />
         public SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             Hashtable databaseCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             if(databaseCache == null)
             {
@@ -302,6 +307,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 databaseCache[connectionString] = database;
             }
             return database;
+            }
         }
         
 		/// <summary>
@@ -352,11 +358,11 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		{
 			DataTable dt = null;
 			
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				// If we are using a transaction, get the inner SqlConnection/SqlTransaction.
 				// We CANNOT open multiple BulkCopy sqlconnections with a transaction
-				SqlBulkCopy bulkCopy = null;
 				
 				if(transactionManager != null && transactionManager.IsOpen)
 				{
@@ -371,7 +377,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				}
 				
                 bulkCopy.BulkCopyTimeout = 360;
-                bulkCopy.DestinationTableName = "thamsoht";
+                bulkCopy.DestinationTableName = "Common.thamsoht";
                 	
 
 				dt = new DataTable();
@@ -429,6 +435,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if(dt != null)
 				{
 					dt.Dispose();
+				}
+				if(bulkCopy != null)
+				{
+					bulkCopy.Close();
 				}
 			}
 		}
