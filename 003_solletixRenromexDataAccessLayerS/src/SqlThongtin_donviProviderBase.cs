@@ -347,6 +347,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+            lock (AppDomain.CurrentDomain)
+            {
             // The cache lives in AppDomain data, so clearing it affects every provider in the same
             // AppDomain, not only this instance.
             Hashtable _databaseTable = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -354,6 +356,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             {
                 _databaseTable.Clear();
 
+            }
             }
 		}
 
@@ -363,6 +366,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
         public SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // Database objects are cached per AppDomain and keyed by the exact connection string,
             // so two strings that differ only in spacing or order get separate entries.
             Hashtable _databaseTable = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -371,9 +376,6 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             // Make sure we have a table
             if (_databaseTable == null)
             {
-                // The check and insert on the shared Hashtable have no lock, so two threads
-                // arriving together may each create a table or a database object, and the last one
-                // stored wins.
                 _databaseTable = new Hashtable();
 
                 // Store the table in AppDomain
@@ -394,6 +396,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             }
 
             return _database;
+            }
         }
 		#endregion
 
@@ -463,8 +466,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		
  			#region DataTable DataTable = CreateInsertDataTable(entities)
 			// The DataTable is disposed in the finally block whether or not the copy succeeds; the
-			// SqlBulkCopy object itself is not disposed here.
+			// SqlBulkCopy object itself is also closed here.
 			DataTable dataTable = new DataTable();
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 			DataColumn ma_donvi;
@@ -753,7 +757,6 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			// Create a new BulkCopy object
-			SqlBulkCopy bulkCopy;
 			// A manager that is present but not open is treated like no manager at all, and the
 			// copy opens its own connection from the connection string.
 			if (transactionManager != null && transactionManager.IsOpen)
@@ -774,7 +777,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// Every column is mapped by name to the same name in the destination table, so the
 			// DataTable column order does not have to match the table's column order; a renamed
 			// column must be changed in both the DataTable and the mappings.
-			bulkCopy.DestinationTableName = "Thongtin_donvi";
+			bulkCopy.DestinationTableName = "Common.Thongtin_donvi";
 
 			// Setup column mappings
 			bulkCopy.ColumnMappings.Add("ma_donvi", "ma_donvi");
@@ -888,6 +891,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				dataTable.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 			#endregion
 
