@@ -362,6 +362,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Gets the Database object from the cache
 			Hashtable databases = ( Hashtable ) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 
@@ -369,6 +371,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			if ( databases != null)
 			{
 				databases.Clear();
+			}
 			}
 		}
 		#endregion ClearDatabaseCache
@@ -381,6 +384,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A SqlDatabase instance</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
             // Gets the Database object from the cache
             Hashtable databases = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
             
@@ -408,6 +413,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             }
 
             return database;
+			}
 		}
 		#endregion GetDatabase		
 
@@ -480,10 +486,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             #region Initialize DataTable
 
             DataTable table = null;
+            System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 		    try
 		    {
                 // Create DataTable columns
-                        System.Data.SqlClient.SqlBulkCopy bulkCopy = null;
 			
                         // An open transaction lends its own connection and transaction to the copy
                         // so that the rows commit or roll back with it. Otherwise the copy opens
@@ -503,7 +509,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 					
                         // The timeout is in seconds, giving six minutes for the whole copy.
                         bulkCopy.BulkCopyTimeout = 360;
-                        bulkCopy.DestinationTableName = "tpxthan";
+                        bulkCopy.DestinationTableName = "PMIS.tpxthan";
 			
                         table = new DataTable();
                         DataColumn c;
@@ -556,6 +562,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 {
                     // The table is disposed on both the success and the failure paths.
                     table.Dispose();
+                }
+                if (bulkCopy != null)
+                {
+                    bulkCopy.Close();
                 }
             }
 		    #endregion
