@@ -345,10 +345,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data, so clearing it affects every provider in the
 			// domain that shares this key, not only this instance.
 			Hashtable htDatabase = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (htDatabase != null) htDatabase.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -362,12 +365,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </remarks>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// One Hashtable per AppDomain, stored under a fixed key, is shared by all providers
 			// that use this key.
 			Hashtable htDatabase = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
-			// Creation and publication are not locked, so two threads arriving together can each
-			// create and store a table; the later SetData replaces the earlier one.
+			// Creation and publication are locked, so two threads arriving together cannot each
+			// create and store a table.
 			if (htDatabase==null)
 			{
 				htDatabase = new Hashtable();
@@ -382,6 +387,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			database = new SqlDatabase(connectionString);
 			htDatabase[connectionString] = database;
 			return database;			
+			}
 		}		
 		
 		#endregion
@@ -440,9 +446,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Ttsk> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy sqlBulkCopy = null;
 			try
 			{
-				SqlBulkCopy sqlBulkCopy = null;
 				
 				// The bulk copy joins the caller's transaction only when one is open; otherwise it
 				// opens its own connection from the connection string and commits on its own.
@@ -462,7 +468,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				sqlBulkCopy.BulkCopyTimeout = 360;
 				
 				// Set the destination table name
-				sqlBulkCopy.DestinationTableName = "ttsk";
+				sqlBulkCopy.DestinationTableName = "PMIS.ttsk";
 				
 				dataTable = new DataTable();
 				
@@ -514,6 +520,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally
 			{
 				if (dataTable != null) dataTable.Dispose();
+				if (sqlBulkCopy != null) sqlBulkCopy.Close();
 			}
 		}			
 		
