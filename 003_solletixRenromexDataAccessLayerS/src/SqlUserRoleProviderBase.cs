@@ -315,6 +315,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key, so clearing it drops cached
 			// SqlDatabase objects for every provider in the AppDomain, not just this one; later
 			// GetDatabase calls rebuild them on demand.
@@ -323,16 +325,19 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				refCache.Clear();
 			}
+			}
 		}
 
 		/// <summary>
 		/// Returns one SqlDatabase per distinct connection string, created on first request and
 		/// reused afterwards. Two strings that differ only in spacing or keyword order get separate
-		/// entries. The Hashtable is read and written without a lock, so two first calls racing on
-		/// the same string can each build an object; the later write wins.
+		/// entries. The Hashtable is read and written under a lock, so two first calls racing on
+		/// the same string cannot each build an object.
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// in order to best utilize the Microsoft Data Access Application Blocks, cache a reference to each SqlDatabase object
 			Hashtable refCache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (refCache == null)
@@ -351,6 +356,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				refCache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		
 		#endregion
@@ -406,9 +412,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<UserRole> entities)
 		{
 			DataTable table = null;
+			SqlBulkCopy bulkWrapper = null;
 			try
 			{
-				SqlBulkCopy bulkWrapper = null;
 				// A TransactionManager that is not open is treated like none: the copy opens its
 				// own connection from the connection string and runs outside any transaction.
 				if(transactionManager != null && transactionManager.IsOpen)
@@ -429,7 +435,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// Timeout is in seconds, so 360 gives the copy six minutes.
 				bulkWrapper.BulkCopyTimeout = 360;
-				bulkWrapper.DestinationTableName = "UserRole";
+				bulkWrapper.DestinationTableName = "Common.UserRole";
 				table = new DataTable();
 				
 				DataColumn c1 = table.Columns.Add("UserRoleID", typeof(System.Int32));
@@ -483,6 +489,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (table != null)
 				{
 					table.Dispose();
+				}
+				if (bulkWrapper != null)
+				{
+					bulkWrapper.Close();
 				}
 			}
 		}
