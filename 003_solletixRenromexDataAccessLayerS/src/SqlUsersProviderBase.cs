@@ -331,6 +331,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// </summary>
         public void ClearDatabaseCache()
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // Clearing the shared cache forces the next GetDatabase call for any connection string
             // to build a fresh SqlDatabase. Providers for every entity in the AppDomain see the
             // same "netTiersDatabaseCache" slot.
@@ -338,6 +340,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             if (cache != null)
             {
                 cache.Clear();
+            }
             }
         }
         
@@ -347,6 +350,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         /// <param name="connectionString">Connection String</param>
         public SqlDatabase GetDatabase(string connectionString)
         {
+            lock (AppDomain.CurrentDomain)
+            {
             // The cache lives in AppDomain data rather than a static field, so every provider
             // instance in the domain shares it. It is created lazily the first time any provider
             // asks for a database.
@@ -360,9 +365,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             SqlDatabase dbInstance = null;
             
             // Each distinct connection string gets one SqlDatabase, created on first use and
-            // reused by every later call in this AppDomain. The Hashtable is shared and is not
-            // locked here, so two threads meeting an empty slot may each build an instance, and
-            // the last write wins.
+            // reused by every later call in this AppDomain. The Hashtable is shared and is
+            // locked here, so two threads meeting an empty slot cannot each build an instance.
             if (null == cache[connectionString])
             {
                dbInstance = new SqlDatabase(connectionString);
@@ -373,6 +377,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 dbInstance = (SqlDatabase)cache[connectionString];
             }
             return dbInstance;
+            }
         }
 
 		#endregion
@@ -432,9 +437,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         {
             DataTable dataTable = null;
             
+            SqlBulkCopy bulkCopy = null;
             try
             {
-                SqlBulkCopy bulkCopy = null;
                 
                 // A bulk copy only joins the caller's transaction when the manager is open. A
                 // closed or null manager makes the copy run on its own connection, outside any
@@ -456,10 +461,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 
                 // The timeout is in seconds, so 360 allows six minutes before the copy is aborted.
                 bulkCopy.BulkCopyTimeout = 360; // default to at least 6 - min dataset takes 1 minute - so give it 6X for latency and slower servers
-                // The destination table is "Users" with no schema prefix, while the commands in
-                // this class use the Common schema. The server resolves the name against the
-                // connection's default schema.
-                bulkCopy.DestinationTableName = "Users";
+                bulkCopy.DestinationTableName = "Common.Users";
 
                 // Create a DataTable that looks like DB table
                 dataTable = new DataTable();
@@ -573,6 +575,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             {
                 if (dataTable != null)
                     dataTable.Dispose();
+                if (bulkCopy != null)
+                    bulkCopy.Close();
             }
         }
 
