@@ -288,12 +288,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// After clearing, the next GetDatabase call builds a new SqlDatabase for each
 			// connection string. Instances already handed out stay usable.
 			Hashtable cache = (Hashtable) AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if (cache != null)
 			{
 				cache.Clear();
+			}
 			}
 		}
 		
@@ -309,6 +312,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A typed <see cref="SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in the AppDomain, so all provider instances share one SqlDatabase
 			// per distinct connection string. A null connectionString used as a Hashtable key
 			// throws ArgumentNullException.
@@ -326,6 +331,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				cache[connectionString] = database;
 			}
 			return database;
+			}
 		}
 		#endregion
 		
@@ -376,10 +382,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Vanban> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				// Instantiate the SqlBulkCopy object.
-				SqlBulkCopy bulkCopy = null;
 
 				// An open transaction's connection and transaction are reused so the copy commits
 				// or rolls back with that transaction. Otherwise SqlBulkCopy opens its own
@@ -399,7 +405,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				bulkCopy.BulkCopyTimeout = 360;
 				// The rows go to this table directly, without using the stored procedures the
 				// other methods call.
-				bulkCopy.DestinationTableName = "vanban";
+				bulkCopy.DestinationTableName = "PMIS.vanban";
 				
 				dataTable = new DataTable();
 				
@@ -464,6 +470,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The DataTable is disposed on every path, failure included.
 				if (dataTable != null)
 					dataTable.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
 		}
 		#endregion
