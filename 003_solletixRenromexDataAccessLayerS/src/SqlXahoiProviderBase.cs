@@ -301,11 +301,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>		
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a fixed key, so clearing it affects every
 			// provider in the domain that uses the same key, not only this type.
 			Hashtable _cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(_cache != null)
 				_cache.Clear();
+			}
 		}
 
 		/// <summary>
@@ -315,9 +318,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>A <see cref="SqlDatabase"/> instance.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// A Hashtable is created on first use and stored back into the AppDomain so later
-			// calls find it. Two threads arriving together can each create one, and the last
-			// stored wins; the lost cache only costs an extra SqlDatabase.
+			// calls find it. Two threads arriving together cannot each create one.
 			Hashtable _cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(_cache == null)
 			{
@@ -336,6 +340,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 
 			return _database;
+			}
 		}
 		#endregion
 		
@@ -388,10 +393,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Xahoi> entities)
 		{
 			DataTable dataTable = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{
 				//create the SqlBulkCopy object based on the given SqlConnection instance.
-				SqlBulkCopy bulkCopy = null;
 				
 				// An open transaction manager makes the bulk copy share its connection and
 				// transaction, so the rows commit or roll back with the rest of the work;
@@ -412,9 +417,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so a single WriteToServer call may run up to 6
 				// minutes.
 				bulkCopy.BulkCopyTimeout = 360;
-				// The destination table is named without a schema, unlike the procedures, which
+				// The destination table is named with a schema, like the procedures, which
 				// use the PMIS schema.
-				bulkCopy.DestinationTableName = "xahoi";
+				bulkCopy.DestinationTableName = "PMIS.xahoi";
 				dataTable = new DataTable();
 
 				// add field xahoiID
@@ -490,6 +495,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (dataTable != null)
 				    dataTable.Dispose();
+				if (bulkCopy != null)
+				    bulkCopy.Close();
 			}
 		}
 		
