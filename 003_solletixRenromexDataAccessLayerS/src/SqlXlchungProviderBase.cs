@@ -255,10 +255,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (cache != null)
 				cache.Clear();
+			}
 		}
 		#endregion
 		
@@ -268,10 +271,12 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			Hashtable cache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			// The first caller creates the table. Hashtable gives no locking for concurrent
-			// writers, so two first calls may each build an instance; the last one stored wins.
+			// writers, so this runs under a lock.
 			if (cache == null)
 			{
 				cache = new Hashtable();
@@ -290,6 +295,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		#endregion
 
@@ -338,10 +344,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		public override void BulkInsert(TransactionManager transactionManager, TList<Xlchung> entities)
 		{
 			DataTable table = null;
+			SqlBulkCopy bulkCopy = null;
 			
 			try
 			{
-				SqlBulkCopy bulkCopy = null;
 				
 				// When an open transaction is supplied, the copy uses its connection and
 				// transaction, so a rollback also undoes the rows. Otherwise the copy opens its
@@ -368,7 +374,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				
 				// 360 seconds, compared with the 30-second default of SqlBulkCopy.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "xlchung";
+				bulkCopy.DestinationTableName = "PMIS.xlchung";
 				
 				// Column names must match the destination table, because the mappings below are by
 				// name.
@@ -413,6 +419,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			finally 
 			{
 				if (table != null) table.Dispose();
+				if (bulkCopy != null) bulkCopy.Close();
 			}
 		}
 		#endregion
