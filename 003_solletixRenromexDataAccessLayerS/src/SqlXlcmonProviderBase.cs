@@ -308,11 +308,14 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared by every provider in the AppDomain under one key. Clearing it
 			// drops the instances for all connection strings, not only this provider's.
 			Hashtable database = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			if(database != null)
 				database.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -321,6 +324,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>The <see cref="SqlDatabase"/> class which serves as a bridge to the Data Access Application Block for .NET.</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			//NetTiersDatabaseCache
 			Hashtable database = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			// The cache is created lazily on first use and stored in AppDomain data, so it
@@ -340,6 +345,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return _database;
+			}
 		}
 		#endregion
 		
@@ -411,9 +417,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<Xlcmon> entities)
         {
             DataTable dt = null;
+            SqlBulkCopy bulkCopy = null;
             try
             {
-                SqlBulkCopy bulkCopy = null;
                 // An existing open transaction is reused through its SqlConnection and
                 // SqlTransaction, so the bulk load commits or rolls back with the caller's other
                 // work. A closed or absent manager makes SqlBulkCopy open its own connection.
@@ -429,9 +435,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
                 // The timeout is in seconds, so six minutes are allowed before the copy is
                 // aborted.
                 bulkCopy.BulkCopyTimeout = 360;
-                // The destination name has no schema prefix, unlike the "PMIS." procedure names,
-                // so it resolves against the connection's default schema.
-                bulkCopy.DestinationTableName = "xlcmon";
+                bulkCopy.DestinationTableName = "PMIS.xlcmon";
 
                 dt = new DataTable();
                 
@@ -485,6 +489,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
             {
                 if (dt != null)
                   dt.Dispose();
+                if (bulkCopy != null)
+                  bulkCopy.Close();
             }
         }
         #endregion
