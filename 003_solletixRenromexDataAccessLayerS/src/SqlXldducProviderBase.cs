@@ -298,12 +298,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing this shared slot drops the cached objects for all providers and connection
 			// strings in the AppDomain.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (databaseCache != null)
 				databaseCache.Clear();
+			}
 		}
 
 		
@@ -314,6 +317,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// This is the same AppDomain key as the other providers, so the Hashtable keyed by
 			// connection string is shared across tables.
 			Hashtable databaseCache = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -333,6 +338,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return database;
+			}
 		}
 		
 		#endregion
@@ -389,9 +395,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<Xldduc> entities)
         {
 			DataTable dataTable = null;
+			SqlBulkCopy sqlBulkCopy = null;
 			try
 			{
-				SqlBulkCopy sqlBulkCopy = null;
 
 				// The transaction's connection is used only when the manager is open; otherwise
 				// the copy runs on its own connection outside the caller's transaction.
@@ -408,7 +414,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 				// Timeout in seconds: 360 gives a bulk load six minutes.
 				sqlBulkCopy.BulkCopyTimeout = 360;
-				sqlBulkCopy.DestinationTableName = "xldduc";
+				sqlBulkCopy.DestinationTableName = "PMIS.xldduc";
 			
 				dataTable = new DataTable();
 				DataColumn column;
@@ -456,6 +462,10 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				if (dataTable != null)
 				{
 					dataTable.Dispose();
+				}
+				if (sqlBulkCopy != null)
+				{
+					sqlBulkCopy.Close();
 				}
 			}
         }
