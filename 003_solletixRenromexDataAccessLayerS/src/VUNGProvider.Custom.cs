@@ -300,12 +300,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// Clearing this shared table drops the cached databases for every provider using the
 			// same AppDomain key.
 			Hashtable h = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (h != null)
 				h.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -315,6 +318,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The table is stored in AppDomain data so that all providers in the domain share one
 			// cache of databases.
 			Hashtable h = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -322,8 +327,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// make sure to instantiate the cache
 			if (h == null)
 			{
-				// Creation here is not synchronized, so concurrent first calls can each create a
-				// table and the last stored one wins.
+				// Creation here is synchronized on the AppDomain, so concurrent first calls cannot
+				// each create a table.
 				h = new Hashtable();
 				AppDomain.CurrentDomain.SetData("netTiersDatabaseCache", h);
 			}
@@ -338,6 +343,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return m_database;
+			}
 		}
 
 		#endregion
@@ -394,9 +400,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<VUNG> entities)
         {
 			DataTable dt = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{				
-				SqlBulkCopy bulkCopy;
 				// A manager that is not open is treated as absent, so the load then runs outside
 				// any transaction.
 				if ( transactionManager != null && transactionManager.IsOpen )
@@ -415,7 +421,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			    }				
 				// The timeout is 360 seconds, so a load taking longer is cancelled.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "VUNG";
+				bulkCopy.DestinationTableName = "EMIS.VUNG";
 				
 				// Setup the table columns
 				dt = new DataTable();
@@ -474,6 +480,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (dt != null)
 					dt.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
         } //end: BulkInsert
 		
