@@ -300,12 +300,15 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// </summary>
 		public void ClearDatabaseCache()
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache lives in AppDomain data under a shared key, so clearing it drops the
 			// cached databases for every provider that uses that key, not only this one.
 			Hashtable h = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
 			
 			if (h != null)
 				h.Clear();
+			}
 		}
 		
 		/// <summary>
@@ -315,6 +318,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 		/// <returns>Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase</returns>
 		public SqlDatabase GetDatabase(string connectionString)
 		{
+			lock (AppDomain.CurrentDomain)
+			{
 			// The cache is shared through AppDomain data so that every provider instance and
 			// provider type in the domain sees the same table.
 			Hashtable h = (Hashtable)AppDomain.CurrentDomain.GetData("netTiersDatabaseCache");
@@ -322,9 +327,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			// make sure to instantiate the cache
 			if (h == null)
 			{
-				// Hashtable is not synchronized for writers, so two threads that both find no
-				// cache here can each create and store a table, and the later one replaces the
-				// earlier.
+				// Hashtable is not synchronized for writers, so the lock keeps two threads that
+				// both find no cache here from each creating and storing a table.
 				h = new Hashtable();
 				AppDomain.CurrentDomain.SetData("netTiersDatabaseCache", h);
 			}
@@ -339,6 +343,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			}
 			
 			return m_database;
+			}
 		}
 
 		#endregion
@@ -395,9 +400,9 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
         public override void BulkInsert(TransactionManager transactionManager, TList<VUNG_KT> entities)
         {
 			DataTable dt = null;
+			SqlBulkCopy bulkCopy = null;
 			try
 			{				
-				SqlBulkCopy bulkCopy;
 				// A manager that exists but is not open is treated like no manager, and the bulk
 				// copy then runs on its own connection outside any transaction.
 				if ( transactionManager != null && transactionManager.IsOpen )
@@ -417,7 +422,7 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 				// The timeout is in seconds, so a bulk load may run up to 6 minutes before it is
 				// cancelled.
 				bulkCopy.BulkCopyTimeout = 360;
-				bulkCopy.DestinationTableName = "VUNG_KT";
+				bulkCopy.DestinationTableName = "EMIS.VUNG_KT";
 				
 				// Setup the table columns
 				dt = new DataTable();
@@ -472,6 +477,8 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 			{
 				if (dt != null)
 					dt.Dispose();
+				if (bulkCopy != null)
+					bulkCopy.Close();
 			}
         } //end: BulkInsert
 		
