@@ -239,8 +239,6 @@ AddValidationRules();
 					throw new ArgumentNullException("value", "DepartmentName does not allow null values.");
 				}
 				
-				// Compared before truncation, so a value longer than 255 characters whose first
-				// 255 match the stored value is still written and raises events.
 				if (entityData.DepartmentName == value)
 				{
 					return; // value isn't changing so abort!
@@ -251,6 +249,10 @@ AddValidationRules();
 				if (value.Length > 255)
 				{
 					value = value.Substring(0, 255);
+				}
+				if (entityData.DepartmentName == value)
+				{
+					return; // value isn't changing so abort!
 				}
 				
 				OnColumnChanging(DepartmentColumn.DepartmentName);
@@ -289,6 +291,10 @@ AddValidationRules();
 				if (value != null && value.Length > 255)
 				{
 					value = value.Substring(0, 255);
+				}
+				if (entityData.Description == value)
+				{
+					return; // value isn't changing so abort!
 				}
 				
 				OnColumnChanging(DepartmentColumn.Description);
@@ -351,8 +357,8 @@ AddValidationRules();
 			[Bindable(true)]
 			public TList<Users> UsersCollection
 			{
-				// Read through entityData, so the list is created on first access and replaced
-				// when CancelEdit restores the backup.
+				// Read through entityData, so the list is created on first access and carried
+				// over when CancelEdit restores the backup.
 				get { return entityData.UsersCollection; }
 				set { entityData.UsersCollection = value; }
 			}
@@ -402,8 +408,9 @@ AddValidationRules();
 		{
 			if (inTxn)
 			{
-				// The restored snapshot has no users list of its own, so UsersCollection becomes a
-				// fresh empty list after a cancel.
+				// The restored snapshot has no users list of its own, so the current list is
+				// carried over to it before it is restored.
+				backupData.UsersCollection = entityData.UsersCollection;
 				this.entityData = backupData;
 				backupData = null;
 				inTxn = false;
@@ -511,8 +518,8 @@ AddValidationRules();
 			copy.DepartmentID = this.DepartmentID;
 			copy.DepartmentName = this.DepartmentName;
 			copy.Description = this.Description;
-			// AcceptChanges last, so the copy starts Unchanged; the users list is not copied.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		/// <summary>
