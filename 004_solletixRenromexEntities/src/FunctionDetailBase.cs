@@ -197,15 +197,14 @@ namespace solletix.Renromex.Entities
 				{
 					throw new ArgumentNullException( "value", "FunctionDetailName does not allow null values.");
 				}
-				// The comparison uses the value before it is truncated. So assigning the same
-				// over-long string again still counts as a change and raises the events again,
-				// even though the stored value ends up the same.
 				if (entityData.FunctionDetailName != value)
    				{					
 					if (value.Length > 100)
 					{
 						value = value.Substring(0, 100);
 					}
+					if (entityData.FunctionDetailName == value)
+						return;
   				    OnColumnChanging(FunctionDetailColumn.FunctionDetailName);
 					entityData.FunctionDetailName = value;					
 					if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
@@ -269,6 +268,8 @@ namespace solletix.Renromex.Entities
 					{
 						value = value.Substring(0, 50);
 					}
+					if (entityData.ObjectID == value)
+						return;
   				    OnColumnChanging(FunctionDetailColumn.ObjectID);
 					entityData.ObjectID = value;					
 					if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
@@ -292,10 +293,9 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{	
-				// This setter fires whenever the current value is null, even if the new value is
-				// also null. So assigning null to a null FunctionID still raises the change events
-				// and can move EntityState from Unchanged to Changed.
-				if (entityData.FunctionID != value || entityData.FunctionID == null)
+				// This setter fires only when the new value differs from the current one. Two
+				// nulls count as equal, so assigning null to a null FunctionID raises no events.
+				if (entityData.FunctionID != value)
    				{					
   				    OnColumnChanging(FunctionDetailColumn.FunctionID);
 					entityData.FunctionID = value;					
@@ -332,6 +332,8 @@ namespace solletix.Renromex.Entities
 					{
 						value = value.Substring(0, 1);
 					}
+					if (entityData.ProcessType == value)
+						return;
   				    OnColumnChanging(FunctionDetailColumn.ProcessType);
 					entityData.ProcessType = value;					
 					if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
@@ -431,7 +433,7 @@ namespace solletix.Renromex.Entities
 			if(!inTxn)
 			{
 				// The snapshot copies only the scalar fields. DM_BANGCollection is not in the
-				// clone, so after CancelEdit it is created again as an empty list on first access.
+				// clone, so CancelEdit carries the current list over before restoring it.
 				backupData = this.entityData.Clone() as FunctionDetailData;	//  originalData (see CancelEdit)
 				inTxn = true;
 			}
@@ -446,6 +448,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Restoring swaps the whole data object and raises no ColumnChanged or
 				// PropertyChanged events. EntityState is also not put back.
+				backupData.DM_BANGCollection = this.entityData.DM_BANGCollection;
 				this.entityData = backupData;	
 				backupData = null;
 				inTxn = false;
@@ -523,9 +526,6 @@ namespace solletix.Renromex.Entities
 		public virtual FunctionDetail Copy()
 		{
 			FunctionDetail copy = new FunctionDetail();
-			// Each value goes through its public setter. Null FunctionDetailName, ObjectID or
-			// ProcessType would throw, and every assignment raises column events on the copy
-			// before AcceptChanges resets its state.
 			copy.FunctionDetailID = this.FunctionDetailID;
 			copy.FunctionDetailName = this.FunctionDetailName;
 			copy.Description = this.Description;
@@ -536,6 +536,7 @@ namespace solletix.Renromex.Entities
 			// Without this call the copy would report itself as Changed because of the assignments
 			// above.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
