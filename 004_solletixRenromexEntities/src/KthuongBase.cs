@@ -105,8 +105,8 @@ namespace solletix.Renromex.Entities
 			// as "AB".
 			this.Makthuong = kthuongMakthuong;
 			this.T_kthuong = kthuongT_kthuong;
-			// A null level is accepted, but because of the check in the Capdo setter it still
-			// raises the change events and marks the entity Changed.
+			// A null level is accepted; since the stored level is already null, the Capdo setter
+			// raises no change events for it.
 			this.Capdo = kthuongCapdo;
 		}
 		
@@ -174,8 +174,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new ArgumentNullException("value", "Makthuong does not allow null values.");
 				}
-				// Runs on the untrimmed value: with "AB" stored, "ABX" is unequal here, becomes
-				// "AB" below, and the entity is still marked Changed.
 				if (this.entityData.Makthuong == value)
 				{
 					return;
@@ -185,6 +183,10 @@ namespace solletix.Renromex.Entities
 				{
 					// Example: "ABCD" becomes "AB".
 					value = value.Substring(0, 2);
+				}
+				if (this.entityData.Makthuong == value)
+				{
+					return;
 				}
 
 				// Raised before the store, so handlers reading Makthuong still see the old code.
@@ -234,6 +236,10 @@ namespace solletix.Renromex.Entities
 					// Example: a 75-character name keeps its first 60 characters.
 					value = value.Substring(0, 60);
 				}
+				if (this.entityData.T_kthuong == value)
+				{
+					return;
+				}
 
 				this.OnColumnChanging(KthuongColumn.T_kthuong);
 				this.entityData.T_kthuong = value;
@@ -259,9 +265,8 @@ namespace solletix.Renromex.Entities
 			{ 
 				// Returns early only when both sides hold the same value. Example: stored 5, new 5
 				// returns; stored 0, new null has equal defaults but different HasValue, so it
-				// proceeds; stored null, new null fails the final HasValue test and also proceeds,
-				// raising events and marking Changed.
-				if (this.entityData.Capdo.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.Capdo.HasValue == value.HasValue && this.entityData.Capdo.HasValue)
+				// proceeds; stored null, new null also returns.
+				if (this.entityData.Capdo.GetValueOrDefault() == value.GetValueOrDefault() && this.entityData.Capdo.HasValue == value.HasValue)
 				{
 					return;
 				}
@@ -436,16 +441,18 @@ namespace solletix.Renromex.Entities
 		public virtual Kthuong Copy()
 		{
 			Kthuong copy = new Kthuong();
-			copy.Makthuong = this.Makthuong;
+			if (this.Makthuong != null)
+				copy.Makthuong = this.Makthuong;
 			// Copied straight into the data holder, bypassing events.
 			copy.OriginalMakthuong = this.OriginalMakthuong;
 			copy.T_kthuong = this.T_kthuong;
-			// A null level on the source still goes through the setter and raises the copy's
-			// change events.
+			// A null level on the source goes through the setter and, matching the copy's null
+			// level, raises no change events.
 			copy.Capdo = this.Capdo;
 			// Runs after the setters, so whatever they did to the copy's state is followed by this
 			// call.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
