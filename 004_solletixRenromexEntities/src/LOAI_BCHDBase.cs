@@ -125,9 +125,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The comparison runs on the untruncated input, so a 70-character value whose
-				// first 60 characters match the stored name passes, is cut to that same string,
-				// and raises the change events again.
 				if (entityData.Ten_loaibchd == value)
 					return;
 
@@ -137,6 +134,8 @@ namespace solletix.Renromex.Entities
                 {
                     value = value.Substring(0,60);
                 }
+				if (entityData.Ten_loaibchd == value)
+					return;
 				
 				
 				OnColumnChanging(LOAI_BCHDColumn.Ten_loaibchd);
@@ -159,10 +158,9 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs both equality and a stored value, so assigning null while
-				// Ma_cha is already null does not return: it raises both events and marks an
-				// Unchanged entity Changed. Assigning 5 over 5 returns quietly.
-				if (entityData.Ma_cha.Equals(value) && entityData.Ma_cha.HasValue)
+				// The early return needs only equality, so assigning null while Ma_cha is already
+				// null returns quietly, as does assigning 5 over 5.
+				if (entityData.Ma_cha.Equals(value))
 					return;
 
 					OnColumnChanging(LOAI_BCHDColumn.Ma_cha);
@@ -432,6 +430,7 @@ namespace solletix.Renromex.Entities
 			// Called after all setters so the state changes they made on the copy are settled by
 			// the base class before it is returned.
 			copy.AcceptChanges();
+			copy.state = this.state;
             return copy;
         }
 		
