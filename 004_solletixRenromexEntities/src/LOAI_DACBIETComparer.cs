@@ -46,7 +46,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(LOAI_DACBIET entity)
 		{	
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, which compares a single column only.
+			return 0;
 		}
 		
 		///<summary>
