@@ -219,6 +219,8 @@ namespace solletix.Renromex.Entities
 					value = value.Substring(0, 2);
 		}
 				}
+				if(entityData.Malcbo == value)
+					return;
 
 				this.OnColumnChanging(LcboColumn.Malcbo);
 				entityData.Malcbo = value;
@@ -271,6 +273,8 @@ namespace solletix.Renromex.Entities
 					value = value.Substring(0, 30);
 		}
 				}
+				if(entityData.T_lcbo == value)
+					return;
 
 				this.OnColumnChanging(LcboColumn.T_lcbo);
 				entityData.T_lcbo = value;
@@ -295,7 +299,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Ma_loaibchd; }
 			set
 			{
-				if(entityData.Ma_loaibchd == value && entityData.Ma_loaibchd.HasValue)
+				if(entityData.Ma_loaibchd == value)
 					return;
 
 
@@ -533,13 +537,15 @@ namespace solletix.Renromex.Entities
 			//declare new instance
 			Lcbo copy = new Lcbo();
 			//set all the properties
-			copy.Malcbo = this.Malcbo;
+			if (this.Malcbo != null)
+				copy.Malcbo = this.Malcbo;
 			copy.OriginalMalcbo = this.OriginalMalcbo; // copying the Original key value too
 			copy.T_lcbo = this.T_lcbo;
 			copy.Ma_loaibchd = this.Ma_loaibchd;
 			// The key was copied through its setter, so this point is reached only when Malcbo is
 			// non-null; the inherited AcceptChanges is then applied to the finished copy.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}//end Copy
 
