@@ -217,9 +217,9 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// A null current value always passes, so assigning null to a null date still
-				// raises the change events and can mark the entity Changed.
-				if (this.entityData.Ngay != value || this.entityData.Ngay == null)
+				// Two nulls compare equal, so assigning null to a null date raises no change
+				// events and leaves the entity state as it is.
+				if (this.entityData.Ngay != value)
 				{
 					this.OnColumnChanging(LichSuSaoluuColumn.Ngay);
 					this.entityData.Ngay = ( System.DateTime? ) value; 
@@ -526,8 +526,8 @@ namespace solletix.Renromex.Entities
 			copy.Duongdan = this.Duongdan;
 			copy.Module = this.Module;
 			copy.GhiChu = this.GhiChu;				
-			// Resets the copy's state after the setters marked it Changed.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			
 			return copy;
 		}
