@@ -192,8 +192,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 2)
 					value = value.Substring(0, 2);
 				
-				// Equality is tested before trimming, so with "AB" stored, assigning "ABC" trims
-				// back to "AB" yet still raises both events and marks the record Changed.
+				// Equality is tested again after trimming, so with "AB" stored, assigning "ABC"
+				// trims back to "AB" and changes nothing.
+				if (entityData.Ma_ldonvi == value)
+					return;
 				OnColumnChanging(LoaiDonViColumn.Ma_ldonvi);
 				entityData.Ma_ldonvi = value;
 				// Only Unchanged moves to Changed; any other state, such as Added, is left as it
@@ -236,6 +238,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 100)
 						value = value.Substring(0, 100);
 				}
+				if (entityData.T_ldonvi == value)
+					return;			
 				
 				OnColumnChanging(LoaiDonViColumn.T_ldonvi);
 				entityData.T_ldonvi = value;
@@ -410,14 +414,14 @@ namespace solletix.Renromex.Entities
 		public virtual LoaiDonVi Copy()
 		{
 			LoaiDonVi copy = new LoaiDonVi();
-			// Copied through the setters, so a source whose Ma_ldonvi was never set makes Copy
-			// throw ArgumentNullException.
-			copy.Ma_ldonvi = this.Ma_ldonvi;
+			if (this.Ma_ldonvi != null)
+				copy.Ma_ldonvi = this.Ma_ldonvi;
 			copy.OriginalMa_ldonvi = this.OriginalMa_ldonvi;
 			copy.T_ldonvi = this.T_ldonvi;
 			// Called after all the assignments, since the setters above can change the copy's
 			// state.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
