@@ -192,10 +192,9 @@ namespace solletix.Renromex.Entities
 					throw new ArgumentNullException("value", "Manvu does not allow null values.");
 				}
 				
-				// The comparison uses the value as passed, before truncation: with "ABC" stored,
-				// setting "ABC" returns here without events, while "ABCD" passes on, is cut to
-				// "ABC" and still raises both column events.
-				if (entityData.Manvu == value)
+				// The comparison uses the value as it will be stored, after truncation: with "ABC"
+				// stored, setting "ABC" or "ABCD" returns here without events.
+				if (entityData.Manvu == (value.Length > 3 ? value.Substring(0, 3) : value))
 					return;
 					
 				if(value.Length > 3)
@@ -279,7 +278,7 @@ namespace solletix.Renromex.Entities
 					throw new ArgumentNullException("value", "Ma_monhoc does not allow null values.");
 				}
 				
-				if (entityData.Ma_monhoc == value)
+				if (entityData.Ma_monhoc == (value.Length > 3 ? value.Substring(0, 3) : value))
 					return;
 					
 				// This cut matches the three-character StringMaxLength rule in AddValidationRules,
@@ -503,9 +502,11 @@ namespace solletix.Renromex.Entities
 			copy.Manvu = this.Manvu;
 			copy.Ma_caphoc = this.Ma_caphoc;
 			copy.OriginalMa_caphoc = this.OriginalMa_caphoc;
-			copy.Ma_monhoc = this.Ma_monhoc;
+			if (this.Ma_monhoc != null)
+				copy.Ma_monhoc = this.Ma_monhoc;
 			copy.OriginalMa_monhoc = this.OriginalMa_monhoc;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
