@@ -172,9 +172,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new System.ArgumentNullException( "value", "Manhom_cvdgiao does not allow null values." );
 				}
-				// The check uses the untruncated value. With "AB" stored and "ABC" assigned, the
-				// values differ, the new one is cut to "AB", and the events still fire and the
-				// state becomes Changed although the text is the same.
 				if (entityData.Manhom_cvdgiao == value)
 				{
 					return;
@@ -185,6 +182,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 2)
 				{
 					value = value.Substring(0, 2);
+				}
+				if (entityData.Manhom_cvdgiao == value)
+				{
+					return;
 				}
 				
 				OnColumnChanging(Nhom_cvdgiaoColumn.Manhom_cvdgiao);
@@ -251,6 +252,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}
+				if (entityData.T_nhom_cvdgiao == value)
+				{
+					return;
+				}
 				
 				OnColumnChanging(Nhom_cvdgiaoColumn.T_nhom_cvdgiao);
 				entityData.T_nhom_cvdgiao = value;				
@@ -277,10 +282,9 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Returns early only when the values are equal and non-null. Assigning null over
-				// null still raises both events and moves Unchanged to Changed. No length or range
-				// limit applies to this column.
-				if (entityData.Ma_loainsu == value && entityData.Ma_loainsu.HasValue)
+				// Returns early when the values are equal, including null over null. No length or
+				// range limit applies to this column.
+				if (entityData.Ma_loainsu == value)
 				{
 					return;
 				}
@@ -472,13 +476,15 @@ namespace solletix.Renromex.Entities
 			// Every value passes through the setters, so the new object raises its events and
 			// truncates text as on any assignment.
 			Nhom_cvdgiao _nhom_cvdgiao = new Nhom_cvdgiao();
-			_nhom_cvdgiao.Manhom_cvdgiao = this.Manhom_cvdgiao;
+			if (this.Manhom_cvdgiao != null)
+				_nhom_cvdgiao.Manhom_cvdgiao = this.Manhom_cvdgiao;
 			// Set directly, so the copy keeps this entity's original key and not its current one.
 			_nhom_cvdgiao.OriginalManhom_cvdgiao = this.OriginalManhom_cvdgiao;
 			_nhom_cvdgiao.T_nhom_cvdgiao = this.T_nhom_cvdgiao;
 			_nhom_cvdgiao.Ma_loainsu = this.Ma_loainsu;
 			// Called only after all columns are set, as the last step before returning.
 			_nhom_cvdgiao.AcceptChanges();
+			_nhom_cvdgiao.state = this.state;
 			return _nhom_cvdgiao;
 		}
 
