@@ -209,12 +209,10 @@ namespace solletix.Renromex.Entities
 				// stays as it is.
 				if (entityData.Shcc == value)
 					return;
-				// Cutting happens after the equality check. For example, with Shcc "ABC" and a
-				// 20-character value, the value becomes its first 17 characters and is stored. If
-				// those 17 characters already equal the stored Shcc, the events still fire,
-				// because the comparison used the uncut string.
 				if (value.Length > 17)
 					value = value.Substring(0, 17);
+				if (entityData.Shcc == value)
+					return;
 
                 // Changing fires while entityData still holds the old value, so handlers can read
                 // it, and Changed fires only after the new value is stored.
@@ -254,6 +252,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if (value.Length > 2)
 					value = value.Substring(0, 2);
+				if (entityData.Matdcmon == value)
+					return;
 
                 OnColumnChanging(Qhoach_dtaoColumn.Matdcmon);
 				this.entityData.Matdcmon = value;
@@ -320,6 +320,8 @@ namespace solletix.Renromex.Entities
 				// unchanged and is stored as null.
 				if (value != null && value.Length > 6)
 					value = value.Substring(0, 6);
+				if (entityData.Macmdtao == value)
+					return;
 
                 OnColumnChanging(Qhoach_dtaoColumn.Macmdtao);
 				this.entityData.Macmdtao = value;
@@ -338,7 +340,7 @@ namespace solletix.Renromex.Entities
 			get {return entityData.Namtrungtuyen;}
 			set
 			{	
-				if (entityData.Namtrungtuyen == value && entityData.Namtrungtuyen.HasValue)
+				if (entityData.Namtrungtuyen == value)
 					return;
 			
                 OnColumnChanging(Qhoach_dtaoColumn.Namtrungtuyen);
@@ -364,6 +366,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if (value != null && value.Length > 3)
 					value = value.Substring(0, 3);
+				if (entityData.Mandtao == value)
+					return;
 
                 OnColumnChanging(Qhoach_dtaoColumn.Mandtao);
 				this.entityData.Mandtao = value;
@@ -387,6 +391,8 @@ namespace solletix.Renromex.Entities
 				// Same pattern, with an 8-character limit matching the Ma_donvi validation rule.
 				if (value != null && value.Length > 8)
 					value = value.Substring(0, 8);
+				if (entityData.Ma_donvi == value)
+					return;
 
                 OnColumnChanging(Qhoach_dtaoColumn.Ma_donvi);
 				this.entityData.Ma_donvi = value;
@@ -551,9 +557,11 @@ namespace solletix.Renromex.Entities
 			// original values.
 			Qhoach_dtao copy = new Qhoach_dtao();
 				
-			copy.Shcc = this.Shcc;
+			if (this.Shcc != null)
+				copy.Shcc = this.Shcc;
 			copy.OriginalShcc = this.OriginalShcc;
-			copy.Matdcmon = this.Matdcmon;
+			if (this.Matdcmon != null)
+				copy.Matdcmon = this.Matdcmon;
 			copy.OriginalMatdcmon = this.OriginalMatdcmon;
 			copy.Namquyhoach = this.Namquyhoach;
 			copy.OriginalNamquyhoach = this.OriginalNamquyhoach;
@@ -564,6 +572,7 @@ namespace solletix.Renromex.Entities
 			// The setters above have marked the new entity as changed, and AcceptChanges is then
 			// called on the copy before it is returned.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
