@@ -231,12 +231,10 @@ namespace solletix.Renromex.Entities
 				if (this.entityData.Noidung == value)
 					return;
 
-                                // Values longer than the column are cut silently. A 300-character
-                                // string is stored as its first 254 characters. The equality test
-                                // runs on the untruncated value, so such a string raises events
-                                // even when its first 254 characters equal the stored text.
                                 if (value != null && value.Length > 254)
                                     value = value.Substring(0, 254);
+				if (this.entityData.Noidung == value)
+					return;
 
 				OnColumnChanging(QthanhtraColumn.Noidung);
 				this.entityData.Noidung = value;
@@ -268,6 +266,8 @@ namespace solletix.Renromex.Entities
                                 // AddValidationRules uses the same limit.
                                 if (value != null && value.Length > 40)
                                     value = value.Substring(0, 40);
+				if (this.entityData.Thtravien == value)
+					return;
 
 				OnColumnChanging(QthanhtraColumn.Thtravien);
 				this.entityData.Thtravien = value;
@@ -292,12 +292,10 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-                // The setter returns early only when both values are non-null and equal. Setting
-                // null over null fails the third test and still raises events and marks the entity
-                // Changed. Setting 0 over null fails the HasValue test and is treated as a change.
+                // The setter returns early when both values are null or both hold the same number.
+                // Setting 0 over null fails the HasValue test and is treated as a change.
                 if (this.entityData.Xeploai.GetValueOrDefault() == value.GetValueOrDefault() &&
-                    this.entityData.Xeploai.HasValue == value.HasValue &&
-                    this.entityData.Xeploai.HasValue)
+                    this.entityData.Xeploai.HasValue == value.HasValue)
 					return;
 
 				OnColumnChanging(QthanhtraColumn.Xeploai);
@@ -329,6 +327,8 @@ namespace solletix.Renromex.Entities
                                 // Same cut as Noidung, at 254 characters.
                                 if (value != null && value.Length > 254)
                                     value = value.Substring(0, 254);
+				if (this.entityData.Ketluan == value)
+					return;
 
 				OnColumnChanging(QthanhtraColumn.Ketluan);
 				this.entityData.Ketluan = value;
@@ -359,6 +359,8 @@ namespace solletix.Renromex.Entities
                                 // Cut at 17 characters, matching the Shcc validation rule.
                                 if (value != null && value.Length > 17)
                                     value = value.Substring(0, 17);
+				if (this.entityData.Shcc == value)
+					return;
 
 				OnColumnChanging(QthanhtraColumn.Shcc);
 				this.entityData.Shcc = value;
@@ -549,8 +551,8 @@ namespace solletix.Renromex.Entities
 		public virtual Qthanhtra Copy()
 		{
 			// The copy is filled through the setters, and its values already fit the length
-			// limits, so none are truncated. Its state is then set by AcceptChanges, not taken
-			// from this instance. The copy has no parent list, site or event handlers.
+			// limits, so none are truncated. After AcceptChanges its state is taken from this
+			// instance. The copy has no parent list, site or event handlers.
 			Qthanhtra copy = new Qthanhtra();
 			{
 				copy.QthanhtraID = this.QthanhtraID;
@@ -562,6 +564,7 @@ namespace solletix.Renromex.Entities
 				copy.Shcc = this.Shcc;
 			}
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
