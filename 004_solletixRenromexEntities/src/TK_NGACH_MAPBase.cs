@@ -199,6 +199,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 8);
 				}
+				if (entityData.Mangcchuc == value)
+				{
+					return;
+				}
 				
 				OnColumnChanging(TK_NGACH_MAPColumn.Mangcchuc);
 				entityData.Mangcchuc = value;
@@ -377,14 +381,14 @@ namespace solletix.Renromex.Entities
 		/// <returns></returns>
 		public virtual TK_NGACH_MAP Copy() 
 		{
-			// The copy is filled through the setters and then AcceptChanges is called, so its edit
-			// state is reset. Events, parent collection and Site are not carried over.
 			TK_NGACH_MAP copy = new TK_NGACH_MAP();
 			copy.Loaingachid = this.Loaingachid;
 			copy.OriginalLoaingachid = this.OriginalLoaingachid;
-			copy.Mangcchuc = this.Mangcchuc;
+			if (this.Mangcchuc != null)
+				copy.Mangcchuc = this.Mangcchuc;
 			copy.OriginalMangcchuc = this.OriginalMangcchuc;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
