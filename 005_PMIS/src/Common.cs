@@ -536,7 +536,20 @@ namespace PMIS
                             soyeu.Shcc_ht = drSoYeuTimKiem[selNode]["Shcc_ht"].ToString();
                             soyeu.Hoten = drSoYeuTimKiem[selNode]["hoten"].ToString();
 
-                            TreeNode t = _treeView.Nodes.Find(soyeu.Shcc, false)[0];
+                            TreeNode[] found = _treeView.Nodes.Find(soyeu.Shcc_ht, false);
+                            TreeNode t;
+                            if (found.Length == 0)
+                            {
+                                t = new TreeNode();
+                                t.Name = soyeu.Shcc_ht;
+                                t.Text = soyeu.Hoten;
+                                t.ToolTipText = soyeu.Shcc_ht + " - " + soyeu.Hoten;
+                                _treeView.Nodes.Add(t);
+                            }
+                            else
+                            {
+                                t = found[0];
+                            }
                             _treeView.SelectedNode = t;
                             _treeNode = t;
                         }
@@ -950,7 +963,7 @@ namespace PMIS
                         }
                         //So sánh nếu ngày tháng năm nhập vào không nằm trong phạm vi cho phép: [1/1/1900 -> 31/12/2100]
                         //--------------------------------
-                        if (Common.DateCompare(msk, tmpDateMin) != 2)
+                        if (Common.DateCompare(tmpDateMin, msk) != 2)
                         {
                             Common.setError(msk, "Nhập  dữ liệu ra ngoài vùng cho phép");
                             return false;
@@ -1172,9 +1185,12 @@ namespace PMIS
                         if (File.Exists(fileName))                        
                         {
                             MemoryStream ms = new MemoryStream();
-                            Image img = ResizeByWidth(Image.FromFile(fileName), 66);
-                            img.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-                            imageData = ms.GetBuffer();
+                            using (Image src = Image.FromFile(fileName))
+                            using (Image img = ResizeByWidth(src, 66))
+                            {
+                                img.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                            }
+                            imageData = ms.ToArray();
                             ms.Close();
                             return imageData;
                         }
@@ -2934,7 +2950,7 @@ namespace PMIS
                         StringBuilder result = new StringBuilder();
                         for (int i = 0; i < size; i++)
                         {
-                            result.Append(strOption.Substring(rd.Next(0, strOption.Length - 1), 1));
+                            result.Append(strOption.Substring(rd.Next(0, strOption.Length), 1));
                         }
                         return result.ToString();
                     }
