@@ -313,7 +313,7 @@ namespace PMIS.DanhMuc
                     // On edit, a lookup runs only when the value differs from the stored one
                     // ignoring case, so saving an unchanged record does not find itself: stored
                     // "ab" and typed "AB" skips the lookup, while typed "ac" runs it.
-                    if (this.txtMa.Text.ToUpper() != this.T_Dthoc[this.rowindex].Madthoc.ToString().ToUpper())
+                    if (this.txtMa.Text.Trim().ToUpper() != this.T_Dthoc[this.rowindex].Madthoc.ToString().Trim().ToUpper())
                     {
                         if (Common.checkExists("Pmis.Dthoc", " maDthoc= N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
                         {
@@ -394,10 +394,19 @@ namespace PMIS.DanhMuc
                         // the next code, ready for another record.
                         this.LoadData();
                     }
+                    else
+                    {
+                        System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.DthocProvider.Update((Dthoc)this.MyEntity);
+                    if (!DataRepository.DthocProvider.Update((Dthoc)this.MyEntity))
+                    {
+                        System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                        return false;
+                    }
                     string[] values = new string[1];
                     values[0] = ((Dthoc)this.MyEntity).Madthoc.ToString();
                     string[] oldvalues = new string[1];
