@@ -271,12 +271,20 @@ namespace PMIS.DanhMuc
                         // and a new generated code so the next entry can be typed at once.
                         this.LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    // Update returns nothing that is checked here, so the history entry and Close
-                    // run whenever no exception is thrown.
-                    DataRepository.CAP_GDProvider.Update((CAP_GD) base.MyEntity);
+                    // The history entry and Close run only when Update reports success.
+                    if (!DataRepository.CAP_GDProvider.Update((CAP_GD) base.MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     newVal = new string[] { ((CAP_GD) base.MyEntity).Ma_capgd.ToString() };
                     oldVal = new string[] { this.strMa_old };
                     // Unlike the insert branch, the new code is passed before the old one.
