@@ -191,12 +191,20 @@ namespace PMIS.DanhMuc
 						// several levels can be added in a row.
 						LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 				}
 				else
 				{
-					// The return value of Update is ignored; audit logging and closing follow
-					// whenever no exception is raised.
-					DataRepository.CAP_QLYProvider.Update((CAP_QLY)MyEntity);
+					// Audit logging and closing follow only when Update reports success.
+					if (!DataRepository.CAP_QLYProvider.Update((CAP_QLY)MyEntity))
+					{
+						Cursor.Current = Cursors.Default;
+						return false;
+					}
                     TrackChange.WriteTrackChange("Common.CAP_QLY", "DMUC", STATUS.Update, new[] { ((CAP_QLY)MyEntity).Ma_capqly.ToString() }, new[] { strMa_old }, 1);
                     Close();
                     return base.onSave();				
