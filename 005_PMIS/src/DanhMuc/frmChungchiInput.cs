@@ -157,7 +157,7 @@ namespace PMIS.DanhMuc
                 else
                 {
                     // Convert to upper for case insensitive comparison
-                    if (txtMa.Text.ToUpper() != T_Chungchi[rowindex].Machungchi.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != T_Chungchi[rowindex].Machungchi.ToString().Trim().ToUpper())
                         if (Common.checkExists("Pmis.Chungchi", " maChungchi= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                             return false;
                     if (txtTen.Text.ToUpper() != T_Chungchi[rowindex].T_chungchi.ToString().ToUpper())
@@ -220,12 +220,20 @@ namespace PMIS.DanhMuc
                         LoadData();
 
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    // After an update the change is logged and the form closes; only an exception
-                    // stops the close.
-                    DataRepository.ChungchiProvider.Update(MyEntity);
+                    // After a successful update the change is logged and the form closes.
+                    if (!DataRepository.ChungchiProvider.Update(MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] values = new string[] { MyEntity.Machungchi.ToString() };
                     string[] values_old = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.chungchi", "DMUC", STATUS.Update, values, values_old, 1);
