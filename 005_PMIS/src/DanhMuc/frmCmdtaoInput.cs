@@ -173,7 +173,7 @@ namespace PMIS.DanhMuc
                 else
                 {
                     // Convert to upper for case insensitive comparison
-                    if (txtMa.Text.ToUpper() != T_Cmdtao[rowindex].Macmdtao.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != T_Cmdtao[rowindex].Macmdtao.ToString().Trim().ToUpper())
                         if (Common.checkExists("Pmis.cmdtao", " Macmdtao= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                             return false;
                     if (txtTen.Text.ToUpper() != T_Cmdtao[rowindex].T_cmdtao.ToString().ToUpper())
@@ -259,14 +259,22 @@ namespace PMIS.DanhMuc
 
 
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                 }
                 else
                 {
 
-                    // Update does not check a return value; the change is logged and the form
-                    // closes unless an exception is thrown.
-                    DataRepository.CmdtaoProvider.Update(MyEntity);
+                    // The change is logged and the form closes only when Update reports success.
+                    if (!DataRepository.CmdtaoProvider.Update(MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] values = new string[] { MyEntity.Macmdtao.ToString() };
                     string[] values_old = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.cmdtao", "DMUC", STATUS.Update, values, values_old, 1);
