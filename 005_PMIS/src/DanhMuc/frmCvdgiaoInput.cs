@@ -154,7 +154,7 @@ namespace PMIS.DanhMuc
                     // In edit mode a value is checked for duplicates only when it differs,
                     // ignoring case, from the stored row, so saving an unchanged record does not
                     // match itself.
-                    if (txtMa.Text.ToUpper() != T_Cvdgiao[rowindex].Macvdgiao.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != T_Cvdgiao[rowindex].Macvdgiao.ToString().Trim().ToUpper())
                         if (Common.checkExists("Pmis.Cvdgiao", " maCvdgiao= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                         return false;
                     if (txtTen.Text.ToUpper() != T_Cvdgiao[rowindex].T_cvdgiao.ToString().ToUpper())
@@ -248,12 +248,20 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.cvdgiao", "DMUC", STATUS.Insert, new[] { ((Cvdgiao)MyEntity).Macvdgiao.ToString() }, new[] { ((Cvdgiao)MyEntity).Macvdgiao.ToString() }, 1);
                           LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                  // The update result is not checked; the audit entry and Close run whenever no
-                  // exception is thrown.
-                  DataRepository.CvdgiaoProvider.Update((Cvdgiao)MyEntity);
+                  // The audit entry and Close run only when the update reports success.
+                  if (!DataRepository.CvdgiaoProvider.Update((Cvdgiao)MyEntity))
+                  {
+                      Cursor.Current = Cursors.Default;
+                      return false;
+                  }
                 
                   TrackChange.WriteTrackChange("PMIS.cvdgiao", "DMUC", STATUS.Update, new[] { ((Cvdgiao)MyEntity).Macvdgiao.ToString() }, new[] { strMa_old }, 1);
                   Close();
