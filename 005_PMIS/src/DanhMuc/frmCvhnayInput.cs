@@ -159,7 +159,7 @@ namespace PMIS.DanhMuc
 					// The code is checked only if it differs from the stored one, ignoring case.
 					// Otherwise the record being edited would match itself and fail as a
 					// duplicate.
-					if (txtMa.Text.ToUpper() != t_Cvhnay[rowindex].Macvhnay.ToString().ToUpper())
+					if (txtMa.Text.Trim().ToUpper() != t_Cvhnay[rowindex].Macvhnay.ToString().Trim().ToUpper())
 					{
 						if (Common.checkExists("Pmis.cvhnay"," Macvhnay= N'"+txtMa.Text.Trim().Replace("'", "''")+"'",txtMa))
 							return false;
@@ -277,10 +277,19 @@ namespace PMIS.DanhMuc
                         // update closes the form instead.
                         LoadData();
 					}
+					else
+					{
+						Cursor.Current = Cursors.Default;
+						return false;
+					}
 				}
 				else
 				{
-                    DataRepository.CvhnayProvider.Update(MyEntity);
+                    if (!DataRepository.CvhnayProvider.Update(MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     // The log gets both the new code and strMa_old, so a renamed key can be
                     // traced.
                     TrackChange.WriteTrackChange("PMIS.cvhnay", "DMUC", STATUS.Update, new string[] { MyEntity.Macvhnay.ToString() }, new string[] { strMa_old }, 1);
