@@ -152,7 +152,7 @@ namespace PMIS.DanhMuc
 
                     // When editing, the duplicate check runs only if the code changed, ignoring
                     // case, so keeping a record's own code is not reported as a clash.
-                    if (txtMa.Text.ToUpper() != t_cvknhiem[rowindex].Macvknhiem.ToString().ToUpper() && Common.checkExists("Pmis.cvknhiem", " Macvknhiem= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
+                    if (txtMa.Text.Trim().ToUpper() != t_cvknhiem[rowindex].Macvknhiem.ToString().Trim().ToUpper() && Common.checkExists("Pmis.cvknhiem", " Macvknhiem= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                     {
                         return false;
                     }
@@ -221,11 +221,20 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.cvknhiem", "DMUC", STATUS.Insert, objKeys, fieldValues, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                 }
                 else
                 {
-                    DataRepository.CvknhiemProvider.Update((Cvknhiem)MyEntity);
+                    if (!DataRepository.CvknhiemProvider.Update((Cvknhiem)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //ghi nhat ky
                     string[] objKeys = new string[] { ((Cvknhiem)MyEntity).Macvknhiem.ToString() };
                     // The update entry logs the code held when the dialog opened, so a changed
