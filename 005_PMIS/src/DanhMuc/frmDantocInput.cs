@@ -85,7 +85,8 @@ namespace PMIS.DanhMuc
                 {
                     this.txtMa.Text = T_Dantoc[rowindex].Madantoc.ToString();
                     this.txtTen.Text = T_Dantoc[rowindex].T_dantoc.ToString();
-                    this.cboTTDantoc.SelectedValue = T_Dantoc[rowindex].Ma_ttdantoc;
+                    if (T_Dantoc[rowindex].Ma_ttdantoc == null) this.cboTTDantoc.SelectedIndex = -1;
+                    else this.cboTTDantoc.SelectedValue = T_Dantoc[rowindex].Ma_ttdantoc;
                     this.chkThuonggap.Checked = Convert.ToBoolean(T_Dantoc[rowindex].Thuonggap);
                     this.txtTenGoiKhac.Text = T_Dantoc[rowindex].Tengoikhac;
                     // The loaded code is kept so the audit entry on update can record what the
@@ -173,7 +174,7 @@ namespace PMIS.DanhMuc
                     // On edit, uniqueness is only checked when the code differs from the loaded
                     // row's code ignoring case, so re-saving the same code or changing only its
                     // letter case skips the database lookup.
-                    if (this.txtMa.Text.ToUpper() != T_Dantoc[rowindex].Madantoc.ToString().ToUpper()
+                    if (this.txtMa.Text.Trim().ToUpper() != T_Dantoc[rowindex].Madantoc.ToString().Trim().ToUpper()
                         && Common.checkExists("Pmis.dantoc", " madantoc= N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
                     {
                         return false;
@@ -198,8 +199,8 @@ namespace PMIS.DanhMuc
         }
         #endregion
         /// <summary>
-        /// Copies the controls into MyEntity. On a parse failure the error is only logged and
-        /// onSave still goes on to save whatever was set.
+        /// Copies the controls into MyEntity. On a parse failure the error is logged and
+        /// rethrown, so onSave does not save.
         /// </summary>
         private void data2Object()
         {
@@ -208,13 +209,14 @@ namespace PMIS.DanhMuc
                 ((Dantoc)MyEntity).Madantoc = this.txtMa.Text.Trim();
                 ((Dantoc)MyEntity).T_dantoc =this.txtTen.Text.Trim();
                 ((Dantoc)MyEntity).Tengoikhac = this.txtTenGoiKhac.Text.Trim();
-                ((Dantoc)MyEntity).Ma_ttdantoc=int.Parse(this.cboTTDantoc.SelectedValue.ToString());
+                ((Dantoc)MyEntity).Ma_ttdantoc = this.cboTTDantoc.SelectedValue == null ? (int?)null : int.Parse(this.cboTTDantoc.SelectedValue.ToString());
                 ((Dantoc)MyEntity).Thuonggap = this.chkThuonggap.Checked;
             }
             catch (Exception ex)
             {
                 Common.writeLog(ex, this.Name, "data2Object");
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "data2Object");
+                throw;
             }
         }
 
@@ -248,12 +250,21 @@ namespace PMIS.DanhMuc
                         // Dantoc with the next code, so several records can be entered in a row.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else //STATUS.UPDATE
                 {
-                    // Unlike the insert path, the result of Update is not checked; the audit entry
-                    // is written and the dialog closes either way.
-                    DataRepository.DantocProvider.Update((Dantoc)MyEntity);
+                    // As on the insert path, the result of Update is checked; the audit entry
+                    // is written and the dialog closes only when it succeeds.
+                    if (!DataRepository.DantocProvider.Update((Dantoc)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     string[] tblColumns = new string[] { ((Dantoc)MyEntity).Madantoc.ToString() };
                     // The audit entry pairs the new code with the code captured at load time, so a
