@@ -262,7 +262,7 @@ namespace PMIS.DanhMuc
                     // unique among units with the same parent (tlDV[0]).
                     if (Common.checkExists("Common.don_vi", " Ma_donvi= N'" + sqlText(txtMa.Text.Trim()) + "'", txtMa))
                         return false;
-                    if (Common.checkExists("Common.don_vi", " Ten_donvi= N'" + sqlText(txtTen.Text) + "' and Ma_cha= N'" + sqlText(this.tlDV[0].Ma_donvi) + "'", txtTen))
+                    if (Common.checkExists("Common.don_vi", " Ten_donvi= N'" + sqlText(txtTen.Text) + "' and Ma_cha= N'" + sqlText(this.tlDV.Count > 0 ? this.tlDV[0].Ma_donvi : Macha) + "'", txtTen))
                         return false;
                 }
                 else
@@ -270,13 +270,13 @@ namespace PMIS.DanhMuc
                     // On edit, the code and name are checked again only when they differ, ignoring
                     // case, from the row being edited. Saving unchanged values therefore does not
                     // report the row as its own duplicate.
-                    if ((txtMa.Text.ToUpper() != this.T_Donvi[rowindex].Ma_donvi.ToString().ToUpper())
+                    if ((txtMa.Text.Trim().ToUpper() != this.T_Donvi[rowindex].Ma_donvi.ToString().Trim().ToUpper())
                         && Common.checkExists("Common.don_vi", " Ma_donvi= N'" + sqlText(txtMa.Text.Trim()) + "'", txtMa))
                         return false;
 
                     if (txtTen.Text.ToUpper() != this.T_Donvi[rowindex].Ten_donvi.ToString().ToUpper())
                     {
-                        if (Common.checkExists("Common.don_vi", " Ten_donvi= N'" + sqlText(txtTen.Text) + "' and Ma_cha= N'" + sqlText(this.tlDV[0].Ma_donvi) + "'", txtTen))
+                        if (Common.checkExists("Common.don_vi", " Ten_donvi= N'" + sqlText(txtTen.Text) + "' and Ma_cha= N'" + sqlText(this.tlDV.Count > 0 ? this.tlDV[0].Ma_donvi : this.T_Donvi[rowindex].Ma_cha) + "'", txtTen))
                             return false;
                     }
                 }
@@ -409,13 +409,22 @@ namespace PMIS.DanhMuc
                         // dialog stays open for the next entry.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                 }
                 else
                 {
                     // The unit is saved before its children are re-pointed. If the child update
                     // throws, the parent already carries the new code.
-                    DataRepository.DON_VIProvider.Update((DON_VI)MyEntity);
+                    if (!DataRepository.DON_VIProvider.Update((DON_VI)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     
                     //Cập nhật đơn vị cũ (khi sửa đơn vị, nếu mã đơn vị cũ có đơn vị con thì sửa lại mã đơn vị cha cho đơn vị con bằng mã mới)
                     if (txtMa.Text.ToUpper() != curCode.ToString())
