@@ -227,15 +227,23 @@ namespace PMIS.DanhMuc
                         // added without reopening the dialog.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.DOTUOI_GVProvider.Update((DOTUOI_GV)MyEntity);
+                    if (!DataRepository.DOTUOI_GVProvider.Update((DOTUOI_GV)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] new_value, old_value;
                     new_value = new String[] { ((DOTUOI_GV)MyEntity).Ma_dotuoi.ToString() };
                     old_value = new String[] { strMa_old };
-                    // Here the new code is passed in the old-value position and the old code in
-                    // the new-value position, the reverse of the variable names.
+                    // WriteTrackChange takes the new key first and the old key second.
                     TrackChange.WriteTrackChange("Common.DOTUOI_GV", "DMUC", STATUS.Update, new_value, old_value, 1);
                     Close();
 
