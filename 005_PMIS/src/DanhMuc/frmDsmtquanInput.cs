@@ -130,7 +130,7 @@ namespace PMIS.DanhMuc
                 {
                     if (checkExisted(txtMa.Text.Trim())) return false;
                 }
-                else if (txtMa.Text.ToUpper() != this.T_Dsmtquan[rowindex].Madsmtquan.ToString())
+                else if (txtMa.Text.Trim().ToUpper() != this.T_Dsmtquan[rowindex].Madsmtquan.ToString().Trim())
                 {
                     if (checkExisted(txtMa.Text.Trim())) return false;
                 }
@@ -178,7 +178,7 @@ namespace PMIS.DanhMuc
                 ((Dsmtquan)this.MyEntity).Hoten = txtTen.Text.Trim();
                 ((Dsmtquan)this.MyEntity).Coquan = txtCoquan.Text;
                 ((Dsmtquan)this.MyEntity).Ghichu = txtGhichu.Text;
-                ((Dsmtquan)this.MyEntity).Ma_chucdanh = cboChucdanh.SelectedValue.ToString();
+                ((Dsmtquan)this.MyEntity).Ma_chucdanh = cboChucdanh.SelectedValue == null ? null : cboChucdanh.SelectedValue.ToString();
                 ((Dsmtquan)this.MyEntity).Madvi = Common.glbMaDonVi;
 
             }
@@ -213,10 +213,19 @@ namespace PMIS.DanhMuc
                         // record straight away.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.DsmtquanProvider.Update((Dsmtquan)MyEntity);
+                    if (!DataRepository.DsmtquanProvider.Update((Dsmtquan)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     // In edit mode the form closes after the update, and the result of base.onSave
                     // is returned in place of the final true.
