@@ -272,7 +272,7 @@ namespace PMIS.DanhMuc
                 else
                 {
                     //check trung Ma
-                    if (txtMa.Text.ToUpper() != T_Htdtao[rowindex].Mahtdtao.ToString().ToUpper() 
+                    if (txtMa.Text.Trim().ToUpper() != T_Htdtao[rowindex].Mahtdtao.ToString().Trim().ToUpper() 
                         && Common.checkExists("Pmis.Htdtao", " maHtdtao= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                     {
                         return false;
@@ -343,12 +343,21 @@ namespace PMIS.DanhMuc
                         // suggested code, so the user can enter another record.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
                     //Trường hợp update
 
-                    solletix.Renromex.DataAccessLayer.DataRepository.HtdtaoProvider.Update((Htdtao)MyEntity);
+                    if (!solletix.Renromex.DataAccessLayer.DataRepository.HtdtaoProvider.Update((Htdtao)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     String[] objID = new String[1] { ((Htdtao)MyEntity).Mahtdtao.ToString() };
                     String[] OldVal = new string[1] { this.strMa_old };
                     TrackChange.WriteTrackChange("PMIS.htdtao", "DMUC", STATUS.Update, objID, OldVal, 1);
