@@ -218,11 +218,20 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("Common.LOAI_NHANVIEN", "DMUC", STATUS.Insert, columns, values, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                 }
                 else
                 {
-                    DataRepository.LOAI_NHANVIENProvider.Update((LOAI_NHANVIEN)MyEntity);
+                    if (!DataRepository.LOAI_NHANVIENProvider.Update((LOAI_NHANVIEN)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     if (txtMa.Text.ToUpper() != curCode.ToString())
                     {
                         TList<LOAI_NHANVIEN> ldv = DataRepository.LOAI_NHANVIENProvider.GetDataSQL("ma_cha =" + curCode, "");
