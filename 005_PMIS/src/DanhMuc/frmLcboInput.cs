@@ -191,7 +191,8 @@ namespace PMIS.DanhMuc
                     txtTen.Text = t_Lcbo[rowindex].T_lcbo;
                     // The combo is selected by value (Ma_loaibchd), not by position, so the item
                     // order from the database does not matter.
-                    cboLoaiBCHD.SelectedValue = t_Lcbo[rowindex].Ma_loaibchd;
+                    if (t_Lcbo[rowindex].Ma_loaibchd == null) cboLoaiBCHD.SelectedIndex = -1;
+                    else cboLoaiBCHD.SelectedValue = t_Lcbo[rowindex].Ma_loaibchd;
                     // The loaded code is kept for the audit trail in case the key is changed.
                     strMa_old = txtMa.Text;
                 }
@@ -261,7 +262,7 @@ namespace PMIS.DanhMuc
                 {
                     // On edit, each field is checked only when it differs from the loaded record,
                     // ignoring case, so the record does not collide with itself.
-                    if (txtMa.Text.ToUpper() != t_Lcbo[rowindex].Malcbo.ToString().ToUpper() &&
+                    if (txtMa.Text.Trim().ToUpper() != t_Lcbo[rowindex].Malcbo.ToString().Trim().ToUpper() &&
                         Common.checkExists("Pmis.lcbo", " malcbo= N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", txtMa) )
                     {
                         return false;
@@ -288,7 +289,7 @@ namespace PMIS.DanhMuc
             {
                 ((Lcbo)MyEntity).Malcbo = txtMa.Text.Trim();
                 ((Lcbo)MyEntity).T_lcbo = txtTen.Text.Trim();
-                ((Lcbo)MyEntity).Ma_loaibchd = int.Parse(this.cboLoaiBCHD.SelectedValue.ToString());
+                ((Lcbo)MyEntity).Ma_loaibchd = this.cboLoaiBCHD.SelectedValue == null ? (int?)null : int.Parse(this.cboLoaiBCHD.SelectedValue.ToString());
 
 
             }
@@ -296,6 +297,7 @@ namespace PMIS.DanhMuc
             {
                 Common.writeLog(ex, this.Name, "data2Object");
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "data2Object");
+                throw;
             }
         }
 
@@ -327,11 +329,20 @@ namespace PMIS.DanhMuc
                         // The form resets for the next entry after each successful insert.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
 
-                    DataRepository.LcboProvider.Update((Lcbo)MyEntity);
+                    if (!DataRepository.LcboProvider.Update((Lcbo)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] keys = new string[] { ((Lcbo)MyEntity).Malcbo.ToString() };
                     // The code captured at load time is logged as the old key.
                     string[] oldvalues = new string[] { strMa_old };
