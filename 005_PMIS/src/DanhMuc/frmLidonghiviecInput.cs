@@ -143,13 +143,13 @@ namespace PMIS.DanhMuc
                         return false;
 
                     //Kiem tra trung ten
-                    if (Common.checkExists("Pmis.Lidonghiviec", " t_Lidonghiviec= N'" + txtTen.Text.Replace("'", "''") + "' and loaithuyenchuyen = " + cboLoaiThuyenChuyen.SelectedIndex, txtTen))
+                    if (Common.checkExists("Pmis.Lidonghiviec", " t_Lidonghiviec= N'" + txtTen.Text.Replace("'", "''") + "' and " + (cboLoaiThuyenChuyen.SelectedIndex > 0 ? "loaithuyenchuyen = " + cboLoaiThuyenChuyen.SelectedIndex : "loaithuyenchuyen is null"), txtTen))
                         return false;
                 }
                 else
                 {
                     //Kiem tra trung ma
-                    if (txtMa.Text.ToUpper() != (this.T_Lidonghiviec)[rowindex].Malidonghiviec.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != (this.T_Lidonghiviec)[rowindex].Malidonghiviec.ToString().Trim().ToUpper())
                     {
                         if (Common.checkExists("Pmis.Lidonghiviec", " maLidonghiviec= N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                             return false;
@@ -158,7 +158,7 @@ namespace PMIS.DanhMuc
                     if (txtTen.Text.ToUpper() != (this.T_Lidonghiviec)[rowindex].T_lidonghiviec.ToString().ToUpper()
                                     || cboLoaiThuyenChuyen.SelectedIndex != Common.Obj2Int(T_Lidonghiviec[rowindex].Loaithuyenchuyen))
                     {
-                        if (Common.checkExists("Pmis.Lidonghiviec", " t_Lidonghiviec= N'" + txtTen.Text.Replace("'", "''") + "' and loaithuyenchuyen = "+cboLoaiThuyenChuyen.SelectedIndex, txtTen))
+                        if (Common.checkExists("Pmis.Lidonghiviec", " t_Lidonghiviec= N'" + txtTen.Text.Replace("'", "''") + "' and " + (cboLoaiThuyenChuyen.SelectedIndex > 0 ? "loaithuyenchuyen = " + cboLoaiThuyenChuyen.SelectedIndex : "loaithuyenchuyen is null"), txtTen))
                             return false;
                     }
                 }
@@ -219,10 +219,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.lidonghiviec", "DMUC", STATUS.Insert, value_old_data, value_new_data, 1);
                         this.LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.LidonghiviecProvider.Update((Lidonghiviec)MyEntity);
+                    if (!DataRepository.LidonghiviecProvider.Update((Lidonghiviec)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //Ghi track change
                     string[] value_old_data = { ((Lidonghiviec)MyEntity).Malidonghiviec.ToString() };//đúng
                     // On update, value_new_data holds the code as originally loaded.
