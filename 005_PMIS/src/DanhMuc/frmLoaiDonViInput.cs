@@ -238,7 +238,7 @@ namespace PMIS.DanhMuc
                     // On edit, the duplicate lookup runs only when the value differs from the
                     // stored one, ignoring case, so keeping a record's own code or name never
                     // counts as a clash.
-                    if ((txtMa.Text.ToUpper() != t_LoaiDonVi[rowindex].Ma_ldonvi.ToString().ToUpper()) &&
+                    if ((txtMa.Text.Trim().ToUpper() != t_LoaiDonVi[rowindex].Ma_ldonvi.ToString().Trim().ToUpper()) &&
                         (Common.checkExists("Common.LoaiDonVi", " Ma_ldonvi= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa)))
                         return false;
                            
@@ -306,10 +306,19 @@ namespace PMIS.DanhMuc
                         // dialog.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.LoaiDonViProvider.Update((LoaiDonVi)MyEntity);
+                    if (!DataRepository.LoaiDonViProvider.Update((LoaiDonVi)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] prope_name = { ((LoaiDonVi)MyEntity).Ma_ldonvi.ToString() };
                     // The pre-edit code is logged as the value, so the audit trail still links a
                     // changed code to its old one.
