@@ -265,8 +265,9 @@ namespace PMIS.DanhMuc
                     txtMa.Text = Common.genCodeInt(LOAI_DACBIETColumn.Ma_ldacbiet.ToString(), "COMMON.Loai_DacBiet",2);
                     
                     txtTen.Text = string.Empty;
-                    // The coefficient fields are not cleared here. After a save-and-continue, they
-                    // keep the values typed for the previous entry.
+                    // The coefficient fields are cleared too, so a new entry starts empty.
+                    txthspcudai.Text = string.Empty;
+                    txthspctnhiem.Text = string.Empty;
                     txtVietTat.Text = string.Empty;
 
                 }
@@ -401,6 +402,7 @@ namespace PMIS.DanhMuc
             {
                 Common.writeLog(ex, this.Name, "data2Object");
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "data2Object");
+                throw;
             }
         }
 
@@ -434,13 +436,21 @@ namespace PMIS.DanhMuc
                         LoadData();
                         
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }else
                 {
-                    DataRepository.LOAI_DACBIETProvider.Update((LOAI_DACBIET)MyEntity);
+                    if (!DataRepository.LOAI_DACBIETProvider.Update((LOAI_DACBIET)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] newValues = new string[] { ((LOAI_DACBIET)MyEntity).Ma_ldacbiet.ToString() };
                     string[] oldValues = new string[] { strMa_old };
-                    // Arguments go in the order newValues then oldValues, the reverse of the
-                    // insert branch.
+                    // WriteTrackChange takes the new key first and the old key second.
                     TrackChange.WriteTrackChange("Common.LOAI_DACBIET", "DMUC", STATUS.Update, newValues, oldValues, 1);
                     this.Close();
                     return (base.onSave());
