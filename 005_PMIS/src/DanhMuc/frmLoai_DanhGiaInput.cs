@@ -282,7 +282,7 @@ namespace PMIS.DanhMuc
 			    data2Object();
 				if (formStatus == STATUS.Insert)
 				{
-					// If Insert returns false, nothing is added and the method still returns true.
+					// If Insert returns false, nothing is added and the method returns false.
 					if(DataRepository.LOAI_DANHGIAProvider.Insert((LOAI_DANHGIA)MyEntity))
 					{						
 						// The new row is selected at Count-1 because the bound grid shows the
@@ -302,12 +302,21 @@ namespace PMIS.DanhMuc
 						// for the next entry.
 						LoadData();
 					}
+					else
+					{
+						System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+						return false;
+					}
 				}
 				else
 				{
 					// The old code captured by LoadData is written next to the new one before the
 					// dialog closes.
-					DataRepository.LOAI_DANHGIAProvider.Update((LOAI_DANHGIA)MyEntity);                    
+					if (!DataRepository.LOAI_DANHGIAProvider.Update((LOAI_DANHGIA)MyEntity))
+					{
+						System.Windows.Forms.Cursor.Current=System.Windows.Forms.Cursors.Default;
+						return false;
+					}
 					string[] values = { ((LOAI_DANHGIA)MyEntity).Ma_loai_dg.ToString() };
 					string[] valuesOld = {strMa_old};
                     TrackChange.WriteTrackChange("Common.LOAI_DANHGIA", "DMUC", STATUS.Update, values, valuesOld, 1);
