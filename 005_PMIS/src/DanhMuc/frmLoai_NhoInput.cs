@@ -343,9 +343,18 @@ namespace PMIS.DanhMuc
                         // dialog stays open for the next entry instead of closing.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }else
                 {
-                    DataRepository.LOAI_NHOProvider.Update((LOAI_NHO)MyEntity);
+                    if (!DataRepository.LOAI_NHOProvider.Update((LOAI_NHO)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] newValues = new string[] { ((LOAI_NHO)MyEntity).Ma_loainho.ToString() };
                     string[] oldValues = new string[] { strMa_old };
                     // The arguments go as newValues and then oldValues here, the reverse of the
