@@ -418,13 +418,21 @@ namespace PMIS.DanhMuc
                         LoadData();
 
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
 
-                    // Update's return value is not checked. Only an exception stops the audit
-                    // entry and the Close.
-                    DataRepository.MON_HOCProvider.Update((MON_HOC)MyEntity);
+                    // A false result from Update stops the audit entry and the Close.
+                    if (!DataRepository.MON_HOCProvider.Update((MON_HOC)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     //Track change
                     string[] oldValue = new string[] { ((MON_HOC)MyEntity).Ma_mhoc.ToString(), ((MON_HOC)MyEntity).Ma_caphoc.ToString() };
