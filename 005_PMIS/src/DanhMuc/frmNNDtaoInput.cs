@@ -265,7 +265,7 @@ namespace PMIS.DanhMuc
 					// When editing, a field is checked for duplicates only if it differs from the
 					// loaded row ignoring case, so keeping the row's own value does not report it
 					// as a duplicate.
-					if (this.txtMa.Text.ToUpper() != t_NNDtao[this.rowindex].Manhom_ndtao.ToString().ToUpper())
+					if (this.txtMa.Text.Trim().ToUpper() != t_NNDtao[this.rowindex].Manhom_ndtao.ToString().ToUpper())
 					{
 						if (Common.checkExists("Pmis.nhom_ndtao", " manhom_ndtao= N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa)) 						
 						{
@@ -346,11 +346,20 @@ namespace PMIS.DanhMuc
 						//cho add tiep
 						this.LoadData();
 					}
+					else
+					{
+						Cursor.Current = Cursors.Default;
+						return false;
+					}
 				}
 				else
 				{
 					//update
-					DataRepository.Nhom_ndtaoProvider.Update((Nhom_ndtao)this.MyEntity);
+					if (!DataRepository.Nhom_ndtaoProvider.Update((Nhom_ndtao)this.MyEntity))
+					{
+						Cursor.Current = Cursors.Default;
+						return false;
+					}
 					// Built after data2Object, so this holds the edited code while newvalue holds
 					// the loaded one.
 					string[] oldvalue = new string[1] { ((Nhom_ndtao)this.MyEntity).Manhom_ndtao.ToString() };
