@@ -173,7 +173,7 @@ namespace PMIS.DanhMuc
                 {
                     // Lookups run only when the value differs from the loaded row ignoring case,
                     // so an unchanged row is not reported as its own duplicate.
-                    if (txtMa.Text.ToUpper() != t_Ndtao[rowindex].Mandtao.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != t_Ndtao[rowindex].Mandtao.ToString().ToUpper())
                         if (Common.checkExists("Pmis.ndtao", " mandtao= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                             return false;
                     if (txtTen.Text.ToUpper() != t_Ndtao[rowindex].T_ndtao.ToString().ToUpper())
@@ -268,13 +268,22 @@ namespace PMIS.DanhMuc
 
                         this.LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 // update
                 {
-                    // The update result is not checked; the change is logged and the form closes
-                    // unless an exception is thrown.
-                    DataRepository.NdtaoProvider.Update((Ndtao)MyEntity);
+                    // The change is logged and the form closes only when the update reports
+                    // success.
+                    if (!DataRepository.NdtaoProvider.Update((Ndtao)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     //Track Change
 	                string preValue1 = strMa_old; 
