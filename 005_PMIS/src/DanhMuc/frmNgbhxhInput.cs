@@ -256,7 +256,7 @@ namespace PMIS.DanhMuc
                 {
                     // In edit mode the lookup runs only when the value differs from the original,
                     // ignoring case. Otherwise the entry would collide with itself.
-                    if (this.txtMa.Text.ToUpper() != t_Ngbhxh[this.rowindex].Mangbhxh.ToString().ToUpper()
+                    if (this.txtMa.Text.Trim().ToUpper() != t_Ngbhxh[this.rowindex].Mangbhxh.ToString().ToUpper()
                          && Common.checkExists("Pmis.Ngbhxh", " maNgbhxh= N'" + this.txtMa.Text.Trim().Replace("'", "''") +"'", this.txtMa )    
                         )
                         return false; 
@@ -324,13 +324,20 @@ namespace PMIS.DanhMuc
                         // rather than reusing the entity just added.
                         this.LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                                
                 }
                 else
                 {
-                    // The return value is not checked; only exceptions stop the audit write and
-                    // the close.
-                    DataRepository.NgbhxhProvider.Update((Ngbhxh)MyEntity);
+                    if (!DataRepository.NgbhxhProvider.Update((Ngbhxh)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     string[] strNewdata = new string[] { ((Ngbhxh)MyEntity).Mangbhxh.ToString()};
                     string[] strOldata = new string[] { strMa_old };
