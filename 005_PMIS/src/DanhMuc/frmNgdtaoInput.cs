@@ -167,7 +167,7 @@ namespace PMIS.DanhMuc
                 {
                     // When editing, a value that matches the stored one ignoring case is not
                     // rechecked, so the row does not collide with itself.
-                    if (txtMa.Text.ToUpper() != t_Ngdtao[rowindex].Mangdtao.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != t_Ngdtao[rowindex].Mangdtao.ToString().ToUpper())
                         if (Common.checkExists("Pmis.Ngdtao", " maNgdtao= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                             return false;
                     if (txtTen.Text.ToUpper() != t_Ngdtao[rowindex].T_ngdtao.ToString().ToUpper())
@@ -229,10 +229,19 @@ namespace PMIS.DanhMuc
                         // code.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.NgdtaoProvider.Update((Ngdtao)MyEntity);
+                    if (!DataRepository.NgdtaoProvider.Update((Ngdtao)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] Giatri = new string[] { ((Ngdtao)MyEntity).Mangdtao.ToString() };
                     // The update log records the new code with the code as loaded.
                     string[] Gia_tri_moi = new string[] { strMa_old };
