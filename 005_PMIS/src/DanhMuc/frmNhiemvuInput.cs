@@ -256,7 +256,7 @@ namespace PMIS.DanhMuc
                 {
                     // In edit mode the lookup runs only when the value differs from the original,
                     // ignoring case. Otherwise the entry would collide with itself.
-                    if (this.txtMa.Text.ToUpper() != t_Nhiemvu[this.rowindex].Manvu.ToString().ToUpper()
+                    if (this.txtMa.Text.Trim().ToUpper() != t_Nhiemvu[this.rowindex].Manvu.ToString().ToUpper()
                          && Common.checkExists("Pmis.nhiemvu", " manvu= N'" + this.txtMa.Text.Trim().Replace("'", "''") +"'", this.txtMa )    
                         )
                         return false; 
@@ -324,13 +324,20 @@ namespace PMIS.DanhMuc
                         // rather than reusing the entity just added.
                         this.LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                                
                 }
                 else
                 {
-                    // The return value is not checked; only exceptions stop the audit write and
-                    // the close.
-                    DataRepository.NhiemvuProvider.Update((Nhiemvu)MyEntity);
+                    if (!DataRepository.NhiemvuProvider.Update((Nhiemvu)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     string[] strNewdata = new string[] { ((Nhiemvu)MyEntity).Manvu.ToString()};
                     string[] strOldata = new string[] { strMa_old };
