@@ -235,7 +235,7 @@ namespace PMIS.DanhMuc
                     // When the code is unchanged apart from letter case, the lookup is skipped, so
                     // the row cannot match itself. For example, "ab" against a stored "AB" does
                     // not count as a duplicate.
-                    if ((txtMa.Text.ToUpper() != T_NhomCVDGIAO[rowindex].Manhom_cvdgiao.ToString().ToUpper())
+                    if ((txtMa.Text.Trim().ToUpper() != T_NhomCVDGIAO[rowindex].Manhom_cvdgiao.ToString().ToUpper())
                          && (Common.checkExists("Pmis.nhom_cvdgiao", " manhom_cvdgiao= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa)))
                         return false;
                     if ((txtTen.Text.ToUpper() != T_NhomCVDGIAO[rowindex].T_nhom_cvdgiao.ToString().ToUpper())
@@ -280,8 +280,8 @@ namespace PMIS.DanhMuc
                 data2Object();
                 if (formStatus == STATUS.Insert)
                 {
-                    // If Insert returns false, nothing is added to the list and the method still
-                    // returns true.
+                    // If Insert returns false, nothing is added to the list and the method
+                    // returns false.
                     if (DataRepository.Nhom_cvdgiaoProvider.Insert((Nhom_cvdgiao)MyEntity))
                     {
                         this.T_NhomCVDGIAO.Add((Nhom_cvdgiao)MyEntity);
@@ -302,12 +302,20 @@ namespace PMIS.DanhMuc
                         // keeps the dialog open for another entry.
                         LoadData(); //da cho luon
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else //update
                 {
-                    // Update's result is not checked. The change record is written and the form
-                    // closes either way.
-                    DataRepository.Nhom_cvdgiaoProvider.Update((Nhom_cvdgiao)MyEntity);
+                    // If Update returns false, no change record is written and the form stays open.
+                    if (!DataRepository.Nhom_cvdgiaoProvider.Update((Nhom_cvdgiao)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //luu track change
                     string[] newValue = new string[] { ((Nhom_cvdgiao)MyEntity).Manhom_cvdgiao.ToString() };
                     string[] oldValue = new string[] { strMa_old };
