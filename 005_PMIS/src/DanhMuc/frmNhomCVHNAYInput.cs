@@ -159,7 +159,7 @@ namespace PMIS.DanhMuc
                     // the loaded row, ignoring case, so an unchanged code does not collide with
                     // itself. For example, a loaded code AB and a typed ab compare equal, so no
                     // lookup runs.
-                    if (txtMa.Text.ToUpper() != T_NhomCVHNAY[rowindex].Manhom_cvhnay.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != T_NhomCVHNAY[rowindex].Manhom_cvhnay.ToString().ToUpper())
                         if (Common.checkExists("Pmis.nhom_cvhnay", " manhom_cvhnay= N'" + txtMa.Text.Trim().Replace("'", "''") + "'",txtMa))
                         {
                             return false;
@@ -233,7 +233,11 @@ namespace PMIS.DanhMuc
                 {
                     // An update logs the old and new codes, closes the form and returns the base
                     // result.
-                    DataRepository.Nhom_cvhnayProvider.Update((Nhom_cvhnay)MyEntity);
+                    if (!DataRepository.Nhom_cvhnayProvider.Update((Nhom_cvhnay)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //track change
                     string[] str = new string[1];
                     string[] str1 = new string[1];
@@ -243,7 +247,8 @@ namespace PMIS.DanhMuc
                     this.Close();
                     return base.onSave();
                 }
-                return true;
+                Cursor.Current = Cursors.Default;
+                return false;
             }
             catch (System.Data.SqlClient.SqlException ex)
             {
