@@ -187,7 +187,7 @@ namespace PMIS.DanhMuc
                 {
                     // On update, a duplicate lookup runs only if the value differs from the loaded
                     // row ignoring case, so saving an unchanged row never finds itself.
-                    if (txtMa.Text.ToUpper() != t_NhomTDCM[rowindex].Manhomtdcm.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != t_NhomTDCM[rowindex].Manhomtdcm.ToString().ToUpper())
                         if (Common.checkExists("Pmis.NhomTDCM", " maNhomTDCM= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                             return false;
                     if (txtTen.Text.ToUpper() != t_NhomTDCM[rowindex].T_nhomtdcm.ToString().ToUpper())
@@ -251,13 +251,20 @@ namespace PMIS.DanhMuc
                         //Track Change
                         this.LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 // update
                 {
-                    // The update result is not checked, so the change is logged and the form
-                    // closes whenever no exception is thrown.
-                    DataRepository.NhomTDCMProvider.Update((NhomTDCM)MyEntity);
+                    if (!DataRepository.NhomTDCMProvider.Update((NhomTDCM)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //Track Change
 	                string preValue1 = strMa_old; 
                     string currentValue2 = ((NhomTDCM)MyEntity).Manhomtdcm.ToString(); 
