@@ -152,7 +152,7 @@ namespace PMIS.DanhMuc
                     // When editing, a field whose value is unchanged apart from letter case skips
                     // the duplicate check, so the row being edited does not count as its own
                     // duplicate.
-                    if (txtMa.Text.ToUpper() != t_Nhom_CMDTao[rowindex].Manhom_cmdtao.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != t_Nhom_CMDTao[rowindex].Manhom_cmdtao.ToString().ToUpper())
                         if (Common.checkExists("Pmis.nhom_cmdtao", " manhom_cmdtao= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                             return false;
                     if (txtTen.Text.ToUpper() != t_Nhom_CMDTao[rowindex].T_nhom_cmdtao.ToString().ToUpper())
@@ -190,7 +190,7 @@ namespace PMIS.DanhMuc
                 if (formStatus == STATUS.Insert) //insert
                 {
                     // The list, grid, row count and log change only when the insert succeeds. On
-                    // failure the method still returns true without changing anything.
+                    // failure the method returns false without changing anything.
                     if (DataRepository.Nhom_cmdtaoProvider.Insert(((Nhom_cmdtao)MyEntity)))
                     {
                         T_Nhom_CMDTao.Add((Nhom_cmdtao)MyEntity);
@@ -208,10 +208,19 @@ namespace PMIS.DanhMuc
                         // and an empty name.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else // update
                 {
-					DataRepository.Nhom_cmdtaoProvider.Update(((Nhom_cmdtao)MyEntity));
+					if (!DataRepository.Nhom_cmdtaoProvider.Update(((Nhom_cmdtao)MyEntity)))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     String[] category = { ((Nhom_cmdtao)MyEntity).Manhom_cmdtao.ToString() };
                     // The update log records the previous code beside the current one.
                     String[] change = { strMa_old };
