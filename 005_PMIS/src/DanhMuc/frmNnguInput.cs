@@ -141,7 +141,7 @@ namespace PMIS.DanhMuc
                 {
                     // The duplicate check runs only when the value differs from the stored one,
                     // ignoring case, so an unchanged row does not collide with itself.
-                    if (txtMa.Text.ToUpper() != t_Nngu[rowindex].Manngu.ToString().ToUpper() && Common.checkExists("Pmis.nngu", " manngu= N'" + maSql + "'", txtMa))
+                    if (txtMa.Text.Trim().ToUpper() != t_Nngu[rowindex].Manngu.ToString().ToUpper() && Common.checkExists("Pmis.nngu", " manngu= N'" + maSql + "'", txtMa))
                     {
                         return false;
                     }
@@ -204,12 +204,21 @@ namespace PMIS.DanhMuc
                         //-- Clear thong tin
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
                     // This list has no parent links, so unlike qualification levels nothing else
                     // is updated when a code changes.
-                    DataRepository.NnguProvider.Update((Nngu)MyEntity);
+                    if (!DataRepository.NnguProvider.Update((Nngu)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     string[] strOld = new string[] { ((Nngu)MyEntity).Manngu.ToString() };
                     string[] strNew = new string[] { strMa_old };
