@@ -263,13 +263,14 @@ namespace PMIS.DanhMuc
 
         /// <summary>
         /// Searches rows from dau up to but not including cuoi, and returns true on the first hit
-        /// after selecting and scrolling to it. cboCol.SelectedIndex is used directly as the grid
-        /// column index.
+        /// after selecting and scrolling to it. cboCol.SelectedIndex is mapped to the grid column
+        /// index of the matching visible column.
         /// </summary>
         private bool fSearch(int dau, int cuoi)
         {
             try
             {
+                int col = GetGridColumnIndex(cboCol.SelectedIndex);
                 // An empty or reversed range returns false at once. This happens when the current
                 // row is the last one or is row 0.
                 if (dau > cuoi || cuoi <= dau)
@@ -279,12 +280,12 @@ namespace PMIS.DanhMuc
                 // Check-box cells are converted with Common.obj2StringDB before the comparison.
                 // With the locked search text "True", the match finds rows whose converted value
                 // contains "TRUE".
-                if (ObjGrid.Columns[cboCol.SelectedIndex].CellType.Name == "DataGridViewCheckBoxCell")
+                if (ObjGrid.Columns[col].CellType.Name == "DataGridViewCheckBoxCell")
                 {
                     for (int i = dau; i < cuoi; i++)
                     {
-                        if (ObjGrid.Rows[i].Cells[cboCol.SelectedIndex].Value != null
-                            && Common.obj2StringDB(ObjGrid.Rows[i].Cells[cboCol.SelectedIndex].Value).ToUpper().IndexOf(txtContent.Text.ToUpper(), 0) > -1)
+                        if (ObjGrid.Rows[i].Cells[col].Value != null
+                            && Common.obj2StringDB(ObjGrid.Rows[i].Cells[col].Value).ToUpper().IndexOf(txtContent.Text.ToUpper(), 0) > -1)
                         {
                             rowindex = i;
                             ObjGrid.Rows[i].Selected = true;
@@ -296,12 +297,12 @@ namespace PMIS.DanhMuc
                 }
                 // Example: searching "an" in a plain text column matches a cell holding "Toán"
                 // because of the case-insensitive IndexOf. Cells with a null value are skipped.
-                if (ObjGrid.Columns[cboCol.SelectedIndex].CellType.Name != "DataGridViewComboBoxCell")
+                if (ObjGrid.Columns[col].CellType.Name != "DataGridViewComboBoxCell")
                 {
                     for (int i = dau; i < cuoi; i++)
                     {
-                        if (ObjGrid.Rows[i].Cells[cboCol.SelectedIndex].Value != null
-                            && ObjGrid.Rows[i].Cells[cboCol.SelectedIndex].Value.ToString().ToUpper().IndexOf(txtContent.Text.ToUpper(), 0) > -1)
+                        if (ObjGrid.Rows[i].Cells[col].Value != null
+                            && ObjGrid.Rows[i].Cells[col].Value.ToString().ToUpper().IndexOf(txtContent.Text.ToUpper(), 0) > -1)
                         {
                             rowindex = i;
                             ObjGrid.Rows[i].Selected = true;
@@ -317,7 +318,7 @@ namespace PMIS.DanhMuc
                     // both pairs a display text with its stored value.
                     ComboBox cboShowValue = new ComboBox();
                     ComboBox cboValue = new ComboBox();
-                    DataGridViewComboBoxColumn cbo = (DataGridViewComboBoxColumn)ObjGrid.Columns[cboCol.SelectedIndex];
+                    DataGridViewComboBoxColumn cbo = (DataGridViewComboBoxColumn)ObjGrid.Columns[col];
 
                     for (int i = 0; i < cbo.Items.Count; i++)
                     {
@@ -341,8 +342,8 @@ namespace PMIS.DanhMuc
                             // compared against cboValue.Text with exact string equality.
                             for (int j = dau; j < cuoi; j++)
                             {
-                                if (ObjGrid.Rows[j].Cells[cboCol.SelectedIndex].Value != null
-                                    && ObjGrid.Rows[j].Cells[cboCol.SelectedIndex].Value.ToString() == cboValue.Text)
+                                if (ObjGrid.Rows[j].Cells[col].Value != null
+                                    && ObjGrid.Rows[j].Cells[col].Value.ToString() == cboValue.Text)
                                 {
                                     rowindex = j;
                                     ObjGrid.Rows[j].Selected = true;
@@ -361,6 +362,16 @@ namespace PMIS.DanhMuc
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", Name, "fSearch");
                 return false;
             }
+        }
+
+        private int GetGridColumnIndex(int comboIndex)
+        {
+            for (int i = 0, n = -1; i < ObjGrid.ColumnCount; i++)
+            {
+                if (ObjGrid.Columns[i].Visible && ++n == comboIndex)
+                    return i;
+            }
+            return comboIndex;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -401,7 +412,7 @@ namespace PMIS.DanhMuc
                 txtContent.Focus();
                 // A check-box column can only be searched for checked cells, so the text is fixed
                 // to "True" and made read-only.
-                if (ObjGrid.Columns[cboCol.SelectedIndex].CellType.Name == "DataGridViewCheckBoxCell")
+                if (ObjGrid.Columns[GetGridColumnIndex(cboCol.SelectedIndex)].CellType.Name == "DataGridViewCheckBoxCell")
                 {
                     txtContent.Text = true.ToString();
                     txtContent.ReadOnly = true;
