@@ -168,7 +168,7 @@ namespace PMIS.DanhMuc
                 {
                     // On update, a field is checked for duplicates only if it differs, ignoring
                     // case, from the stored row. Otherwise the row would match itself.
-                    if (txtMa.Text.ToUpper() != t_TRINHDO_CHUAN[rowindex].Ma_tdchuan.ToString().ToUpper() && Common.checkExists("Common.Trinhdo_Chuan", " Ma_tdchuan= " + maValue, txtMa))
+                    if (txtMa.Text.Trim().ToUpper() != t_TRINHDO_CHUAN[rowindex].Ma_tdchuan.ToString().ToUpper() && Common.checkExists("Common.Trinhdo_Chuan", " Ma_tdchuan= " + maValue, txtMa))
                     {
                         return false;
                     }
@@ -247,12 +247,21 @@ namespace PMIS.DanhMuc
                         //-- Clear thong tin
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
                     // Saves the row first, then moves its children. If the child update fails, the
                     // row keeps its new code.
-                    DataRepository.TRINHDO_CHUANProvider.Update((TRINHDO_CHUAN)MyEntity);
+                    if (!DataRepository.TRINHDO_CHUANProvider.Update((TRINHDO_CHUAN)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     if (txtMa.Text.ToUpper() != curCode.ToString())
                     {
