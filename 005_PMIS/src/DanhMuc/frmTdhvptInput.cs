@@ -158,7 +158,7 @@ namespace PMIS.DanhMuc
                     // On edit, a value is checked only when it differs from the loaded row,
                     // ignoring case. This lets an unchanged code or name pass without matching its
                     // own record.
-                    if ((txtMa.Text.ToUpper() != ((solletix.Renromex.Entities.Tdhvpt)t_Tdhvpt[rowindex]).Matdvhoa.ToString().ToUpper()) &&
+                    if ((txtMa.Text.Trim().ToUpper() != ((solletix.Renromex.Entities.Tdhvpt)t_Tdhvpt[rowindex]).Matdvhoa.ToString().Trim().ToUpper()) &&
                         Common.checkExists("Pmis.tdhvpt", " matdvhoa= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa)) return false;
                     if ((txtTen.Text.ToUpper() != ((solletix.Renromex.Entities.Tdhvpt)t_Tdhvpt[rowindex]).T_tdvhoa.ToString().ToUpper()) &&
                         Common.checkExists("Pmis.tdhvpt", " T_tdvhoa= N'" + txtTen.Text.Replace("'", "''") + "'", txtTen)) return false;
@@ -228,12 +228,19 @@ namespace PMIS.DanhMuc
                         // straight away.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    // Update runs with no result check. It is logged and the form closes whatever
-                    // Update returns, and only exceptions stop it.
-                    DataRepository.TdhvptProvider.Update((Tdhvpt)MyEntity);
+                    if (!DataRepository.TdhvptProvider.Update((Tdhvpt)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] strVal = new string[1] { ((solletix.Renromex.Entities.Tdhvpt)MyEntity).Matdvhoa.ToString() };
                     // strMa_old holds the code as loaded, so the change log can link a changed key
                     // back to its old value.
