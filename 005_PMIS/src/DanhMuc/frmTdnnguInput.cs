@@ -270,7 +270,7 @@ namespace PMIS.DanhMuc
 					// When editing, a field is checked for duplicates only if it differs from the
 					// loaded row ignoring case, so keeping the row's own value does not report it
 					// as a duplicate.
-					if (this.txtMa.Text.ToUpper() != T_Tdnngu[this.rowindex].Matdnngu.ToString().ToUpper())
+					if (this.txtMa.Text.Trim().ToUpper() != T_Tdnngu[this.rowindex].Matdnngu.ToString().ToUpper())
 					{
 						if (Common.checkExists("Pmis.tdnngu", " matdnngu= N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa)) 						
 						{
@@ -362,6 +362,11 @@ namespace PMIS.DanhMuc
 						//cho add tiep
 						this.LoadData();
 					}
+					else
+					{
+						Cursor.Current = Cursors.Default;
+						return false;
+					}
 				}
 				else
 				{
@@ -371,7 +376,11 @@ namespace PMIS.DanhMuc
 					// and the second the loaded one.
 					string[] newvalue = new string[1] { strMa_old};		
 							
-					DataRepository.TdnnguProvider.Update((Tdnngu)this.MyEntity);					
+					if (!DataRepository.TdnnguProvider.Update((Tdnngu)this.MyEntity))
+					{
+						Cursor.Current = Cursors.Default;
+						return false;
+					}
 					TrackChange.WriteTrackChange("PMIS.tdnngu", "DMUC", STATUS.Update, oldvalue, newvalue, 1);				    			
 					this.Close();					
 					return base.onSave();
