@@ -280,7 +280,7 @@ namespace PMIS.DanhMuc
 				{
 					// A duplicate check runs only when the value differs from the stored one,
 					// ignoring case, so an unchanged entry passes.
-					if((txtMa.Text.ToUpper()!=T_Tdthoc[rowindex].Matdthoc.ToString().ToUpper())&&
+					if((txtMa.Text.Trim().ToUpper()!=T_Tdthoc[rowindex].Matdthoc.ToString().ToUpper())&&
 						(Common.checkExists("Pmis.tdthoc"," matdthoc= N'"+txtMa.Text.Trim().Replace("'","''")+"'",txtMa)))
 						return false;
 
@@ -340,10 +340,19 @@ namespace PMIS.DanhMuc
 						// proposed code.
 						LoadData();
 					}
+					else
+					{
+						System.Windows.Forms.Cursor.Current = Cursors.Default;
+						return false;
+					}
 				}
 				else
 				{
-					solletix.Renromex.DataAccessLayer.DataRepository.TdthocProvider.Update(((solletix.Renromex.Entities.Tdthoc)MyEntity));
+					if(!solletix.Renromex.DataAccessLayer.DataRepository.TdthocProvider.Update(((solletix.Renromex.Entities.Tdthoc)MyEntity)))
+					{
+						System.Windows.Forms.Cursor.Current = Cursors.Default;
+						return false;
+					}
 
 					string[] strVal =new string[]{((solletix.Renromex.Entities.Tdthoc)MyEntity).Matdthoc.ToString()} ;
 					// The pre-edit code identifies the row in the audit log even when the code was
