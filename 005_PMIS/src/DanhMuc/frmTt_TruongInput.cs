@@ -260,7 +260,7 @@ namespace PMIS.DanhMuc
                     // When editing, the database is queried only for a code or name that differs
                     // from the stored one, so keeping the record's own values does not count as a
                     // duplicate.
-                    if (txtMa.Text.ToUpper() != T_Tt_Truong[rowindex].Ma_trangthai.ToString()
+                    if (txtMa.Text.Trim().ToUpper() != T_Tt_Truong[rowindex].Ma_trangthai.ToString()
                         && Common.checkExists("Common.TRANGTHAI_TRUONG", " ma_trangthai= " + txtMa.Text.Trim(), txtMa))
                     {
                         return false;
@@ -333,6 +333,11 @@ namespace PMIS.DanhMuc
                         LoadData();
 
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
@@ -343,7 +348,11 @@ namespace PMIS.DanhMuc
                     string[] NewValue = {
                                     ((TRANGTHAI_TRUONG)MyEntity).OriginalMa_trangthai.ToString()
                                 };
-                    DataRepository.TRANGTHAI_TRUONGProvider.Update((TRANGTHAI_TRUONG)this.MyEntity);
+                    if (!DataRepository.TRANGTHAI_TRUONGProvider.Update((TRANGTHAI_TRUONG)this.MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     TrackChange.WriteTrackChange("Common.TRANGTHAI_TRUONG", "DMUC", STATUS.Update, OldValue, NewValue, 1);
                     this.Close();
 
