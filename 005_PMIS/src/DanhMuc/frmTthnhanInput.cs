@@ -147,7 +147,7 @@ namespace PMIS.DanhMuc
                     // In edit mode a field is checked for duplicates only when it differs from the
                     // stored value ignoring case, so saving an unchanged code or name never
                     // collides with its own row.
-                    if (txtMa.Text.ToUpper() != T_Tthnhan[rowindex].Matthnhan.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != T_Tthnhan[rowindex].Matthnhan.ToString().ToUpper())
                     {
                         if (Common.checkExists("Pmis.tthnhan", " matthnhan= N'" + txtMa.Text.Trim().Replace("'", "''") + "'",txtMa))
                             return false;
@@ -220,13 +220,22 @@ namespace PMIS.DanhMuc
                         // entry with a fresh entity and a new suggested code.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                 }
                 else
                 {
-                    // The return value of Update is not checked; a failing SQL update surfaces
+                    // An update that writes no row returns false; a failing SQL update surfaces
                     // through the SqlException handler instead.
-                    DataRepository.TthnhanProvider.Update((Tthnhan)MyEntity);
+                    if (!DataRepository.TthnhanProvider.Update((Tthnhan)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string [] id = {((Tthnhan)MyEntity).Matthnhan.ToString()};
                     // The old code is recorded as the change code so an edit that changes the code
                     // can still be traced to the previous value.
