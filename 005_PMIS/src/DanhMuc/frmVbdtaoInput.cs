@@ -154,7 +154,7 @@ namespace PMIS.DanhMuc
                 else
                 {
                     //Kiem tra trung ma
-                    if (txtMa.Text.ToUpper() != (this.T_Vbdtao)[rowindex].Mavbdtao.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != (this.T_Vbdtao)[rowindex].Mavbdtao.ToString().ToUpper())
                     {
                         if (Common.checkExists("Pmis.vbdtao", " mavbdtao= N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                             return false;
@@ -226,12 +226,19 @@ namespace PMIS.DanhMuc
                         // proposed code, ready for the next entry.
                         this.LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    // The return value of Update is ignored here; a failure only shows up as an
-                    // exception.
-                    DataRepository.VbdtaoProvider.Update((Vbdtao)MyEntity);
+                    if (!DataRepository.VbdtaoProvider.Update((Vbdtao)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //Ghi track change
                     string[] value_old_data = { ((Vbdtao)MyEntity).Mavbdtao.ToString() };//đúng
                     // Here value_old_data holds the code being saved and value_new_data holds the
