@@ -198,7 +198,7 @@ namespace PMIS.DanhMuc
                     // On edit, a value is checked for duplicates only when it differs from the
                     // stored one, ignoring case, so saving an unchanged entry does not report a
                     // clash with itself.
-                    if ((txtMa.Text.ToUpper() != T_xlchung[rowindex].Maxlchung.ToString().ToUpper()) &&
+                    if ((txtMa.Text.Trim().ToUpper() != T_xlchung[rowindex].Maxlchung.ToString().ToUpper()) &&
                         (Common.checkExists("Pmis.Xlchung", " Maxlchung= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa)))
 						return false;
 
@@ -260,10 +260,19 @@ namespace PMIS.DanhMuc
                         // entries can be added in a row.
                         LoadData();
                     }
+                    else
+                    {
+                        System.Windows.Forms.Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    solletix.Renromex.DataAccessLayer.DataRepository.XlchungProvider.Update(((solletix.Renromex.Entities.Xlchung)MyEntity));
+                    if (!solletix.Renromex.DataAccessLayer.DataRepository.XlchungProvider.Update(((solletix.Renromex.Entities.Xlchung)MyEntity)))
+                    {
+                        System.Windows.Forms.Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     string[] strVal = new string[] { ((solletix.Renromex.Entities.Xlchung)MyEntity).Maxlchung.ToString() };
                     // The old code is logged as the key so the audit entry still matches the row
