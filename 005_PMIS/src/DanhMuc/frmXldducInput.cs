@@ -233,7 +233,7 @@ namespace PMIS.DanhMuc
                     // On edit, a field is checked for duplicates only if it differs from the
                     // stored row, ignoring case. Otherwise the row would match itself and could
                     // never be saved unchanged.
-                    if (txtMa.Text.ToUpper() != t_Xldduc[rowindex].Maxldduc.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != t_Xldduc[rowindex].Maxldduc.ToString().ToUpper())
                         if (Common.checkExists("Pmis.xldduc", " maxldduc= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                             return false;
                     if (txtTen.Text.ToUpper() != t_Xldduc[rowindex].T_xldduc.ToString().ToUpper())
@@ -271,7 +271,7 @@ namespace PMIS.DanhMuc
                 if (formStatus == STATUS.Insert) //insert
                 {
                     // The grid and the log are touched only after the insert reports success. A
-                    // false return leaves everything as it was and still returns true.
+                    // false return leaves everything as it was and returns false.
                     if (DataRepository.XldducProvider.Insert(((Xldduc)MyEntity)))
                     {
                         T_Xldduc.Add((Xldduc)MyEntity);
@@ -289,10 +289,19 @@ namespace PMIS.DanhMuc
                         // fresh code, ready for the next entry.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else // update
                 {
-					DataRepository.XldducProvider.Update(((Xldduc)MyEntity));
+					if (!DataRepository.XldducProvider.Update(((Xldduc)MyEntity)))
+					{
+						Cursor.Current = Cursors.Default;
+						return false;
+					}
                     String[] category = { ((Xldduc)MyEntity).Maxldduc.ToString() };
                     // The log pairs the new code with the old one, so a renamed code can still be
                     // traced.
