@@ -260,9 +260,9 @@ namespace PMIS.DanhMuc
                 if (formStatus == STATUS.Insert)
                 {
                     // A new start date must be later than the newest start date. Compare returning
-                    // 0 (same day) or 1 (earlier) is rejected. The check only runs when the list
-                    // holds more than one row, so the first two inserts are not compared.
-                    if ((T_Luongcoban.Count > 1) && (DateTime.Compare(T_Luongcoban[T_Luongcoban.Count - 1].Ngaybd.Value, DateTime.Parse(mskngaybd.Text)) > -1))
+                    // 0 (same day) or 1 (earlier) is rejected. The check runs whenever the list
+                    // already holds a row.
+                    if ((T_Luongcoban.Count > 0) && (DateTime.Compare(T_Luongcoban[T_Luongcoban.Count - 1].Ngaybd.Value, DateTime.Parse(mskngaybd.Text)) > -1))
                     {
                         Common.setError(mskngaybd, "Dữ liệu không hợp lệ. Ngày bắt đầu > " + T_Luongcoban[T_Luongcoban.Count - 1].Ngaybd.ToString() + "!");
                         return false;
@@ -270,9 +270,9 @@ namespace PMIS.DanhMuc
                 }
                 else
                 {
-                    // On edit, the row is compared with the one before it only when rowindex > 1.
-                    // Rows 0 and 1 skip this ordering check.
-                    if (rowindex > 1)
+                    // On edit, the row is compared with the one before it when rowindex > 0.
+                    // Row 0 has no predecessor and skips this ordering check.
+                    if (rowindex > 0)
                         if (DateTime.Compare(T_Luongcoban[rowindex - 1].Ngaybd.Value, DateTime.Parse(mskngaybd.Text)) > -1)
                         {
                             Common.setError(mskngaybd, "Dữ liệu không hợp lệ. Ngày bắt đầu > " + T_Luongcoban[rowindex - 1].Ngaybd.ToString() + "!");
@@ -327,18 +327,35 @@ namespace PMIS.DanhMuc
                 if (formStatus == STATUS.Insert)
                 {
                     //update lại bản ghi mới nhất (nếu bản ghi đó mà tồn tại)
+                    Luongcoban prev = null;
+                    DateTime? prevNgaykt = null;
                     if (T_Luongcoban.Count > 0)
                     {
+                        prev = T_Luongcoban[T_Luongcoban.Count - 1];
+                        prevNgaykt = prev.Ngaykt;
                         string[] oldKey1 = { T_Luongcoban[T_Luongcoban.Count - 1].LuongcobanID.ToString() };
                         string[] newKey1 = { T_Luongcoban[T_Luongcoban.Count - 1].LuongcobanID.ToString() };
                         // The previous period ends the day before the new start. Example: a start
-                        // of 01/07/2024 sets the prior Ngaykt to 30/06/2024. This update is saved
-                        // even if the Insert below then fails.
+                        // of 01/07/2024 sets the prior Ngaykt to 30/06/2024. If the Insert below
+                        // does not succeed, the prior end date is put back.
                         T_Luongcoban[T_Luongcoban.Count - 1].Ngaykt = DateTime.Parse(mskngaybd.Text).AddDays(-1);
                         DataRepository.LuongcobanProvider.Update(T_Luongcoban[T_Luongcoban.Count - 1]);
                         TrackChange.WriteTrackChange("PMIS.luongcoban", "DMUC", STATUS.Update, oldKey1, newKey1, 1);
                     }
-                    if (DataRepository.LuongcobanProvider.Insert((Luongcoban)MyEntity))
+                    bool inserted = false;
+                    try
+                    {
+                        inserted = DataRepository.LuongcobanProvider.Insert((Luongcoban)MyEntity);
+                    }
+                    finally
+                    {
+                        if (!inserted && prev != null)
+                        {
+                            prev.Ngaykt = prevNgaykt;
+                            DataRepository.LuongcobanProvider.Update(prev);
+                        }
+                    }
+                    if (inserted)
                     {
                         
                         T_Luongcoban.Add((Luongcoban)MyEntity);
