@@ -155,7 +155,7 @@ namespace PMIS.HeThong
         /// </summary>
         private void FillListView()
         {
-            Manam = cboNam.SelectedValue.ToString();
+            Manam = Convert.ToString(cboNam.SelectedValue);
             listView1.Items.Clear();
             listView1.AllowColumnReorder = true;
             listView1.FullRowSelect = true;
