@@ -345,6 +345,7 @@ namespace PMIS.HeThong
                 dlg.InitialDirectory = s_folderpath;
             dlg.ShowDialog();
             txtFileName.Text = dlg.FileName;
+            dlg.Dispose();
         }
 
         /// <summary>
@@ -381,6 +382,7 @@ namespace PMIS.HeThong
             // ShowDialog blocks until the restore form closes, and this option form then closes
             // too.
             frmCall.ShowDialog();
+            frmCall.Dispose();
             Close();
         }
 
