@@ -506,11 +506,12 @@ namespace PMIS.HeThong
             // "07:30".
             if (txthh.Text.Length == 1) { txthh.Text = "0" + txthh.Text; }
             if (txtmm.Text.Length == 1) { txtmm.Text = "0" + txtmm.Text; }
-            if (txthh.Text.Trim().Length == 0 ||
-                !CheckRangeHouse(int.Parse(txthh.Text))) { return 3; }
-            if (txtmm.Text.Trim().Length == 0 ||
-                !CheckRangeMM(int.Parse(txtmm.Text))) { return 4; }
-            if (int.Parse(txthh.Text) == 24 && (Common.obj2Int(txtmm.Text) > 0))
+            int hh, mm;
+            if (txthh.Text.Trim().Length == 0 || !int.TryParse(txthh.Text, out hh) ||
+                !CheckRangeHouse(hh)) { return 3; }
+            if (txtmm.Text.Trim().Length == 0 || !int.TryParse(txtmm.Text, out mm) ||
+                !CheckRangeMM(mm)) { return 4; }
+            if (hh == 24 && (Common.obj2Int(txtmm.Text) > 0))
             {
                 {
                     return 4;
@@ -595,8 +596,8 @@ namespace PMIS.HeThong
         }
         /// <summary>
         /// id is the job id from CreateSchedule, and scheduleType here receives the module code P,
-        /// E, C or S, not the weekly or monthly type. Quotes are doubled as in GhiDuongDan, and
-        /// errors are swallowed.
+        /// E, C or S, not the weekly or monthly type. Quotes are doubled as in GhiDuongDan; on an
+        /// error the job is deleted and the exception is rethrown.
         /// </summary>
         private void SaveSchudule(int id, string startTime, string jobNote, string scheduleType)
         {
@@ -607,6 +608,9 @@ namespace PMIS.HeThong
             }
             catch (Exception)
             {
+                try { new ScheduleBackup.Schedule().DeleteJob(id); }
+                catch (Exception) { }
+                throw;
             }
         }
 
@@ -727,6 +731,7 @@ namespace PMIS.HeThong
             FolderBrowserDialog fbrow = new FolderBrowserDialog();
             fbrow.ShowDialog();
             string path = fbrow.SelectedPath;
+            fbrow.Dispose();
             txtDuongDanSaoLuu.Text = path;
         }
 
@@ -738,6 +743,7 @@ namespace PMIS.HeThong
             frmsaoluudulieu scheduleJob = new frmsaoluudulieu();
             scheduleJob.Owner = this;
             scheduleJob.ShowDialog();
+            scheduleJob.Dispose();
             
         }
 
@@ -784,7 +790,19 @@ namespace PMIS.HeThong
             // The database row is written only when CreateJob returned a positive job id.
             if (retval > 0)
             {
-                SaveSchudule(retval, sThoigian, GenScheduleNote(processFunCtion, sThoigian, item.Ten_ngay.ToString()), sModuleType);
+                try
+                {
+                    SaveSchudule(retval, sThoigian, GenScheduleNote(processFunCtion, sThoigian, item.Ten_ngay.ToString()), sModuleType);
+                }
+                catch (Exception)
+                {
+                    retval = 0;
+                }
+            }
+            if (retval <= 0)
+            {
+                MessageBox.Show("Lập lịch sao lưu không thành công!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             MessageBox.Show("Lập lịch sao lưu thành công!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Reloads so the list shows the row just added.
@@ -793,8 +811,8 @@ namespace PMIS.HeThong
         }
 
         /// <summary>
-        /// Works on the first selected schedule only. It deletes the database row and then the job
-        /// with the same ID; an exception stops both silently and leaves the list as it was.
+        /// Works on the first selected schedule only. It deletes the job and then the database row
+        /// with the same ID; an exception stops both, shows a warning and leaves the list as it was.
         /// </summary>
         private void btnDeleteJobS_Click(object sender, EventArgs e)
         {
@@ -804,14 +822,15 @@ namespace PMIS.HeThong
             string id = lsvScheduleJob.SelectedItems[0].Tag.ToString();
             try
             {
-                BUltility.DeleteBackupSchedule(int.Parse(id));
                 ScheduleBackup.Schedule sConfig = new ScheduleBackup.Schedule();
                 sConfig.DeleteJob(int.Parse(id));
+                BUltility.DeleteBackupSchedule(int.Parse(id));
                 MessageBox.Show("Xóa thành công!", "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 lsvScheduleJob.Items.Remove(lsvScheduleJob.SelectedItems[0]);
             }
             catch (Exception)
             {
+                MessageBox.Show("Xóa không thành công!", "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -854,6 +873,8 @@ namespace PMIS.HeThong
             }
             catch (Exception)
             {
+                MessageBox.Show("Xóa không thành công!", "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                LoadData();
             }
         }
 
@@ -870,6 +891,7 @@ namespace PMIS.HeThong
             frmRestoredOption fRestoredOption = new frmRestoredOption();
             fRestoredOption.Owner = this;
             fRestoredOption.ShowDialog();
+            fRestoredOption.Dispose();
         }
 
         /// <summary>
