@@ -1608,6 +1608,7 @@ namespace PMIS
             {
                 Common.writeLog(ex, this.Name, "frmkehoachBC_Click");
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                this.Cursor = Cursors.Default;
             }
         }
 
@@ -1674,7 +1675,10 @@ namespace PMIS
             this.Cursor = Cursors.WaitCursor;
             Form frmBCL = new Reports.frmBC_Luong();
             showProgressBar();
-            if (!CheckExistForm(frmBCL.Name))
+            Form ownedBCL = this.OwnedForms.FirstOrDefault(f => f.Name == frmBCL.Name);
+            if (ownedBCL != null)
+                ownedBCL.Activate();
+            else if (!CheckExistForm(frmBCL.Name))
             {
                 frmBCL.Owner = this;
                 frmBCL.Show();
@@ -1687,7 +1691,10 @@ namespace PMIS
             this.Cursor = Cursors.WaitCursor;
             Form frmNiengiamTK = new Reports.frmBC_NiengiamTK();
             showProgressBar();
-            if (!CheckExistForm(frmNiengiamTK.Name))
+            Form owned = this.OwnedForms.FirstOrDefault(f => f.Name == frmNiengiamTK.Name);
+            if (owned != null)
+                owned.Activate();
+            else if (!CheckExistForm(frmNiengiamTK.Name))
             {
                 frmNiengiamTK.Owner = this;
                 frmNiengiamTK.Show();
@@ -1761,7 +1768,10 @@ namespace PMIS
             this.Cursor = Cursors.WaitCursor;
             Form frmR = new Reports.frmReport();
             showProgressBar();
-            if (!CheckExistForm(frmR.Name))
+            Form owned = this.OwnedForms.FirstOrDefault(f => f.Name == frmR.Name);
+            if (owned != null)
+                owned.Activate();
+            else if (!CheckExistForm(frmR.Name))
             {
                 frmR.Owner = this;
                 frmR.Show();
@@ -1898,6 +1908,7 @@ namespace PMIS
             catch (Exception ex)
             {
                 Common.writeLog(ex, this.Name, "frmdanghoc_Click");
+                this.Cursor = Cursors.Default;
             }
             
             
