@@ -804,7 +804,7 @@ namespace PMIS.NghiepVu
                 {
                     if (dgv.Columns[i].Name == cols_dgv.colCapNhatNangNgach)
                         haveThemColumn = true;
-                    if (haveThemColumn == true)
+                    else if (haveThemColumn == true)
                         dgv.Columns[i].Visible = false;
                 }
                 for (int i = dgv.Rows.Count - 1; i >= 0; i--)
