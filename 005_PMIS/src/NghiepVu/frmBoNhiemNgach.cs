@@ -126,6 +126,7 @@ namespace PMIS.NghiepVu
             }
             catch (Exception ex)
             {
+                Cursor = Cursors.Default;
                 Common.writeLog(ex, Name, "dgv_CellClick");
             }
         }
@@ -277,7 +278,7 @@ namespace PMIS.NghiepVu
         /// </summary>
         private void chkchonSY_Click(object sender, EventArgs e)
         {
-          
+                if (tab.SelectedIndex != 0) return;
                 if (chkchonSY.Checked)
                 {
                     for (int i = 0; i < dgv.Rows.Count; i++)
@@ -747,6 +748,11 @@ namespace PMIS.NghiepVu
                 {
                     if (ex.Message.Contains(m_tenfile) && ex.Message.Contains("because it is being used by another process"))
                         Common.NewWarning("File  : " + m_filename + " đang mở , không thể tiếp tục được. Đề nghị đóng file này  và thực hiên in lại ");
+                    else
+                    {
+                        Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                        Common.writeLog(ex, Name, "btnInWord_Click");
+                    }
                     return;
                 }
 
@@ -780,15 +786,15 @@ namespace PMIS.NghiepVu
                 //Truyen du lieu file temp vao qd
                 Cursor = Cursors.WaitCursor;
                 MailMerge mail = new MailMerge();
-                // The template is checked for existence first. The cursor returns to default only
-                // when the merge call returns normally; on an exception, control goes to the catch
-                // block and skips the reset.
+                // The template is checked for existence first. The cursor returns to default when
+                // the merge call returns normally; on an exception, the catch block resets it.
                 mail.MailMergeFromFileXLS(m_tenfile_template, dataSource);
 
                 Cursor = Cursors.Default;
             }
             catch (Exception ex)
             {
+                Cursor = Cursors.Default;
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
                 Common.writeLog(ex, Name, "btnInWord_Click");
             }
@@ -915,6 +921,7 @@ namespace PMIS.NghiepVu
             }
             catch (Exception ex)
             {
+                Cursor = Cursors.Default;
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
                 Common.writeLog(ex, Name, "btnShowHoso_Click");
             }
