@@ -150,6 +150,7 @@ namespace PMIS.NghiepVu
 
                 // The just-saved values become the new baseline, so saving again without new edits
                 // writes nothing.
+                dtSoYeu.AcceptChanges();
                 dtSoYeuOld = dtSoYeu.Copy();
                 dtSoYeuOld.AcceptChanges();
                 fGetData = false;
@@ -230,7 +231,7 @@ namespace PMIS.NghiepVu
                         decimal val = new decimal(-1);
                         // A negative value is reset to 0. That write raises this event again, and
                         // fLock makes the nested call return at once.
-                        if (Common.Obj2Int(dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value) < 0)
+                        if (Common.Obj2Decimal(dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value) < 0)
                         {
                             Common.NewMessage("Dữ liệu không hợp lệ !");
                             dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = 0;
@@ -247,7 +248,7 @@ namespace PMIS.NghiepVu
                         }
 
                         // Adds the row only when its code text is not already in the list.
-                        if (strSHCC.Contains(Common.obj2StringDB(dgv.Rows[e.RowIndex].Cells["shcc"].Value)) == false)
+                        if ((";" + strSHCC + ";").Contains(";" + Common.obj2StringDB(dgv.Rows[e.RowIndex].Cells["shcc"].Value) + "-") == false)
                         {
                             strSHCC = strSHCC + ";" +
                                 Common.obj2StringDB(dgv.Rows[e.RowIndex].Cells["shcc"].Value)
@@ -330,7 +331,7 @@ namespace PMIS.NghiepVu
                 vDONVIBindingSource.DataSource = DataRepository.V_DON_VIProvider.GetAll();
                 bindingSourceChucVu.DataSource = tlCvcquyen;
                 Common.initDataGridView(dgv);
-                dgv.ReadOnly = false;
+                dgv.ReadOnly = true;
                 // With execute permission, only the three allowance columns stay editable and
                 // every other visible column is made read-only; hidden columns are left as they
                 // are.
