@@ -334,14 +334,15 @@ namespace PMIS.NghiepVu
             }
             catch (SqlException ex)
             {
-                // This SqlException error code is taken as a delete blocked by a referencing row,
-                // and the user is warned about it. Any other SqlException is swallowed without
-                // logging.
-                if (ex.ErrorCode == -2146232060)
+                // This SqlException error number is taken as a delete blocked by a referencing row,
+                // and the user is warned about it. Any other SqlException is logged.
+                if (ex.Number == 547)
                 {
                     Common.NewWarning("Dữ liệu hiện tại đang được tham chiếu! Không xóa được!");
                     return;
                 }
+                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                Common.writeLog(ex, this.Name, "onDelete");
             }
             catch (Exception ex)
             {
@@ -377,9 +378,10 @@ namespace PMIS.NghiepVu
                     }
                 }
                 base.onSave();
-                // The fields become read-only again even when the provider returned false. If it
-                // did, the grid stays disabled, because only updateGrid enables it again.
+                // The fields become read-only again and the grid is enabled again, even when the
+                // provider returned false.
                 Common.setReadonly(grb, true);
+                dgv.Enabled = true;
             }
             catch (Exception ex)
             {
@@ -398,6 +400,7 @@ namespace PMIS.NghiepVu
                 // was typed.
                 if (dgv.SelectedRows.Count > 0)
                 {
+                    objThongtin_donvi = ((TList<Thongtin_donvi>)dgv.DataSource)[dgv.SelectedRows[0].Index];
                     viewData(objThongtin_donvi);
                 }
                 dgv.Enabled = true;
@@ -555,9 +558,9 @@ namespace PMIS.NghiepVu
                         {
                             this.Cursor = Cursors.WaitCursor;
                             FileInfo objFile = new FileInfo(saveDialog.FileName);
-                            // The extension check is exact and case-sensitive: ".xls" passes,
-                            // while ".XLS" and ".xlsx" are rejected as an unsuitable file type.
-                            if (objFile.Extension.Equals(".xls"))
+                            // The extension check ignores case: ".xls" and ".XLS" pass, while
+                            // ".xlsx" is rejected as an unsuitable file type.
+                            if (objFile.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase))
                             {
                                 this.Cursor = Cursors.WaitCursor;
                                 DataTable tbinfo = new DataTable();
