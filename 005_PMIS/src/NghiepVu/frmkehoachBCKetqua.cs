@@ -140,9 +140,9 @@ namespace PMIS.NghiepVu
                     {
                         this.Cursor = Cursors.WaitCursor;
                         FileInfo fi = new FileInfo(saveFileDialog1.FileName);
-                        // The extension match is case-sensitive, so a name ending in ".XLS" is
-                        // rejected as the wrong file type.
-                        if (fi.Extension.Equals(".xls"))
+                        // The extension match ignores case, so a name ending in ".XLS" is
+                        // accepted as well.
+                        if (fi.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase))
                         {
                             // khoi tao cau truc table de export excel
                             this.Cursor = Cursors.WaitCursor;
@@ -263,7 +263,7 @@ namespace PMIS.NghiepVu
                 {
                     // The counts are fetched once and reused on later calls while the table still
                     // has rows.
-                    if (countGVDt.Rows.Count < 1)
+                    if (countGVDt == null || countGVDt.Rows.Count < 1)
                     {
                         countGVDt = DataRepository.Provider.ExecuteDataSet("PMIS.SP_CountGV_lastest", Common.glbMaDonVi, Common.glbMaCapTruong).Tables[0];
                     }
@@ -326,11 +326,20 @@ namespace PMIS.NghiepVu
                 if (validateData())
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    // One statement runs per grid row, including rows the user did not edit; each
-                    // row's approved value is rewritten.
+                    // One statement runs per grid row other than the new-row placeholder, including
+                    // rows the user did not edit; each row's approved value is rewritten.
+                    bool bLoi = false;
                     foreach (DataGridViewRow dr in khbcDgv.Rows)
                     {
-                        DataRepository.Provider.ExecuteNonQuery("PMIS.sp_srem_ExecuteSQL", GetStringUpdate(dr));
+                        if (dr.IsNewRow) continue;
+                        string strUpdate = GetStringUpdate(dr);
+                        if (strUpdate == string.Empty) { bLoi = true; continue; }
+                        DataRepository.Provider.ExecuteNonQuery("PMIS.sp_srem_ExecuteSQL", strUpdate);
+                    }
+                    if (bLoi)
+                    {
+                        this.Cursor = Cursors.Default;
+                        return;
                     }
 
                     // Locking Bcduyet again after the base save keeps the approved column editable
@@ -346,6 +355,7 @@ namespace PMIS.NghiepVu
             }
             catch (Exception ex)
             {
+                this.Cursor = Cursors.Default;
                 Common.writeLog(ex, this.Name, "onSave");
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
             }
@@ -381,8 +391,8 @@ namespace PMIS.NghiepVu
                 if (dr.Cells["bcduyet"].Value.ToString() != string.Empty)
                 {
                     // Convert.ToInt32 accepts any numeric cell value; a non-numeric value throws,
-                    // the method returns an empty string, and onSave still passes that empty text
-                    // to the stored procedure for this row.
+                    // the method returns an empty string, and onSave skips this row and does not
+                    // report success.
                     strSQL += Convert.ToInt32(dr.Cells["bcduyet"].Value).ToString();
                 }
                 else
@@ -442,9 +452,8 @@ namespace PMIS.NghiepVu
             try
             {
                 TList<Khbc> tlKhbc = new TList<Khbc>();
-                // The loop stops at Count - 1, so the last table row is not converted; with one or
-                // zero rows the list stays empty.
-                for (int i = 0; i < dt.Rows.Count - 1; i++)
+                // The loop covers every table row; with zero rows the list stays empty.
+                for (int i = 0; i < dt.Rows.Count; i++)
                 {
 
                     Khbc objKeHoachCon = new Khbc();
@@ -470,9 +479,8 @@ namespace PMIS.NghiepVu
 
                     tlKhbc.Insert(i, objKeHoachCon);
                 }
-                // This loop also stops at Count - 1, so the last entity keeps its default state
-                // when it is saved.
-                for (int i = 0; i < tlKhbc.Count - 1; i++)
+                // This loop also covers every entity before it is saved.
+                for (int i = 0; i < tlKhbc.Count; i++)
                 {
                     tlKhbc[i].EntityState = EntityState.Unchanged;
                 }
@@ -552,7 +560,7 @@ namespace PMIS.NghiepVu
         {
             try
             {
-                if (khbcDgv[e.ColumnIndex, e.RowIndex] != null)
+                if (khbcDgv[e.ColumnIndex, e.RowIndex].Value != null && khbcDgv[e.ColumnIndex, e.RowIndex].Value.ToString() != string.Empty)
                 {
                     int i = int.Parse(khbcDgv[e.ColumnIndex, e.RowIndex].Value.ToString()); if (i < 0)
                     {
