@@ -76,7 +76,7 @@ namespace PMIS.NghiepVu
                 dgv.DataSource = dtSoYeu;
 
                 lblTongSo.Text = "Tổng số: " + dgv.Rows.Count + " cán bộ";
-                if (dgv.Rows.Count > 0) dgv.Rows[0].Selected = true;
+                if (dgv.Rows.Count > 0) { dgv.Rows[0].Selected = true; btnSearch.Enabled = true; btnSua.Enabled = true; }
                 else
                 {
                     btnSearch.Enabled = false;
@@ -282,7 +282,7 @@ namespace PMIS.NghiepVu
                 {
                     if (Common.obj2StringDB(dgv.Rows[e.RowIndex].Cells[0].Value) != "True")
                     {
-                        if (!strSHCC.Contains(Common.obj2StringDB(dgv.Rows[e.RowIndex].Cells["shcc"].Value)))
+                        if (!(";" + strSHCC + ";").Contains(";" + Common.obj2StringDB(dgv.Rows[e.RowIndex].Cells["shcc"].Value) + ";"))
                         {
                             strSHCC = strSHCC + ";" + Common.obj2StringDB(dgv.Rows[e.RowIndex].Cells["shcc"].Value);
                         }
@@ -290,9 +290,9 @@ namespace PMIS.NghiepVu
                     }
                     else
                     {
-                        if (strSHCC.Contains(Common.obj2StringDB(dgv.Rows[e.RowIndex].Cells["shcc"].Value)))
+                        if ((";" + strSHCC + ";").Contains(";" + Common.obj2StringDB(dgv.Rows[e.RowIndex].Cells["shcc"].Value) + ";"))
                         {
-                            strSHCC = strSHCC.Replace(Common.obj2StringDB(dgv.Rows[e.RowIndex].Cells["shcc"].Value), "");
+                            strSHCC = (";" + strSHCC + ";").Replace(";" + Common.obj2StringDB(dgv.Rows[e.RowIndex].Cells["shcc"].Value) + ";", ";");
                         }
                         dgv.Rows[e.RowIndex].Cells[0].Value = false;
                         strSHCC = strSHCC.Replace(";;", ";");
