@@ -478,6 +478,7 @@ namespace PMIS.NghiepVu
             try
             {
                 base.onCancel();
+                this.clearControls();//đặt trả trạng thái mặc định tất cả các control
                 // Reloads the selected row's stored values into objQdanghoc, dropping the unsaved
                 // changes from the edit.
                 if (dgv.SelectedRows.Count > 0)
@@ -491,7 +492,6 @@ namespace PMIS.NghiepVu
                 idxNdtao = 0;
                 dgv.Enabled = true;//hiển thị trạng thái phần control chiếm giữ gird
                 Common.setReadonly(grb, true);//hàm trả về giá trị mặc đinh cho group <type param="grb"/>
-                this.clearControls();//đặt trả trạng thái mặc định tất cả các control
                 Common.clearAllError();//xóa lỗi
             }
             catch (Exception ex)
@@ -687,12 +687,14 @@ namespace PMIS.NghiepVu
 
         private void fillCbotdcmon()
         {
+            int idxTruoc = this.idxNtdcmon;
+            this.idxNtdcmon = 0;
             // Index 0 is the blank entry, so a group must be chosen before any levels are loaded.
             if (cbomantdcmon.SelectedIndex > 0)//nếu giá trị combobox trỏ vào có giá trị >0
             {
                 // idxNtdcmon is saved when the list opens. Choosing the same group again keeps the
                 // current level instead of reloading and resetting it.
-                if (this.idxNtdcmon == cbomantdcmon.SelectedIndex)//giá trị chọn không thay đổi thì không nạp lại
+                if (idxTruoc == cbomantdcmon.SelectedIndex)//giá trị chọn không thay đổi thì không nạp lại
                 {
                     return;
                 }
@@ -724,11 +726,13 @@ namespace PMIS.NghiepVu
 
         private void cboNhom_ndtao_SelectedIndexChanged(object sender, EventArgs e)//đổ lên combobox kế tiếp sau khi chọn combobox trước
         {
+            int idxTruoc = this.idxNdtao;
+            this.idxNdtao = 0;
             if (cboNhom_ndtao.SelectedIndex > 0)//giá trị được chọn lớn hơn 0
             {
                 // idxNdtao is saved when the list opens, so picking the same group again does not
                 // reset the chosen place.
-                if (this.idxNdtao == cboNhom_ndtao.SelectedIndex)//giá trị chọn không thay đổi thì không nạp lại
+                if (idxTruoc == cboNhom_ndtao.SelectedIndex)//giá trị chọn không thay đổi thì không nạp lại
                 {
                     return;
                 }
