@@ -179,7 +179,10 @@ namespace PMIS.NghiepVu
             // Fetches ratings for everyone whose record belongs to the unit for the typed year. On
             // failure it logs the error and returns false, leaving _dsGVXL null.
             string _sql = "SELECT qdgnnID,PMIS.gdgnn.shcc,nam,maxldgia,PMIS.gdgnn.ghichu,ngaydgia FROM PMIS.gdgnn JOIN \r\nPMIS.soyeu ON PMIS.gdgnn.shcc = PMIS.soyeu.shcc WHERE ma_donvi = '{0}' AND nam = {1} ORDER BY ma_donvi,hspccvu desc,mangcchuc DESC ,hsluong DESC";
-            _sql = string.Format(_sql, txtMaDVI.Text.Replace("'", "''"), txtNam.Text);
+            int _nam;
+            if (!int.TryParse(txtNam.Text, out _nam))
+                return false;
+            _sql = string.Format(_sql, txtMaDVI.Text.Replace("'", "''"), _nam);
             try
             {
                 _dsGVXL = Common.ExecuteDataSet(_sql, 600);
@@ -305,7 +308,7 @@ namespace PMIS.NghiepVu
         }
         private bool ValidateDS()
         {
-            for (int i = 0; i < dgv.Rows.Count; i = i + 2)
+            for (int i = 0; i < dgv.Rows.Count; i++)
             {
                 if (Common.obj2String(dgv["colMaxldgia",i].Value) == "00" && Common.obj2String(dgv["colNghiViec",i].Value).Trim() == string.Empty)
                     return false;
@@ -321,6 +324,12 @@ namespace PMIS.NghiepVu
         {
             if (e.ColumnIndex == 5 || e.ColumnIndex == 6)
             {
+                int nam;
+                if (!int.TryParse(txtNam.Text, out nam))
+                {
+                    Common.ShowError("Năm không hợp lệ!");
+                    return;
+                }
                 string shcc = string.Empty;
                 string maxldgia = Common.obj2String(dgv[5, e.RowIndex].Value);
                 // Choosing "Chưa xếp loại" removes the person's record for the year immediately,
@@ -330,7 +339,10 @@ namespace PMIS.NghiepVu
                 {
                     dgv.Rows[e.RowIndex].Cells[1].Style.ForeColor = Color.Red;
                     shcc = Common.obj2String(dgv.Rows[e.RowIndex].Cells["colShcc"].Value);
-                    string sql = "Delete PMIS.gdgnn WHERE shcc = '" + shcc.Replace("'", "''") + "' AND nam =" + txtNam.Text;
+                    string sql = "Delete PMIS.gdgnn WHERE shcc = '" + shcc.Replace("'", "''") + "' AND nam =" + nam;
+                    if (_dsGVXLUpdate != null)
+                        foreach (DataRow q in _dsGVXLUpdate.Select("shcc = '" + shcc.Replace("'", "''") + "'"))
+                            _dsGVXLUpdate.Rows.Remove(q);
                     Common.ExecuteNonQuery(sql, 3600);
                     isDel = true;
                     return;
@@ -353,7 +365,7 @@ namespace PMIS.NghiepVu
                 {
                     DataRow r = _dsGVXLUpdate.NewRow();
                     r["shcc"] = shcc;
-                    r["nam"] = txtNam.Text;
+                    r["nam"] = nam;
                     r["maxldgia"] = maxldgia;
                     r["ngaydgia"] = DateTime.Now;
                     r["ghichu"] = Common.obj2String(dgv["colGhiChu",e.RowIndex].Value);
@@ -394,6 +406,8 @@ namespace PMIS.NghiepVu
                 }
                 DataSet _ds = new DataSet();
                 _dsGVXLUpdate.TableName = "gdgnn";
+                if (_dsGVXLUpdate.DataSet != null)
+                    _dsGVXLUpdate.DataSet.Tables.Remove(_dsGVXLUpdate);
                 _ds.Tables.Add(_dsGVXLUpdate);
                 // CreateDatabase is called right before Updategdgnn. The count it returns is shown
                 // to the user, and the queue is cleared only after the call succeeds.
