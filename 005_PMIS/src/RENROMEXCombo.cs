@@ -1,6 +1,6 @@
 /*
  * A ComboBox that can be switched to read-only. While IsReadOnly is true, every selection change
- * is put back to the index last assigned through SelectedIndex, and the change is not passed on to
+ * is put back to the index last selected while editable, and the change is not passed on to
  * handlers. _OldIndex is the state shared between the SelectedIndex setter and
  * OnSelectedIndexChanged.
  */
@@ -51,8 +51,8 @@ namespace PMIS
         //Các properties thêm vào cho control
         private bool _ReadOnly = false;
         /// <summary>
-        /// Last value assigned through the SelectedIndex setter; picks made in the drop-down do not
-        /// update it.
+        /// Last value assigned through the SelectedIndex setter or picked in the drop-down while
+        /// the control was editable.
         /// </summary>
         private int _OldIndex = 0;
 
@@ -125,6 +125,7 @@ namespace PMIS
                 return;
 
             }
+            this._OldIndex = base.SelectedIndex;
             base.OnSelectedIndexChanged(e);
         }
     }
