@@ -20,7 +20,11 @@ namespace PMIS.Reports
                 // "CommonString", so a pass here does not prove those will connect.
                 Database db = DatabaseFactory.CreateDatabase("PMISString");
                 if (db != null)
+                {
+                    using (DbConnection conn = db.CreateConnection())
+                        conn.Open();
                     return true;
+                }
                 else
                     return false;
             }
@@ -102,7 +106,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
 
@@ -120,7 +124,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
         /// <summary>
@@ -135,9 +139,9 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
-                // A failure returns 0, the same as a statement that touched no rows, so callers
-                // cannot tell the two apart.
-                return 0;
+                // A failure is passed on to the caller, so it is not mistaken for a statement
+                // that touched no rows.
+                throw;
             }
         }
         /// <summary>
@@ -154,7 +158,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
-                return 0;
+                throw;
             }
         }
         /// <summary>
@@ -176,7 +180,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
-                return 0;
+                throw;
             }
         }
         /// <summary>
@@ -218,7 +222,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
         /// <summary>
@@ -263,8 +267,8 @@ namespace PMIS.Reports
             // that order; swapping to dd/MM/yyyy would flip day and month for days up to 12.
             select += " where ngaybd= (select ngaybd from pmis.fn_srem_max_ngaybd_luongcb_ngay('" + Utilities.DateToString(ngayhientai, true) + "'))";
             value = Utilities.GetFieldValue(select);
-            // The cast throws if the luong column is not an int; a missing row or a failed query
-            // yields null and so 0.
+            // The cast throws if the luong column is not an int; a missing row yields null and
+            // so 0, while a failed query throws.
             if (value != null) return (int)value;
             return 0;
         }
@@ -280,8 +284,9 @@ namespace PMIS.Reports
             // literal; null becomes an empty code.
             string donviChuquan = "Select ma_cha from COMMON.V_DON_VI WHERE ma_donvi = N'" + (ma_donvi ?? "").Replace("'", "''") + "'";
             DataSet ds = ExecuteSelectSQL(donviChuquan);
-            // ExecuteSelectSQL returns null on failure, and a unit with no row has no Rows[0], so
-            // either case throws here rather than returning an empty string.
+            // A failed query throws from ExecuteSelectSQL, and a unit with no row returns an
+            // empty string.
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0) return "";
             return Common.obj2String(ds.Tables[0].Rows[0][0]);
 
         }
