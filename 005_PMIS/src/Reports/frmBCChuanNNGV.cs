@@ -469,16 +469,17 @@ namespace PMIS.Reports
 
 		/// <summary>
 		/// Also wired to the list's DoubleClick, which calls it even while btnExecute is disabled,
-		/// so the selection count check below is the only test here.
+		/// so the selection count and year checks below are the only tests here.
 		/// </summary>
 		private void btnExecute_Click(object sender, System.EventArgs e)
 		{
 			string reportName=string.Empty;
 			// A new display form is created on every run, so several reports can be open at once.
-			// A branch that fails its input check never shows this instance.
-			frmHienthibaocao frmHT=new frmHienthibaocao();
-			if (lsvReport.SelectedItems.Count == 0)
+			// A branch that fails its input check never shows this instance, so it is disposed
+			// after the switch.
+			if (lsvReport.SelectedItems.Count == 0 || NamBC == 0)
 				return ;
+			frmHienthibaocao frmHT=new frmHienthibaocao();
 			//Don vi
 			frmHT.ma_donvi_chon = ma_donviChon;
 			frmHT.ten_donvi_chon = txtDonViBaoCao.Text;
@@ -660,6 +661,8 @@ namespace PMIS.Reports
 					frmHT.Show();
 					break;
 			}
+			if (!frmHT.Visible)
+				frmHT.Dispose();
 		}
 
 		private void lsvReport_SelectedIndexChanged(object sender, System.EventArgs e)
