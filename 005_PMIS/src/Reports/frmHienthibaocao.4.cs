@@ -301,7 +301,7 @@ namespace PMIS.Reports
                 // percentage divided by 100. For example, with a 5,000,000 average cost, quotas
                 // summing to 30 over 10 rows, and 35 percent: 5,000,000 × 3 × 35 / 100 =
                 // 5,250,000.
-                decimal tongpcudai = tong_luong_trungbinh * (tong_bien_che / bien_che) * GetPCUDAI_BQ(msma_donvi_chon, iNam) / 100;
+                decimal tongpcudai = bien_che == 0 ? (decimal)0.0 : tong_luong_trungbinh * (tong_bien_che / bien_che) * GetPCUDAI_BQ(msma_donvi_chon, iNam) / 100;
                 Microsoft.Reporting.WinForms.ReportParameter rparm11 = new Microsoft.Reporting.WinForms.ReportParameter("tong_pcudai", tongpcudai.ToString());
                 reportViewer1.LocalReport.SetParameters(new Microsoft.Reporting.WinForms.ReportParameter[] { rparm11 });
                 // The monthly fund is salary plus allowance. With the numbers above, that is
