@@ -533,8 +533,8 @@ string strKhoi;
                     pr = new SqlParameter[4];
                     pr[n] = new SqlParameter("@smadvi", SqlDbType.Char); pr[n].Value = msma_donvi_chon;n++;
                     pr[n] = new SqlParameter("@iLuongcoban", SqlDbType.BigInt); pr[n].Value = Luongcoban;n++;
-                    // ngayBC goes to the procedure, while the ThoidiemBC label below is formatted
-                    // from mdNgayBC.
+                    // ngayBC goes to the procedure, and the ThoidiemBC label below is formatted
+                    // from it as well.
                     pr[n] = new SqlParameter("@ngaybc", SqlDbType.DateTime); pr[n].Value = ngayBC; n++;
                     pr[n] = new SqlParameter("@slistLcbo", SqlDbType.VarChar); pr[n].Value = List_LCBO;
                    
@@ -558,7 +558,7 @@ string strKhoi;
                 reportViewer1.LocalReport.ReportPath = Common.glbReportPath + "Phuluc25.rdlc";
                 ReportParameter p2 = new ReportParameter("Ten_donvi", msten_donvi_gui);
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { p2 });
-                p2 = new ReportParameter("ThoidiemBC", DateToString(mdNgayBC));
+                p2 = new ReportParameter("ThoidiemBC", DateToString(ngayBC));
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { p2 });
                 p2 = new ReportParameter("Donvichuquan", msten_donvi_chuquan);
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { p2 });
