@@ -136,9 +136,9 @@ namespace PMIS.Reports
                 reportViewer1.LocalReport.ReportPath = Common.glbReportPath + "ds_tienluong_cvc.rdlc";
                 ReportParameter p1 = new ReportParameter("Ten_donvi", msten_donvi_gui);
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { p1 });
-                // The report date shown comes from the field mdNgayBC and not from the ngayBC
-                // argument, while the stored procedure and the planned-staff query use ngayBC.
-                p1 = new ReportParameter("ThoidiemBC", DateToString(mdNgayBC));
+                // The report date shown is the ngayBC argument, which the stored procedure and
+                // the planned-staff query use as well.
+                p1 = new ReportParameter("ThoidiemBC", DateToString(ngayBC));
                 reportViewer1.LocalReport.SetParameters(new ReportParameter[] { p1 });
 
                 String sSQL;
@@ -217,10 +217,10 @@ namespace PMIS.Reports
                 SqlParameter[] prm; 
                 if (mskhoi_donvi != null)
                 {
-                    // Five slots hold the three base parameters plus the three filters, but each
-                    // case writes only up to index count 5. Sizing must match the procedure's
+                    // Six slots hold the three base parameters plus the three filters, and each
+                    // case writes up to index count 5. Sizing must match the procedure's
                     // parameter list.
-                    prm = new SqlParameter[5];
+                    prm = new SqlParameter[6];
                     prm[count] = new SqlParameter("@smadvi", System.Data.SqlDbType.NVarChar);
                     prm[count].Value = msma_donvi_chon;
                     count++;
