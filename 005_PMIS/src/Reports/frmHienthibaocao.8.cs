@@ -85,6 +85,7 @@ namespace PMIS.Reports
                 }
                 catch (System.Exception)
                 {
+                    objfrmWait.Close();
                     // A bare throw rethrows the caught exception with its original stack trace.
                     throw;
                 }
@@ -147,6 +148,7 @@ namespace PMIS.Reports
                 }
                 catch (System.Exception)
                 {
+                    objfrmWait.Close();
                     throw;
                 }
             }
@@ -199,6 +201,7 @@ namespace PMIS.Reports
                 }
                 catch (System.Exception)
                 {
+                    objfrmWait.Close();
                     throw;
                 }
             }
@@ -256,6 +259,7 @@ namespace PMIS.Reports
                 }
                 catch (System.Exception)
                 {
+                    objfrmWait.Close();
                     throw;
                 }
             }
@@ -309,6 +313,7 @@ namespace PMIS.Reports
                 }
                 catch (System.Exception)
                 {
+                    objfrmWait.Close();
                     throw;
                 }
             }
@@ -374,6 +379,7 @@ namespace PMIS.Reports
                 }
                 catch (System.Exception)
                 {
+                    objfrmWait.Close();
                     throw;
                 }
             }
@@ -430,6 +436,7 @@ namespace PMIS.Reports
                 }
                 catch (System.Exception)
                 {
+                    objfrmWait.Close();
                     throw;
                 }
             }
@@ -480,6 +487,7 @@ namespace PMIS.Reports
                 }
                 catch (System.Exception)
                 {
+                    objfrmWait.Close();
                     throw;
                 }
             }
@@ -530,6 +538,7 @@ namespace PMIS.Reports
                 }
                 catch (System.Exception)
                 {
+                    objfrmWait.Close();
                     throw;
                 }
             }
@@ -583,6 +592,7 @@ namespace PMIS.Reports
                 }
                 catch (System.Exception)
                 {
+                    objfrmWait.Close();
                     throw;
                 }
             }
