@@ -79,6 +79,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
 
@@ -112,6 +113,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
@@ -143,6 +145,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
@@ -174,6 +177,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
@@ -208,6 +212,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
@@ -239,6 +244,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
@@ -270,6 +276,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
@@ -305,6 +312,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
@@ -334,6 +342,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
@@ -363,6 +372,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
@@ -392,6 +402,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
@@ -421,6 +432,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
