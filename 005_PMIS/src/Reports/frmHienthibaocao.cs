@@ -285,8 +285,9 @@ namespace PMIS.Reports
 
                 dsExec = Utilities.ExecuteStoreProcedureE("PMIS.sp_srem_pl01", arrPara);
 
-                // A null result leaves the previous data source in place, so the viewer can still
-                // show old rows under the new report path.
+                // A null result leaves no data source bound, so the viewer cannot show old rows
+                // under the new report path.
+                reportViewer1.LocalReport.DataSources.Clear();
                 if (dsExec != null)
                 {
                     Microsoft.Reporting.WinForms.ReportDataSource dtEntry =
@@ -560,6 +561,7 @@ namespace PMIS.Reports
                 //Execute query.
                 System.Data.DataSet dsExec = new System.Data.DataSet();
                 dsExec = Utilities.ExecuteStoreProcedureE("PMIS.sp_srem_pl03", arrPara);
+                reportViewer1.LocalReport.DataSources.Clear();
                 if (dsExec != null)
                 {
                     Microsoft.Reporting.WinForms.ReportDataSource dtEntry =
@@ -677,6 +679,7 @@ namespace PMIS.Reports
                 //Execute query.
                 System.Data.DataSet dsExec = new System.Data.DataSet();
                 dsExec = Utilities.ExecuteStoreProcedureE("PMIS.sp_srem_pl04", arrPara);
+                reportViewer1.LocalReport.DataSources.Clear();
                 if (dsExec != null)
                 {
                     Microsoft.Reporting.WinForms.ReportDataSource dtEntry =
