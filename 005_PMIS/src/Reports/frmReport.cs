@@ -847,6 +847,7 @@ namespace PMIS.Reports
                     frmHienthibaocao11.ten_donvi_chuquan = this.txtDonviChuquan.Text;
                     frmHienthibaocao11.ten_donvi_nhan = this.txtDonviNhan.Text;
                     frmHienthibaocao11.ten_donvi_gui = this.txtDonviGui.Text;
+                    frmHienthibaocao11.ShowReport11_OLD();
                     frmHienthibaocao11.Show();
                     break;
                 case "Phụ lục 12":
