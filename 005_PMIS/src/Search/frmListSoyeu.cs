@@ -49,6 +49,7 @@ namespace PMIS.Search
                 }
                 if (iTotalRecord <= iNumRecordPerPage)
                 {   
+                    iCurrPage = 1;
                    dgvDSSoyeu.DataSource =DataRepository.SoyeuProvider.GetDataSQL( strCondition,"");
                     
                     txtCurrPage.Visible = false;
