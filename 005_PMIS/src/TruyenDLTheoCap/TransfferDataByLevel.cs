@@ -1132,13 +1132,14 @@ namespace PMIS.TruyenDLTheoCap
                 {
                     File.Delete(xmlFile);
                 }
-                FileStream fs = new FileStream(xmlFile, FileMode.OpenOrCreate, FileAccess.Write);
-                // WriteSchema puts the schema in the same file, so ReadXMLDocumentTrans can
-                // rebuild the column types and table layout from the file alone.
-                ds.WriteXml(fs, XmlWriteMode.WriteSchema);
-                // The stream is closed only on success; if WriteXml throws, the close is skipped
-                // and the file handle stays open until the stream is collected.
-                fs.Close();
+                using (FileStream fs = new FileStream(xmlFile, FileMode.OpenOrCreate, FileAccess.Write))
+                {
+                    // WriteSchema puts the schema in the same file, so ReadXMLDocumentTrans can
+                    // rebuild the column types and table layout from the file alone.
+                    ds.WriteXml(fs, XmlWriteMode.WriteSchema);
+                    // The using block closes the stream even if WriteXml throws.
+                    fs.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -1153,18 +1154,22 @@ namespace PMIS.TruyenDLTheoCap
             {
                 // FileMode.Open needs the file to exist, so a missing path throws here instead of
                 // returning an empty data set.
-                FileStream fs = new FileStream(xmlFile, FileMode.Open, FileAccess.Read);
-                XmlReaderSettings settings = new XmlReaderSettings();
-                // DTDs are refused and no resolver is set, so the reader never loads a document
-                // type or fetches external entities while reading the file.
-                settings.DtdProcessing = DtdProcessing.Prohibit;
-                settings.XmlResolver = null;
-                XmlReader reader = XmlReader.Create(fs, settings);
-                // ReadXml takes the inline schema written by SaveXMLDocument, so the tables come
-                // back with the types they were saved with.
-                dsSource.ReadXml(reader);
-                reader.Close();
-                fs.Close();
+                using (FileStream fs = new FileStream(xmlFile, FileMode.Open, FileAccess.Read))
+                {
+                    XmlReaderSettings settings = new XmlReaderSettings();
+                    // DTDs are refused and no resolver is set, so the reader never loads a document
+                    // type or fetches external entities while reading the file.
+                    settings.DtdProcessing = DtdProcessing.Prohibit;
+                    settings.XmlResolver = null;
+                    using (XmlReader reader = XmlReader.Create(fs, settings))
+                    {
+                        // ReadXml takes the inline schema written by SaveXMLDocument, so the tables come
+                        // back with the types they were saved with.
+                        dsSource.ReadXml(reader);
+                        reader.Close();
+                    }
+                    fs.Close();
+                }
             }
             catch (Exception ex)
             {
