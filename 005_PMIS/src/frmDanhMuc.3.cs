@@ -90,6 +90,7 @@ namespace PMIS
                         // so no tree refresh follows and the reselection below runs whether the
                         // user saved or cancelled.
                         frm.ShowDialog();
+                        frm.Dispose();
                         break;
                 // The NAM case uses frmNAMInput without the DanhMuc qualifier. Its rows must be
                 // NAM objects, and the list goes in through T_NAM.
