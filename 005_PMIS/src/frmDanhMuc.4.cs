@@ -858,12 +858,12 @@ namespace PMIS
                         T_Luongcoban[curRow - 1].Ngaykt = T_Luongcoban[curRow + 1].Ngaybd.Value.AddDays(-1);
                     }
 
-                    // The adjusted neighbour is saved first, as its own call separate from the
-                    // delete of the selected period below.
-                    DataRepository.LuongcobanProvider.Update(T_Luongcoban[curRow - 1]);
+                    // The adjusted neighbour is saved as its own call, only after the delete of
+                    // the selected period below succeeds.
                 }
 
                 flag = DataRepository.LuongcobanProvider.Delete(luongcoban_t);
+                if (flag && curRow > 0) { DataRepository.LuongcobanProvider.Update(T_Luongcoban[curRow - 1]); }
                 if (flag) { ((TList<Luongcoban>)this.grdDanhMuc.DataSource).Remove(luongcoban_t); }
     		    break;
 			#endregion
