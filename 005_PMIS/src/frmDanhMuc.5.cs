@@ -55,11 +55,13 @@ namespace PMIS
 			try
 			{
                 // bat bien return de tra ve rowindex cua datagridview
-                DanhMuc.frmSearchOnGrid objSearch = new DanhMuc.frmSearchOnGrid(curRow, grdDanhMuc, strTableDescription);                
-				// ShowDialog blocks until the search form closes, so Rowindex is read only after
-				// the user has finished searching.
-				objSearch.ShowDialog();
-                curRow = objSearch.Rowindex;   
+                using (DanhMuc.frmSearchOnGrid objSearch = new DanhMuc.frmSearchOnGrid(curRow, grdDanhMuc, strTableDescription))
+                {
+				    // ShowDialog blocks until the search form closes, so Rowindex is read only after
+				    // the user has finished searching.
+				    objSearch.ShowDialog();
+                    curRow = objSearch.Rowindex;
+                }
 			}//ketthuctry
 			catch(Exception ex)
 			{
