@@ -166,10 +166,10 @@ namespace PMIS
                     {
                         if (node.Name == "DON_VI")
                         {
-                            // Drops the deepest entry of vlreturn on each expansion of the
-                            // category node. This shortens how far the placeholder test at the end
-                            // of the loop lets the chain open.
-                            if (vlDonVi[0].Ma_captruong != null || vlDonVi[0].Ma_captruong == -99)
+                            // Drops the user's own unit, the deepest entry of vlreturn, on the
+                            // first expansion of the category node. This shortens how far the
+                            // placeholder test at the end of the loop lets the chain open.
+                            if (vlreturn.Count > 1 && vlreturn[vlreturn.Count - 1].Ma_donvi == Common.glbMaDonVi)
                                 vlreturn.RemoveAt(vlreturn.Count - 1);
                             T_DON_VI = DataRepository.DON_VIProvider.GetDataSQL("ma_donvi= '" + escapeSql(vlreturn[0].Ma_donvi) + "'", "");
                         }
@@ -435,13 +435,14 @@ namespace PMIS
         {
             try
             {
-                // The three rules below apply only while the grid has rows. The Ma_captruong rule
-                // after them applies in every case.
+                // The first two rules below apply only while the grid has rows. The Bộ-only Thêm
+                // rule after them applies at an empty category node (Level 1, where a new row has
+                // no parent), the Ma_captruong rule in every case.
                 if (grdDanhMuc.RowCount > 0)
                 {
                     // With checkPermission passing level + 1 for DON_VI: level 2 at a node of
                     // Level 2 gives 3 > 2, which disables all three buttons. Then 3 == 2 + 1 turns
-                    // Sửa back on if isCreate is set.
+                    // Sửa back on if isUpdate is set.
                     if (iLevel > curNode.Level)
                     {
                         btnThem.Enabled = false;
@@ -450,19 +451,19 @@ namespace PMIS
                     }
                     if (iLevel == (curNode.Level + 1))
                     {
-                        btnSua.Enabled = isCreate;
+                        btnSua.Enabled = isUpdate;
                     }
-                    if ((macha == null) && (grdDanhMuc.Rows.Count == 0))
+                }
+                if ((macha == null) && curNode.Level == 1 && (grdDanhMuc.Rows.Count == 0))
+                {
+                    if (Common.glbCap==CAP.Bo)
                     {
-                        if (Common.glbCap==CAP.Bo)
-                        {
-                            btnThem.Enabled = isCreate;
-                        }
-                        else { btnThem.Enabled = false; }
-                        
-                        btnSua.Enabled = false;
-                        btnXoa.Enabled = false;
+                        btnThem.Enabled = isCreate;
                     }
+                    else { btnThem.Enabled = false; }
+                    
+                    btnSua.Enabled = false;
+                    btnXoa.Enabled = false;
                 }
                 // Whenever vlDonVi[0].Ma_captruong has a value, all three buttons end up disabled,
                 // whatever the earlier steps set.
@@ -529,7 +530,7 @@ namespace PMIS
                 if ((Common.obj2StringDB(curNode.Tag)=="TRUONG"))
                 {
                     if ((level == 5 && (vlDonVi[0].Ma_captruong != null
-                        || vlDonVi[0].Ma_captruong != -99)) || curNode.Level == 1)
+                        && vlDonVi[0].Ma_captruong != -99)) || curNode.Level == 1)
                     {
                         btnThem.Enabled = false;
                         btnXoa.Enabled = false;
