@@ -98,9 +98,8 @@ namespace PMIS
             try
             {
                 Common.clearAllError();
-                // Length is tested before trimming, so six characters that include spaces pass
-                // here but are compared and stored differently below.
-                if (txtShcc_ht_moi.Text.Length != 6)
+                // Length is tested on the trimmed text, the same value compared and stored below.
+                if (txtShcc_ht_moi.Text.Trim().Length != 6)
                 {
                     Common.setError(txtShcc_ht_moi, "Mã phải định dạng: " + lbldv.Text + "YYYYYY !");
                     return false;
@@ -189,9 +188,8 @@ namespace PMIS
         {
             try
             {
-                // Untrimmed text is stored, unlike the trimmed value used in validateData, so both
-                // only agree when the input has no surrounding spaces.
-                this.objSoYeu.Shcc_ht = lbldv.Text + txtShcc_ht_moi.Text;
+                // Trimmed text is stored, matching the value used in validateData.
+                this.objSoYeu.Shcc_ht = lbldv.Text + txtShcc_ht_moi.Text.Trim();
             }
             catch(Exception ex)
             {
@@ -249,7 +247,7 @@ namespace PMIS
                 // value; with no selection the previous objSoYeu is shown again.
                 if (dgv.SelectedRows.Count > 0)
                 {
-                    objSoYeu = convertDataRow2SoYeu(((DataTable)dgv.DataSource).Rows[dgv.SelectedRows[0].Index]);
+                    objSoYeu = convertDataRow2SoYeu(((DataRowView)dgv.SelectedRows[0].DataBoundItem).Row);
                 }
 
                 viewData(objSoYeu);
@@ -274,9 +272,10 @@ namespace PMIS
                 frmSearch.Owner = this;
                 frmSearch.ShowDialog();
                 // The row index chosen in the search dialog becomes curRow without firing
-                // RowEnter, so objSoYeu is not updated here.
+                // RowEnter, so objSoYeu is taken from that row here.
                 curRow = frmSearch.Rowindex;
-                viewData(convertDataRow2SoYeu(((DataTable)dgv.DataSource).Rows[curRow]));
+                objSoYeu = convertDataRow2SoYeu(((DataRowView)dgv.Rows[curRow].DataBoundItem).Row);
+                viewData(objSoYeu);
             }
             catch (Exception ex)
             {
