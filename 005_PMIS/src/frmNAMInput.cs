@@ -202,6 +202,11 @@ namespace PMIS
                         Cursor.Current = Cursors.Default;                       
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
