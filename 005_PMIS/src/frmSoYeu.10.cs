@@ -67,7 +67,7 @@ namespace PMIS
                     // The newest period is left open-ended.
                     obj.Ngaykt = null;
                     DataRepository.QluongProvider.Insert(obj);
-                    if(obj.QluongID > 0)
+                    if(objOld.QluongID > 0)
                     {
                         // The previous period ends the day before the new one starts, so a start
                         // of 2020-03-01 closes the old row on 2020-02-29.
@@ -131,7 +131,7 @@ namespace PMIS
                 // The filter narrows the list to this employee, so index 0 is the row being
                 // replaced. It is removed again afterwards.
                 tlSoYeu.Filter = "shcc = " + obj.Shcc;
-                tlSoYeu[0] = obj;
+                if (tlSoYeu.Count > 0) tlSoYeu[0] = obj;
                 tlSoYeu.RemoveFilter();
             }
             catch (Exception ex)
@@ -167,7 +167,7 @@ namespace PMIS
             {
                 // A node is only added when no matching node exists, to avoid duplicates in the
                 // list.
-                if (trvDanhSach.Nodes.Find(obj.Shcc, false).Length == 0)
+                if (trvDanhSach.Nodes.Find(obj.Shcc_ht, false).Length == 0)
                 {
                     TreeNode nodCanBo = new TreeNode();
                     nodCanBo.Name = obj.Shcc_ht;
