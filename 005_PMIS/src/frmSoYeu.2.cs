@@ -171,8 +171,8 @@ namespace PMIS
                     if (tlSoYeu.Count > 0)
                     {
                         tlSoYeu[0] = objSoYeu;
-                        tlSoYeu.RemoveFilter();
                     }
+                    tlSoYeu.RemoveFilter();
                     // arrTab[2] is 1 only when the tab at index 2 has been bound for this record.
                     // Only then are the main language and the tree node refreshed.
                     if (arrTab[2] == 1)
@@ -277,7 +277,7 @@ namespace PMIS
             catch (Exception ex)
             {
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
-                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "frmSoYeu_Load");
+                Common.writeLog(ex, this.Name, "frmSoYeu_Load");
             }
         }
 
@@ -336,7 +336,7 @@ namespace PMIS
             catch (Exception ex)
             {
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
-                Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!", this.Name, "tabSoYeu_SelectedIndexChanged");
+                Common.writeLog(ex, this.Name, "tabSoYeu_SelectedIndexChanged");
             }
         }
         #endregion
