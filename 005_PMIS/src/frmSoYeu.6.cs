@@ -130,7 +130,7 @@ namespace PMIS
             {
                 // A node is added only when Find at the top level returns no match for this row's
                 // key.
-                if (trvDanhSach.Nodes.Find(obj["Shcc"].ToString(), false).Length == 0)
+                if (trvDanhSach.Nodes.Find(obj["Shcc_ht"].ToString(), false).Length == 0)
                 {
                     TreeNode tnSoyeu = new TreeNode();
                     // The node name holds shcc_ht, the same value selectNode filters the cached
@@ -293,7 +293,7 @@ namespace PMIS
             {
                 // The in-memory list is searched first, so a record already loaded is not fetched
                 // again.
-                tlSoYeu.Filter = "shcc_ht = " + strSHCC;
+                tlSoYeu.Filter = "shcc_ht = '" + (strSHCC ?? string.Empty).Replace("'", "''") + "'";
                 if (tlSoYeu.Count > 0)
                 {
                     objSoYeu = tlSoYeu[0];
