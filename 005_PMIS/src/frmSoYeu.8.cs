@@ -721,7 +721,7 @@ namespace PMIS
                         return false; 
                     }
 
-                    txthspcknhiem.Text=txthspcknhiem.Text.Replace(",",".");
+                    txthspctnhiem.Text=txthspctnhiem.Text.Replace(",",".");
                     if (!Common.CheckValueIsOverAndShowMessage(txthspctnhiem,1))
                     {
                         tabSoYeu.SelectedIndex = 3;
