@@ -99,7 +99,7 @@ namespace PMIS
         /// <summary>
         /// Copies screen values into obj in place. Fields of each tab are written only when that
         /// tab's flag in arrTab equals 1, so fields of other tabs keep whatever obj already held.
-        /// Any exception is logged and leaves obj partly filled.
+        /// Any exception is logged and rethrown, leaving obj partly filled.
         /// </summary>
         private void setData(ref Soyeu obj)
         {
@@ -295,6 +295,7 @@ namespace PMIS
             {
                 Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
                 Common.writeLog(ex, this.Name, "setData");
+                throw;
             }            
         }
         #endregion
