@@ -29,8 +29,7 @@ namespace PMIS
                 Common.initTextBox(txtmathamso, "Mã tham số", 40);
                 Common.initTextBox(txtgiatri, "Giá trị", 50);
                 Common.initDataGridView(dgv);
-                // The setting code can never be typed into, because no code shown here turns
-                // ReadOnly back off.
+                // The setting code can be typed into only while a new record is being added.
                 txtmathamso.ReadOnly = true;
                 // Editing stays disabled until onAddNew or onEdit enables the group box.
                 grb.Enabled = false;
@@ -316,6 +315,7 @@ namespace PMIS
                 objThamsoht = new Thamsoht();
                 base.onAddNew();
                 grb.Enabled = true;
+                txtmathamso.ReadOnly = false;
                 txtmathamso.Focus();
                 // The grid is disabled while editing. Entering another row would replace
                 // objThamsoht and the field contents.
@@ -335,6 +335,7 @@ namespace PMIS
                 // The grid is disabled here for the same reason as when adding a record.
                 dgv.Enabled = false;
                 grb.Enabled = true;
+                txtmathamso.ReadOnly = true;
                 txtgiatri.Focus();
             }
             catch (Exception ex)
@@ -359,9 +360,14 @@ namespace PMIS
             catch (SqlException sqlex)
             {
                 // The reference warning is shown only for this error code.
-                if (sqlex.ErrorCode == -2146232060)
+                if (sqlex.Number == 547)
                 {
                     Common.NewWarning("Dữ liệu hiện tại đang được tham chiếu! Không xóa được!");
+                }
+                else
+                {
+                    Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                    Common.writeLog(sqlex, this.Name, "onDelete");
                 }
             }
             catch (Exception ex)
@@ -395,6 +401,7 @@ namespace PMIS
                     }
                 }
                 base.onSave();
+                dgv.Enabled = true;
                 grb.Enabled = false;
             }
             catch (Exception ex)
