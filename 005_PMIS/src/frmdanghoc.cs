@@ -91,7 +91,6 @@ namespace PMIS
                 Common.initCombo(cbomandtao, true, "Nơi đào tạo");
                 Common.initCombo(cbomandtao_BD, true, "Nơi bồi dưỡng");
                 Common.initCombo(cbomahtdtao, true, "Hình thức đào tạo");
-                Common.initCombo(cbomandtao_BD, true, "Hình thức bồi dưỡng");
                 Common.initCombo(cbomatdcmon, true, "Loại bằng");
                 Common.initTextBox(txtHoten, "Họ và tên", 0);
                 Common.initTextBox(txtHoten_BD, "Họ và tên", 0);
@@ -314,25 +313,27 @@ namespace PMIS
                         fDanghoc_qbduong.FrmDanghoc = this;
                         fDanghoc_qbduong.ShowDialog();
                     }
-                    // The cursor is reset only on the normal path. If an exception is thrown, the
-                    // catch runs and this line is skipped.
+                    // The cursor is reset here on the normal path. If an exception is thrown, this
+                    // line is skipped and the catch resets it.
                     this.Cursor = Cursors.Default;
 
                 }
             }
             catch (Exception ex)
             {
+                this.Cursor = Cursors.Default;
                 Common.writeLog(ex, this.Name, "dgv_CellClick");
             }
         }
 
         /// <summary>
-        /// Reloads the list every time the form regains focus, so the list reflects whatever the
-        /// dialogs opened from here have changed.
+        /// Reloads the list whenever the form regains focus outside an edit, so the list reflects
+        /// whatever the dialogs opened from here have changed.
         /// </summary>
         private void frmdanghoc_Activated(object sender, System.EventArgs e)
         {
-            fillGrid();
+            if (dgv.Enabled)
+                fillGrid();
         }
         private void btnDonVi_Click(object sender, EventArgs e)
         {
@@ -1199,9 +1200,14 @@ namespace PMIS
             }
             catch (System.Data.SqlClient.SqlException ex)
             {
-                if (ex.ErrorCode == -2146232060)
+                if (ex.Number == 547)
                 {
                     Common.NewWarning("Dữ liệu hiện tại đang được tham chiếu! Không xóa được!");
+                }
+                else
+                {
+                    Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                    Common.writeLog(ex, this.Name, "onDelete");
                 }
 
             }
@@ -1256,6 +1262,7 @@ namespace PMIS
                 // The base call runs after updateGrid, which reads status to choose between the
                 // insert and update branches.
                 base.onSave();
+                dgv.Enabled = true;
                 Common.setReadonly(grb_BD, true);
                 Common.setReadonly(grb_DT, true);
             }
