@@ -387,6 +387,7 @@ namespace PMIS
                             // assign it before saving.
                             _frmDanghoc.fillGrid();
                             _frmDanghoc.RefreshRowCountOfDGV();
+                            this.callFromFormLapDanhSachDihoc = false;
                         }
                     }
                 }
@@ -399,6 +400,7 @@ namespace PMIS
                     }
                 }
                 base.onSave();
+                this.dgv.Enabled = true;
                 Common.setReadonly(this.grb, true);
             }
             catch (Exception ex)
