@@ -645,7 +645,7 @@ namespace PMIS
                     strKy = cboKy.Text;
                     bool bFlag = false;
                     for (int i = 0; i < dgv.Rows.Count; i++)
-                        if (dgv.Rows[i].Cells["colNam"].Value.ToString() == strNam && dgv.Rows[i].Cells["colKy"].Value.ToString() == strKy)
+                        if (Common.obj2String(dgv.Rows[i].Cells["colNam"].Value) == strNam && Common.obj2String(dgv.Rows[i].Cells["colKy"].Value) == strKy)
                         {
 
                             bFlag = true;
@@ -709,9 +709,9 @@ namespace PMIS
                     txtNam.Text = string.Empty;
                 }
                 else txtNam.Text = obj.Nam.ToString();
-                // Setting SelectedValue on a combo with no ValueMember does not clear its text, so
-                // with a null period the text from the previously shown row may stay.
-                if (obj.Ky == null) cboKy.SelectedValue = -1;
+                // A null period clears the selection so no text from the previously shown row
+                // stays.
+                if (obj.Ky == null) cboKy.SelectedIndex = -1;
                 else cboKy.Text = obj.Ky;
                 // Index 0 is used as the "no grade" choice, so each grade list must contain at
                 // least one entry or this throws.
@@ -831,6 +831,7 @@ namespace PMIS
                 // Base handling runs after the grid is updated, because updateGrid reads the
                 // status to decide whether to add or replace a row.
                 base.onSave();
+                dgv.Enabled = true;
                 Common.setReadonly(grb, true);
             }
             catch (Exception e)
