@@ -221,7 +221,7 @@ namespace PMIS
                 Common.setReadonly(grb, false);
                 mskngaynghi.Focus();
                 // The grid is disabled while editing so RowEnter cannot swap objQnghiviec for
-                // another row before saving; updateGrid or onCancel re-enables it.
+                // another row before saving; onSave or onCancel re-enables it.
                 dgv.Enabled = false;
             }
             catch (Exception ex)
@@ -270,11 +270,15 @@ namespace PMIS
             }
             catch (System.Data.SqlClient.SqlException dt)
             {
-                // Only this error code gets a user warning, meaning the row is still referenced
-                // elsewhere; any other SQL error on delete is swallowed with no status or log
-                // entry.
-                if (dt.ErrorCode == -2146232060)
+                // Only a constraint conflict (error number 547) gets a user warning, meaning the
+                // row is still referenced elsewhere; any other SQL error on delete is logged.
+                if (dt.Number == 547)
                     Common.NewWarning("Dữ liệu hiện tại đang được tham chiếu! Không xóa được!");
+                else
+                {
+                    Common.setStatus("Có lỗi xảy ra, xem chi tiết trong logs!");
+                    Common.writeLog(dt, this.Name, "onDelete");
+                }
             }
             catch (Exception ex)
             {
@@ -314,6 +318,7 @@ namespace PMIS
                 // base.onSave runs even when Insert or Update returned false, so the form leaves
                 // edit mode without the grid or audit trail changing.
                 base.onSave();
+                dgv.Enabled = true;
                 Common.setReadonly(grb, true);
             }
             catch(Exception ex)
