@@ -24,8 +24,9 @@ namespace ReconfigurationFile
                 OpenExeConfiguration(
                 ConfigurationUserLevel.None);
                 string existFile = config.FilePath;
-                // Throws NullReferenceException, not ConfigurationErrorsException, when no
-                // connection string named key exists, so that case escapes the catch.
+                // Returns -1 when no connection string named key exists.
+                if (config.ConnectionStrings.ConnectionStrings[key] == null)
+                    return -1;
                 config.ConnectionStrings.ConnectionStrings[key].ConnectionString = value;
 
                 if (!config.ConnectionStrings.IsReadOnly())
@@ -34,6 +35,7 @@ namespace ReconfigurationFile
                     // nothing is marked changed.
                     config.Save(ConfigurationSaveMode.Modified, true);
                 }
+                ConfigurationManager.RefreshSection("connectionStrings");
                 config = null;
                 // Copies the saved file after saving, so the target receives the new value; an
                 // existing target is overwritten.
@@ -53,6 +55,8 @@ namespace ReconfigurationFile
                 OpenExeConfiguration(
                 ConfigurationUserLevel.None);
                 string existFile = config.FilePath;
+                if (config.ConnectionStrings.ConnectionStrings[key] == null)
+                    return -1;
                 config.ConnectionStrings.ConnectionStrings[key].ConnectionString = value;
 
                 if (!config.ConnectionStrings.IsReadOnly())
