@@ -40,8 +40,9 @@ namespace solletix.renromex.UpdateTransferDataByLevel
                 db = DatabaseFactory.CreateDatabase(connectString);
                 return 0;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError("CreateDatabase(" + connectString + ") failed: " + ex);
                 return -1;
             }
         }
@@ -106,7 +107,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
         {
             if (ds == null)
             {
-                ds = new DataSet();
+                ds = dsSQL;
             }
 
             if (ds.Tables.Contains(tableName))
