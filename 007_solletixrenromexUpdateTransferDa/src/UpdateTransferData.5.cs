@@ -86,7 +86,6 @@ intResult = db.UpdateDataSet(ds, "SoYeuQTrinh",dbcm,dbcm,dbcm,UpdateBehavior.Con
 		System.Data.Common.DbCommand dbcm = db.GetStoredProcCommand(strSPName);
 	db.AddInParameter(dbcm,"KO1",DbType.String,"KO1", DataRowVersion.Current);
 db.AddInParameter(dbcm,"KO2",DbType.String,"KO2", DataRowVersion.Current);
-db.AddInParameter(dbcm,"KO2",DbType.String,"KO2", DataRowVersion.Current);
 db.AddInParameter(dbcm,"Status",DbType.String,"Status", DataRowVersion.Current);
 db.AddInParameter(dbcm,"ma_donvi",DbType.String,"ma_donvi", DataRowVersion.Current);
 db.AddInParameter(dbcm,"ma_nam",DbType.String,"ma_nam", DataRowVersion.Current);
