@@ -4,6 +4,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
+using System.Diagnostics;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 #endregion
@@ -43,11 +44,12 @@ namespace solletix.renromex.UpdateTransferDataByLevel
                 // re-inserted rather than removed.
                 return db.UpdateDataSet(ds, "CTR_SOHS", cmd, cmd, cmd, UpdateBehavior.Continue);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // Any exception, including a missing table, a connection failure or a type
-                // mismatch, is reduced to -1, and its details are discarded. Callers can only tell
+                // mismatch, is reduced to -1, and its details are written to the trace output. Callers can only tell
                 // failure apart from a row count by checking for a negative result.
+                Trace.TraceError(ex.ToString());
                 return -1;
             }
         }
