@@ -32,6 +32,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
             }
             catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError("CreateDatabase(" + connectString + ") failed: " + ex);
                 return -1;
             }
         }
