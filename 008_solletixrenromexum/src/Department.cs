@@ -77,10 +77,10 @@ namespace solletix.renromex.um
 				db.AddInParameter(dbc,"@DepartmentID",DbType.Int32,this.DepartmentID);
 				db.AddInParameter(dbc,"@DepartmentName",DbType.String,this.DepartmentName);
 				db.AddInParameter(dbc,"@Description",DbType.String,this.Description);
-				// ExecuteNonQuery returns a row count, and here zero counts as success, so the
+				// ExecuteNonQuery returns a row count, and here a positive count counts as success, so the
 				// result depends on how the procedure reports rows.
 				int result=db.ExecuteNonQuery(dbc);
-				if (result==0) re=true;
+				if (result>0) re=true;
 			}
 			catch(Exception e){throw e;}
 			return re;
@@ -96,7 +96,7 @@ namespace solletix.renromex.um
 				DbCommand dbc=db.GetStoredProcCommand(cmd);
 				db.AddInParameter(dbc,"@DepartmentID",DbType.Int32,this.DepartmentID);
 			    int result=db.ExecuteNonQuery(dbc);
-				if (result==0) re=true;
+				if (result>0) re=true;
 			}
 			catch(Exception e){throw e;}
 			return re;
