@@ -38,9 +38,9 @@ namespace solletix.renromex.um
 				Database database = DatabaseFactory.CreateDatabase("CommonString");
 				System.Data.Common.DbCommand cmd = database.GetStoredProcCommand(spName);
 				database.AddInParameter(cmd,"@roleID",DbType.Int32,_roleID);
-				IDataReader dr=database.ExecuteReader(cmd);
-				// Only the first row is read, and the reader is never closed here, so the
-				// connection stays open until the reader is collected.
+				using(IDataReader dr=database.ExecuteReader(cmd))
+				// Only the first row is read; the reader and its connection are closed when
+				// this block ends.
 				if(dr.Read())
 				{
 					_found = true;
@@ -63,7 +63,7 @@ namespace solletix.renromex.um
 				Database database = DatabaseFactory.CreateDatabase("CommonString");
 				System.Data.Common.DbCommand cmd = database.GetStoredProcCommand(spName);
 				database.AddInParameter(cmd,"@roleID",DbType.Int32,id);
-				IDataReader dr=database.ExecuteReader(cmd);
+				using(IDataReader dr=database.ExecuteReader(cmd))
 
 				if(dr.Read())
 				{
