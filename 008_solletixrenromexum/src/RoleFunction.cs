@@ -119,8 +119,8 @@ namespace solletix.renromex.um
 		}
 
 		/// <summary>
-		/// Set to true by a successful read. No method shown resets it to false, so on a reused
-		/// instance it can stay true after a later lookup that finds nothing.
+		/// Set to true by a successful read. Each lookup resets it to false first, so it stays false
+		/// when the lookup finds nothing.
 		/// </summary>
 		public bool Found
 		{
@@ -145,13 +145,14 @@ namespace solletix.renromex.um
 				Microsoft.Practices.EnterpriseLibrary.Data.Database sqlDB = DatabaseFactory.CreateDatabase("CommonString");
 				System.Data.Common.DbCommand dbCMD = sqlDB.GetStoredProcCommand(strSql);
 
-				// The ID is sent as Int16, so only values in -32768..32767 can be passed.
-				sqlDB.AddInParameter(dbCMD, "iRoleFunctionID", System.Data.DbType.Int16, _role_function_id);
+				// The ID is sent as Int32.
+				sqlDB.AddInParameter(dbCMD, "iRoleFunctionID", System.Data.DbType.Int32, _role_function_id);
+				_found = false;
 
 				using (IDataReader dr = sqlDB.ExecuteReader(dbCMD))
 				{
-					// Only the first row is read. When no row matches, Found and all fields keep
-					// their previous values.
+					// Only the first row is read. When no row matches, Found is false and all
+					// other fields keep their previous values.
 					if (dr.Read())
 					{
 						_found = true;
@@ -219,6 +220,12 @@ namespace solletix.renromex.um
 				
 				sqlDB.AddInParameter(dbCMD, "@RoleID", System.Data.DbType.Int32,RoleID);
 				sqlDB.AddInParameter(dbCMD, "@FunctionID", System.Data.DbType.Int32,FunctionID);
+				_found = false;
+				_is_create = false;
+				_is_read = false;
+				_is_update = false;
+				_is_delete = false;
+				_is_execute = false;
 
 				using (IDataReader dr = sqlDB.ExecuteReader(dbCMD))
 				{
@@ -284,7 +291,8 @@ namespace solletix.renromex.um
 				Microsoft.Practices.EnterpriseLibrary.Data.Database sqlDB = DatabaseFactory.CreateDatabase("CommonString");
 				System.Data.Common.DbCommand dbCMD = sqlDB.GetStoredProcCommand(strSql);
 
-				sqlDB.AddInParameter(dbCMD, "iRoleFunctionID", System.Data.DbType.Int16, roleFunctionID);
+				sqlDB.AddInParameter(dbCMD, "iRoleFunctionID", System.Data.DbType.Int32, roleFunctionID);
+				_found = false;
 
 				using (IDataReader dr = sqlDB.ExecuteReader(dbCMD))
 				{
@@ -405,8 +413,8 @@ namespace solletix.renromex.um
 
 				int iNumAffRow = sqlDB.ExecuteNonQuery(dbCMD);
 
-				// The result is true only when the procedure reports zero affected rows.
-				if (iNumAffRow==0)
+				// The result is true only when the procedure reports at least one affected row.
+				if (iNumAffRow > 0)
 				{
 					result = true;
 				}
@@ -504,9 +512,15 @@ namespace solletix.renromex.um
 			System.Data.DataSet ds = new DataSet();
 
 			dbConnection.Open();
-			dbAdapter.SelectCommand.CommandType = CommandType.StoredProcedure;
-			dbAdapter.Fill(ds);
-			dbConnection.Close();
+			try
+			{
+				dbAdapter.SelectCommand.CommandType = CommandType.StoredProcedure;
+				dbAdapter.Fill(ds);
+			}
+			finally
+			{
+				dbConnection.Close();
+			}
 
 			return ds;
 		}
