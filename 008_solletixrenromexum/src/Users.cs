@@ -257,7 +257,7 @@ namespace solletix.renromex.um
         public void GetUserByUserID() 
         {
             _found = false;
-            IDataReader reader;
+            IDataReader reader = null;
             string sql = "Common.sp_srem_User_GetByID";
 
             try
@@ -267,7 +267,7 @@ namespace solletix.renromex.um
                 DbCommand dbCommand = db.GetStoredProcCommand(sql);
                 db.AddInParameter(dbCommand, "@iUserID", DbType.Int32, _user_id);
                 reader = db.ExecuteReader(dbCommand);
-                // Only the first row is read. The reader is not closed here.
+                // Only the first row is read. The reader is closed in the finally block below.
                 if (reader.Read())
                 {
                     _found = true;
@@ -310,6 +310,11 @@ namespace solletix.renromex.um
 			catch (Exception ex)
 			{
 				throw (ex);
+			}
+			finally
+			{
+				if (reader != null)
+					reader.Close();
 			}
 		}
 
@@ -429,9 +434,8 @@ namespace solletix.renromex.um
                 Database db = DatabaseFactory.CreateDatabase("CommonString");
                 DbCommand dbCommand = db.GetStoredProcCommand(sql);
 
-                // The id is sent as Int16, so only ids in the 16-bit range (up to 32767) fit this
-                // parameter.
-                db.AddInParameter(dbCommand, "@UserID", DbType.Int16, this.UserID);
+                // The id is sent as Int32, matching the UserID property.
+                db.AddInParameter(dbCommand, "@UserID", DbType.Int32, this.UserID);
                 int count = db.ExecuteNonQuery(dbCommand);
                 // Success means the procedure reported at least one affected row. With SET NOCOUNT
                 // ON this count is -1, which also counts as true.
@@ -448,8 +452,7 @@ namespace solletix.renromex.um
         }//end method DeleteRecordToDatabase()
 
         /// <summary>
-        /// Static form of the delete above, for callers that have only an id. It has the same Int16
-        /// limit.
+        /// Static form of the delete above, for callers that have only an id.
         /// </summary>
         public static bool DeleteRecordToDatabase(int userID)
         {
@@ -460,7 +463,7 @@ namespace solletix.renromex.um
                 Database db = DatabaseFactory.CreateDatabase("CommonString");
                 DbCommand dbCommand = db.GetStoredProcCommand(sql);
 
-                db.AddInParameter(dbCommand, "@UserID", DbType.Int16, userID);
+                db.AddInParameter(dbCommand, "@UserID", DbType.Int32, userID);
                 int count = db.ExecuteNonQuery(dbCommand);
                 if (count != 0)
                 {
@@ -483,7 +486,7 @@ namespace solletix.renromex.um
                 string sql = "[Common].[sp_srem_User_GetNotInRoleByUser]";
                 Database db = DatabaseFactory.CreateDatabase("CommonString");                
                 DbCommand dbCommand = db.GetStoredProcCommand(sql);
-                db.AddInParameter(dbCommand, "@iUserID", DbType.Int16, userID);
+                db.AddInParameter(dbCommand, "@iUserID", DbType.Int32, userID);
 
                 ds = db.ExecuteDataSet(dbCommand);
                 // Returns null, not an empty table, when the procedure yields no result set, so
@@ -586,7 +589,7 @@ namespace solletix.renromex.um
                 string sql = "Common.sp_srem_User_ChangePassword";
                 Database db = DatabaseFactory.CreateDatabase("CommonString");
                 DbCommand dbCommand = db.GetStoredProcCommand(sql);
-                db.AddInParameter(dbCommand, "UserID", DbType.Int16, _user_id);
+                db.AddInParameter(dbCommand, "UserID", DbType.Int32, _user_id);
                 db.AddInParameter(dbCommand, "newPassword", DbType.String, newPassword);
                 result = db.ExecuteNonQuery(dbCommand);
             }
@@ -595,9 +598,9 @@ namespace solletix.renromex.um
                 throw (ex);
             }
 
-            // Returns true only when the affected count is 0. With NOCOUNT off, a real update
-            // gives 1 and so false. Callers rely on the procedure's count behaviour.
-            return result == 0;
+            // Returns true when the affected count is not 0. With NOCOUNT off, a real update
+            // gives 1 and so true. Callers rely on the procedure's count behaviour.
+            return result != 0;
         }//end method ChangePassword()        
 
         /// <summary>
