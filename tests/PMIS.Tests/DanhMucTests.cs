@@ -101,5 +101,52 @@ namespace PMIS.Tests
                     + "delete from common.loai_bchd where ma_loaibchd = 97; delete from pmis.ndtao where mandtao = '98'; delete from pmis.nhom_ndtao where manhom_ndtao = '98'");
             }
         }
+
+        [Fact]
+        public void EditedCodeWithTrailingSpaceIsNotItsOwnDuplicate()
+        {
+            Dthoc row = new Dthoc();
+            row.Madthoc = "Z";
+            row.T_dthoc = "Đang học thử";
+            DataRepository.DthocProvider.Insert(row);
+            try
+            {
+                frmDthocInput d = new frmDthocInput();
+                d.MyEntity = row;
+                d.T_Dthoc = new TList<Dthoc>();
+                d.T_Dthoc.Add(row);
+                d.formStatus = STATUS.Update;
+                d.Show();
+                ((TextBox)Member(d, "txtMa")).Text = "Z ";
+                Assert.True(d.validateData());
+                d.Close();
+            }
+            finally
+            {
+                DataRepository.DthocProvider.Delete(row);
+            }
+        }
+
+        [Fact]
+        public void ReasonNameWithoutTransferTypeIsRefusedTwice()
+        {
+            Sql("insert into pmis.lidonghiviec (malidonghiviec, t_lidonghiviec) values ('Z9', 'Lý do thử')");
+            try
+            {
+                frmLidonghiviecInput d = new frmLidonghiviecInput();
+                d.ObjGrid = new DataGridView();
+                d.formStatus = STATUS.Insert;
+                d.Show();
+                ((TextBox)Member(d, "txtMa")).Text = "Z8";
+                ((TextBox)Member(d, "txtTen")).Text = "Lý do thử";
+                ((ComboBox)Member(d, "cboLoaiThuyenChuyen")).SelectedIndex = 0;
+                Assert.False(d.validateData());
+                d.Close();
+            }
+            finally
+            {
+                Sql("delete from pmis.lidonghiviec where malidonghiviec = 'Z9'");
+            }
+        }
     }
 }
