@@ -157,10 +157,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.btdutien", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.BtdutienProvider.Update((Btdutien)MyEntity);
+                    if (!DataRepository.BtdutienProvider.Update((Btdutien)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Btdutien)MyEntity).Mabtdutien };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.btdutien", "DMUC", STATUS.Update, str1, str2, 1);
