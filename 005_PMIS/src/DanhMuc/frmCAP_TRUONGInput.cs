@@ -280,10 +280,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("Common.CAP_TRUONG", "DMUC", STATUS.Insert, oldVal, newVal, 1);
                         this.LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.CAP_TRUONGProvider.Update((CAP_TRUONG) base.MyEntity);
+                    if (!DataRepository.CAP_TRUONGProvider.Update((CAP_TRUONG) base.MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     newVal = new string[] { ((CAP_TRUONG) base.MyEntity).Ma_captruong.ToString() };
                     oldVal = new string[] { this.strMa_old };
                     TrackChange.WriteTrackChange("Common.CAP_TRUONG", "DMUC", STATUS.Update, newVal, oldVal, 1);
