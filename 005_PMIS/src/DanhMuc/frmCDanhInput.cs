@@ -166,10 +166,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.chucdanh", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.ChucdanhProvider.Update((Chucdanh)MyEntity);
+                    if (!DataRepository.ChucdanhProvider.Update((Chucdanh)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Chucdanh)MyEntity).Ma_chucdanh };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.chucdanh", "DMUC", STATUS.Update, str1, str2, 1);
