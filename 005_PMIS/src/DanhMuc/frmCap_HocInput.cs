@@ -254,10 +254,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("Common.CAP_HOC", "DMUC", STATUS.Insert, oldVal, newVal, 1);
                         this.LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.CAP_HOCProvider.Update((CAP_HOC) base.MyEntity);
+                    if (!DataRepository.CAP_HOCProvider.Update((CAP_HOC) base.MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     newVal = new string[] { ((CAP_HOC) base.MyEntity).Ma_caphoc.ToString() };
                     oldVal = new string[] { this.strMa_old };
                     TrackChange.WriteTrackChange("Common.CAP_HOC", "DMUC", STATUS.Update, newVal, oldVal, 1);
