@@ -166,10 +166,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.cvcquyen", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.CvcquyenProvider.Update(null, (Cvcquyen)MyEntity);
+                    if (!DataRepository.CvcquyenProvider.Update(null, (Cvcquyen)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Cvcquyen)MyEntity).Macvcquyen };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.cvcquyen", "DMUC", STATUS.Update, str1, str2, 1);
