@@ -157,7 +157,7 @@ namespace PMIS.DanhMuc
                 else
                 {
                     //Kiem tra ma dac thu da ton tai chua
-                    if (txtMa.Text.ToUpper() != tlDacthu[rowindex].Ma_dthu.ToString().ToUpper()
+                    if (txtMa.Text.Trim().ToUpper() != tlDacthu[rowindex].Ma_dthu.ToString().Trim().ToUpper()
                         && Common.Common.checkExists("Common.Dacthu", " Ma_dthu= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                     {
                         return false;
@@ -227,13 +227,22 @@ namespace PMIS.DanhMuc
 
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
 
                     // The provider updates MyEntity. This form only ever creates MyEntity in
                     // Insert mode, so on edit it relies on the entity the caller supplied.
-                    DataRepository.DacthuProvider.Update((Dacthu)MyEntity);
+                    if (!DataRepository.DacthuProvider.Update((Dacthu)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //Theo dõi lịch sử thay đổi dữ liệu
                     string[] oldKey = { ((Dacthu)MyEntity).Ma_dthu.ToString() };
                     // The keys are written in this order: the new code as oldKey and the code
