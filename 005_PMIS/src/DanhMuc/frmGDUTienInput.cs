@@ -227,7 +227,7 @@ namespace PMIS.DanhMuc
                 {
                     // A code that differs from the stored one only in letter case skips the
                     // lookup, so the record never reports itself as a duplicate.
-                    if ((txtMa.Text.ToUpper() != T_GDUTien[rowindex].Madutien.ToString().ToUpper())
+                    if ((txtMa.Text.Trim().ToUpper() != T_GDUTien[rowindex].Madutien.ToString().Trim().ToUpper())
                          && (Common.checkExists("Pmis.GDDUTien", " Madutien= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa)))
                         return false;
                     if ((txtTen.Text.ToUpper() != T_GDUTien[rowindex].T_dutien.ToString().ToUpper())
@@ -271,7 +271,7 @@ namespace PMIS.DanhMuc
                 data2Object();
                 if (formStatus == STATUS.Insert)
                 {
-                    // A false result from Insert leaves the list unchanged and still returns true.
+                    // A false result from Insert leaves the list unchanged and returns false.
                     if (DataRepository.GddutienProvider.Insert((Gddutien)MyEntity))
                     {
                         this.T_GDUTien.Add((Gddutien)MyEntity);
@@ -290,12 +290,20 @@ namespace PMIS.DanhMuc
                         // can be typed.
                         LoadData(); //da cho luon
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else //update
                 {
-                    // The Update result is ignored. The change record is written and the form
-                    // closes regardless.
-                    DataRepository.GddutienProvider.Update((Gddutien)MyEntity);
+                    // The change record is written and the form closes only when Update succeeds.
+                    if (!DataRepository.GddutienProvider.Update((Gddutien)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //luu track change
                     string[] newValue = new string[] { ((Gddutien)MyEntity).Madutien.ToString() };
                     string[] oldValue = new string[] { strMa_old };
