@@ -210,10 +210,19 @@ namespace PMIS.DanhMuc
                         // Reloads to get a fresh code and an empty name for the next entry.
                         LoadData(); // Thêm mới
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.GIOITINHProvider.Update((GIOITINH)MyEntity);
+                    if (!DataRepository.GIOITINHProvider.Update((GIOITINH)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] arrKeyOldUpdate = new string[] { ((GIOITINH)MyEntity).Ma_gioitinh.ToString() };
                     // Saved code first, code at load time second, the same order as the other
                     // catalog forms.
