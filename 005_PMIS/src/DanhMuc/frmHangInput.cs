@@ -227,11 +227,20 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("Common.HANG", "DMUC", STATUS.Insert, objKeys, fieldValues, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                 }
                 else
                 {
-                    DataRepository.HANGProvider.Update((HANG)MyEntity);
+                    if (!DataRepository.HANGProvider.Update((HANG)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //ghi nhat ky
                     string[] objKeys = new string[] { ((HANG)MyEntity).Ma_hang.ToString() };
                     // The update entry logs the code held when the dialog opened, so a changed
