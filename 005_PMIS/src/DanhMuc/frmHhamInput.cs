@@ -137,9 +137,8 @@ namespace PMIS.DanhMuc
                 {
                     // In update mode the code check is skipped when the typed code equals the
                     // stored one ignoring case, so keeping your own code is not reported as a
-                    // duplicate. The stored code is compared untrimmed while the query uses the
-                    // trimmed text.
-                    if ((txtMa.Text.ToUpper() != t_Hham[rowindex].Mahham.ToString().ToUpper()) && Common.checkExists("Pmis.Hham", " maHham= N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
+                    // duplicate. Both sides are compared trimmed, as the query uses the trimmed text.
+                    if ((txtMa.Text.Trim().ToUpper() != t_Hham[rowindex].Mahham.ToString().Trim().ToUpper()) && Common.checkExists("Pmis.Hham", " maHham= N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", this.txtMa))
                         return false;
                     if ((this.txtTen.Text.ToUpper() != t_Hham[rowindex].T_hham.ToString().ToUpper()) && Common.checkExists("Pmis.Hham", " t_Hham= N'" + this.txtTen.Text.Replace("'", "''") + "'", this.txtTen))
                         return false;
@@ -196,10 +195,19 @@ namespace PMIS.DanhMuc
                         // code, so the dialog stays open for the next entry.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.HhamProvider.Update((Hham)MyEntity);
+                    if (!DataRepository.HhamProvider.Update((Hham)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Hham)MyEntity).Mahham.ToString() };
                     // The pre-edit code is kept in strMa_old so the audit record pairs the new
                     // code with the one it replaced.
