@@ -163,10 +163,19 @@ namespace PMIS.DanhMuc
                         Cursor.Current = Cursors.Default;
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.HoicmhsProvider.Update((Hoicmhs)MyEntity);
+                    if (!DataRepository.HoicmhsProvider.Update((Hoicmhs)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     this.Close();
                     return base.onSave();
                 }
