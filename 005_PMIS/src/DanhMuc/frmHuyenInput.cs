@@ -314,9 +314,9 @@ namespace PMIS.DanhMuc
                 }
                 else
                 {
-                    // The comparison ignores case and compares untrimmed text with the stored
-                    // code, so extra spaces alone still start a duplicate lookup.
-                    if (txtMa.Text.ToUpper() != ((solletix.Renromex.Entities.QUAN_HUYEN)t_Huyen[rowindex]).Ma_qh.ToString().ToUpper())
+                    // The comparison ignores case and edge spaces, so extra spaces alone start no
+                    // duplicate lookup.
+                    if (txtMa.Text.Trim().ToUpper() != ((solletix.Renromex.Entities.QUAN_HUYEN)t_Huyen[rowindex]).Ma_qh.ToString().Trim().ToUpper())
                     {
                         if (Common.checkExists("Common.QUAN_HUYEN", " ma_qh=N'" + txtMa.Text.Trim().Replace("'", "''") + "' and ma_tinh=N'" + curNode.Name.Replace("'", "''") + "'", txtMa)) return false;
                     }
@@ -415,10 +415,19 @@ namespace PMIS.DanhMuc
 
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.QUAN_HUYENProvider.Update((solletix.Renromex.Entities.QUAN_HUYEN)MyEntity);
+                    if (!DataRepository.QUAN_HUYENProvider.Update((solletix.Renromex.Entities.QUAN_HUYEN)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     //Ghi track change
                     string[] RowdataNew = new string[] { ((solletix.Renromex.Entities.QUAN_HUYEN)MyEntity).Ma_tinh.ToString(), ((solletix.Renromex.Entities.QUAN_HUYEN)MyEntity).Ma_qh.ToString() };
