@@ -157,10 +157,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.kluat", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.KluatProvider.Update((Kluat)MyEntity);
+                    if (!DataRepository.KluatProvider.Update((Kluat)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Kluat)MyEntity).Makluat };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.kluat", "DMUC", STATUS.Update, str1, str2, 1);
