@@ -157,10 +157,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.kthuong", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.KthuongProvider.Update((Kthuong)MyEntity);
+                    if (!DataRepository.KthuongProvider.Update((Kthuong)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Kthuong)MyEntity).Makthuong };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.kthuong", "DMUC", STATUS.Update, str1, str2, 1);
