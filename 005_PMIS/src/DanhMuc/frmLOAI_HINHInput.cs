@@ -314,8 +314,8 @@ namespace PMIS.DanhMuc
 			    data2Object();
 				if (formStatus == STATUS.Insert)
 				{
-					// If Insert returns false, nothing is added to the list and the method still
-					// returns true.
+					// If Insert returns false, nothing is added to the list and the method returns
+					// false.
 					if(DataRepository.LOAI_HINHProvider.Insert((LOAI_HINH)MyEntity))
 					{						
 						// The new row is selected at Count-1 because adding to the bound list
@@ -335,12 +335,21 @@ namespace PMIS.DanhMuc
 						// proposed code for the next entry.
 						LoadData();
 					}
+					else
+					{
+						System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+						return false;
+					}
 				}
 				else
 				{
                     // On update, the old code captured by LoadData goes to the audit trail next to
                     // the new one, and then the dialog closes.
-                    DataRepository.LOAI_HINHProvider.Update((LOAI_HINH)MyEntity);                    
+                    if (!DataRepository.LOAI_HINHProvider.Update((LOAI_HINH)MyEntity))
+                    {
+                        System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                        return false;
+                    }
                     string[] values = { ((LOAI_HINH)MyEntity).Ma_lhinh.ToString() };
 					string[] valuesOld = {strMa_old};
                     TrackChange.WriteTrackChange("Common.LOAI_HINH", "DMUC", STATUS.Update, values, valuesOld, 1);
