@@ -331,7 +331,7 @@ namespace PMIS.DanhMuc
                     // On edit, the duplicate check runs only when the value differs, ignoring
                     // case, from the loaded record. Without this the record would match itself. A
                     // change of letter case alone is therefore not checked.
-                    if (txtMa.Text.ToUpper() != t_LoaiCVCHUC[rowindex].MaloaiCVCHUC.ToString().ToUpper() &&
+                    if (txtMa.Text.Trim().ToUpper() != t_LoaiCVCHUC[rowindex].MaloaiCVCHUC.ToString().Trim().ToUpper() &&
                         Common.checkExists("Pmis.LoaiCVCHUC", " maLoaiCVCHUC= N'" + this.txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                     {
                         return false;
@@ -398,11 +398,20 @@ namespace PMIS.DanhMuc
                         // than closed.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
 
-                    DataRepository.LoaiCVCHUCProvider.Update((LoaiCVCHUC)MyEntity);
+                    if (!DataRepository.LoaiCVCHUCProvider.Update((LoaiCVCHUC)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] keys = new string[] { ((LoaiCVCHUC)MyEntity).MaloaiCVCHUC.ToString() };
                     // The old value is the code captured at load time, so a renamed key can be
                     // traced.
