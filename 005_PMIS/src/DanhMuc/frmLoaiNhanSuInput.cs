@@ -334,12 +334,21 @@ namespace PMIS.DanhMuc
                         // for the next insert; the saved entity is no longer edited here.
                         LoadData();    //tao ten, ma moi, tao moi suc nho
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
                     // Update writes the current MyEntity, which the base form is expected to have
                     // bound to the edited row.
-                    DataRepository.LOAI_NHANSUProvider.Update((solletix.Renromex.Entities.LOAI_NHANSU)MyEntity);
+                    if (!DataRepository.LOAI_NHANSUProvider.Update((solletix.Renromex.Entities.LOAI_NHANSU)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     //Ghi track change
                     string[] RowdataNew = new string[] { ((solletix.Renromex.Entities.LOAI_NHANSU)MyEntity).Ma_loainsu.ToString() };
