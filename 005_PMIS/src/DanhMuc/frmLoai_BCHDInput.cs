@@ -361,10 +361,19 @@ namespace PMIS.DanhMuc
                         // the next entry.
                         LoadData(); // Thêm mới
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.LOAI_BCHDProvider.Update((LOAI_BCHD)MyEntity);
+                    if (!DataRepository.LOAI_BCHDProvider.Update((LOAI_BCHD)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     // The saved code goes in the first array and the code at load time in the
                     // second.
                     string[] arrKeyOldUpdate = new string[] { ((LOAI_BCHD)MyEntity).Ma_loaibchd.ToString() };
