@@ -370,12 +370,21 @@ namespace PMIS.DanhMuc
                         // the user can add another record without reopening the dialog.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
                     //Trường hợp update
 
-                    solletix.Renromex.DataAccessLayer.DataRepository.LOAI_CBQLProvider.Update((LOAI_CBQL)MyEntity);
+                    if (!solletix.Renromex.DataAccessLayer.DataRepository.LOAI_CBQLProvider.Update((LOAI_CBQL)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //Ghi nhat ky thao tac update
                     String[] objID = new String[1] { ((LOAI_CBQL)MyEntity).Ma_loai_cbql.ToString()};
                     String[] OldVal = new string[1] { this.strMa_old}; 
