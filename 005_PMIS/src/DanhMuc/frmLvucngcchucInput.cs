@@ -247,7 +247,7 @@ namespace PMIS.DanhMuc
                     // When editing, a value is checked for duplicates only if it differs, ignoring
                     // case, from the row being edited. Keeping the entry's own code, for example
                     // 01 staying 01, therefore does not match itself.
-                    if (txtMa.Text.ToUpper() != t_Lvucngcchuc[rowindex].Malvucngcchuc.ToString().ToUpper()
+                    if (txtMa.Text.Trim().ToUpper() != t_Lvucngcchuc[rowindex].Malvucngcchuc.ToString().Trim().ToUpper()
                         && Common.checkExists("Pmis.LVUCNGCCHUC"," maLVUCNGCCHUC= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                         return false;
                     if (txtTen.Text.ToUpper() != t_Lvucngcchuc[rowindex].T_lvucngcchuc.ToString().ToUpper()
@@ -312,13 +312,22 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.LVUCNGCCHUC", "DMUC", STATUS.Insert, strNewValue, strOldValue, 1);
                         this.LoadData();
                     }
+                    else
+                    {
+                        System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                        return false;
+                    }
 
                 }
                 else
                 {
                     // Update logs strMa_old as the old code, then closes the form before returning
                     // the base result.
-                    DataRepository.LVUCNGCCHUCProvider.Update((LVUCNGCCHUC)MyEntity);
+                    if (!DataRepository.LVUCNGCCHUCProvider.Update((LVUCNGCCHUC)MyEntity))
+                    {
+                        System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                        return false;
+                    }
                     string[] strNewValue = new string[1];
                     strNewValue[0] = ((LVUCNGCCHUC)MyEntity).Malvucngcchuc.ToString();
                     string[] strOldValue = new string[1];
