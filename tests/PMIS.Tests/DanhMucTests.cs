@@ -148,5 +148,29 @@ namespace PMIS.Tests
                 Sql("delete from pmis.lidonghiviec where malidonghiviec = 'Z9'");
             }
         }
+
+        [Fact]
+        public void TopLevelUnitPassesItsChecks()
+        {
+            Sql("insert into common.tinh (ma_tinh, ten_tinh) values ('Z9', 'Tỉnh thử')");
+            try
+            {
+                frmDonviInput d = new frmDonviInput();
+                d.MyEntity = new DON_VI();
+                d.T_Donvi = new TList<DON_VI>();
+                d.curNode = new TreeView().Nodes.Add("DON_VI", "Đơn vị");
+                d.formStatus = STATUS.Insert;
+                d.ObjGrid = new DataGridView();
+                d.Show();
+                ((TextBox)Member(d, "txtMa")).Text = "Z9000001";
+                ((TextBox)Member(d, "txtTen")).Text = "Đơn vị thử";
+                Assert.True(d.validateData());
+                d.Close();
+            }
+            finally
+            {
+                Sql("delete from common.tinh where ma_tinh = 'Z9'");
+            }
+        }
     }
 }
