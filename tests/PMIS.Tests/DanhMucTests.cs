@@ -172,5 +172,58 @@ namespace PMIS.Tests
                 Sql("delete from common.tinh where ma_tinh = 'Z9'");
             }
         }
+
+        [Fact]
+        public void EditedCodeIsLoggedAsNewKeyBesideTheLoadedOne()
+        {
+            Common.mainStatus = new ToolStripStatusLabel();
+            Sql("insert into pmis.vbdtao (mavbdtao, t_vbdtao) values ('Y1', 'Bằng thử')");
+            try
+            {
+                TList<Vbdtao> list = DataRepository.VbdtaoProvider.GetDataSQL("mavbdtao = 'Y1'", "");
+                frmVbdtaoInput d = new frmVbdtaoInput { MyEntity = list[0], T_Vbdtao = list, Rowindex = 0, formStatus = STATUS.Update, ObjGrid = new DataGridView() };
+                d.Show();
+                ((TextBox)Member(d, "txtMa")).Text = "Y2";
+                Assert.True(d.validateData() && d.onSave());
+                Assert.Equal("Y1", Sql("select oldkey1 from common.trackchange where tablename = 'PMIS.vbdtao' and key1 = 'Y2'"));
+            }
+            finally
+            {
+                Sql("delete from pmis.vbdtao where mavbdtao in ('Y1', 'Y2'); delete from common.trackchange where tablename = 'PMIS.vbdtao' and 'Y2' in (key1, oldkey1)");
+            }
+        }
+
+        [Fact]
+        public void NewWagePeriodMustStartAfterTheOnlyOne()
+        {
+            TList<Luongcoban> list = new TList<Luongcoban>();
+            list.Add(new Luongcoban { Ngaybd = new DateTime(2020, 1, 1) });
+            frmluongcobanInput d = new frmluongcobanInput { T_Luongcoban = list, formStatus = STATUS.Insert };
+            d.Show();
+            ((MaskedTextBox)Member(d, "mskngaybd")).Text = "01/01/2019";
+            ((Control)Member(d, "numLuong")).Text = "1000";
+            Assert.False(d.validateData());
+            d.Close();
+        }
+
+        [Fact]
+        public void SearchLooksInThePickedColumnWhenAnEarlierOneIsHidden()
+        {
+            Form f = new Form();
+            DataGridView grid = new DataGridView { AllowUserToAddRows = false };
+            f.Controls.Add(grid);
+            grid.Columns.Add("ma", "Mã");
+            grid.Columns.Add("ten", "Tên");
+            grid.Columns[0].Visible = false;
+            grid.Rows.Add("a", "Toán");
+            grid.Rows.Add("b", "Văn");
+            f.Show();
+            frmSearchOnGrid s = new frmSearchOnGrid(0, grid, "Môn");
+            s.Show();
+            ((TextBox)Member(s, "txtContent")).Text = "văn";
+            Call(s, "btnTimKiem_Click", s, EventArgs.Empty);
+            Assert.Equal(1, s.Rowindex);
+            f.Close();
+        }
     }
 }
