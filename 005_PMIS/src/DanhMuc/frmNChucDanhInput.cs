@@ -157,10 +157,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.nhom_chucdanh", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.Nhom_chucdanhProvider.Update((Nhom_chucdanh)MyEntity);
+                    if (!DataRepository.Nhom_chucdanhProvider.Update((Nhom_chucdanh)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Nhom_chucdanh)MyEntity).Manhom_chucdanh };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.nhom_chucdanh", "DMUC", STATUS.Update, str1, str2, 1);
