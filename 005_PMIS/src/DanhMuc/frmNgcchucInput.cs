@@ -221,10 +221,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.ngcchuc", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.NgcchucProvider.Update((Ngcchuc)MyEntity);
+                    if (!DataRepository.NgcchucProvider.Update((Ngcchuc)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Ngcchuc)MyEntity).Mangcchuc };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.ngcchuc", "DMUC", STATUS.Update, str1, str2, 1);
