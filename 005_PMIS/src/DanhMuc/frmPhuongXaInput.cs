@@ -206,7 +206,7 @@ namespace PMIS.DanhMuc
                     // On edit, a uniqueness check runs only when the value differs
                     // case-insensitively from the row being edited, so re-saving an unchanged
                     // record is not rejected as a duplicate of itself.
-                    if (txtMa.Text.ToUpper() != T_PhuongXa[rowindex].Ma_px.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != T_PhuongXa[rowindex].Ma_px.ToString().ToUpper())
                     {
                         if (Common.checkExists("Common.PHUONG_XA", " ma_px=N'" + SqlEscape(txtMa.Text.Trim()) + "' and ma_qh=N'" + SqlEscape(this.curNode.Name) + "'", txtMa))
                         {
@@ -296,7 +296,7 @@ namespace PMIS.DanhMuc
                     ((PHUONG_XA)this.MyEntity).Ma_qh = curNode.Name;
                     ((PHUONG_XA)this.MyEntity).Ma_tinh = maCha;
                     // When Insert returns false, nothing in the tree, grid or change log is
-                    // touched, yet onSave still returns true.
+                    // touched and onSave returns false.
                     if (DataRepository.PHUONG_XAProvider.Insert((PHUONG_XA)this.MyEntity))
                     {                        
                         TreeNode newNode;
@@ -333,10 +333,19 @@ namespace PMIS.DanhMuc
                         // fresh entity and a suggested code, instead of closing.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {                   
-                    DataRepository.PHUONG_XAProvider.Update((PHUONG_XA)this.MyEntity);
+                    if (!DataRepository.PHUONG_XAProvider.Update((PHUONG_XA)this.MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //Ghi log
                     string[] arrOld1 = { ((PHUONG_XA)this.MyEntity).Ma_tinh.ToString(), ((PHUONG_XA)this.MyEntity).Ma_qh.ToString(),
                                                    ((PHUONG_XA)this.MyEntity).Ma_px.ToString()
