@@ -343,10 +343,19 @@ namespace PMIS.DanhMuc
                         // The dialog stays open after an insert and resets for the next country.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.QUOC_GIAProvider.Update((QUOC_GIA)MyEntity);
+                    if (!DataRepository.QUOC_GIAProvider.Update((QUOC_GIA)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] strVal = new string[1] { ((QUOC_GIA)MyEntity).Ma_qg.ToString() };
                     string[] strOldVal = new string[1] { strMa_old };
                     // The log uses the new code with the code as loaded, so a renumbered country
