@@ -322,7 +322,7 @@ namespace PMIS.DanhMuc
                     // During an edit the key lookup runs only if the code or the level differs
                     // from the loaded row, so saving an unchanged key does not find the record
                     // itself.
-                    if (!(txtMa.Text == T_TD_DaoTao[rowindex].Ma_tddaotao.ToString() && cboNganh.SelectedValue.ToString() == T_TD_DaoTao[rowindex].Ma_capgd.ToString()))
+                    if (!(txtMa.Text.Trim() == T_TD_DaoTao[rowindex].Ma_tddaotao.ToString() && cboNganh.SelectedValue.ToString() == T_TD_DaoTao[rowindex].Ma_capgd.ToString()))
                     {
                         //if exists primary key
                         if (Common.checkExists("Common.TD_DAOTAO",
@@ -408,10 +408,19 @@ namespace PMIS.DanhMuc
                         // the dialog stays open for the next entry.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.TD_DAOTAOProvider.Update((TD_DAOTAO)MyEntity);
+                    if (!DataRepository.TD_DAOTAOProvider.Update((TD_DAOTAO)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     //his
                     string[] arrPKNew = new string[2] { ((TD_DAOTAO)MyEntity).Ma_tddaotao.ToString(),
                                                         ((TD_DAOTAO)MyEntity).Ma_capgd.ToString()
