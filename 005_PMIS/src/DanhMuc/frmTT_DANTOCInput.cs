@@ -272,7 +272,7 @@ namespace PMIS.DanhMuc
                 {
                     // The database is queried only when the value differs from the stored one, so
                     // saving an unchanged record passes.
-                    if (txtMa.Text.ToUpper() != T_TT_DANTOC[rowindex].Ma_ttdtoc.ToString()
+                    if (txtMa.Text.Trim().ToUpper() != T_TT_DANTOC[rowindex].Ma_ttdtoc.ToString()
                         && Common.checkExists("Common.TT_DANTOC", " Ma_ttdtoc= " + txtMa.Text.Trim(), txtMa))
                     {
                         return false;
@@ -341,11 +341,20 @@ namespace PMIS.DanhMuc
                         LoadData();
 
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
                     //Change Log
-                    DataRepository.TT_DANTOCProvider.Update((TT_DANTOC)this.MyEntity);
+                    if (!DataRepository.TT_DANTOCProvider.Update((TT_DANTOC)this.MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     // The update runs before these values are read, so the first array holds the
                     // edited code and the second holds the code captured at load.
                     string[] OldValue = {
