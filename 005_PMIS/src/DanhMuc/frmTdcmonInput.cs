@@ -166,10 +166,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.tdcmon", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.TdcmonProvider.Update((Tdcmon)MyEntity);
+                    if (!DataRepository.TdcmonProvider.Update((Tdcmon)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Tdcmon)MyEntity).Matdcmon };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.tdcmon", "DMUC", STATUS.Update, str1, str2, 1);
