@@ -173,7 +173,7 @@ namespace PMIS.DanhMuc
                 {
                     // When editing, a value that matches the stored one ignoring case is not
                     // rechecked, so the row does not collide with itself.
-                    if (txtMa.Text.ToUpper() != T_Tdllctri[rowindex].Matdllctri.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != T_Tdllctri[rowindex].Matdllctri.ToString().ToUpper())
                         if (Common.checkExists("Pmis.tdllctri", " matdllctri= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa))
                             return false;
                     if (txtTen.Text.ToUpper() != T_Tdllctri[rowindex].T_tdllctri.ToString().ToUpper())
@@ -236,10 +236,19 @@ namespace PMIS.DanhMuc
                         LoadData();
 
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.TdllctriProvider.Update((Tdllctri)MyEntity);
+                    if (!DataRepository.TdllctriProvider.Update((Tdllctri)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] Giatri = new string[] { ((Tdllctri)MyEntity).Matdllctri.ToString()};
                     // The update log records the new code with the code as loaded, so a changed
                     // code can be traced.
