@@ -157,10 +157,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.tdqlgd", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.TdqlgdProvider.Update((Tdqlgd)MyEntity);
+                    if (!DataRepository.TdqlgdProvider.Update((Tdqlgd)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Tdqlgd)MyEntity).Matdqlgd };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.tdqlgd", "DMUC", STATUS.Update, str1, str2, 1);
