@@ -140,7 +140,7 @@ namespace PMIS.DanhMuc
                     // loaded row, ignoring case, so saving an unchanged entry never reports a
                     // clash with itself.
                     if (
-                        txtMa.Text.ToUpper() != T_Tdqlnn[rowindex].Matdqlnn.ToString().ToUpper() && Common.checkExists("Pmis.tdqlnn", " matdqlnn= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa) ||
+                        txtMa.Text.Trim().ToUpper() != T_Tdqlnn[rowindex].Matdqlnn.ToString().ToUpper() && Common.checkExists("Pmis.tdqlnn", " matdqlnn= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa) ||
                         txtTen.Text.ToUpper() != T_Tdqlnn[rowindex].T_tdqlnn.ToString().ToUpper() && Common.checkExists("Pmis.tdqlnn", " t_tdqlnn= N'" + txtTen.Text.Replace("'", "''") + "'", txtTen)
                         )
                     {
@@ -199,10 +199,19 @@ namespace PMIS.DanhMuc
                         //refresh
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.TdqlnnProvider.Update((Tdqlnn)MyEntity);
+                    if (!DataRepository.TdqlnnProvider.Update((Tdqlnn)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] strPkValues = { ((Tdqlnn)MyEntity).Matdqlnn.ToString() };
                     // strMa_old holds the code as loaded, so the change log can tie the row to its
                     // key before this edit when the code itself was changed.
