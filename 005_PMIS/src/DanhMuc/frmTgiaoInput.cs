@@ -157,10 +157,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.tgiao", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.TgiaoProvider.Update((Tgiao)MyEntity);
+                    if (!DataRepository.TgiaoProvider.Update((Tgiao)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Tgiao)MyEntity).Matgiao };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.tgiao", "DMUC", STATUS.Update, str1, str2, 1);
