@@ -270,7 +270,7 @@ namespace PMIS.DanhMuc
                 }
                 else
                 {
-                    if (txtMa.Text.ToUpper() != ((solletix.Renromex.Entities.TINH)t_Tinh[rowindex]).Ma_tinh.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != ((solletix.Renromex.Entities.TINH)t_Tinh[rowindex]).Ma_tinh.ToString().ToUpper())
                     {
                         if (Common.checkExists("Common.TINH", "ma_tinh", txtMa.Text.Trim(), txtMa)) return false;
                     }
@@ -357,10 +357,19 @@ namespace PMIS.DanhMuc
 
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.TINHProvider.Update((solletix.Renromex.Entities.TINH)MyEntity);
+                    if (!DataRepository.TINHProvider.Update((solletix.Renromex.Entities.TINH)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
 
                     string[] RowdataNew = new string[] { ((solletix.Renromex.Entities.TINH)MyEntity).Ma_tinh.ToString() };
                     string[] RowdataOld = new string[] { strMa_old };
