@@ -157,10 +157,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.tpxthan", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.TpxthanProvider.Update((Tpxthan)MyEntity);
+                    if (!DataRepository.TpxthanProvider.Update((Tpxthan)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Tpxthan)MyEntity).Matpxthan };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.tpxthan", "DMUC", STATUS.Update, str1, str2, 1);
