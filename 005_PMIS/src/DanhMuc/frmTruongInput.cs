@@ -398,7 +398,7 @@ namespace PMIS.DanhMuc
                 {
                     // On update, the code is checked again only if it differs, ignoring case, from
                     // the stored one. Otherwise the record would match itself and always fail.
-                    if (txtMa.Text.ToUpper() != t_Truong[rowindex].Ma_truong.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != t_Truong[rowindex].Ma_truong.ToString().ToUpper())
                     {
                         if (Common.checkExists("Common.TRUONG", "Ma_truong = N'" + escapeSql(txtMa.Text.Trim()) + "'", txtMa))
                         {
@@ -701,10 +701,19 @@ namespace PMIS.DanhMuc
                         // the next proposed code, so several schools can be added in a row.
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.TRUONGProvider.Update((TRUONG)MyEntity);  
+                    if (!DataRepository.TRUONGProvider.Update((TRUONG)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] lstKeyNewValue ={ ((TRUONG)MyEntity).Ma_truong.ToString() };
                     // The old key is the code captured when the record was loaded, so a code
                     // change is logged under both values.
