@@ -170,10 +170,19 @@ namespace PMIS.DanhMuc
                         TrackChange.WriteTrackChange("PMIS.pccvu", "DMUC", STATUS.Insert, strPri, strPri, 1);
                         LoadData();
                     }
+                    else
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                 }
                 else
                 {
-                    DataRepository.PccvuProvider.Update((Pccvu)MyEntity);
+                    if (!DataRepository.PccvuProvider.Update((Pccvu)MyEntity))
+                    {
+                        Cursor.Current = Cursors.Default;
+                        return false;
+                    }
                     string[] str1 = new string[] { ((Pccvu)MyEntity).Ma_pc.ToString() };
                     string[] str2 = new string[] { strMa_old };
                     TrackChange.WriteTrackChange("PMIS.pccvu", "DMUC", STATUS.Update, str1, str2, 1);
