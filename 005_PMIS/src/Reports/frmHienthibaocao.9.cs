@@ -98,6 +98,7 @@ namespace PMIS.Reports
             }
             catch (Exception ex)
             {
+                objMsgReport.Close();
                 // A bare throw rethrows the same exception with its original stack trace, so the
                 // caller sees where it failed inside the procedure call or the viewer.
                 throw;
@@ -162,6 +163,7 @@ namespace PMIS.Reports
             }
             catch (Exception ex)
             {
+                objMsgReport.Close();
                 throw;
             }
         }
@@ -224,6 +226,7 @@ namespace PMIS.Reports
             }
             catch (Exception ex)
             {
+                objMsgReport.Close();
                 throw;
             }
         }
@@ -280,6 +283,7 @@ namespace PMIS.Reports
             }
             catch (Exception ex)
             {
+                objMsgReport.Close();
                 throw;
             }
         }
@@ -335,6 +339,7 @@ namespace PMIS.Reports
             }
             catch (Exception ex)
             {
+                objMsgReport.Close();
                 throw;
             }
         }
@@ -389,6 +394,7 @@ namespace PMIS.Reports
             }
             catch (Exception ex)
             {
+                objMsgReport.Close();
                 throw;
             }
         }
@@ -442,6 +448,7 @@ namespace PMIS.Reports
             }
             catch (Exception ex)
             {
+                objMsgReport.Close();
                 throw;
             }
         }
@@ -495,6 +502,7 @@ namespace PMIS.Reports
             }
             catch (Exception ex)
             {
+                objMsgReport.Close();
                 throw;
             }
         }
@@ -549,6 +557,7 @@ namespace PMIS.Reports
             }
             catch (Exception ex)
             {
+                objMsgReport.Close();
                 throw;
             }
         }
@@ -603,6 +612,7 @@ namespace PMIS.Reports
             }
             catch (Exception ex)
             {
+                objMsgReport.Close();
                 throw;
             }
         }
@@ -657,6 +667,7 @@ namespace PMIS.Reports
             }
             catch (Exception ex)
             {
+                objMsgReport.Close();
                 // As in every method here, the exception leaves unchanged, so handling and any
                 // message to the user happen in the caller.
                 throw;
