@@ -502,8 +502,8 @@ namespace PMIS.Reports
                     reportViewer1.LocalReport.DataSources.Clear();
                     reportViewer1.LocalReport.DataSources.Add(ds);
                 }
-                // A failure in the try is rethrown to the caller, so the waiting form shown above
-                // is not closed on that path.
+                // A failure in the try is rethrown to the caller after the catch closes the
+                // waiting form shown above.
                 waiting.Close();
                 reportViewer1.LocalReport.ReportPath = Common.glbReportPath + "BIEU_1A.rdlc";
                 ReportParameter rp = new ReportParameter("Ten_donvi", msten_donvi_gui);
@@ -517,6 +517,7 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
+                waiting.Close();
                 throw;
             }
         }
@@ -566,8 +567,8 @@ namespace PMIS.Reports
             }
             catch (Exception)
             {
-                // Rethrown unchanged, so the caller is responsible for reporting the error and for
-                // the waiting form left open.
+                waiting.Close();
+                // Rethrown unchanged, so the caller is responsible for reporting the error.
                 throw;
             }
         }
