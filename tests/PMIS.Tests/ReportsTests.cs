@@ -141,6 +141,49 @@ namespace PMIS.Tests
             }
         }
 
+        [Fact]
+        public void BC_Luong_Phu_luc_26_with_a_school_level_filter_sums_the_staff()
+        {
+            using (frmHienthibaocao frm = new frmHienthibaocao())
+            {
+                frm.ma_donvi_chon = Truong;
+                frm.khoi_donvi = "CacCapTr-95";
+                Assert.Equal(0, Messages(() => frm.ShowReport26(1000000, DateTime.Today)));
+                Assert.Equal(3, Convert.ToInt32(Source(frm, "DataSet2_sp_srem_pl26").Rows.Cast<DataRow>().Single()["sl"]));
+            }
+        }
+
+        [Fact]
+        public void Report_Phu_luc_12_is_shown_for_a_unit_without_staff_or_staffing_plan()
+        {
+            using (frmHienthibaocao frm = new frmHienthibaocao())
+            {
+                frm.ma_donvi_chon = "8484RT02";
+                frm.NgayBC = new DateTime(Nam, 6, 1);
+                Assert.Equal(0, Messages(() => frm.ShowReport12()));
+                Assert.Contains("tong_pcudai: 0", ((Control)Member(Member(frm, "reportViewer1"), "header")).Text);
+            }
+        }
+
+        /// <summary>Runs the action, closing each message box it opens; returns how many it opened.</summary>
+        private static int Messages(Action action)
+        {
+            int shown = 0;
+            Timer close = new Timer { Interval = 100 };
+            close.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    shown++;
+                    box.DialogResult = DialogResult.OK;
+                }
+            };
+            close.Start();
+            action();
+            close.Stop();
+            return shown;
+        }
+
         private static int[] NgtkTieuHoc()
         {
             using (frmHienthibaocao frm = new frmHienthibaocao())
