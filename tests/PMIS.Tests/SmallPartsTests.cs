@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Text;
+using System.Windows.Forms;
 using Npgsql;
 using solletix.renromex.um;
 using solletix.renromex.UpdateTransferDataByLevel;
@@ -70,6 +71,35 @@ insert into common.cap_gd (ma_capgd, ten_capgd, ten_vt) values (9901, 'Cũ', 'C'
             // frmQuanTriNSD belongs to "Chức năng", which the role lacks.
             FPermission admin = user.CheckPermission("frmQuanTriNSD");
             Assert.False(admin.IsRead || admin.IsCreate || admin.IsUpdate || admin.IsDelete || admin.IsExecute);
+        }
+
+        [Fact]
+        public void FindNextNodeSelectsTheSecondRecordOfTheName()
+        {
+            // As frmSoYeu: the unit's records in dsSoYeuTimKiem, one tree node each, named by shcc_ht.
+            DataTable records = new DataTable();
+            foreach (string column in new[] { "shcc", "shcc_ht", "shcc1", "hoten", "ten", "ma_donvi" })
+                records.Columns.Add(column);
+            records.Rows.Add("SP01", "000101", "", "Lê Văn An", "An", "SP");
+            records.Rows.Add("SP02", "000102", "", "Trần Thị An", "An", "SP");
+            TreeView tree = new TreeView();
+            tree.Nodes.Add("000101", "Lê Văn An");
+            tree.Nodes.Add("000102", "Trần Thị An");
+            DataSet before = Common.dsSoYeuTimKiem;
+            Common.dsSoYeuTimKiem = new DataSet();
+            Common.dsSoYeuTimKiem.Tables.Add(records);
+            Common.treeView = tree;
+            Common.ma_donvi = "SP";
+            try
+            {
+                Common.FindNode("An", "TEN");
+                Common.FindNextNode("An", "TEN");
+                Assert.Equal("000102", tree.SelectedNode.Name);
+            }
+            finally
+            {
+                Common.dsSoYeuTimKiem = before;
+            }
         }
 
         [Fact]
