@@ -336,9 +336,6 @@ namespace PMIS.Reports
         {
             SqlParameter[] objSqlParameters;
             frmWaiting frmDialog = new frmWaiting();
-            // The base salary in force on the reporting date is passed to the procedure as
-            // @iLuongcoban.
-            int iLuongCB = Utilities.GetLuongCB(NgayBC);
             int soLuongNangLuongBinhThuong = 0;
             int soLuongNangLuongTruocHanCL = 0;
             int tongsoCanBo = 0;
@@ -346,6 +343,9 @@ namespace PMIS.Reports
             AIndex = 0;
             try
             {
+                // The base salary in force on the reporting date is passed to the procedure as
+                // @iLuongcoban; a failed lookup goes to the catch below.
+                int iLuongCB = Utilities.GetLuongCB(NgayBC);
                 // The unit code is placed inside a quoted SQL literal for the headcount query, so
                 // single quotes are doubled.
                 string sMaDonViSql = msma_donvi_chon == null ? null : msma_donvi_chon.Replace("'", "''");
