@@ -12,11 +12,11 @@ namespace PMIS.Reports
         {
             frmWaiting fW = new frmWaiting();
             int namBC = NgayBC.Year;
-            // The base salary is looked up for the report date and sent as @iLuongcoban, so it
-            // follows the date the user chose.
-            int luongCB = Utilities.GetLuongCB(NgayBC);
             try
             {
+                // The base salary is looked up for the report date and sent as @iLuongcoban, so it
+                // follows the date the user chose; a failed lookup goes to the catch below.
+                int luongCB = Utilities.GetLuongCB(NgayBC);
                 int Tong_SO =0;
 
                 SqlParameter[] parameters;
