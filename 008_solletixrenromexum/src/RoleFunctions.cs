@@ -69,8 +69,7 @@ namespace solletix.renromex.um
 			{
 				Database database = DatabaseFactory.CreateDatabase("CommonString");
 				System.Data.Common.DbCommand cmd = database.GetStoredProcCommand(spName);
-				// The user id is sent as Int16; ids above 32767 overflow.
-				database.AddInParameter(cmd,"iUserID", DbType.Int16, _userID);
+				database.AddInParameter(cmd,"iUserID", DbType.Int32, _userID);
 
 				using (IDataReader dataReader = database.ExecuteReader(cmd))
 				{				
