@@ -31,8 +31,9 @@ namespace solletix.renromex.UpdateTransferDataByLevel
                 db = DatabaseFactory.CreateDatabase(connectString);
                 return 0;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError("CreateDatabase(" + connectString + ") failed: " + ex);
                 return -1;
             }
         }
