@@ -120,5 +120,22 @@ insert into common.cap_gd (ma_capgd, ten_capgd, ten_vt) values (9901, 'Cũ', 'C'
             Assert.Equal(1, UpdateTransferData.UpdateCAP_GD(ds));
             Assert.Equal("Mới", SmallPartsFixture.Execute("select ten_capgd from common.cap_gd where ma_capgd = 9901"));
         }
+
+        [Fact]
+        public void UpdateThongtin_donviAppliesAHandedDownRow()
+        {
+            SmallPartsFixture.Execute("delete from common.thongtin_donvi where ma_donvi = 'TPT02'");
+            DataSet ds = new DataSet();
+            DataTable table = ds.Tables.Add("transThongtin_donvi");
+            foreach (string column in "KO1 KO2 Status ma_donvi ma_nam".Split(' '))
+                table.Columns.Add(column, typeof(string));
+            foreach (string column in "ma_ky nhomtre shsntre maugiao_1 maugiao_2 slmgiao shsmgiao lop1_1 lop1_2 lop2_1 lop2_2 lop3_1 lop3_2 lop4_1 lop4_2 lop5_1 lop5_2 slthoc shsthoc lop6 lop7 lop8 lop9 slthcso shsthcso lop10 lop11 lop12 slthpt shsthpt".Split(' '))
+                table.Columns.Add(column, typeof(int)).DefaultValue = 1;
+            table.Rows.Add("TPT02", "2024", "U", "TPT02", "2024");
+
+            Assert.Equal(0, UpdateTransferData.CreateDatabase("CommonString"));
+            Assert.Equal(1, UpdateTransferData.UpdateThongtin_donvi(ds));
+            Assert.Equal(1L, SmallPartsFixture.Execute("select count(*) from common.thongtin_donvi where ma_donvi = 'TPT02'"));
+        }
     }
 }
