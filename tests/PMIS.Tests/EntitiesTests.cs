@@ -58,6 +58,21 @@ namespace PMIS.Tests
         }
 
         [Fact]
+        public void SettingTheStoredValueAgainLeavesARowUnchanged()
+        {
+            Lcbo l = new Lcbo();
+            l.Malcbo = "1";
+            l.AcceptChanges();
+            l.Ma_loaibchd = null;                   // null over null, as a grid writes back an empty cell
+            Assert.Equal(EntityState.Unchanged, l.EntityState);
+            LoaiDonVi d = new LoaiDonVi();
+            d.Ma_ldonvi = "AB";
+            d.AcceptChanges();
+            d.Ma_ldonvi = "ABC";                    // cut to the stored "AB"
+            Assert.Equal(EntityState.Unchanged, d.EntityState);
+        }
+
+        [Fact]
         public void RemovedStoredRowsWaitInDeletedItems()
         {
             TList<CAP_HOC> list = new TList<CAP_HOC>();
