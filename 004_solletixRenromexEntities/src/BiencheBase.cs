@@ -224,6 +224,8 @@ namespace solletix.Renromex.Entities
 			// is kept as "ABCDEFGH" and the stored code never exceeds the Madvi MaxLength rule.
 			if( value != null && value.Length > 8 )
 				value = value.Substring(0, 8);
+				if( entityData.Madvi == value )
+					return;
 				OnColumnChanging(BiencheColumn.Madvi);
 				entityData.Madvi = value;
 				if( this.state == EntityState.Original )
@@ -258,6 +260,8 @@ namespace solletix.Renromex.Entities
 			// Values longer than 10 characters keep their first 10.
 			if( value != null && value.Length > 10 )
 				value = value.Substring(0, 10);
+				if( entityData.Madvcq == value )
+					return;
 				OnColumnChanging(BiencheColumn.Madvcq);
 				entityData.Madvcq = value;
 				if( this.state == EntityState.Original )
@@ -280,11 +284,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Returns early only when the new value equals the stored one and is not null.
-				// Assigning null over null therefore still raises both column events and
-				// PropertyChanged, and moves an Original record to Changed. The five int? quota
-				// setters below follow the same rule.
-				if( entityData.Matthuoc == value && value != null )
+				if( entityData.Matthuoc == value )
 					return;
 
 				OnColumnChanging(BiencheColumn.Matthuoc);
@@ -316,6 +316,8 @@ namespace solletix.Renromex.Entities
 			// Cut to 3 characters, matching the Manvu MaxLength rule.
 			if( value != null && value.Length > 3 )
 				value = value.Substring(0, 3);
+				if( entityData.Manvu == value )
+					return;
 				OnColumnChanging(BiencheColumn.Manvu);
 				entityData.Manvu = value;
 				if( this.state == EntityState.Original )
@@ -345,6 +347,8 @@ namespace solletix.Renromex.Entities
 			// Cut to 2 characters, matching the Mahetruong MaxLength rule.
 			if( value != null && value.Length > 2 )
 				value = value.Substring(0, 2);
+				if( entityData.Mahetruong == value )
+					return;
 				OnColumnChanging(BiencheColumn.Mahetruong);
 				entityData.Mahetruong = value;
 				if( this.state == EntityState.Original )
@@ -367,7 +371,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if( entityData.Bccnt == value && value != null )
+				if( entityData.Bccnt == value )
 					return;
 
 				OnColumnChanging(BiencheColumn.Bccnt);
@@ -392,7 +396,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if( entityData.Bcdgnbc == value && value != null )
+				if( entityData.Bcdgnbc == value )
 					return;
 
 				OnColumnChanging(BiencheColumn.Bcdgnbc);
@@ -417,7 +421,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if( entityData.Shckbc == value && value != null )
+				if( entityData.Shckbc == value )
 					return;
 
 				OnColumnChanging(BiencheColumn.Shckbc);
@@ -442,7 +446,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if( entityData.Bckhns == value && value != null )
+				if( entityData.Bckhns == value )
 					return;
 
 				OnColumnChanging(BiencheColumn.Bckhns);
@@ -467,7 +471,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if( entityData.Bcduyet == value && value != null )
+				if( entityData.Bcduyet == value )
 					return;
 
 				OnColumnChanging(BiencheColumn.Bcduyet);
@@ -667,9 +671,8 @@ namespace solletix.Renromex.Entities
 			newCopy.Bckhns = this.Bckhns;
 			newCopy.Bcduyet = this.Bcduyet;
 			
-			// Marks the fresh copy unchanged, so the state moves made by the setters above do not
-			// carry over.
 			newCopy.AcceptChanges();
+			newCopy.state = this.state;
 			return newCopy;
 		}
 		
