@@ -46,9 +46,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(Bienche entity)
 		{
-			// Hashes the whole entity rather than the selected column; a null entity throws
-			// NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
