@@ -142,6 +142,10 @@ namespace solletix.Renromex.Entities
 
 				if(value.Length > 2)
 					value = value.Substring(0, 2);
+				if(entityData.Mabtdutien == value)
+				{
+					return;
+				}
 
 				OnColumnChanging(BtdutienColumn.Mabtdutien);
 
@@ -194,6 +198,10 @@ namespace solletix.Renromex.Entities
 
 				if(value != null && value.Length > 45)
 					value = value.Substring(0, 45);
+				if(entityData.T_btdutien == value)
+				{
+					return;
+				}
 
 				OnColumnChanging(BtdutienColumn.T_btdutien);
 
@@ -375,11 +383,13 @@ namespace solletix.Renromex.Entities
 		{
 			//shallow copy entity
 			Btdutien copy = new Btdutien();
-				copy.Mabtdutien = this.Mabtdutien;
+				if (this.Mabtdutien != null)
+					copy.Mabtdutien = this.Mabtdutien;
 				copy.OriginalMabtdutien = this.OriginalMabtdutien;
 				copy.T_btdutien = this.T_btdutien;
 
 			copy.AcceptChanges();
+			copy.state = this.state;
 			
 			return copy;
 		}
