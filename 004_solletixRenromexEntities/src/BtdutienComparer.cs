@@ -27,7 +27,7 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(Btdutien entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 
 		public int Compare(Btdutien a, Btdutien b)
