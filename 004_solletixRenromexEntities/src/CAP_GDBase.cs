@@ -226,7 +226,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The check compares the untruncated value with the stored one.
 				if (entityData.Ten_capgd == value)
 					return;
 
@@ -237,6 +236,8 @@ namespace solletix.Renromex.Entities
 					// validation rule. A 120-character value keeps characters 0 to 99.
 					value = value.Substring(0, 100);
 				}
+				if (entityData.Ten_capgd == value)
+					return;
 
 				OnColumnChanging(CAP_GDColumn.Ten_capgd);          
 				entityData.Ten_capgd = value;
@@ -261,7 +262,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// As with the name, the comparison happens before truncation.
 				if (entityData.Ten_vt == value)
 					return;
 
@@ -272,6 +272,8 @@ namespace solletix.Renromex.Entities
 					// A 25-character value becomes characters 0 to 19.
 					value = value.Substring(0, 20);
 				}
+				if (entityData.Ten_vt == value)
+					return;
 
 				OnColumnChanging(CAP_GDColumn.Ten_vt);          
 				entityData.Ten_vt = value;
@@ -481,6 +483,7 @@ namespace solletix.Renromex.Entities
 			target.Ten_capgd = this.Ten_capgd;
 			target.Ten_vt = this.Ten_vt;
 			target.AcceptChanges();
+			target.state = this.state;
 			return target;
 			#endregion
 		}
