@@ -69,9 +69,8 @@ namespace solletix.Renromex.Entities
 		/// <param name="entity">The instance.</param>
 		public int GetHashCode(CAP_GD entity)
 		{
-			// Returns the entity's own hash code, unaffected by WhichComparison. A null entity
-			// throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		#region IComparer<CAP_GD> Members
