@@ -31,7 +31,7 @@ public CAP_HOCEventArgs(CAP_HOCColumn column){
 			return Compare(a, b) == 0;
 		}
 		public int GetHashCode(CAP_HOC entity) {
-			return entity.GetHashCode();
+			return 0;
 		}
 		/// <summary>
 		/// Reads the column at call time, so reassigning WhichComparison changes the key used for
