@@ -205,12 +205,10 @@ namespace solletix.Renromex.Entities
 				if (this.entityData.Ten_vt == value)
 					return;
 					
-				// A longer value keeps only its first 10 characters; a 12-character string is
-				// stored as its first 10. The equality check above runs on the untrimmed value, so
-				// such a string still raises the events even when its first 10 characters match
-				// the stored value.
 				if( value.Length > 10)
 					value = value.Substring(0, 10);
+				if (this.entityData.Ten_vt == value)
+					return;
 					
 				this.OnColumnChanging(CAP_HOCColumn.Ten_vt);
 				this.entityData.Ten_vt = value;
@@ -239,13 +237,13 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Unlike Ten_vt, null is accepted and stored here; the length test checks for null
-				// before trimming to 60 characters.
 				if (this.entityData.Ten_caphoc == value)
 					return;
 					
 				if( value != null && value.Length > 60)
 					value = value.Substring(0, 60);
+				if (this.entityData.Ten_caphoc == value)
+					return;
 					
 				this.OnColumnChanging(CAP_HOCColumn.Ten_caphoc);
 				this.entityData.Ten_caphoc = value;
@@ -442,6 +440,7 @@ namespace solletix.Renromex.Entities
 			copy.Ten_vt = this.Ten_vt;
 			copy.Ten_caphoc = this.Ten_caphoc;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
