@@ -32,7 +32,7 @@ public CAP_QLYEventArgs(CAP_QLYColumn column){
 			return Compare(a, b) == 0;
 		}
 		public int GetHashCode(CAP_QLY entity) {
-			return entity.GetHashCode();
+			return 0;
 		}
 		/// <summary>
 		/// The current WhichComparison value is converted to its name on every call, so later
