@@ -268,9 +268,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The comparison uses the untrimmed value. A 75-character string whose first 60
-				// characters match the stored name still gets past this check, fires the events
-				// and marks the record Changed.
 				if (entityData.Ten_capqly == value)
 				{
 					return;
@@ -281,6 +278,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 60)
 				{   
 					value = value.Substring(0, 60);
+				}
+				if (entityData.Ten_capqly == value)
+				{
+					return;
 				}
 				
 				OnColumnChanging(CAP_QLYColumn.Ten_capqly);
@@ -504,6 +505,7 @@ namespace solletix.Renromex.Entities
 				copy.OriginalMa_capqly = this.OriginalMa_capqly;
 			copy.Ten_capqly = this.Ten_capqly;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion Copy
