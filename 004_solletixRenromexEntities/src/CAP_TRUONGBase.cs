@@ -229,9 +229,6 @@ namespace solletix.Renromex.Entities{
 			}
 			set
 			{
-				// The guard compares before truncation: if the stored value is the first 60
-				// characters of a 70-character string, assigning that 70-character string again
-				// passes the guard and still raises events and marks Changed.
 				if (entityData.Ten_captruong == value)
 					return;
 
@@ -239,6 +236,8 @@ namespace solletix.Renromex.Entities{
                 // null.
                 if (value != null && value.Length > 60)
                     value = value.Substring(0, 60);
+				if (entityData.Ten_captruong == value)
+					return;
 					
 				OnColumnChanging(CAP_TRUONGColumn.Ten_captruong);
 				entityData.Ten_captruong = value;
@@ -267,6 +266,8 @@ namespace solletix.Renromex.Entities{
                 // A 12-character value such as "ABCDEFGHIJKL" is stored as "ABCDEFGHIJ".
                 if (value != null && value.Length > 10)
                     value = value.Substring(0, 10);
+				if (entityData.Ten_vt == value)
+					return;
 					
 				OnColumnChanging(CAP_TRUONGColumn.Ten_vt);
 				entityData.Ten_vt = value;
@@ -446,6 +447,7 @@ namespace solletix.Renromex.Entities{
 				copy.Ten_captruong = this.Ten_captruong;
 				copy.Ten_vt = this.Ten_vt;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
