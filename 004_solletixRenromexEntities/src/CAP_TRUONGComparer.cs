@@ -54,7 +54,7 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(CAP_TRUONG entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 	
 		/// <summary>
