@@ -224,6 +224,8 @@ namespace solletix.Renromex.Entities
 				// 160-character name keeps characters 0 to 149.
 				if (value != null && value.Length > 150)
 					value = value.Substring(0, 150);
+				if (entityData.Ten_chitieu == value)
+					return;
 
 				this.OnColumnChanging(CHITIEU_TKColumn.Ten_chitieu);
 				entityData.Ten_chitieu = value;
@@ -252,6 +254,8 @@ namespace solletix.Renromex.Entities
 
 				if (value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (entityData.Tentat == value)
+					return;
 
 				this.OnColumnChanging(CHITIEU_TKColumn.Tentat);
 				entityData.Tentat = value;
@@ -280,6 +284,8 @@ namespace solletix.Renromex.Entities
 
 				if (value != null && value.Length > 20)
 					value = value.Substring(0, 20);
+				if (entityData.Loaitk == value)
+					return;
 
 				this.OnColumnChanging(CHITIEU_TKColumn.Loaitk);
 				entityData.Loaitk = value;
@@ -303,10 +309,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// When both the old and the new value are null, the equality test is true, but
-				// HasValue is false, so the setter goes on and still raises events and marks the
-				// entity changed.
-				if (entityData.VisibleOrder == value && entityData.VisibleOrder.HasValue)
+				if (entityData.VisibleOrder == value)
 					return;
 
 				this.OnColumnChanging(CHITIEU_TKColumn.VisibleOrder);
@@ -336,6 +339,8 @@ namespace solletix.Renromex.Entities
 
 				if (value != null && value.Length > 100)
 					value = value.Substring(0, 100);
+				if (entityData.Ghichu == value)
+					return;
 
 				this.OnColumnChanging(CHITIEU_TKColumn.Ghichu);
 				entityData.Ghichu = value;
@@ -364,6 +369,8 @@ namespace solletix.Renromex.Entities
 
 				if (value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (entityData.RefTable == value)
+					return;
 
 				this.OnColumnChanging(CHITIEU_TKColumn.RefTable);
 				entityData.RefTable = value;
@@ -465,9 +472,8 @@ namespace solletix.Renromex.Entities
 			newCHITIEU_TK.Ghichu = this.Ghichu;
 			newCHITIEU_TK.RefTable = this.RefTable;
 
-            // Resets the copy's state, so a copy does not count as a pending insert or update. The
-            // child collection is not copied.
             newCHITIEU_TK.AcceptChanges();
+            newCHITIEU_TK.state = this.state;
 			return newCHITIEU_TK;
 		}
 		
@@ -632,7 +638,7 @@ namespace solletix.Renromex.Entities
             if (!inTxn)
             {
                 // The snapshot is taken with CHITIEU_TKData.Clone, which leaves out the child
-                // collection, so after a cancel the child list is reloaded empty on next access.
+                // collection, so CancelEdit carries the current child list over before restoring it.
                 this.backupData = this.entityData.Clone() as CHITIEU_TKData;
                 inTxn = true;
             }
@@ -644,6 +650,7 @@ namespace solletix.Renromex.Entities
             {
                 // Restores the fields by swapping in the backup object, without going through the
                 // setters, so no change events fire and the entity state is left as it was.
+                this.backupData.CHITIEU_TK_MAPCollection = this.entityData.CHITIEU_TK_MAPCollection;
                 this.entityData = this.backupData;
                 this.backupData = null;
                 inTxn = false;
@@ -909,9 +916,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode ( CHITIEU_TK entity )
         {
-			// Uses the entity's own hash, not the chosen column, so equal results from Equals need
-			// not give equal hashes.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
