@@ -172,6 +172,8 @@ namespace solletix.Renromex.Entities
 				// setter.
 				if(value != null && value.Length > 20)
 					value = value.Substring(0, 20);
+				if (entityData.Madanhmuc == value)
+					return;
 				
 				OnColumnChanging(CHITIEU_TK_MAPColumn.Madanhmuc);
 				this.entityData.Madanhmuc = value;
@@ -407,14 +409,13 @@ namespace solletix.Renromex.Entities
 		{
 			//shallow copy entity
 			CHITIEU_TK_MAP copy = new CHITIEU_TK_MAP();
-			// The copy starts out new, so these setters mark it Changed; AcceptChanges below
-			// resets that state.
 			copy.Chitieuid = this.Chitieuid;
 			copy.OriginalChitieuid = this.OriginalChitieuid;
-			copy.Madanhmuc = this.Madanhmuc;
+			if (this.Madanhmuc != null)
+				copy.Madanhmuc = this.Madanhmuc;
 			copy.OriginalMadanhmuc = this.OriginalMadanhmuc;
-			// The copy leaves with no pending changes, whatever the state of the source.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
