@@ -45,8 +45,8 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(CHITIEU_TK_MAP entity)
 		{
-			// The hash comes from the entity itself and ignores the selected column.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
         
 		/// <summary>
