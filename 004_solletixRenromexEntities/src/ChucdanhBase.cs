@@ -191,8 +191,6 @@ namespace solletix.Renromex.Entities
 			{
 				if(value == null)
 					throw new ArgumentNullException("value", "Ma_chucdanh does not allow null values.");
-				// The comparison runs before trimming, so with "AB" stored, setting "ABC" still
-				// raises both events and PropertyChanged, although the stored value stays "AB".
 				if(entityData.Ma_chucdanh == value)
 					return;
 				// An over-long value is cut down, not rejected; e.g. "ABCD" is stored as "AB".
@@ -201,6 +199,8 @@ namespace solletix.Renromex.Entities
 					// Ma_chucdanh cannot be longer than 2 characters
 					value = value.Substring(0, 2);
 				}
+				if(entityData.Ma_chucdanh == value)
+					return;
 				OnColumnChanging(ChucdanhColumn.Ma_chucdanh);
 				entityData.Ma_chucdanh = value;
 				// Only Unchanged moves to Changed, so any other state already set on the entity is
@@ -250,6 +250,8 @@ namespace solletix.Renromex.Entities
 					// T_chucdanh cannot be longer than 50 characters
 					value = value.Substring(0, 50);
 				}
+				if(entityData.T_chucdanh == value)
+					return;
 				OnColumnChanging(ChucdanhColumn.T_chucdanh);
 				entityData.T_chucdanh = value;
 				if (state == EntityState.Unchanged)
@@ -279,6 +281,8 @@ namespace solletix.Renromex.Entities
 					// Manhomchucdanh cannot be longer than 2 characters
 					value = value.Substring(0, 2);
 				}
+				if(entityData.Manhomchucdanh == value)
+					return;
 				OnColumnChanging(ChucdanhColumn.Manhomchucdanh);
 				entityData.Manhomchucdanh = value;
 				if (state == EntityState.Unchanged)
@@ -476,13 +480,15 @@ namespace solletix.Renromex.Entities
 			// A fresh object filled through its setters, so the copy carries no event handlers,
 			// parent collection or edit snapshot from this one.
 			Chucdanh copy = new Chucdanh();
-				copy.Ma_chucdanh = this.Ma_chucdanh;
+				if (this.Ma_chucdanh != null)
+					copy.Ma_chucdanh = this.Ma_chucdanh;
 				copy.OriginalMa_chucdanh = this.OriginalMa_chucdanh;
 				copy.T_chucdanh = this.T_chucdanh;
 				copy.Manhomchucdanh = this.Manhomchucdanh;
 			// Runs only after every column is assigned, so the change tracking the setters
 			// triggered on the new object is settled at the end.
 			copy.AcceptChanges();
+			copy.state = this.state;
             return copy;
 		}
 
