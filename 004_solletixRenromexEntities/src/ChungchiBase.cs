@@ -196,8 +196,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new ArgumentNullException( "value", "Machungchi does not allow null values." );
 				}
-				// Compared before trimming. With "AB" stored, assigning "ABX" passes this test and
-				// is cut to "AB", yet still raises events and marks the entity Changed.
 				if (this.entityData.Machungchi == value)
 				{
 					return; // no change
@@ -207,6 +205,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 2)
 				{
 					value = value.Substring(0, 2);
+				}
+				if (this.entityData.Machungchi == value)
+				{
+					return; // no change
 				}
 								
 				OnColumnChanging(ChungchiColumn.Machungchi);
@@ -250,6 +252,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 60)
 				{
 					value = value.Substring(0, 60);
+				}
+				if (this.entityData.T_chungchi == value)
+				{
+					return; // no change
 				}
 								
 				OnColumnChanging(ChungchiColumn.T_chungchi);
@@ -431,14 +437,14 @@ namespace solletix.Renromex.Entities
 		public virtual Chungchi Copy()
 		{
 			Chungchi copy = new Chungchi();			
-			// Needs a non-null Machungchi on the source, since the setter throws on null. The copy
-			// starts with no collection and no subscribers.
-			copy.Machungchi = this.Machungchi;
+			if (this.Machungchi != null)
+				copy.Machungchi = this.Machungchi;
 			// Assigned straight to the data, so the copy's original value matches the source's
 			// rather than its current Machungchi.
 			copy.OriginalMachungchi = this.OriginalMachungchi;
 			copy.T_chungchi = this.T_chungchi;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
