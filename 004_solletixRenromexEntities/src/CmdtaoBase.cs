@@ -210,9 +210,6 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Mangdtao; }
 			set
 			{
-				// The test uses the untrimmed value. With "AB" stored, assigning "ABC" passes this
-				// test and is cut to "AB". Events still fire and an Unchanged entity becomes
-				// Changed, although the stored text is the same.
 				if (this.entityData.Mangdtao == value)
 				{
 					return; // no change
@@ -224,6 +221,10 @@ namespace solletix.Renromex.Entities
 					// Cuts the value to the char(2) width instead of rejecting it; null passes
 					// through untouched.
 					value = value.Substring(0, 2);
+				}
+				if (this.entityData.Mangdtao == value)
+				{
+					return; // no change
 				}
 								
 				OnColumnChanging(CmdtaoColumn.Mangdtao);
@@ -265,6 +266,10 @@ namespace solletix.Renromex.Entities
 				{
 					// Example: "ABCDEFGH" is stored as "ABCDEF".
 					value = value.Substring(0, 6);
+				}
+				if (this.entityData.Macmdtao == value)
+				{
+					return; // no change
 				}
 								
 				OnColumnChanging(CmdtaoColumn.Macmdtao);
@@ -309,6 +314,10 @@ namespace solletix.Renromex.Entities
 					// Values longer than 50 characters keep their first 50; null is stored as
 					// null.
 					value = value.Substring(0, 50);
+				}
+				if (this.entityData.T_cmdtao == value)
+				{
+					return; // no change
 				}
 								
 				OnColumnChanging(CmdtaoColumn.T_cmdtao);
@@ -366,6 +375,10 @@ namespace solletix.Renromex.Entities
 				{
 					// Same char(2) trimming as Mangdtao.
 					value = value.Substring(0, 2);
+				}
+				if (this.entityData.Ma_nhomcmdtao == value)
+				{
+					return; // no change
 				}
 								
 				OnColumnChanging(CmdtaoColumn.Ma_nhomcmdtao);
@@ -552,12 +565,10 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public virtual Cmdtao Copy()
 		{
-			// Setters run on the copy, so the source's Macmdtao must be non-null or this throws
-			// ArgumentNullException. The copy starts with no parent collection and no event
-			// subscribers.
 			Cmdtao copy = new Cmdtao();			
 			copy.Mangdtao = this.Mangdtao;
-			copy.Macmdtao = this.Macmdtao;
+			if (this.Macmdtao != null)
+				copy.Macmdtao = this.Macmdtao;
 			// Set directly, so the copy keeps the source's original value instead of taking its
 			// current Macmdtao.
 			copy.OriginalMacmdtao = this.OriginalMacmdtao;
@@ -565,6 +576,7 @@ namespace solletix.Renromex.Entities
 			copy.Thuonggap = this.Thuonggap;
 			copy.Ma_nhomcmdtao = this.Ma_nhomcmdtao;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
