@@ -34,7 +34,7 @@ namespace solletix.Renromex.Entities
 		
 		public new int GetHashCode(Cmdtao entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}	
 		
 		public int Compare(Cmdtao a, Cmdtao b) 
