@@ -459,9 +459,8 @@ namespace solletix.Renromex.Entities
 			copy.ObjectID = this.ObjectID;
 			copy.Description = this.Description;
 			copy.Table_name = this.Table_name;
-			// AcceptChanges runs after the setters, so the copy starts out Unchanged even though
-			// assigning its values marked it Changed.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
