@@ -204,9 +204,6 @@ namespace solletix.Renromex.Entities
 				if ( value == null )
 					throw new System.ArgumentNullException("value", "Macvcquyen does not allow null values.");
 			
-				// The comparison uses the value before truncation. Setting "ABX" when "AB" is
-				// stored is therefore not seen as unchanged: the events fire again and the stored
-				// value stays "AB".
 				if (this.entityData.Macvcquyen == value)
 				{
 					// No change to value
@@ -218,6 +215,11 @@ namespace solletix.Renromex.Entities
 				{
 					// We are silently ignoring the issue - developer may want to throw an error here.
 					value = value.Substring(0, 2);
+				}
+				if (this.entityData.Macvcquyen == value)
+				{
+					// No change to value
+					return;
 				}
 				// Handlers of ColumnChanging still see the old value, because the store happens
 				// after the event.
@@ -264,6 +266,11 @@ namespace solletix.Renromex.Entities
 					// We are silently ignoring the issue - developer may want to throw an error here.
 					value = value.Substring(0, 60);
 				}
+				if (this.entityData.T_cvcquyen == value)
+				{
+					// No change to value
+					return;
+				}
 				this.OnColumnChanging(CvcquyenColumn.T_cvcquyen);
 				this.entityData.T_cvcquyen = value;
 				if(this.state == EntityState.Unchanged)
@@ -289,10 +296,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs a non-null stored value. Assigning null when Stt is
-				// already null still raises both column events, and it can move the state to
-				// Changed.
-				if (this.entityData.Stt == value && this.entityData.Stt != null)
+				if (this.entityData.Stt == value)
 				{
 					// No change to value
 					return;
@@ -324,8 +328,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The same null rule as Stt applies: null over null is treated as a change.
-				if (this.entityData.Linhvuc == value && this.entityData.Linhvuc != null)
+				if (this.entityData.Linhvuc == value)
 				{
 					// No change to value
 					return;
@@ -357,8 +360,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The same null rule as Stt applies: null over null is treated as a change.
-				if (this.entityData.Ma_loai_cbql == value && this.entityData.Ma_loai_cbql != null)
+				if (this.entityData.Ma_loai_cbql == value)
 				{
 					// No change to value
 					return;
@@ -720,15 +722,15 @@ namespace solletix.Renromex.Entities
 				// The copy is filled through its setters, including the original key, so the same
 				// truncation and null rules apply to it.
 				Cvcquyen copy = new Cvcquyen();
-				copy.Macvcquyen = this.Macvcquyen;
+				if (this.Macvcquyen != null)
+					copy.Macvcquyen = this.Macvcquyen;
 				copy.OriginalMacvcquyen = this.OriginalMacvcquyen;
 				copy.T_cvcquyen = this.T_cvcquyen;
 				copy.Stt = this.Stt;
 				copy.Linhvuc = this.Linhvuc;
 				copy.Ma_loai_cbql = this.Ma_loai_cbql;
-				// AcceptChanges is called on the copy after all fields are set, so the copy's
-				// change state is reset rather than carried over from the setters.
 				copy.AcceptChanges();
+				copy.state = this.state;
 				
 				return copy;
         }
