@@ -57,7 +57,7 @@ namespace solletix.Renromex.Entities
 		/// <returns>The hash code for this object.</returns>
 		public int GetHashCode(Cvcquyen entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		/// <summary>
