@@ -190,6 +190,8 @@ namespace solletix.Renromex.Entities
 				// one-character code is kept as is.
 				if(value.Length > 2)
 					value = value.Substring(0, 2);
+				if(entityData.Macvdang == value)
+					return;
 				
 				OnColumnChanging(CvdangColumn.Macvdang);
 				entityData.Macvdang = value;
@@ -233,6 +235,8 @@ namespace solletix.Renromex.Entities
 				// its first 35 characters.
 				if(value != null && value.Length > 35)
 					value = value.Substring(0, 35);
+                if(entityData.T_cvdang == value)
+					return;
 				
 				OnColumnChanging(CvdangColumn.T_cvdang);
 				entityData.T_cvdang = value;
@@ -424,7 +428,8 @@ namespace solletix.Renromex.Entities
 			Cvdang copy = new Cvdang();
 			// Copied through the setters, so the copy gets the same checks and truncation, and its
 			// events fire on the new instance.
-			copy.Macvdang = this.Macvdang;
+			if (this.Macvdang != null)
+				copy.Macvdang = this.Macvdang;
 			// The original key is carried over through its plain setter after Macvdang has been
 			// set.
 			copy.OriginalMacvdang = this.OriginalMacvdang;
@@ -432,6 +437,7 @@ namespace solletix.Renromex.Entities
 			
 			// AcceptChanges is called last, after all setters have run on the copy.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
