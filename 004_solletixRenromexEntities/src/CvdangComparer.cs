@@ -50,7 +50,7 @@ namespace solletix.Renromex.Entities
 		
 		public int  GetHashCode(Cvdang entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		/// <summary>
