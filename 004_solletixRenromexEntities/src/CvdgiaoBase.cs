@@ -170,9 +170,6 @@ namespace solletix.Renromex.Entities
 				// Macvdgiao alone rejects null; the other two strings accept it.
 				if( value == null )
 					throw new ArgumentNullException("value", "Macvdgiao does not allow null values." );
-				// The equality test runs before trimming, so a 60-character value whose first 50
-				// characters match the current value still passes. It is cut to those same 50
-				// characters and still raises all the change events.
 				if( entityData.Macvdgiao == value )
 					return;
 					
@@ -184,6 +181,8 @@ namespace solletix.Renromex.Entities
 					// last 10.
 					value = value.Substring( 0, 50 );
 				}
+				if( entityData.Macvdgiao == value )
+					return;
 				
 				// The order is ColumnChanging, store, state update, ColumnChanged (with the parent
 				// notification), then PropertyChanged under the enum member's name.
@@ -243,6 +242,8 @@ namespace solletix.Renromex.Entities
 					{
 						value = value.Substring( 0, 50 );
 					}
+				if( entityData.T_cvdgiao == value )
+					return;
 				
 				OnColumnChanging(CvdgiaoColumn.T_cvdgiao);
 				entityData.T_cvdgiao = value;
@@ -280,6 +281,8 @@ namespace solletix.Renromex.Entities
 						// The limit here is 2 characters, so "ABC" is stored as "AB".
 						value = value.Substring( 0, 2 );
 					}
+				if( entityData.Manhomcvdgiao == value )
+					return;
 				
 				OnColumnChanging(CvdgiaoColumn.Manhomcvdgiao);
 				entityData.Manhomcvdgiao = value;
@@ -306,10 +309,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs both equality and a value. Assigning null when the value
-				// is already null therefore does not return: the events are raised again and an
-				// Unchanged entity becomes Changed.
-				if( entityData.Ma_loainv == value && entityData.Ma_loainv.HasValue )
+				if( entityData.Ma_loainv == value )
 					return;
 					
 				OnColumnChanging(CvdgiaoColumn.Ma_loainv);
@@ -523,13 +523,15 @@ namespace solletix.Renromex.Entities
 			// The copy starts with no event subscribers, parent collection or snapshot.
 			// OriginalMacvdgiao is copied through its plain setter, and AcceptChanges runs only
 			// after every setter has run.
-			newCopy.Macvdgiao = this.Macvdgiao;
+			if (this.Macvdgiao != null)
+				newCopy.Macvdgiao = this.Macvdgiao;
 			newCopy.OriginalMacvdgiao = this.OriginalMacvdgiao;
 			newCopy.T_cvdgiao = this.T_cvdgiao;
 			newCopy.Manhomcvdgiao = this.Manhomcvdgiao;
 			newCopy.Ma_loainv = this.Ma_loainv;
 
 			newCopy.AcceptChanges();
+			newCopy.state = this.state;
 
 			return newCopy;
 		}
