@@ -32,7 +32,7 @@ public CvdtheEventArgs(CvdtheColumn column){
 			return Compare(a, b) == 0;
 		}
 		public int GetHashCode(Cvdthe entity) {
-			return entity.GetHashCode();
+			return 0;
 		}
 		/// <summary>
 		/// Builds a fresh comparer from the column's name on each call, so it follows the current
