@@ -198,6 +198,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Macvdthe == value)
+					return;
 				// Raised while the old value is still stored.
 				OnColumnChanging(CvdtheColumn.Macvdthe);
 				// update the value
@@ -252,6 +254,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 30);
 					}
 				}
+				if (entityData.T_cvdthe == value)
+					return;
 				OnColumnChanging(CvdtheColumn.T_cvdthe);
 				// update the value
 				entityData.T_cvdthe = value;
@@ -360,12 +364,14 @@ namespace solletix.Renromex.Entities
 			Cvdthe copy = new Cvdthe();
 			
 			
-			copy.Macvdthe = this.Macvdthe;
+			if (this.Macvdthe != null)
+				copy.Macvdthe = this.Macvdthe;
 			copy.OriginalMacvdthe = this.OriginalMacvdthe;
 			copy.T_cvdthe = this.T_cvdthe;
 			// Runs after the assignments, because the setters may mark the copy Changed. The copy
 			// does not carry the source's event subscribers, list or site.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
