@@ -268,12 +268,13 @@ namespace solletix.Renromex.Entities
 					return;
 				}
  
-				// The comparison above uses the untruncated value. With "AB" stored, setting "ABX"
-				// passes it and is cut to "AB", yet it still raises both events and marks the
-				// entity changed.
 				if (value.Length > 2)
 				{
 					value = value.Substring(0, 2);
+				}
+				if(this.entityData.Macvhnay == value)
+				{
+					return;
 				}
 
 				// Changing is raised before the write and Changed after it, so handlers can
@@ -337,6 +338,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 150);
 				}
+				if(entityData.T_cvhnay == value)
+				{
+					return;
+				}
 
 				OnColumnChanging(CvhnayColumn.T_cvhnay);   
 				this.entityData.T_cvhnay = value;
@@ -375,6 +380,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 2);
 				}
+				if(entityData.Ma_nhomcvhnay == value)
+				{
+					return;
+				}
 
 				OnColumnChanging(CvhnayColumn.Ma_nhomcvhnay);   
 				this.entityData.Ma_nhomcvhnay = value;
@@ -403,9 +412,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{	
-				// The early return also needs a stored value. When both the old and new values are
-				// null it is skipped, so the events fire and an Unchanged entity becomes Changed.
-				if(entityData.Ma_loainv == value && entityData.Ma_loainv.HasValue)
+				if(entityData.Ma_loainv == value)
 				{
 					return;
 				}
@@ -437,8 +444,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{	
-				// Same null handling as Ma_loainv: null over null still raises both events.
-				if(entityData.Ma_caphoc == value && entityData.Ma_caphoc.HasValue)
+				if(entityData.Ma_caphoc == value)
 				{
 					return;
 				}
@@ -632,7 +638,8 @@ namespace solletix.Renromex.Entities
 			// Values go through the copy's setters, so its events fire. The copy starts with no
 			// parent collection and no subscribers, and it has no edit snapshot of its own.
 			Cvhnay copy = new Cvhnay();				
-			copy.Macvhnay = this.Macvhnay;
+			if (this.Macvhnay != null)
+				copy.Macvhnay = this.Macvhnay;
 			copy.OriginalMacvhnay = this.OriginalMacvhnay;
 			copy.T_cvhnay = this.T_cvhnay;
 			copy.Ma_nhomcvhnay = this.Ma_nhomcvhnay;
@@ -641,6 +648,7 @@ namespace solletix.Renromex.Entities
 			// Runs only after every setter, so whatever state the setters left is settled by
 			// AcceptChanges before the copy is returned.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
