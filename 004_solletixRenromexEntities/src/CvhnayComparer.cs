@@ -70,9 +70,8 @@ namespace solletix.Renromex.Entities
 		/// <param name="entity">The instance.</param>
 		public int GetHashCode(Cvhnay entity)
 		{
-			// Returns the entity's own hash code, whatever WhichComparison is set to. A null
-			// argument throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		#region IComparer<Cvhnay> Members
