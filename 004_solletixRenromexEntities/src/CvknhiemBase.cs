@@ -206,8 +206,6 @@ namespace solletix.Renromex.Entities
 					throw new ArgumentNullException("value", "Macvknhiem does not allow null values.");
 				}
 				
-				// The comparison runs before trimming: with "ABC" stored, assigning "ABCX" is
-				// trimmed back to "ABC" but still raises every change event.
 				if (this.entityData.Macvknhiem == value)
 				{
 					return;
@@ -215,6 +213,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 3)
 				{
 					value = value.Substring(0, 3);
+				}
+				if (this.entityData.Macvknhiem == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(CvknhiemColumn.Macvknhiem);
 				this.entityData.Macvknhiem = value;
@@ -273,6 +275,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 60)
 				{
 					value = value.Substring(0, 60);
+				}
+				if (this.entityData.T_cvknhiem == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(CvknhiemColumn.T_cvknhiem);
 				this.entityData.T_cvknhiem = value;
@@ -462,15 +468,15 @@ namespace solletix.Renromex.Entities
 		/// <returns>A new <see cref="Cvknhiem"/> object.</returns>
 		public virtual Cvknhiem Copy()
 		{
-			// Setting the code through the setter means a source with a never-assigned code throws
-			// ArgumentNullException; handlers, parent and site stay behind.
 			Cvknhiem copy = new Cvknhiem();
-			copy.Macvknhiem = this.Macvknhiem;
+			if (this.Macvknhiem != null)
+				copy.Macvknhiem = this.Macvknhiem;
 			copy.OriginalMacvknhiem = this.OriginalMacvknhiem;
 			copy.T_cvknhiem = this.T_cvknhiem;
 			// Runs after every assignment, once the setters have finished changing the copy's
 			// state.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
