@@ -46,9 +46,8 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(Cvknhiem entity)
 		{
-			// Delegates to the entity's own GetHashCode, so a null entity throws
-			// NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		public int Compare( Cvknhiem a, Cvknhiem b)
