@@ -47,7 +47,7 @@ namespace solletix.Renromex.Entities
         /// </summary>
         public int GetHashCode(Dacthu entity)
         {
-            return entity.GetHashCode();
+            return 0;
         }
 
         public int Compare(Dacthu a, Dacthu b)
