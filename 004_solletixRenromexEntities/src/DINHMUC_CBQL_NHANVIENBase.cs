@@ -824,6 +824,7 @@ namespace solletix.Renromex.Entities
             // Inherited AcceptChanges runs only after all values are in place, so it sees the
             // complete copy.
             copy.AcceptChanges();
+            copy.state = this.state;
             return copy;
 		}
 		
