@@ -51,9 +51,8 @@ namespace solletix.Renromex.Entities
 		/// <exception cref="NullReferenceException"><paramref name="entity"/> is null.</exception>
 		public int GetHashCode(DINHMUC_CBQL_NHANVIEN entity)
 		{
-			// This hash ignores the selected column, so records that Equals calls equal may hash
-			// differently.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
