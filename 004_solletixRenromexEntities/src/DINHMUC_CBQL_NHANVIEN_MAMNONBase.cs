@@ -361,11 +361,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs both values equal and the stored one non-null. Example:
-				// stored 2, new 2 returns; stored null, new null goes on, raising both events and
-				// marking an Unchanged record Changed; stored null, new 3 goes on as a real
-				// change.
-				if (entityData.Hieutruong == value && entityData.Hieutruong != null)
+				if (entityData.Hieutruong == value)
 					return;
 
 				// call OnColumnChanging.
@@ -395,9 +391,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Same null rule as Hieutruong: assigning null over null still raises events and
-				// updates the state.
-				if (entityData.Phohieutruong == value && entityData.Phohieutruong != null)
+				if (entityData.Phohieutruong == value)
 					return;
 
 				// call OnColumnChanging.
@@ -427,9 +421,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Nullable decimal compares by value, so a stored 1.50 and a new 1.5 count as
-				// equal and the setter returns early; null over null still goes on.
-				if (entityData.Giaovien == value && entityData.Giaovien != null)
+				if (entityData.Giaovien == value)
 					return;
 
 				// call OnColumnChanging.
@@ -459,8 +451,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Same null rule as Hieutruong.
-				if (entityData.Nv_vanphong == value && entityData.Nv_vanphong != null)
+				if (entityData.Nv_vanphong == value)
 					return;
 
 				// call OnColumnChanging.
@@ -683,6 +674,7 @@ namespace solletix.Renromex.Entities
 			// Called last, after every setter above has run on the copy and may have moved its
 			// state from Unchanged to Changed.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
