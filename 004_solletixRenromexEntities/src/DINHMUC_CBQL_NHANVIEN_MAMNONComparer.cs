@@ -50,8 +50,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>Hash code of the entity.</returns>
 		public int GetHashCode(DINHMUC_CBQL_NHANVIEN_MAMNON entity)
 		{
-			// Hashes the whole entity, whatever column is selected.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
