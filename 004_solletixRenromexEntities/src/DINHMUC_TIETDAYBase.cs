@@ -217,8 +217,6 @@ namespace solletix.Renromex.Entities
 					throw new ArgumentNullException("value", "Ma_mhoc does not allow null values.");
 				}
 				
-				// The comparison happens before truncation: with "ABC" stored, assigning "ABCD"
-				// passes this test, is cut to "ABC", and still raises the change events.
 				if (this.entityData.Ma_mhoc == value)
 				{
 					return;
@@ -226,6 +224,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 3)
 				{
 					value = value.Substring(0, 3);
+				}
+				if (this.entityData.Ma_mhoc == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(DINHMUC_TIETDAYColumn.Ma_mhoc);
 				this.entityData.Ma_mhoc = value;
@@ -372,10 +374,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Returns early only when both values are equal and non-null: with 2.5 stored,
-				// assigning 2.5 returns, but with null stored, assigning null still raises the
-				// events and marks an Unchanged entity Changed.
-				if (this.entityData.Soluong == value && this.entityData.Soluong.HasValue)
+				if (this.entityData.Soluong == value)
 				{
 					return;
 				}
@@ -572,11 +571,9 @@ namespace solletix.Renromex.Entities
 		/// <returns>A new <see cref="DINHMUC_TIETDAY"/> object.</returns>
 		public virtual DINHMUC_TIETDAY Copy()
 		{
-			// Copies through the setters, so a source whose Ma_mhoc was never set throws
-			// ArgumentNullException here; events, the parent collection and the site are not
-			// carried over.
 			DINHMUC_TIETDAY copy = new DINHMUC_TIETDAY();
-			copy.Ma_mhoc = this.Ma_mhoc;
+			if (this.Ma_mhoc != null)
+				copy.Ma_mhoc = this.Ma_mhoc;
 			copy.OriginalMa_mhoc = this.OriginalMa_mhoc;
 			copy.Ma_caphoc = this.Ma_caphoc;
 			copy.OriginalMa_caphoc = this.OriginalMa_caphoc;
@@ -586,6 +583,7 @@ namespace solletix.Renromex.Entities
 			// Called only after all values are assigned, so the state changes the setters make on
 			// the copy all happen before it.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
