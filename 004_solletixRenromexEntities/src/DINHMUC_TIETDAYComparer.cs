@@ -47,7 +47,7 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(DINHMUC_TIETDAY entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		public int Compare( DINHMUC_TIETDAY a, DINHMUC_TIETDAY b)
