@@ -39,7 +39,7 @@ namespace solletix.Renromex.Entities
 
         public int GetHashCode(DM_BANG entity)
         {
-            return entity.GetHashCode();
+            return 0;
         }
 
         public int Compare(DM_BANG a, DM_BANG b)
