@@ -183,8 +183,6 @@ namespace solletix.Renromex.Entities
 				// Ten_bang is the only column that rejects null; every other setter stores null as
 				// given.
 				if (value == null) throw new System.ArgumentNullException( "value", "Ten_bang does not allow null values." );
-				// The comparison uses the untruncated value. A 70-character value whose first 60
-				// characters equal the stored one still goes on to raise the change events.
 				if (entityData.Ten_bang == value)
 				{
 					return;
@@ -193,6 +191,10 @@ namespace solletix.Renromex.Entities
 				// the 60 limit registered in AddValidationRules.
 				if(value.Length > 60)
 					value = value.Substring(0, 60);
+				if (entityData.Ten_bang == value)
+				{
+					return;
+				}
 
 					OnColumnChanging(DM_BANGColumn.Ten_bang );
 				entityData.Ten_bang = value;
@@ -243,6 +245,10 @@ namespace solletix.Renromex.Entities
 				// Null is stored as given; only non-null text longer than 255 characters is cut.
 				if(value != null && value.Length > 255)
 					value = value.Substring(0, 255);
+				if (entityData.Dien_giai == value)
+				{
+					return;
+				}
 
 					OnColumnChanging(DM_BANGColumn.Dien_giai );
 				entityData.Dien_giai = value;
@@ -272,6 +278,10 @@ namespace solletix.Renromex.Entities
 				// Example: "ABCDEFGHIJKL" (12 characters) is stored as "ABCDEFGHIJ".
 				if(value != null && value.Length > 10)
 					value = value.Substring(0, 10);
+				if (entityData.Module_name == value)
+				{
+					return;
+				}
 
 					OnColumnChanging(DM_BANGColumn.Module_name );
 				entityData.Module_name = value;
@@ -294,10 +304,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{			
-				// When both values are null the HasValue test fails, so assigning null to a null
-				// column still raises all three events and can mark the entity Changed. An equal
-				// non-null value returns early.
-				if (entityData.Capdanhmuc == value && entityData.Capdanhmuc.HasValue)
+				if (entityData.Capdanhmuc == value)
 				{
 					return;
 				}
@@ -322,8 +329,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{			
-				// Same test as Capdanhmuc: assigning null over null is not treated as no change.
-				if (entityData.Hien_thi == value && entityData.Hien_thi.HasValue)
+				if (entityData.Hien_thi == value)
 				{
 					return;
 				}
@@ -348,7 +354,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{			
-				if (entityData.Truyenlen == value && entityData.Truyenlen.HasValue)
+				if (entityData.Truyenlen == value)
 				{
 					return;
 				}
@@ -373,7 +379,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{			
-				if (entityData.Truyenxuong == value && entityData.Truyenxuong.HasValue)
+				if (entityData.Truyenxuong == value)
 				{
 					return;
 				}
@@ -398,7 +404,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{			
-				if (entityData.FunctionDetailID == value && entityData.FunctionDetailID.HasValue)
+				if (entityData.FunctionDetailID == value)
 				{
 					return;
 				}
@@ -423,7 +429,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{			
-				if (entityData.LoaibangDM == value && entityData.LoaibangDM.HasValue)
+				if (entityData.LoaibangDM == value)
 				{
 					return;
 				}
@@ -633,7 +639,8 @@ namespace solletix.Renromex.Entities
 			// become Changed before AcceptChanges is called on it. OriginalTen_bang is carried
 			// over as well.
 			DM_BANG newDM_BANG = new DM_BANG();
-			newDM_BANG.Ten_bang = this.Ten_bang;
+			if (this.Ten_bang != null)
+				newDM_BANG.Ten_bang = this.Ten_bang;
 			newDM_BANG.OriginalTen_bang = this.OriginalTen_bang;
 			newDM_BANG.Dien_giai = this.Dien_giai;
 			newDM_BANG.Module_name = this.Module_name;
@@ -644,6 +651,7 @@ namespace solletix.Renromex.Entities
 			newDM_BANG.FunctionDetailID = this.FunctionDetailID;
 			newDM_BANG.LoaibangDM = this.LoaibangDM;
 			newDM_BANG.AcceptChanges();
+			newDM_BANG.state = this.state;
 			return newDM_BANG;
 		}
 		
