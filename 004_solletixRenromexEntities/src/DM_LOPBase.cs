@@ -305,9 +305,6 @@ namespace solletix.Renromex.Entities
 				if (value == null)
 					throw new ArgumentNullException("value", "Ten_lop does not allow null values.");
 
-				// The comparison uses the value before truncation. If 100 'A' characters are
-				// stored and 120 'A' characters are assigned, the guard lets it through, so the
-				// events fire even though the stored value ends up the same.
 				if (entityData.Ten_lop == value)
 					return;
                 
@@ -316,6 +313,8 @@ namespace solletix.Renromex.Entities
                 // first 100 characters.
                 if (value.Length > 100)
 					value = value.Substring(0, 100);
+				if (entityData.Ten_lop == value)
+					return;
 				
 				this.OnColumnChanging(DM_LOPColumn.Ten_lop);
 				entityData.Ten_lop = value;
@@ -517,6 +516,7 @@ namespace solletix.Renromex.Entities
 			copy.OriginalMa_caphoc = OriginalMa_caphoc;
 			copy.Ten_lop = Ten_lop;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
