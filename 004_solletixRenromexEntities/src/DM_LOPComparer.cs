@@ -47,9 +47,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(DM_LOP entity)
 		{
-			// Uses the entity's own hash code, not the selected column; a null entity throws
-			// NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
