@@ -199,6 +199,8 @@ namespace solletix.Renromex.Entities
 				// "ABCDEFGHIJ" is stored as "ABCDEFGH".
 				if(value.Length > 8)
 					value = value.Substring(0, 8);
+				if(entityData.Ma_donvi == value)
+					return; // no changes
 				// ColumnChanging fires before the field is written, so its handlers still read the
 				// old value through the getter.
 				OnColumnChanging(DON_VIColumn.Ma_donvi);
@@ -241,6 +243,8 @@ namespace solletix.Renromex.Entities
 					return; // no changes
 				if(value != null && value.Length > 3)
 					value = value.Substring(0, 3);
+				if(entityData.Ma_tinh == value)
+					return; // no changes
 				OnColumnChanging(DON_VIColumn.Ma_tinh);
 				entityData.Ma_tinh = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -262,6 +266,8 @@ namespace solletix.Renromex.Entities
 				// Same pattern as Ma_tinh with a 3-character width; "ABCD" is stored as "ABC".
 				if(value != null && value.Length > 3)
 					value = value.Substring(0, 3);
+				if(entityData.Ma_qh == value)
+					return; // no changes
 				OnColumnChanging(DON_VIColumn.Ma_qh);
 				entityData.Ma_qh = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -283,6 +289,8 @@ namespace solletix.Renromex.Entities
 				// Non-null values longer than 6 characters keep only their first 6.
 				if(value != null && value.Length > 6)
 					value = value.Substring(0, 6);
+				if(entityData.Ma_px == value)
+					return; // no changes
 				OnColumnChanging(DON_VIColumn.Ma_px);
 				entityData.Ma_px = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -299,11 +307,11 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Ma_capqly; }
 			set
 			{
-				// Returns early only when the stored and new values both have a value and those
-				// values match, e.g. 5 replacing 5; GetValueOrDefault turns null into 0, so the
-				// HasValue tests keep null and 0 from counting as equal.
+				// Returns early when the stored and new values match, e.g. 5 replacing 5 or null
+				// replacing null; GetValueOrDefault turns null into 0, so the HasValue tests keep
+				// null and 0 from counting as equal.
 				if(entityData.Ma_capqly.GetValueOrDefault() == value.GetValueOrDefault() 
-&& entityData.Ma_capqly.HasValue == value.HasValue && entityData.Ma_capqly.HasValue)
+&& entityData.Ma_capqly.HasValue == value.HasValue)
 					return; // no changes
 				OnColumnChanging(DON_VIColumn.Ma_capqly);
 				entityData.Ma_capqly = value;
@@ -326,6 +334,8 @@ namespace solletix.Renromex.Entities
 				// The widest column: text beyond 100 characters is dropped.
 				if(value != null && value.Length > 100)
 					value = value.Substring(0, 100);
+				if(entityData.Ten_donvi == value)
+					return; // no changes
 				OnColumnChanging(DON_VIColumn.Ten_donvi);
 				entityData.Ten_donvi = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -347,6 +357,8 @@ namespace solletix.Renromex.Entities
 				// Truncates to 80 characters, the width the Diachi validation rule also uses.
 				if(value != null && value.Length > 80)
 					value = value.Substring(0, 80);
+				if(entityData.Diachi == value)
+					return; // no changes
 				OnColumnChanging(DON_VIColumn.Diachi);
 				entityData.Diachi = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -368,6 +380,8 @@ namespace solletix.Renromex.Entities
 				// Truncates to 30 characters; Fax below uses the same width.
 				if(value != null && value.Length > 30)
 					value = value.Substring(0, 30);
+				if(entityData.Dienthoai == value)
+					return; // no changes
 				OnColumnChanging(DON_VIColumn.Dienthoai);
 				entityData.Dienthoai = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -388,6 +402,8 @@ namespace solletix.Renromex.Entities
 					return; // no changes
 				if(value != null && value.Length > 30)
 					value = value.Substring(0, 30);
+				if(entityData.Fax == value)
+					return; // no changes
 				OnColumnChanging(DON_VIColumn.Fax);
 				entityData.Fax = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -410,6 +426,8 @@ namespace solletix.Renromex.Entities
 				// see the stored, shortened value.
 				if(value != null && value.Length > 60)
 					value = value.Substring(0, 60);
+				if(entityData.Email == value)
+					return; // no changes
 				OnColumnChanging(DON_VIColumn.Email);
 				entityData.Email = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -432,6 +450,8 @@ namespace solletix.Renromex.Entities
 				// null.
 				if(value != null && value.Length > 8)
 					value = value.Substring(0, 8);
+				if(entityData.Ma_cha == value)
+					return; // no changes
 				OnColumnChanging(DON_VIColumn.Ma_cha);
 				entityData.Ma_cha = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -451,7 +471,7 @@ namespace solletix.Renromex.Entities
 				// Same nullable comparison as Ma_capqly: 3 replacing 3 returns early, while 0
 				// replacing null counts as a change.
 				if(entityData.Cap.GetValueOrDefault() == value.GetValueOrDefault() 
-&& entityData.Cap.HasValue == value.HasValue && entityData.Cap.HasValue)
+&& entityData.Cap.HasValue == value.HasValue)
 					return; // no changes
 				OnColumnChanging(DON_VIColumn.Cap);
 				entityData.Cap = value;
@@ -474,6 +494,8 @@ namespace solletix.Renromex.Entities
 				// Only one character is kept, so "AB" is stored as "A".
 				if(value != null && value.Length > 1)
 					value = value.Substring(0, 1);
+				if(entityData.Loai_donvi == value)
+					return; // no changes
 				OnColumnChanging(DON_VIColumn.Loai_donvi);
 				entityData.Loai_donvi = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -493,7 +515,7 @@ namespace solletix.Renromex.Entities
 				// Nullable boolean comparison: false replacing null is a change because HasValue
 				// differs, even though GetValueOrDefault gives false for both.
 				if(entityData.Khong_thongke.GetValueOrDefault() == value.GetValueOrDefault() 
-&& entityData.Khong_thongke.HasValue == value.HasValue && entityData.Khong_thongke.HasValue)
+&& entityData.Khong_thongke.HasValue == value.HasValue)
 					return; // no changes
 				OnColumnChanging(DON_VIColumn.Khong_thongke);
 				entityData.Khong_thongke = value;
@@ -686,7 +708,8 @@ namespace solletix.Renromex.Entities
 			// state changes before AcceptChanges; the new entity has no parent collection, site or
 			// event subscribers.
 			DON_VI copy = new DON_VI();
-			copy.Ma_donvi  = this.Ma_donvi;
+			if (this.Ma_donvi != null)
+				copy.Ma_donvi  = this.Ma_donvi;
 			// OriginalMa_donvi has no setter logic, so it is assigned directly to keep the copy's
 			// value the same as this instance's.
 			copy.OriginalMa_donvi  = this.OriginalMa_donvi;
@@ -706,6 +729,7 @@ namespace solletix.Renromex.Entities
 			// AcceptChanges runs only after every column is set, so it sees the fully populated
 			// copy.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}//end: Copy()
 		
