@@ -69,9 +69,8 @@ namespace solletix.Renromex.Entities
 		/// <param name="entity">The instance.</param>
 		public int GetHashCode(DON_VI entity)
 		{
-			// Delegates to the entity's own hash code and ignores WhichComparison. A null entity
-			// raises NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		#region IComparer<DON_VI> Members
