@@ -33,7 +33,7 @@ public DOTUOI_GVEventArgs(DOTUOI_GVColumn column){
 			return Compare(a, b) == 0;
 		}
 		public int GetHashCode(DOTUOI_GV entity) {
-			return entity.GetHashCode();
+			return 0;
 		}
 		/// <summary>
 		/// The column name is taken at call time, so changing WhichComparison mid-sort changes the
