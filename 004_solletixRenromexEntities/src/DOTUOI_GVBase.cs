@@ -122,8 +122,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The comparison uses the untruncated input, so a 30-character value whose first
-				// 20 characters equal the stored name still raises the change events.
 				if (entityData.Ten_dotuoi == value)
 					return;
 
@@ -133,6 +131,8 @@ namespace solletix.Renromex.Entities
                 {
                     value = value.Substring(0,20);
                 }
+				if (entityData.Ten_dotuoi == value)
+					return;
 				
 				
 				OnColumnChanging(DOTUOI_GVColumn.Ten_dotuoi);
@@ -155,9 +155,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Returning needs equality and a stored value: 30 over 30 returns quietly, but
-				// null over null raises both events and marks an Unchanged entity Changed.
-				if (entityData.Tuoi1.Equals(value) && entityData.Tuoi1.HasValue)
+				if (entityData.Tuoi1.Equals(value))
 					return;
 
 					OnColumnChanging(DOTUOI_GVColumn.Tuoi1);
@@ -180,8 +178,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Same test as Tuoi1: only an equal non-null value skips the events.
-				if (entityData.Tuoi2.Equals(value) && entityData.Tuoi2.HasValue)
+				if (entityData.Tuoi2.Equals(value))
 					return;
 
 					OnColumnChanging(DOTUOI_GVColumn.Tuoi2);
@@ -452,6 +449,7 @@ namespace solletix.Renromex.Entities
 			// Runs after every setter so the state they left on the copy is settled by the base
 			// class before return.
 			copy.AcceptChanges();
+			copy.state = this.state;
             return copy;
         }
 		
