@@ -197,6 +197,8 @@ namespace solletix.Renromex.Entities
 				//cut field based on max length
             	if(value.Length > 50)
 					value = value.Substring(0, 50);
+				if (this.entityData.Ma_dthu == value)
+					return;
 
 
 				// A longer code has already been cut to its first 50 characters here. For example,
@@ -259,6 +261,8 @@ namespace solletix.Renromex.Entities
             if(value.Length > 30)
 				    value = value.Substring(0, 30);
 				}
+				if (this.entityData.T_dthu == value)
+					return;
 
 				OnColumnChanging(DacthuColumn.T_dthu);
 				this.entityData.T_dthu = value;
@@ -445,13 +449,15 @@ namespace solletix.Renromex.Entities
 		{
 			//shallow copy entity
 			Dacthu newDacthu = new Dacthu();
-			newDacthu.Ma_dthu = this.Ma_dthu;
+			if (this.Ma_dthu != null)
+				newDacthu.Ma_dthu = this.Ma_dthu;
 			// The original code is copied together with the current one.
 			newDacthu.OriginalMa_dthu = this.OriginalMa_dthu;
 			newDacthu.T_dthu = this.T_dthu;
 			// AcceptChanges runs after the columns are set, so the copy's state is settled by that
 			// call.
 			newDacthu.AcceptChanges();
+			newDacthu.state = this.state;
 			return newDacthu;
 		}
 		
