@@ -196,8 +196,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new ArgumentNullException("value", "Madantoc does not allow null values.");
 				}
-				// Compares the input before trimming, so assigning the current value again raises
-				// no events and leaves the state alone.
 				if(entityData.Madantoc == value)
 				{
 					return;
@@ -207,6 +205,10 @@ namespace solletix.Renromex.Entities
 				if(value.Length > 2)
 				{
 					value = value.Substring(0, 2);
+				}
+				if(entityData.Madantoc == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(DantocColumn.Madantoc);
 				entityData.Madantoc = value;
@@ -265,6 +267,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}
+				if(entityData.T_dantoc == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(DantocColumn.T_dantoc);
 				entityData.T_dantoc = value;
 				if(this.state == EntityState.Unchanged)
@@ -291,7 +297,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Comparison uses lifted nullable equality, e.g. 3 over a stored 3 returns early,
 				// while 3 over a stored null is a change.
-				if(entityData.Ma_ttdantoc == value && entityData.Ma_ttdantoc != null)
+				if(entityData.Ma_ttdantoc == value)
 				{
 					return;
 				}
@@ -321,9 +327,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Returns early only when a non-null stored flag equals the new one, e.g. true
-				// over true; false over null counts as a change.
-				if(entityData.Thuonggap == value && entityData.Thuonggap != null)
+				if(entityData.Thuonggap == value)
 				{
 					return;
 				}
@@ -363,6 +367,10 @@ namespace solletix.Renromex.Entities
 					{
 						value = value.Substring(0, 255);
 					}
+				}
+				if(entityData.Tengoikhac == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(DantocColumn.Tengoikhac);
 				entityData.Tengoikhac = value;
@@ -530,7 +538,8 @@ namespace solletix.Renromex.Entities
 			// Values pass through the copy's setters; site, handlers, owning list and any open
 			// edit transaction are not carried over.
 			Dantoc copy = new Dantoc();
-				copy.Madantoc = this.Madantoc;
+				if (this.Madantoc != null)
+					copy.Madantoc = this.Madantoc;
 				copy.OriginalMadantoc = this.OriginalMadantoc;
 				copy.T_dantoc = this.T_dantoc;
 				copy.Ma_ttdantoc = this.Ma_ttdantoc;
@@ -538,6 +547,7 @@ namespace solletix.Renromex.Entities
 				copy.Tengoikhac = this.Tengoikhac;
 			// Called last, after every field of the copy is filled.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
