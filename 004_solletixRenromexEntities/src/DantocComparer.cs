@@ -23,7 +23,7 @@ namespace solletix.Renromex.Entities {
         }
         
         public int GetHashCode(Dantoc entity) {
-            return entity.GetHashCode();
+            return 0;
         }
         
         public int Compare(Dantoc a, Dantoc b) {
