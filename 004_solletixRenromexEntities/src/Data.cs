@@ -170,8 +170,6 @@ namespace solletix.Renromex.Entities
                 }
                     #region 
                 
-                // The comparison uses the untrimmed value: with "AB" stored, assigning "ABX"
-                // passes this test, is cut to "AB" below, and still raises both events.
                 if (entityData.Madutien == value)
 				{
 					return; // no change
@@ -181,6 +179,10 @@ namespace solletix.Renromex.Entities
 				if(value != null && value.Length > 2)
 				{
 				    value = value.Substring(0, 2);
+				}
+                if (entityData.Madutien == value)
+				{
+					return; // no change
 				}
 				
 				// Listeners still see the old value, because the store comes after this call.
@@ -229,6 +231,10 @@ namespace solletix.Renromex.Entities
 				if(value != null && value.Length > 45)
 				{
 				    value = value.Substring(0, 45);
+				}
+                if (entityData.T_dutien == value)
+				{
+					return; // no change
 				}
 				
 				OnColumnChanging(GddutienColumn.T_dutien);
@@ -300,10 +306,12 @@ namespace solletix.Renromex.Entities
 			Gddutien copy = new Gddutien();
             	// Values go through the copy's setters, so its change tracking runs; AcceptChanges
             	// is called only after all three are set.
-            	copy.Madutien = this.Madutien;
+            	if (this.Madutien != null)
+	            	copy.Madutien = this.Madutien;
                 copy.OriginalMadutien = this.OriginalMadutien;
             	copy.T_dutien = this.T_dutien;
             copy.AcceptChanges();
+            copy.state = this.state;
 			return copy;
 		}
 		
