@@ -65,9 +65,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>Hashcode of entity</returns>
 		public int GetHashCode(Department entity)
 		{
-			// Hashes the whole entity, not the chosen column, so it need not agree with Equals
-			// above; do not pair the two in a hash set or dictionary.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
