@@ -52,7 +52,7 @@ namespace  solletix.Renromex.Entities
 		
 		public int GetHashCode(Dhieu entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 
 		public int Compare(Dhieu a, Dhieu b)
