@@ -162,8 +162,6 @@ namespace solletix.Renromex.Entities
                 }
                     #region 
                 
-                // The check runs before trimming, so assigning "XYZ" while "XY" is stored still
-                // raises both events and can mark the entity Changed.
                 if (entityData.Madhieu == value)
 				{
 					return; // no change
@@ -173,6 +171,10 @@ namespace solletix.Renromex.Entities
 				if(value != null && value.Length > 2)
 				{
 				    value = value.Substring(0, 2);
+				}
+                if (entityData.Madhieu == value)
+				{
+					return; // no change
 				}
 				
 				// Raised while the old value is still stored.
@@ -220,6 +222,10 @@ namespace solletix.Renromex.Entities
 				if(value != null && value.Length > 150)
 				{
 				    value = value.Substring(0, 150);
+				}
+                if (entityData.T_dhieu == value)
+				{
+					return; // no change
 				}
 				
 				OnColumnChanging(DhieuColumn.T_dhieu);
@@ -291,10 +297,12 @@ namespace solletix.Renromex.Entities
 			Dhieu copy = new Dhieu();
             	// The setters run change tracking on the copy; AcceptChanges follows once every
             	// value is set.
-            	copy.Madhieu = this.Madhieu;
+            	if (this.Madhieu != null)
+	            	copy.Madhieu = this.Madhieu;
                 copy.OriginalMadhieu = this.OriginalMadhieu;
             	copy.T_dhieu = this.T_dhieu;
             copy.AcceptChanges();
+            copy.state = this.state;
 			return copy;
 		}
 		
