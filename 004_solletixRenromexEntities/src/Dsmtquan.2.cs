@@ -33,7 +33,7 @@ public DsmtquanEventArgs(DsmtquanColumn column){
 			return Compare(a, b) == 0;
 		}
 		public int GetHashCode(Dsmtquan entity) {
-			return entity.GetHashCode();
+			return 0;
 		}
 		/// <summary>
 		/// The column name is read afresh on each call, so the sort key follows WhichComparison at
