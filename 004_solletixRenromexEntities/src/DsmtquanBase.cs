@@ -227,6 +227,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 50);
 					}
 				}
+				if (entityData.Hoten == value)
+					return;
 				// Raised before the store, so ColumnChanging handlers can still read the old value
 				// through Hoten.
 				OnColumnChanging(DsmtquanColumn.Hoten);
@@ -269,6 +271,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 50);
 					}
 				}
+				if (entityData.Coquan == value)
+					return;
 				OnColumnChanging(DsmtquanColumn.Coquan);
 				// update the value
 				entityData.Coquan = value;
@@ -306,6 +310,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 100);
 					}
 				}
+				if (entityData.Ghichu == value)
+					return;
 				OnColumnChanging(DsmtquanColumn.Ghichu);
 				// update the value
 				entityData.Ghichu = value;
@@ -343,6 +349,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 8);
 					}
 				}
+				if (entityData.Madvi == value)
+					return;
 				OnColumnChanging(DsmtquanColumn.Madvi);
 				// update the value
 				entityData.Madvi = value;
@@ -380,6 +388,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Ma_chucdanh == value)
+					return;
 				OnColumnChanging(DsmtquanColumn.Ma_chucdanh);
 				// update the value
 				entityData.Ma_chucdanh = value;
@@ -428,6 +438,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Madsmtquan == value)
+					return;
 				OnColumnChanging(DsmtquanColumn.Madsmtquan);
 				// update the value
 				entityData.Madsmtquan = value;
@@ -564,7 +576,8 @@ namespace solletix.Renromex.Entities
 			
 			
 			copy.Hoten = this.Hoten;
-			copy.Madsmtquan = this.Madsmtquan;
+			if (this.Madsmtquan != null)
+				copy.Madsmtquan = this.Madsmtquan;
 			copy.OriginalMadsmtquan = this.OriginalMadsmtquan;
 			copy.Coquan = this.Coquan;
 			copy.Ghichu = this.Ghichu;
@@ -573,6 +586,7 @@ namespace solletix.Renromex.Entities
 			// Called only after every field is assigned, because each setter may have moved the
 			// copy to Changed.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
