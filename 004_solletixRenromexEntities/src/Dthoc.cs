@@ -28,7 +28,7 @@ public DthocEventArgs(DthocColumn column){
 			return Compare(a, b) == 0;
 		}
 		public int GetHashCode(Dthoc entity) {
-			return entity.GetHashCode();
+			return 0;
 		}
 		/// <summary>
 		/// Builds a new property comparer from the column's name on every call, so changing
