@@ -180,8 +180,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new ArgumentNullException( "value", "Madthoc does not allow null values." );
 				}
-				// Equality is judged on the value as given, before truncation. An identical value
-				// returns with no events and no state change.
 				if ( this.entityData.Madthoc == value )
 				{
 					return;
@@ -191,6 +189,10 @@ namespace solletix.Renromex.Entities
 				{
 					// Truncated without error: "ABCD" is stored as "AB".
 					value = value.Substring( 0, 2 );
+				}
+				if ( this.entityData.Madthoc == value )
+				{
+					return;
 				}
 				this.OnColumnChanging(DthocColumn.Madthoc);
 				this.entityData.Madthoc = value;
@@ -245,6 +247,10 @@ namespace solletix.Renromex.Entities
 				{
 					// A 35-character name keeps only its first 30 characters.
 					value = value.Substring( 0, 30 );
+				}
+				if ( this.entityData.T_dthoc == value )
+				{
+					return;
 				}
 				this.OnColumnChanging(DthocColumn.T_dthoc);
 				this.entityData.T_dthoc = value;
@@ -440,10 +446,12 @@ namespace solletix.Renromex.Entities
 			Dthoc copy = new Dthoc();
 			// Values pass through the new object's setters, so the null check and truncation apply
 			// again. AcceptChanges runs only after all three are set.
-			copy.Madthoc = this.Madthoc;
+			if (this.Madthoc != null)
+				copy.Madthoc = this.Madthoc;
 			copy.OriginalMadthoc = this.OriginalMadthoc;
 			copy.T_dthoc = this.T_dthoc;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
