@@ -60,7 +60,7 @@ namespace solletix.Renromex.Entities
  
 		public int GetHashCode(SearchQuery entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 
 		public int Compare(SearchQuery a, SearchQuery b)
