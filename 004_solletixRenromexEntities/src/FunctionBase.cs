@@ -181,6 +181,8 @@ namespace solletix.Renromex.Entities
 				// stored as its first 255 characters.
 				if (value.Length > 255) 
 					value = value.Substring(0, 255); 
+				if (entityData.FunctionName == value)
+					return;
 				
 				OnColumnChanging(FunctionColumn.FunctionName);
 				entityData.FunctionName = value;
@@ -209,6 +211,8 @@ namespace solletix.Renromex.Entities
 				// Null is allowed and stored as is; only non-null text is cut to 255 characters.
 				if (value != null && value.Length > 255) 
 					value = value.Substring(0, 255); 
+				if (entityData.Description == value)
+					return;
 				
 				OnColumnChanging(FunctionColumn.Description);
 				entityData.Description = value;
@@ -240,6 +244,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 3 characters, so "Report" is stored as "Rep".
 				if (value != null && value.Length > 3) 
 					value = value.Substring(0, 3); 
+				if (entityData.FunctionType == value)
+					return;
 				
 				OnColumnChanging(FunctionColumn.FunctionType);
 				entityData.FunctionType = value;
@@ -271,6 +277,8 @@ namespace solletix.Renromex.Entities
 				// Only the first character is kept, so "PMIS" is stored as "P".
 				if (value != null && value.Length > 1) 
 					value = value.Substring(0, 1); 
+				if (entityData.ProcessType == value)
+					return;
 				
 				OnColumnChanging(FunctionColumn.ProcessType);
 				entityData.ProcessType = value;
@@ -387,8 +395,8 @@ namespace solletix.Renromex.Entities
 			// the state before the first call.
 			if (!inTxn) 
 			{
-				// The snapshot copies only the scalar fields; child collections are not part of it
-				// and come back empty after a cancel.
+				// The snapshot copies only the scalar fields; CancelEdit carries the child
+				// collections over to it before restoring it.
 				this.backupData = entityData.Clone() as FunctionData;
 				inTxn = true;
 			}
@@ -399,6 +407,8 @@ namespace solletix.Renromex.Entities
 			if (inTxn) 
 			{
 				// CancelEdit raises no change events for the restored values.
+				this.backupData.FunctionDetailCollection = this.entityData.FunctionDetailCollection;
+				this.backupData.RoleFunctionCollection = this.entityData.RoleFunctionCollection;
 				this.entityData = this.backupData;
 				backupData = null;
 				inTxn = false;
@@ -481,17 +491,14 @@ namespace solletix.Renromex.Entities
 
 		public virtual Function Copy()
 		{
-			// The copy is built through the setters, which raises its own change events before
-			// AcceptChanges resets its state.
 			Function copy = new Function();
 		    copy.FunctionID = this.FunctionID;
 			copy.FunctionName = this.FunctionName;
 			copy.Description = this.Description;
 			copy.FunctionType = this.FunctionType;
 			copy.ProcessType = this.ProcessType;
-			// The copy starts out as unchanged whatever the state of this entity, and it has no
-			// child collections or parent list.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
