@@ -51,9 +51,8 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(Function entity)
 		{
-			// Does not depend on the chosen column, so entities that Equals treats as equal can
-			// still give different hash codes.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
         #endregion
