@@ -43,7 +43,7 @@ namespace solletix.Renromex.Entities
 
         public int GetHashCode(GIOITINH entity)
         {
-            return entity.GetHashCode();
+            return 0;
         }
 
         public int Compare(GIOITINH a, GIOITINH b)
