@@ -197,9 +197,6 @@ namespace solletix.Renromex.Entities
             get { return entityData.Ten_gioitinh; }
             set
             {
-                // Equality is tested before trimming. A 12-character value whose first 10
-                // characters equal the stored name gets past this check, is cut to the same text,
-                // and still raises the events and marks the entity Changed.
                 if (entityData.Ten_gioitinh == value)
                     return;
 
@@ -212,6 +209,8 @@ namespace solletix.Renromex.Entities
                         value = value.Substring(0, 10);
                     } // end if
                 } // end if
+                if (entityData.Ten_gioitinh == value)
+                    return;
                 
                 this.OnColumnChanging(GIOITINHColumn.Ten_gioitinh);
                 this.entityData.Ten_gioitinh = value;
@@ -328,6 +327,7 @@ namespace solletix.Renromex.Entities
             // AcceptChanges is called last, so it acts on the fully populated copy and not on a
             // partly filled one.
             copy.AcceptChanges();
+            copy.state = this.state;
 
             return copy;
         }
