@@ -32,7 +32,7 @@ namespace  solletix.Renromex.Entities
 		
 		public int GetHashCode(Gddutien entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 
 		public int Compare(Gddutien a, Gddutien b)
