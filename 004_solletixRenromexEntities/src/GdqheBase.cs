@@ -189,8 +189,6 @@ namespace solletix.Renromex.Entities
 			{
 				// Null throws before the equality check, even when the stored key is still null.
 				if (value == null) throw new ArgumentNullException("value", GdqheColumn.Magdqhe + " does not allow null values.");
-				// Compares the untruncated input, so assigning 'ABC' over 'AB' still goes on to
-				// raise events after truncation.
 				if(entityData.Magdqhe == value) return;
 				if(value!=null)
 				{
@@ -200,6 +198,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if(entityData.Magdqhe == value) return;
 				OnColumnChanging(GdqheColumn.Magdqhe);
 				entityData.Magdqhe = value;
 				// Only Unchanged becomes Changed; Added and other states stay as they are.
@@ -242,6 +241,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 50);
 					}
 				}
+				if(entityData.T_gdqhe == value) return;
 				// Same sequence as Magdqhe: changing event, store, state update, changed event,
 				// PropertyChanged.
 				OnColumnChanging(GdqheColumn.T_gdqhe);
@@ -432,12 +432,14 @@ namespace solletix.Renromex.Entities
 			Gdqhe copy = new Gdqhe();	
 			// Only Magdqhe must be non-null on the source; a null T_gdqhe or null Loaiqh is
 			// accepted by the copy's setters.
-			copy.Magdqhe = this.Magdqhe;
+			if (this.Magdqhe != null)
+				copy.Magdqhe = this.Magdqhe;
 			// Copied directly, bypassing events and state changes.
 			copy.OriginalMagdqhe = this.OriginalMagdqhe;
 			copy.T_gdqhe = this.T_gdqhe;
 			copy.Loaiqh = this.Loaiqh;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
