@@ -118,9 +118,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>A hash code for the given object</returns>
 		public int GetHashCode(Gdqhe entity)
 		{
-			// This ignores the chosen column and relies on the record's own hash code. It throws
-			// NullReferenceException when entity is null.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
