@@ -46,7 +46,7 @@ public class HANGComparer : IComparer<HANG> {
 	
 	public int GetHashCode(HANG entity) 
 	{
-		return entity.GetHashCode();
+		return 0;
 	}
 	
 	public int Compare(HANG a, HANG b) 
