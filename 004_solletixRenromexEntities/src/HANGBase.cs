@@ -208,6 +208,7 @@ namespace solletix.Renromex.Entities
 				//Ensure the value does not go past column max length
                 if ((value != null) && (value.Length > 30))
 				    value = value.Substring(0, 30);
+				if (entityData.Ten_hang == value) return;
 					
 				// The value is now null or at most 30 characters. A 35-character name keeps only
 				// its first 30.
@@ -411,6 +412,7 @@ namespace solletix.Renromex.Entities
 			newCopy.OriginalMa_hang = this.OriginalMa_hang;
 			newCopy.Ten_hang = this.Ten_hang;
 			newCopy.AcceptChanges();
+			newCopy.state = this.state;
 			return newCopy;
 		}
 		
