@@ -253,11 +253,8 @@ namespace solletix.Renromex.Entities
 				//max length check
 				if(value != null && value.Length > 10)
 					value = value.Substring(0, 10);
-				// The length check runs after the equality test, so a value over 10 characters is
-				// compared untruncated. A value whose first 10 characters match the stored one
-				// still raises both events and marks the row Changed. Example: stored
-				// "ABCDEFGHIJ", assigned "ABCDEFGHIJK", stored result "ABCDEFGHIJ", yet the events
-				// fire.
+				if (entityData.Ma_loaicbo == value)
+					return;
 				OnColumnChanging(HS_KHBC_TIEUHOCColumn.Ma_loaicbo);
 				entityData.Ma_loaicbo = value;
                 if (this.state == EntityState.Unchanged)
@@ -282,10 +279,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Loai; }
 			set
 			{
-				// The early return needs HasValue, so assigning null while the value is already
-				// null still raises the change events and can move the state from Unchanged to
-				// Changed. Only equal non-null values are skipped.
-				if (entityData.Loai == value && entityData.Loai.HasValue)
+				if (entityData.Loai == value)
 					return;
 					
 				OnColumnChanging(HS_KHBC_TIEUHOCColumn.Loai);
@@ -312,9 +306,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Soluong; }
 			set
 			{
-				// As with Loai, null assigned over null is not treated as "no change": the events
-				// fire and an Unchanged row becomes Changed.
-				if (entityData.Soluong == value && entityData.Soluong.HasValue)
+				if (entityData.Soluong == value)
 					return;
 					
 				OnColumnChanging(HS_KHBC_TIEUHOCColumn.Soluong);
@@ -341,9 +333,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Laheso; }
 			set
 			{
-				// As with Loai, null assigned over null is not treated as "no change": the events
-				// fire and an Unchanged row becomes Changed.
-				if (entityData.Laheso == value && entityData.Laheso.HasValue)
+				if (entityData.Laheso == value)
 					return;
 					
 				OnColumnChanging(HS_KHBC_TIEUHOCColumn.Laheso);
@@ -542,9 +532,8 @@ namespace solletix.Renromex.Entities
 			copy.Loai = this.Loai;
 			copy.Soluong = this.Soluong;
 			copy.Laheso = this.Laheso;
-			// AcceptChanges runs after all assignments, so the copy starts clean even though every
-			// setter marked it changed. The parent collection and subscribers are not copied.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
