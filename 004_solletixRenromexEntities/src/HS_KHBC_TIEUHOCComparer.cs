@@ -59,8 +59,8 @@ HS_KHBC_TIEUHOCColumn whichComparison;
 		/// and obj is null. </exception>
 		public int GetHashCode(HS_KHBC_TIEUHOC entity)
 		{
-			// A null entity throws NullReferenceException here.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
