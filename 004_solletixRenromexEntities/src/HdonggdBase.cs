@@ -291,6 +291,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 2);
 				}
+				if (entityData.Ma_chucdanh  == value)
+				{
+					return;
+				}
 				OnColumnChanging(HdonggdColumn.Ma_chucdanh);
 				this.entityData.Ma_chucdanh = value;
 				if (this.state == solletix.Renromex.Entities.EntityState.Unchanged) 
@@ -329,6 +333,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}
+				if (entityData.Hoten  == value)
+				{
+					return;
+				}
 				OnColumnChanging(HdonggdColumn.Hoten);
 				this.entityData.Hoten = value;
 				if (this.state == solletix.Renromex.Entities.EntityState.Unchanged) 
@@ -365,6 +373,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}
+				if (entityData.Coquan  == value)
+				{
+					return;
+				}
 				OnColumnChanging(HdonggdColumn.Coquan);
 				this.entityData.Coquan = value;
 				if (this.state == solletix.Renromex.Entities.EntityState.Unchanged) 
@@ -398,6 +410,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 100) 
 				{
 					value = value.Substring(0, 100);
+				}
+				if (entityData.Ghichu  == value)
+				{
+					return;
 				}
 				OnColumnChanging(HdonggdColumn.Ghichu);
 				this.entityData.Ghichu = value;
@@ -433,6 +449,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 8) 
 				{
 					value = value.Substring(0, 8);
+				}
+				if (entityData.Madvi  == value)
+				{
+					return;
 				}
 				OnColumnChanging(HdonggdColumn.Madvi);
 				this.entityData.Madvi = value;
@@ -655,6 +675,7 @@ namespace solletix.Renromex.Entities
 			// Runs after every assignment, because each setter above may have moved the copy's
 			// state from Unchanged to Changed.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
