@@ -63,7 +63,7 @@ namespace solletix.Renromex.Entities
 		/// <returns></returns>
 		public int GetHashCode(Hdonggd entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		/// <summary>
 		/// Compares two Objects.
