@@ -217,13 +217,11 @@ namespace solletix.Renromex.Entities
 				// Manvu throws.
 				if( value == null)
 					throw new ArgumentNullException("value", "Manvu does not allow null values.");		
-				// The equality test runs before truncation. With Manvu "ABC", assigning "ABCD"
-				// passes the test and is cut back to "ABC". Both column events and PropertyChanged
-				// still fire, even though the stored value ends up the same.
 				if( entityData.Manvu == value ) return;	
 				
 				if(value.Length > 3)
 					value = value.Substring(0, 3);
+				if( entityData.Manvu == value ) return;	
 					
 				// Changing fires while the old value is still stored, so handlers can read it.
 				// Changed and PropertyChanged fire after the new value and the state update.
@@ -282,6 +280,7 @@ namespace solletix.Renromex.Entities
 				// check, equality test and truncation as Manvu applies.
 				if(value.Length > 2)
 					value = value.Substring(0, 2);
+				if( entityData.Macaphoc == value ) return;	
 					
 				OnColumnChanging(HesoColumn.Macaphoc);
 				entityData.Macaphoc = value;
@@ -323,10 +322,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs both values equal and non-null. Assigning null over a
-				// null Hesocu therefore still raises the events and marks an Unchanged entity
-				// Changed.
-				if( entityData.Hesocu == value && entityData.Hesocu.HasValue ) return;	
+				if( entityData.Hesocu == value ) return;	
 				
 				OnColumnChanging(HesoColumn.Hesocu);
 				entityData.Hesocu = value;
@@ -351,8 +347,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Same rule as Hesocu: a null assigned over null is not skipped.
-				if( entityData.Hesomoi == value && entityData.Hesomoi.HasValue ) return;	
+				if( entityData.Hesomoi == value ) return;	
 				
 				OnColumnChanging(HesoColumn.Hesomoi);
 				entityData.Hesomoi = value;
@@ -389,6 +384,7 @@ namespace solletix.Renromex.Entities
 				if(value != null)
 					if(value.Length > 254)
 						value = value.Substring(0, 254);
+				if( entityData.Hienthoi1 == value ) return;	
 						
 				OnColumnChanging(HesoColumn.Hienthoi1);
 				entityData.Hienthoi1 = value;
@@ -422,6 +418,7 @@ namespace solletix.Renromex.Entities
 				if(value != null)
 					if(value.Length > 254)
 						value = value.Substring(0, 254);
+				if( entityData.Hienthoi2 == value ) return;	
 						
 				OnColumnChanging(HesoColumn.Hienthoi2);
 				entityData.Hienthoi2 = value;
@@ -455,6 +452,7 @@ namespace solletix.Renromex.Entities
 				if(value != null)
 					if(value.Length > 254)
 						value = value.Substring(0, 254);
+				if( entityData.Hienthoi3 == value ) return;	
 						
 				OnColumnChanging(HesoColumn.Hienthoi3);
 				entityData.Hienthoi3 = value;
@@ -488,6 +486,7 @@ namespace solletix.Renromex.Entities
 				if(value != null)
 					if(value.Length > 3)
 						value = value.Substring(0, 3);
+				if( entityData.Manvu_cv == value ) return;	
 						
 				OnColumnChanging(HesoColumn.Manvu_cv);
 				entityData.Manvu_cv = value;
@@ -747,12 +746,12 @@ namespace solletix.Renromex.Entities
 		/// <returns>Copy of the current object.</returns>
 		public virtual Heso Copy()
 		{
-			// Built through the public setters, so a source whose Manvu or Macaphoc is null makes
-			// Copy throw ArgumentNullException. The Original values are copied too.
 			Heso _tmp = new Heso();
-			_tmp.Manvu = this.Manvu;
+			if (this.Manvu != null)
+				_tmp.Manvu = this.Manvu;
 			_tmp.OriginalManvu = this.OriginalManvu;
-			_tmp.Macaphoc = this.Macaphoc;
+			if (this.Macaphoc != null)
+				_tmp.Macaphoc = this.Macaphoc;
 			_tmp.OriginalMacaphoc = this.OriginalMacaphoc;
 			_tmp.Hesocu = this.Hesocu;
 			_tmp.Hesomoi = this.Hesomoi;
@@ -763,6 +762,7 @@ namespace solletix.Renromex.Entities
 			// AcceptChanges runs after all assignments, because each setter may have moved the new
 			// entity's state.
 			_tmp.AcceptChanges();
+			_tmp.state = this.state;
 			return _tmp;
 		}		
 		
