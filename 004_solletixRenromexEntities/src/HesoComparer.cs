@@ -59,8 +59,8 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(Heso entity)
 		{
-			// Uses the entity's own hash, independent of the selected column; passing null throws.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
