@@ -202,6 +202,8 @@ namespace solletix.Renromex.Entities
 					value = value.Substring(0, 1);
 		}
 				}
+				if(entityData.Mahham == value)
+					return;
 
 				this.OnColumnChanging(HhamColumn.Mahham);
 				entityData.Mahham = value;
@@ -257,6 +259,8 @@ namespace solletix.Renromex.Entities
 					value = value.Substring(0, 20);
 		}
 				}
+				if(entityData.T_hham == value)
+					return;
 
 				this.OnColumnChanging(HhamColumn.T_hham);
 				entityData.T_hham = value;
@@ -484,12 +488,12 @@ namespace solletix.Renromex.Entities
 			//declare new instance
 			Hham copy = new Hham();
 			//set all the properties
-			copy.Mahham = this.Mahham;
+			if (this.Mahham != null)
+				copy.Mahham = this.Mahham;
 			copy.OriginalMahham = this.OriginalMahham; // copying the Original key value too
 			copy.T_hham = this.T_hham;
-			// Runs after both setters, which throw if this entity's key is null; the inherited
-			// AcceptChanges is applied to the copy.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}//end Copy
 
