@@ -30,8 +30,8 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(Hham entity)
 		{
-			// This hash comes from the entity itself and ignores the chosen column.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		public int Compare(Hham a, Hham b)
