@@ -176,7 +176,6 @@ namespace solletix.Renromex.Entities
 				// null. The data object starts these fields as string.Empty for that reason.
 				if (value == null)
 					throw new ArgumentNullException("value", "Chucdanh does not allow null values.");
-				// The comparison uses the value as passed, before it is cut to length.
 				if (entityData.Chucdanh == value)
 					return;
 				// Longer input is cut silently to the two-character column limit. For example,
@@ -185,6 +184,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 2);
 				}
+				if (entityData.Chucdanh == value)
+					return;
 				OnColumnChanging(HoicmhsColumn.Chucdanh);
 				this.entityData.Chucdanh = value;
 				if (this.state == EntityState.Unchanged)
@@ -208,6 +209,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}
+				if (entityData.Hoten == value)
+					return;
 				OnColumnChanging(HoicmhsColumn.Hoten);
 				this.entityData.Hoten = value;
 				if (this.state == EntityState.Unchanged)
@@ -233,6 +236,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}
+				if (entityData.Coquan == value)
+					return;
 				OnColumnChanging(HoicmhsColumn.Coquan);
 				this.entityData.Coquan = value;
 				if (this.state == EntityState.Unchanged)
@@ -255,6 +260,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 100);
 				}
+				if (entityData.Ghichu == value)
+					return;
 				OnColumnChanging(HoicmhsColumn.Ghichu);
 				this.entityData.Ghichu = value;
 				if (this.state == EntityState.Unchanged)
@@ -278,6 +285,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 8);
 				}
+				if (entityData.Madvi == value)
+					return;
 				OnColumnChanging(HoicmhsColumn.Madvi);
 				this.entityData.Madvi = value;
 				if (this.state == EntityState.Unchanged)
@@ -462,6 +471,7 @@ namespace solletix.Renromex.Entities
 			// AcceptChanges runs only after all six fields are set, so it acts on the finished
 			// copy.
 			newHoicmhs.AcceptChanges();
+			newHoicmhs.state = this.state;
 			return newHoicmhs;
 		}
 		
@@ -757,9 +767,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(Hoicmhs entity)
 		{
-			// This is the entity's own hash code, not one built from the compared column. A null
-			// entity throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
