@@ -186,8 +186,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new ArgumentNullException("value", "Mahtdtao does not allow null values.");
 				}
-				// Compares the input before trimming, so assigning the current value again raises
-				// no events and leaves the state alone.
 				if(entityData.Mahtdtao == value)
 				{
 					return;
@@ -197,6 +195,10 @@ namespace solletix.Renromex.Entities
 				if(value.Length > 2)
 				{
 					value = value.Substring(0, 2);
+				}
+				if(entityData.Mahtdtao == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(HtdtaoColumn.Mahtdtao);
 				entityData.Mahtdtao = value;
@@ -252,6 +254,10 @@ namespace solletix.Renromex.Entities
 					{
 						value = value.Substring(0, 30);
 					}
+				}
+				if(entityData.T_htdtao == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(HtdtaoColumn.T_htdtao);
 				entityData.T_htdtao = value;
@@ -416,11 +422,13 @@ namespace solletix.Renromex.Entities
 			// Values pass through the copy's setters; site, handlers, owning list and any open
 			// edit transaction are not carried over.
 			Htdtao copy = new Htdtao();
-				copy.Mahtdtao = this.Mahtdtao;
+				if (this.Mahtdtao != null)
+					copy.Mahtdtao = this.Mahtdtao;
 				copy.OriginalMahtdtao = this.OriginalMahtdtao;
 				copy.T_htdtao = this.T_htdtao;
 			// Called last, after every field of the copy is filled.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
