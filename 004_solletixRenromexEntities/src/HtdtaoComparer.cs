@@ -18,7 +18,7 @@ namespace solletix.Renromex.Entities {
         }
         
         public int GetHashCode(Htdtao entity) {
-            return entity.GetHashCode();
+            return 0;
         }
         
         public int Compare(Htdtao a, Htdtao b) {
