@@ -194,6 +194,8 @@ namespace solletix.Renromex.Entities
 				// value keeps only its first 15 characters.
 				if(value.Length > 15)
 					value = value.Substring(0, 15);
+				if(entityData.Shcc == value)
+					return;
 				
 				OnColumnChanging(ImagesColumn.Shcc);
 				entityData.Shcc = value;
@@ -422,13 +424,15 @@ namespace solletix.Renromex.Entities
 			// Values are assigned through the setters, so the copy goes through the same checks as
 			// user input, and its events fire on the new instance.
 			Images copy = new Images();
-			copy.Shcc = this.Shcc;
+			if (this.Shcc != null)
+				copy.Shcc = this.Shcc;
 			// OriginalShcc is carried over through its plain setter after Shcc, so the copy keeps
 			// the same original key.
 			copy.OriginalShcc = this.OriginalShcc;
 			copy.Img = this.Img;
 			
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
