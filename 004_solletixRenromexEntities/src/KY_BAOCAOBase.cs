@@ -227,7 +227,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// This comparison uses the value as passed, before it is cut to 60 characters.
 				if (entityData.Ten_ky == value)
 					return;
 
@@ -238,6 +237,8 @@ namespace solletix.Renromex.Entities
 					// rule checks. A 61-character value keeps characters 0 to 59.
 					value = value.Substring(0, 60);
 				}
+				if (entityData.Ten_ky == value)
+					return;
 
 				OnColumnChanging(KY_BAOCAOColumn.Ten_ky);          
 				entityData.Ten_ky = value;
@@ -445,6 +446,7 @@ namespace solletix.Renromex.Entities
 			target.OriginalMa_ky = this.OriginalMa_ky;
 			target.Ten_ky = this.Ten_ky;
 			target.AcceptChanges();
+			target.state = this.state;
 			return target;
 			#endregion
 		}
