@@ -240,11 +240,10 @@ namespace solletix.Renromex.Entities
 			{
 				if (entityData.Tieude == value)
 					return;
-				// Truncation happens after the equality check, so a 70-character value is stored
-				// as its first 60 characters; if those 60 match the stored text the events still
-				// fire and the state still moves to Changed.
 				if (value != null && value.Length > 60)
 					value = value.Substring(0, 60);
+				if (entityData.Tieude == value)
+					return;
 
 				OnColumnChanging(KhbcColumn.Tieude);
 				entityData.Tieude = value;
@@ -280,6 +279,8 @@ namespace solletix.Renromex.Entities
 				// Cut to the 8-character column width, e.g. "ABCDEFGHIJ" is stored as "ABCDEFGH".
 				if (value.Length > 8)
 					value = value.Substring(0, 8);
+				if (entityData.Madvi == value)
+					return;
 
 				OnColumnChanging(KhbcColumn.Madvi);
 				entityData.Madvi = value;
@@ -312,6 +313,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if (value != null && value.Length > 100)
 					value = value.Substring(0, 100);
+				if (entityData.Tendvi == value)
+					return;
 
 				OnColumnChanging(KhbcColumn.Tendvi);
 				entityData.Tendvi = value;
@@ -347,6 +350,8 @@ namespace solletix.Renromex.Entities
 				// The 10-character cut matches the MaxLength rule registered for Madvcq.
 				if (value.Length > 10)
 					value = value.Substring(0, 10);
+				if (entityData.Madvcq == value)
+					return;
 
 				OnColumnChanging(KhbcColumn.Madvcq);
 				entityData.Madvcq = value;
@@ -373,10 +378,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// The guard returns only when the old and new values are the same non-null number;
-				// assigning null over null still raises both column events, reaches the parent
-				// collection and moves an Unchanged entity to Changed.
-				if (entityData.Matthuoc == value && entityData.Matthuoc != null)
+				if (entityData.Matthuoc == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Matthuoc);
@@ -404,9 +406,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Same guard as Matthuoc: an early return needs a stored non-null value equal to
-				// the new one.
-				if (entityData.Ma_caphoc == value && entityData.Ma_caphoc != null)
+				if (entityData.Ma_caphoc == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Ma_caphoc);
@@ -440,6 +440,8 @@ namespace solletix.Renromex.Entities
 				// AddValidationRules.
 				if (value != null && value.Length > 60)
 					value = value.Substring(0, 60);
+				if (entityData.Ten_caphoc == value)
+					return;
 
 				OnColumnChanging(KhbcColumn.Ten_caphoc);
 				entityData.Ten_caphoc = value;
@@ -471,6 +473,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 3 characters, e.g. "ABCD" is stored as "ABC".
 				if (value != null && value.Length > 3)
 					value = value.Substring(0, 3);
+				if (entityData.Manvu == value)
+					return;
 
 				OnColumnChanging(KhbcColumn.Manvu);
 				entityData.Manvu = value;
@@ -497,9 +501,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// For short? the lifted == compares values, so 5 over 5 returns early while null
-				// over null goes on to raise events.
-				if (entityData.Loai == value && entityData.Loai != null)
+				if (entityData.Loai == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Loai);
@@ -532,6 +534,8 @@ namespace solletix.Renromex.Entities
 				// Same 3-character cut as Manvu.
 				if (value != null && value.Length > 3)
 					value = value.Substring(0, 3);
+				if (entityData.Macv == value)
+					return;
 
 				OnColumnChanging(KhbcColumn.Macv);
 				entityData.Macv = value;
@@ -558,9 +562,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// true over true and false over false return early; null over null does not,
-				// because the stored value must be non-null for the guard to hold.
-				if (entityData.Loaicv == value && entityData.Loaicv != null)
+				if (entityData.Loaicv == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Loaicv);
@@ -593,6 +595,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 10 characters, the limit registered for Mahetruong.
 				if (value != null && value.Length > 10)
 					value = value.Substring(0, 10);
+				if (entityData.Mahetruong == value)
+					return;
 
 				OnColumnChanging(KhbcColumn.Mahetruong);
 				entityData.Mahetruong = value;
@@ -619,9 +623,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Same non-null guard as the other nullable columns; 0 is a real value here and is
-				// distinct from null.
-				if (entityData.Bccnt == value && entityData.Bccnt != null)
+				if (entityData.Bccnt == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Bccnt);
@@ -651,7 +653,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Assigning 3 over 3 returns early; assigning null over 3 or 3 over null raises
 				// events.
-				if (entityData.Bcdgnbc == value && entityData.Bcdgnbc != null)
+				if (entityData.Bcdgnbc == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Bcdgnbc);
@@ -679,7 +681,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				if (entityData.Shckbc == value && entityData.Shckbc != null)
+				if (entityData.Shckbc == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Shckbc);
@@ -707,7 +709,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				if (entityData.Bckhns == value && entityData.Bckhns != null)
+				if (entityData.Bckhns == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Bckhns);
@@ -736,7 +738,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Guard and event order are the same as in every other nullable column.
-				if (entityData.Bcduyet == value && entityData.Bcduyet != null)
+				if (entityData.Bcduyet == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Bcduyet);
@@ -764,9 +766,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Same non-null equality guard; the column is stored as given, with no range
-				// check.
-				if (entityData.Nam == value && entityData.Nam != null)
+				if (entityData.Nam == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Nam);
@@ -795,7 +795,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// No lower or upper bound is enforced, so negative counts are stored as given.
-				if (entityData.Sohs == value && entityData.Sohs != null)
+				if (entityData.Sohs == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Sohs);
@@ -824,7 +824,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Like Sohs, any int value or null is accepted and stored unchanged.
-				if (entityData.Solop == value && entityData.Solop != null)
+				if (entityData.Solop == value)
 					return;
 
 				OnColumnChanging(KhbcColumn.Solop);
@@ -1038,6 +1038,7 @@ namespace solletix.Renromex.Entities
 			// Called only after every column has been assigned, so it acts on whatever state those
 			// setter calls left on the copy.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
