@@ -73,8 +73,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>A hashcode representing the entity.</returns>
 		public int GetHashCode(Kthuong entity)
 		{
-			// Delegates to the entity's own hash code, independent of whichComparison.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
