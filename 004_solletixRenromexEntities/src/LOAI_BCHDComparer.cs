@@ -42,7 +42,7 @@ namespace solletix.Renromex.Entities
 		#region Get Hash Code
 		public int GetHashCode(LOAI_BCHD entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		#endregion
 
