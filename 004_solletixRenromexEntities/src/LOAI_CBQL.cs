@@ -77,7 +77,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(LOAI_CBQL entity)
     {
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		public int Compare(LOAI_CBQL a, LOAI_CBQL b)
