@@ -239,6 +239,8 @@ namespace solletix.Renromex.Entities
 				// Trimmed to the 60-character column: a 75-character name keeps its first 60.
 				if( value.Length > 60 )
 					value = value.Substring(0, 60);
+				if( entityData.Ten_loai_cbql == value )
+					return;
 				
 					// ColumnChanging runs before the new name is stored.
 					OnColumnChanging( LOAI_CBQLColumn.Ten_loai_cbql );
@@ -261,10 +263,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// Returns early only when both values are equal and the stored one is not null.
-				// With null stored, assigning null again still raises both events and moves an
-				// Unchanged entity to Changed. With true stored, assigning true returns here.
-				if( entityData.Ttktth == value && entityData.Ttktth.HasValue )
+				if( entityData.Ttktth == value )
 					return;
 				// From here the steps match the other setters: changing event, store, state,
 				// changed event, property notification.
@@ -454,6 +453,7 @@ namespace solletix.Renromex.Entities
 			copy.Ttktth = this.Ttktth;
 			// Called after every value is set, so it runs on the finished copy.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		} //Copy
 
