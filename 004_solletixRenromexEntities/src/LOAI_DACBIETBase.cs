@@ -233,10 +233,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The comparison uses the untrimmed value: with a 60-character name stored,
-				// assigning a 65-character string that starts with those same 60 characters passes
-				// this check, is trimmed to the stored text and still raises events and marks the
-				// entity Changed.
 				if (entityData.Ten_ldacbiet == value)
 					return;
 				// make sure the data we're storing isn't longer than the size of the
@@ -245,6 +241,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0,60);
 				}
+				if (entityData.Ten_ldacbiet == value)
+					return;
 				OnColumnChanging( LOAI_DACBIETColumn.Ten_ldacbiet );
 				entityData.Ten_ldacbiet = value;
 				
@@ -275,6 +273,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0,10);
 				}
+				if (entityData.Ten_vt == value)
+					return;
 				OnColumnChanging( LOAI_DACBIETColumn.Ten_vt );
 				entityData.Ten_vt = value;
 				
@@ -297,10 +297,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs the value to be equal and also non-null, so assigning
-				// null when the value is already null still raises all three events and moves
-				// Unchanged to Changed.
-				if (entityData.Hspcudai == value && entityData.Hspcudai != null)
+				if (entityData.Hspcudai == value)
 					return;
 
 				OnColumnChanging( LOAI_DACBIETColumn.Hspcudai );
@@ -325,10 +322,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Decimal equality ignores scale: with 1.0 stored, assigning 1.00 returns here and
-				// keeps the stored 1.0. As with Hspcudai, assigning null over null still raises
-				// the events.
-				if (entityData.Hspctnhiem == value && entityData.Hspctnhiem != null)
+				if (entityData.Hspctnhiem == value)
 					return;
 
 				OnColumnChanging( LOAI_DACBIETColumn.Hspctnhiem );
@@ -506,6 +500,7 @@ namespace solletix.Renromex.Entities
 				copy.Hspcudai = this.Hspcudai;
 				copy.Hspctnhiem = this.Hspctnhiem;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
