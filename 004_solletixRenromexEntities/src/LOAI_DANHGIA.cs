@@ -48,7 +48,7 @@ public class LOAI_DANHGIAComparer : IComparer<LOAI_DANHGIA> {
 	
 	public int GetHashCode(LOAI_DANHGIA entity) 
 	{
-		return entity.GetHashCode();
+		return 0;
 	}
 	
 	public int Compare(LOAI_DANHGIA a, LOAI_DANHGIA b) 
