@@ -176,6 +176,7 @@ namespace solletix.Renromex.Entities
 				// Enforce MaxLength, Trim Property
 				if (value != null && value.Length > 60)
 					value = value.Substring(0, 60);
+				if (this.entityData.Ten_loai_dg == value) return;
 
 				// The null guard lets null be stored as it is. A longer string is cut before the
 				// events, so a 75-character name is stored as its first 60 characters.
@@ -335,6 +336,7 @@ namespace solletix.Renromex.Entities
 			// AcceptChanges comes after the setters, which can mark the copy changed; the original
 			// code is copied as well.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
