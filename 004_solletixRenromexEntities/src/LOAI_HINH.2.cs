@@ -33,7 +33,7 @@ public LOAI_HINHEventArgs(LOAI_HINHColumn column){
 			return Compare(a, b) == 0;
 		}
 		public int GetHashCode(LOAI_HINH entity) {
-			return entity.GetHashCode();
+			return 0;
 		}
 		/// <summary>
 		/// The comparer is rebuilt on each call, so reassigning WhichComparison takes effect at
