@@ -222,12 +222,11 @@ namespace solletix.Renromex.Entities
 				// Constrain column property to it's maximum length!
 				if (value != null)
 				{
-					// Non-null text keeps only its first 20 characters, and null is stored
-					// unchanged. Equality is tested before the cut, so reassigning a longer string
-					// whose first 20 characters match the stored one still raises the events.
 					if (value.Length > 20)
 						value = value.Substring(0, 20);
 				}
+				if (entityData.Ten_lhinh == value)
+					return;			
 				
 				OnColumnChanging(LOAI_HINHColumn.Ten_lhinh);
 				entityData.Ten_lhinh = value;
@@ -260,6 +259,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 10)
 						value = value.Substring(0, 10);
 				}
+				if (entityData.Ten_vt == value)
+					return;			
 				
 				OnColumnChanging(LOAI_HINHColumn.Ten_vt);
 				entityData.Ten_vt = value;
@@ -282,7 +283,7 @@ namespace solletix.Renromex.Entities
 			set 
 			{
 				// We need to check whether anything actually changed in the property value
-				if (entityData.Loaihinh_truong == value && entityData.Loaihinh_truong != null)
+				if (entityData.Loaihinh_truong == value)
 					return;			
 				
 				
@@ -469,6 +470,7 @@ namespace solletix.Renromex.Entities
 			copy.Loaihinh_truong = this.Loaihinh_truong;
 			// Runs after all assignments, because the setters above can move the copy's state.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
