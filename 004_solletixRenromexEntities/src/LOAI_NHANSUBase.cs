@@ -226,8 +226,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new ArgumentNullException( "value", "Ten_loainsu does not allow null values." );
 				}
-				// Compared on the raw input before truncation; an identical string returns without
-				// events.
 				if ( this.entityData.Ten_loainsu == value )
 				{
 					return;
@@ -237,6 +235,10 @@ namespace solletix.Renromex.Entities
 				{
 					// A 75-character name is stored as its first 60 characters.
 					value = value.Substring( 0, 60 );
+				}
+				if ( this.entityData.Ten_loainsu == value )
+				{
+					return;
 				}
 				this.OnColumnChanging(LOAI_NHANSUColumn.Ten_loainsu);
 				this.entityData.Ten_loainsu = value;
@@ -438,6 +440,7 @@ namespace solletix.Renromex.Entities
 			copy.OriginalMa_loainsu = this.OriginalMa_loainsu;
 			copy.Ten_loainsu = this.Ten_loainsu;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
