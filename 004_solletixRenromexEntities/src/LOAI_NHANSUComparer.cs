@@ -43,7 +43,7 @@ namespace solletix.Renromex.Entities
 		#region Get Hash Code
 		public int GetHashCode(LOAI_NHANSU entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		#endregion
 
