@@ -190,11 +190,8 @@ namespace solletix.Renromex.Entities
 				// Enforce MaxLength, Trim Property
 				if ( value.Length > 60)
 					value = value.Substring(0, 60);
+				if (this.entityData.Ten_loainv == value) return;
 
-				// Truncation happens after the equality test and before the events. A 75-character
-				// name is stored as its first 60 characters, and a long name whose first 60
-				// characters match the stored name still passes the equality test and fires the
-				// events.
 				OnColumnChanging(LOAI_NHANVIENColumn.Ten_loainv);
 				this.entityData.Ten_loainv = value;
 				if (this.state == EntityState.Unchanged) this.state = EntityState.Changed;
@@ -213,10 +210,7 @@ namespace solletix.Renromex.Entities
 			
 			set 
 			{ 
-				// The early return needs a stored value, so assigning null while the stored value
-				// is already null goes on to raise the events and run the Unchanged-to-Changed
-				// step.
-				if (this.entityData.Ma_cha == value && this.entityData.Ma_cha.HasValue) return;
+				if (this.entityData.Ma_cha == value) return;
 				
 				OnColumnChanging(LOAI_NHANVIENColumn.Ma_cha);
 				this.entityData.Ma_cha = value;
@@ -237,9 +231,7 @@ namespace solletix.Renromex.Entities
 			
 			set 
 			{ 
-				// Same rule as Ma_cha: only a stored non-null value equal to the new one ends the
-				// setter early.
-				if (this.entityData.Chia_ra == value && this.entityData.Chia_ra.HasValue) return;
+				if (this.entityData.Chia_ra == value) return;
 				
 				OnColumnChanging(LOAI_NHANVIENColumn.Chia_ra);
 				this.entityData.Chia_ra = value;
@@ -406,6 +398,7 @@ namespace solletix.Renromex.Entities
 			copy.Ma_cha = this.Ma_cha;
 			copy.Chia_ra = this.Chia_ra;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
