@@ -270,9 +270,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The test uses the value before it is cut, so a 65-character Ms whose first 50
-				// characters equal the stored value still raises the events and marks the record
-				// Changed.
 				if (entityData.Ms == value)
 					return;
 					
@@ -281,6 +278,8 @@ namespace solletix.Renromex.Entities
 				// characters.
 				if (value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (entityData.Ms == value)
+					return;
 				OnColumnChanging(LOAI_NHANVIENColumn.Ms);
 				entityData.Ms = value; 
 				
@@ -353,6 +352,8 @@ namespace solletix.Renromex.Entities
 					
 				if (value != null && value.Length > 200)
 					value = value.Substring(0, 200);
+				if (entityData.Note == value)
+					return;
 				OnColumnChanging(LOAI_NHANVIENColumn.Note);
 				entityData.Note = value; 
 				
@@ -599,9 +600,8 @@ namespace solletix.Renromex.Entities
 			copy.Valuehs = this.Valuehs;
 			copy.Note = this.Note;
 			copy.Ngaytao = this.Ngaytao;
-			// Called after all setters, so the copy's final state is what AcceptChanges leaves
-			// rather than the Changed mark the setters may set.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
