@@ -33,7 +33,7 @@ public class LOAI_NHANVIENComparer : IComparer<LOAI_NHANVIEN> {
 	
 	public int GetHashCode(LOAI_NHANVIEN entity) 
 	{
-		return entity.GetHashCode();
+		return 0;
 	}
 	
 	public int Compare(LOAI_NHANVIEN a, LOAI_NHANVIEN b) 
