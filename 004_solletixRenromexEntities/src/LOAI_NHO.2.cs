@@ -65,7 +65,7 @@ namespace solletix.Renromex.Entities
 		/// <returns>HashCode</returns>
 		public int GetHashCode(LOAI_NHO entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		/// <param name="a">a to compare</param>
