@@ -241,13 +241,14 @@ namespace solletix.Renromex.Entities
 					throw new ArgumentNullException("value", "Ten_loainho does not allow null values.");
 				}
 				  
-				// This comparison uses the value as passed in, before it is shortened below.
 				if (this.entityData.Ten_loainho == value)
 					return;
 
 				//cut field based on max length
             	if(value.Length > 60)
 					value = value.Substring(0, 60);
+				if (this.entityData.Ten_loainho == value)
+					return;
 
 
 				// By now a longer name has been cut to its first 60 characters. For example, a
@@ -443,9 +444,8 @@ namespace solletix.Renromex.Entities
 			// The copy carries this entity's original code as well as its current code.
 			newLOAI_NHO.OriginalMa_loainho = this.OriginalMa_loainho;
 			newLOAI_NHO.Ten_loainho = this.Ten_loainho;
-			// AcceptChanges runs after all three columns are set, so the copy's final state comes
-			// from that call rather than from what the setters left.
 			newLOAI_NHO.AcceptChanges();
+			newLOAI_NHO.state = this.state;
 			return newLOAI_NHO;
 		}
 		
