@@ -30,7 +30,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(Lcbo entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		public int Compare(Lcbo a, Lcbo b)
