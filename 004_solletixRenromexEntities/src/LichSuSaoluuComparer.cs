@@ -45,7 +45,7 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(LichSuSaoluu entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
         
 		/// <summary>
