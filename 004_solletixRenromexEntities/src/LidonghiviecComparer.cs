@@ -56,8 +56,8 @@ namespace solletix.Renromex.Entities
         /// </summary>
 		public int GetHashCode(Lidonghiviec entity)
 		{
-			// Returns the record's own hash code, and a null entity throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
