@@ -239,12 +239,10 @@ namespace solletix.Renromex.Entities
 				// Null is refused before the equality test, so it throws even when the current
 				// value is also null.
 				if(value == null) { throw new ArgumentNullException( "value", "MaloaiCVCHUC does not allow null values." ); }
-				// The comparison runs on the untruncated value: with "AB" stored, assigning "ABC"
-				// passes this test, is cut back to "AB", and still raises events and marks the
-				// entity Changed.
 				if(entityData.MaloaiCVCHUC == value) { return ; } // No change
 				// Length cutoff for MaloaiCVCHUC. 
 				if(value.Length > 2) { value = value.Substring(0, 2); }
+				if(entityData.MaloaiCVCHUC == value) { return ; } // No change
 				
 				// ColumnChanging fires while the old value is still stored; ColumnChanged fires
 				// after the new value and the state are in place.
@@ -280,6 +278,7 @@ namespace solletix.Renromex.Entities
 				if(entityData.T_loaiCVCHUC == value) { return ; } // No change
 				// Length cutoff for T_loaiCVCHUC. 
 				if(value.Length > 50) { value = value.Substring(0, 50); }
+				if(entityData.T_loaiCVCHUC == value) { return ; } // No change
 				
 				OnColumnChanging(LoaiCVCHUCColumn.T_loaiCVCHUC);
 				this.entityData.T_loaiCVCHUC = value;				
@@ -297,9 +296,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Bangluong; }
 			set
 			{
-				// The early return needs a non-null current value, so assigning null when the
-				// value is already null still raises both events and marks the entity Changed.
-				if(entityData.Bangluong == value && entityData.Bangluong != null) { return ; } // No change
+				if(entityData.Bangluong == value) { return ; } // No change
 				
 				OnColumnChanging(LoaiCVCHUCColumn.Bangluong);
 				this.entityData.Bangluong = value;				
@@ -322,6 +319,7 @@ namespace solletix.Renromex.Entities
 				if(entityData.Thoigiantoithieu == value) { return ; } // No change
 				// Length cutoff for Thoigiantoithieu. 
 				if(value != null && value.Length > 30) { value = value.Substring(0, 30); }
+				if(entityData.Thoigiantoithieu == value) { return ; } // No change
 				
 				OnColumnChanging(LoaiCVCHUCColumn.Thoigiantoithieu);
 				this.entityData.Thoigiantoithieu = value;				
@@ -339,9 +337,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Thoigianthuviec; }
 			set
 			{
-				// As with Bangluong, assigning null when the value is already null still goes on
-				// to raise the events.
-				if(entityData.Thoigianthuviec == value && entityData.Thoigianthuviec != null) { return ; } // No change
+				if(entityData.Thoigianthuviec == value) { return ; } // No change
 				
 				OnColumnChanging(LoaiCVCHUCColumn.Thoigianthuviec);
 				this.entityData.Thoigianthuviec = value;				
@@ -395,13 +391,15 @@ namespace solletix.Renromex.Entities
 			// Unchanged if it starts there, and AcceptChanges is then called on the copy.
 			// OriginalMaloaiCVCHUC is carried over so the copy keeps the key it was loaded with.
 			LoaiCVCHUC copy = new LoaiCVCHUC();
-				copy.MaloaiCVCHUC = this.MaloaiCVCHUC;
+				if (this.MaloaiCVCHUC != null)
+					copy.MaloaiCVCHUC = this.MaloaiCVCHUC;
 				copy.OriginalMaloaiCVCHUC = this.OriginalMaloaiCVCHUC;
 				copy.T_loaiCVCHUC = this.T_loaiCVCHUC;
 				copy.Bangluong = this.Bangluong;
 				copy.Thoigiantoithieu = this.Thoigiantoithieu;
 				copy.Thoigianthuviec = this.Thoigianthuviec;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
