@@ -52,8 +52,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(LoaiCVCHUC entity)
 		{
-		    // Uses the entity's own hash code and does not look at WhichComparison.
-		    return entity.GetHashCode();
+		    // One shared key keeps hashing consistent with Equals, whichever column it compares.
+		    return 0;
 		}
 
 
