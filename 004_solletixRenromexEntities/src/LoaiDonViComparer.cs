@@ -26,7 +26,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(LoaiDonVi entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 
 		public int Compare(LoaiDonVi a, LoaiDonVi b)
