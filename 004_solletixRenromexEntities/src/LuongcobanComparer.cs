@@ -56,9 +56,8 @@ namespace solletix.Renromex.Entities
         /// </summary>
 		public int GetHashCode(Luongcoban entity)
 		{
-			// Delegates to the record's own GetHashCode, and a null entity throws
-			// NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
