@@ -189,6 +189,8 @@ namespace solletix.Renromex.Entities
 					// limit length check
 				if (value.Length > 3)
 					value = value.Substring(0, 3);
+				if (entityData.Ma_mhoc == value) 
+					return;
 
 				// Order matters: ColumnChanging, then the store, then the state change, then
 				// ColumnChanged, then PropertyChanged with the column name as text, so bindings
@@ -281,6 +283,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 20)
 						value = value.Substring(0, 20);
 				}
+				if (entityData.Ten_mhoc == value) 
+					return;
 
 				OnColumnChanging(MON_HOCColumn.Ten_mhoc);
 				entityData.Ten_mhoc = value; 
@@ -307,10 +311,7 @@ namespace solletix.Renromex.Entities
 			  
 			set 
 			{
-				// The early return needs both equality and a non-null stored value, so assigning
-				// null when the value is already null still raises both events and can mark the
-				// entity Changed.
-				if (entityData.Ma_loai_dg == value && entityData.Ma_loai_dg != null)
+				if (entityData.Ma_loai_dg == value)
 					return;
 		
 				OnColumnChanging(MON_HOCColumn.Ma_loai_dg);
@@ -338,8 +339,7 @@ namespace solletix.Renromex.Entities
 			  
 			set 
 			{
-				// Same rule as Ma_loai_dg: only equal non-null values return early.
-				if (entityData.Tk_loailop == value && entityData.Tk_loailop != null)
+				if (entityData.Tk_loailop == value)
 					return;
 		
 				OnColumnChanging(MON_HOCColumn.Tk_loailop);
@@ -367,8 +367,7 @@ namespace solletix.Renromex.Entities
 			  
 			set 
 			{
-				// Same rule as Ma_loai_dg: only equal non-null values return early.
-				if (entityData.Ngoai_ngu == value && entityData.Ngoai_ngu != null)
+				if (entityData.Ngoai_ngu == value)
 					return;
 		
 				OnColumnChanging(MON_HOCColumn.Ngoai_ngu);
@@ -396,8 +395,7 @@ namespace solletix.Renromex.Entities
 			  
 			set 
 			{
-				// Same rule as Ma_loai_dg: only equal non-null values return early.
-				if (entityData.So_thutu == value && entityData.So_thutu != null)
+				if (entityData.So_thutu == value)
 					return;
 		
 				OnColumnChanging(MON_HOCColumn.So_thutu);
@@ -598,7 +596,8 @@ namespace solletix.Renromex.Entities
 			// Each value is replayed through the setters, so the copy runs its own truncation and
 			// events. Events, parent list and site are not carried over.
 			MON_HOC copy = new MON_HOC();
-			copy.Ma_mhoc = this.Ma_mhoc;
+			if (this.Ma_mhoc != null)
+				copy.Ma_mhoc = this.Ma_mhoc;
 			copy.OriginalMa_mhoc = this.OriginalMa_mhoc;
 			copy.Ma_caphoc = this.Ma_caphoc;
 			copy.OriginalMa_caphoc = this.OriginalMa_caphoc;
@@ -609,6 +608,7 @@ namespace solletix.Renromex.Entities
 			copy.So_thutu = this.So_thutu;
             // Called after all values are set, so it acts on the copy's final values.
             copy.AcceptChanges();
+            copy.state = this.state;
 			return copy;
 		}
 			
