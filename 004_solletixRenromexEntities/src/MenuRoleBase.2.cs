@@ -76,9 +76,8 @@ public class MenuRoleComparer : System.Collections.Generic.IComparer<MenuRole>
 	    /// </summary>
 		public int GetHashCode(MenuRole entity)
 		{
-			// This hash does not follow the column-based Equals above, so equal items may hash
-			// differently; avoid it as a hashing comparer.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		} 
 		#endregion
 		
