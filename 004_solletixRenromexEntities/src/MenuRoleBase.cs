@@ -211,9 +211,7 @@ AddValidationRules();
 			
 			set
 			{
-				// The early return needs a non-null current value, so assigning null over null
-				// still raises events and marks the entity Changed.
-				if (entityData.MenuID == value && entityData.MenuID != null)
+				if (entityData.MenuID == value)
 				{
 					return; // value isn't changing so abort!
 				}
@@ -244,7 +242,7 @@ AddValidationRules();
 			
 			set
 			{
-				if (entityData.RoleID == value && entityData.RoleID != null)
+				if (entityData.RoleID == value)
 				{
 					return; // value isn't changing so abort!
 				}
@@ -275,8 +273,7 @@ AddValidationRules();
 			
 			set
 			{
-				// Same rule as MenuID: null set over null is treated as a change.
-				if (entityData.IsShow == value && entityData.IsShow != null)
+				if (entityData.IsShow == value)
 				{
 					return; // value isn't changing so abort!
 				}
@@ -487,9 +484,8 @@ AddValidationRules();
 			copy.MenuID = this.MenuID;
 			copy.RoleID = this.RoleID;
 			copy.IsShow = this.IsShow;
-			// AcceptChanges after the property sets, so the copy starts Unchanged even though its
-			// setters marked it Changed.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		/// <summary>
