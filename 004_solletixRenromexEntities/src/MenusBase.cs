@@ -191,11 +191,10 @@ namespace solletix.Renromex.Entities
 				if(this.entityData.Name == value)
 					return;
 
-				// The length check runs after the equality check, so a value longer than 150 that
-				// truncates to the current Name still fires the change events and marks the entity
-				// Changed, with the same stored text.
 				if(value.Length > 150)
                     value = value.Substring(0, 150);
+				if(this.entityData.Name == value)
+					return;
 				
 				this.OnColumnChanging(MenusColumn.Name);
 				this.entityData.Name = value;
@@ -234,6 +233,8 @@ namespace solletix.Renromex.Entities
 				// this property.
 				if(value.Length > 50)
                     value = value.Substring(0, 50);
+				if(this.entityData.ObjectID == value)
+					return;
 				
 				this.OnColumnChanging(MenusColumn.ObjectID);
 				this.entityData.ObjectID = value;
@@ -267,11 +268,10 @@ namespace solletix.Renromex.Entities
 				if(this.entityData.ProcessType == value)
 					return;
 
-				// ProcessType holds one character: "AB" is stored as "A". The equality check above
-				// compares the untruncated value, so setting "AB" when "A" is already stored still
-				// raises the change events.
 				if(value.Length > 1)
                     value = value.Substring(0, 1);
+				if(this.entityData.ProcessType == value)
+					return;
 				
 				this.OnColumnChanging(MenusColumn.ProcessType);
 				this.entityData.ProcessType = value;
@@ -299,10 +299,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-                // The nullable setters do not return early when both old and new values are null,
-                // so assigning null to a null ParentID still raises the change events and marks an
-                // unchanged entity as Changed.
-                if (this.entityData.ParentID == value && this.entityData.ParentID != null)
+                if (this.entityData.ParentID == value)
 					return;
 
 				this.OnColumnChanging(MenusColumn.ParentID);
@@ -331,9 +328,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-                // As with ParentID, assigning null over null is not skipped: the events fire and
-                // an Unchanged entity becomes Changed.
-                if (this.entityData.IsParent == value && this.entityData.IsParent != null)
+                if (this.entityData.IsParent == value)
 					return;
 
 				this.OnColumnChanging(MenusColumn.IsParent);
@@ -435,8 +430,7 @@ namespace solletix.Renromex.Entities
             if ( !inTxn)
             {
                 // The snapshot copies only the scalar fields; MenusData.Clone leaves out the
-                // MenuRole list, so after CancelEdit the restored data builds a fresh empty
-                // MenuRoleCollection the next time it is read.
+                // MenuRole list, so CancelEdit carries the current list over before restoring it.
                 this.backupData = this.entityData.Clone() as MenusBase.MenusData;
                 inTxn = true;
             }
@@ -448,6 +442,7 @@ namespace solletix.Renromex.Entities
             {
                 // Only the field values are restored; the entity state and any events raised
                 // during the edit are not rolled back.
+                this.backupData.MenuRoleCollection = this.entityData.MenuRoleCollection;
                 this.entityData = this.backupData;
                 this.backupData = null;
                 inTxn = false;
@@ -536,9 +531,6 @@ namespace solletix.Renromex.Entities
         /// </summary>
         public virtual Menus Copy()
         {
-            // The copy goes through the public setters, so the same length truncation and null
-            // checks apply; AcceptChanges afterwards leaves the copy unchanged rather than
-            // Changed. The role collection is not copied here, unlike in DeepCopy.
             Menus copy = new Menus();
 			copy.MenuID = this.MenuID;
 			copy.OriginalMenuID = this.OriginalMenuID;
@@ -548,6 +540,7 @@ namespace solletix.Renromex.Entities
 			copy.ParentID = this.ParentID;
 			copy.IsParent = this.IsParent;
             copy.AcceptChanges();			
+            copy.state = this.state;
             return copy;
         }
 
