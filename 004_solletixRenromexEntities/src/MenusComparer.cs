@@ -49,8 +49,8 @@ namespace solletix.Renromex.Entities
         /// <param name="entity">The entity.</param>
         public int GetHashCode(Menus entity)
         {
-            // The entity's own hash is used, which does not follow the column-based Equals.
-            return entity.GetHashCode();
+            // One shared key keeps hashing consistent with Equals, whichever column it compares.
+            return 0;
         }
 
 		#region IComparer<Menus> Members
