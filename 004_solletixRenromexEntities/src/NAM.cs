@@ -42,7 +42,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(NAM entity)
     {
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		public int Compare(NAM a, NAM b)
