@@ -192,6 +192,8 @@ namespace solletix.Renromex.Entities
 				// stored as 'ABCDEFGHIJ'.
 				if( value.Length > 10 )
 					value = value.Substring(0, 10);
+				if( entityData.Ma_nam == value )
+					return;
 				
 					// ColumnChanging fires before the field is written, so its handlers still read
 					// the old value through the getter.
@@ -247,6 +249,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 20 characters: a 25-character name keeps its first 20.
 				if( value.Length > 20 )
 					value = value.Substring(0, 20);
+				if( entityData.Ten_nam == value )
+					return;
 				
 					OnColumnChanging( NAMColumn.Ten_nam );
 				entityData.Ten_nam = value;
@@ -428,12 +432,14 @@ namespace solletix.Renromex.Entities
 			// Values are copied through the setters, so the copy raises its own change events and
 			// state updates. AcceptChanges runs last, after every value is in place.
 			NAM copy = new NAM();
-			copy.Ma_nam = this.Ma_nam;
+			if (this.Ma_nam != null)
+				copy.Ma_nam = this.Ma_nam;
 			// Copied through its plain setter, so this step raises no events. Equals ignores this
 			// field.
 			copy.OriginalMa_nam = this.OriginalMa_nam;
 			copy.Ten_nam = this.Ten_nam;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		} //Copy
 
