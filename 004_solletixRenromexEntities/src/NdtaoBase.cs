@@ -219,12 +219,13 @@ namespace solletix.Renromex.Entities
 				{
 					return;
 				}
-				// Longer input is cut rather than rejected: "ABCDE" is stored as "ABC". The
-				// equality test runs before the cut, so an overlong string whose first three
-				// characters equal the stored value still raises the events.
 				if (value.Length > 3)
 				{
 					value = value.Substring(0, 3);
+				}
+				if (entityData.Mandtao == value)
+				{
+					return;
 				}
 				// ColumnChanging fires before the field is written, so its handlers still see the
 				// old value; ColumnChanged and PropertyChanged fire after the write.
@@ -272,6 +273,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}
+				if (entityData.T_ndtao == value)
+				{
+					return;
+				}
 				OnColumnChanging(NdtaoColumn.T_ndtao);
 				entityData.T_ndtao = value;
 				if (this.state == EntityState.Unchanged)
@@ -303,6 +308,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 2);
 				}
+				if (entityData.Nhom == value)
+				{
+					return;
+				}
 				OnColumnChanging(NdtaoColumn.Nhom);
 				entityData.Nhom = value;
 				if (this.state == EntityState.Unchanged)
@@ -333,6 +342,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 50)
 				{
 					value = value.Substring(0, 50);
+				}
+				if (entityData.Tennhom == value)
+				{
+					return;
 				}
 				OnColumnChanging(NdtaoColumn.Tennhom);
 				entityData.Tennhom = value;
@@ -420,6 +433,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 2)
 				{
 					value = value.Substring(0, 2);
+				}
+				if (entityData.Manhom_ndtao == value)
+				{
+					return;
 				}
 				OnColumnChanging(NdtaoColumn.Manhom_ndtao);
 				entityData.Manhom_ndtao = value;
@@ -594,10 +611,8 @@ namespace solletix.Renromex.Entities
 		{
 			//shallow copy entity
 			Ndtao newCopy = new Ndtao();
-			// Values go through the setters of a new entity, which has no subscribers and no
-			// parent collection; the copy's state then comes from AcceptChanges rather than from
-			// this entity.
-			newCopy.Mandtao = this.Mandtao;
+			if (this.Mandtao != null)
+				newCopy.Mandtao = this.Mandtao;
 			newCopy.OriginalMandtao = this.OriginalMandtao;
 			newCopy.T_ndtao = this.T_ndtao;
 			newCopy.Nhom = this.Nhom;
@@ -606,6 +621,7 @@ namespace solletix.Renromex.Entities
 			newCopy.Conglap = this.Conglap;
 			newCopy.Manhom_ndtao = this.Manhom_ndtao;
 			newCopy.AcceptChanges();
+			newCopy.state = this.state;
 			return newCopy;
 		}
 		
