@@ -70,9 +70,8 @@ namespace solletix.Renromex.Entities
 		/// <param name="entity">The instance.</param>
 		public int GetHashCode(Ndtao entity)
 		{
-			// Uses the entity's own hash code and ignores WhichComparison. Passing a null entity
-			// throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		#region IComparer<Ndtao> Members
