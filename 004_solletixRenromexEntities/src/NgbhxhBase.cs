@@ -166,8 +166,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new System.ArgumentNullException( "value", "Mangbhxh does not allow null values." );
 				}
-				// Compares the value before truncation. With "12" stored, assigning "123" still
-				// cuts it to "12", fires the events and marks the entity Changed.
 				if (entityData.Mangbhxh == value)
 				{
 					return;
@@ -177,6 +175,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 2)
 				{
 					value = value.Substring(0, 2);
+				}
+				if (entityData.Mangbhxh == value)
+				{
+					return;
 				}
 				
 				OnColumnChanging(NgbhxhColumn.Mangbhxh);
@@ -241,6 +243,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 30)
 				{
 					value = value.Substring(0, 30);
+				}
+				if (entityData.T_ngbhxh == value)
+				{
+					return;
 				}
 				
 				OnColumnChanging(NgbhxhColumn.T_ngbhxh);
@@ -425,12 +431,14 @@ namespace solletix.Renromex.Entities
 			// Assigning through the setters means the copy raises its own events and applies
 			// truncation.
 			Ngbhxh _ngbhxh = new Ngbhxh();
-			_ngbhxh.Mangbhxh = this.Mangbhxh;
+			if (this.Mangbhxh != null)
+				_ngbhxh.Mangbhxh = this.Mangbhxh;
 			// Direct copy of the original key, which the key setter would not carry across.
 			_ngbhxh.OriginalMangbhxh = this.OriginalMangbhxh;
 			_ngbhxh.T_ngbhxh = this.T_ngbhxh;
 			// Runs last, once both columns are in place.
 			_ngbhxh.AcceptChanges();
+			_ngbhxh.state = this.state;
 			return _ngbhxh;
 		}
 
