@@ -119,9 +119,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>A hash code for the given object</returns>
 		public int GetHashCode(Ngbhxh entity)
 		{
-			// Uses the record's own hash code rather than the chosen column, and throws
-			// NullReferenceException for a null entity.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
