@@ -290,9 +290,6 @@ namespace solletix.Renromex.Entities
 					throw new System.ArgumentNullException("value", "Mangcchuc does not allow null values.");
 				}
 				
-				// The comparison uses the value before truncation. With a stored key of
-				// "ABCDEFGH", assigning "ABCDEFGHIJ" passes this test, is cut back to "ABCDEFGH",
-				// and still raises both events and marks the row Changed.
 				if(this.entityData.Mangcchuc == value)
 				{
 					return;
@@ -302,6 +299,10 @@ namespace solletix.Renromex.Entities
 				if(value.Length > 8)
 				{
 					value = value.Substring(0, 8);
+				}
+				if(this.entityData.Mangcchuc == value)
+				{
+					return;
 				}
 				// ColumnChanging is raised only after truncation, so it fires only for an
 				// assignment that will actually be stored.
@@ -365,6 +366,10 @@ namespace solletix.Renromex.Entities
 					// then report the truncated value.
 					value = value.Substring(0, 50);
 				}
+				if(this.entityData.T_ngcchuc == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(NgcchucColumn.T_ngcchuc);
 				this.entityData.T_ngcchuc = value;
 				if(this.state == EntityState.Unchanged)
@@ -396,6 +401,10 @@ namespace solletix.Renromex.Entities
 				if(value != null && value.Length > 2)
 				{
 					value = value.Substring(0, 2);
+				}
+				if(this.entityData.MaloaiCVCHUC == value)
+				{
+					return;
 				}
 				// The event order matches Mangcchuc: changing, store, state, changed, then
 				// property-changed notification.
@@ -433,6 +442,10 @@ namespace solletix.Renromex.Entities
 					// or null, passes through unchanged.
 					value = value.Substring(0, 2);
 				}
+				if(this.entityData.Malvucngcchuc == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(NgcchucColumn.Malvucngcchuc);
 				this.entityData.Malvucngcchuc = value;
 				if(this.state == EntityState.Unchanged)
@@ -458,10 +471,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Returns early only when the new value equals the stored value and the stored
-				// value is not null. Assigning null to a step that is already null therefore still
-				// raises both events and promotes Unchanged to Changed.
-				if(this.entityData.Bac1 == value && this.entityData.Bac1.HasValue)
+				if(this.entityData.Bac1 == value)
 				{
 					return;
 				}
@@ -492,9 +502,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Same rule as Bac1: assigning 2.34 over a stored 2.34 returns early, while
-				// assigning null over a stored null goes through and marks the row changed.
-				if(this.entityData.Bac2 == value && this.entityData.Bac2.HasValue)
+				if(this.entityData.Bac2 == value)
 				{
 					return;
 				}
@@ -523,7 +531,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac3 == value && this.entityData.Bac3.HasValue)
+				if(this.entityData.Bac3 == value)
 				{
 					return;
 				}
@@ -552,7 +560,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac4 == value && this.entityData.Bac4.HasValue)
+				if(this.entityData.Bac4 == value)
 				{
 					return;
 				}
@@ -581,7 +589,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac5 == value && this.entityData.Bac5.HasValue)
+				if(this.entityData.Bac5 == value)
 				{
 					return;
 				}
@@ -610,7 +618,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac6 == value && this.entityData.Bac6.HasValue)
+				if(this.entityData.Bac6 == value)
 				{
 					return;
 				}
@@ -641,7 +649,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac7 == value && this.entityData.Bac7.HasValue)
+				if(this.entityData.Bac7 == value)
 				{
 					return;
 				}
@@ -670,7 +678,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac8 == value && this.entityData.Bac8.HasValue)
+				if(this.entityData.Bac8 == value)
 				{
 					return;
 				}
@@ -699,7 +707,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac9 == value && this.entityData.Bac9.HasValue)
+				if(this.entityData.Bac9 == value)
 				{
 					return;
 				}
@@ -728,7 +736,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac10 == value && this.entityData.Bac10.HasValue)
+				if(this.entityData.Bac10 == value)
 				{
 					return;
 				}
@@ -760,7 +768,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac11 == value && this.entityData.Bac11.HasValue)
+				if(this.entityData.Bac11 == value)
 				{
 					return;
 				}
@@ -789,7 +797,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac12 == value && this.entityData.Bac12.HasValue)
+				if(this.entityData.Bac12 == value)
 				{
 					return;
 				}
@@ -818,7 +826,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac13 == value && this.entityData.Bac13.HasValue)
+				if(this.entityData.Bac13 == value)
 				{
 					return;
 				}
@@ -847,7 +855,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac14 == value && this.entityData.Bac14.HasValue)
+				if(this.entityData.Bac14 == value)
 				{
 					return;
 				}
@@ -876,7 +884,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac15 == value && this.entityData.Bac15.HasValue)
+				if(this.entityData.Bac15 == value)
 				{
 					return;
 				}
@@ -905,7 +913,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if(this.entityData.Bac16 == value && this.entityData.Bac16.HasValue)
+				if(this.entityData.Bac16 == value)
 				{
 					return;
 				}
@@ -938,7 +946,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Totkhung is not checked against the sixteen steps, so it can hold any short
 				// value, including values above 16 or negative numbers.
-				if(this.entityData.Totkhung == value && this.entityData.Totkhung.HasValue)
+				if(this.entityData.Totkhung == value)
 				{
 					return;
 				}
@@ -969,7 +977,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Namnangluong is stored without any lower bound, so zero or negative numbers
 				// pass.
-				if(this.entityData.Namnangluong == value && this.entityData.Namnangluong.HasValue)
+				if(this.entityData.Namnangluong == value)
 				{
 					return;
 				}
@@ -1068,10 +1076,8 @@ namespace solletix.Renromex.Entities
 			_ngcchuc.Bac16 = this.Bac16;
 			_ngcchuc.Totkhung = this.Totkhung;
 			_ngcchuc.Namnangluong = this.Namnangluong;
-			// The copy's own setters have just raised change events and moved its state.
-			// AcceptChanges is then called so the copy starts from the base class's accepted state
-			// rather than keeping that copying history.
 			_ngcchuc.AcceptChanges();
+			_ngcchuc.state = this.state;
 			return _ngcchuc;
 		}
 		#endregion
