@@ -163,14 +163,13 @@ namespace solletix.Renromex.Entities
 				// always rejected for the code, even when the stored code is unchanged.
 				if(value == null) 
 					throw new System.ArgumentNullException("value", "Mangdtao does not allow null values.");
-					// The comparison uses the value before truncation; for example, setting "ABC"
-					// while "AB" is stored passes this check, raises both events and stores "AB"
-					// again.
 					if(entityData.Mangdtao == value)
 						return;
 						
 					if(value != null && value.Length > 2)
 						value = value.Substring(0, 2);
+					if(entityData.Mangdtao == value)
+						return;
 						
 					OnColumnChanging(NgdtaoColumn.Mangdtao);
 					entityData.Mangdtao = value;
@@ -215,6 +214,8 @@ namespace solletix.Renromex.Entities
 					
 				if(value != null && value.Length > 30)
 					value = value.Substring(0, 30);
+				if(entityData.T_ngdtao == value)
+					return;
 					
 				OnColumnChanging(NgdtaoColumn.T_ngdtao);
 				entityData.T_ngdtao = value;
@@ -387,12 +388,14 @@ namespace solletix.Renromex.Entities
 			// empty.
 			Ngdtao newCopy = new Ngdtao();
 
-			newCopy.Mangdtao = this.Mangdtao;
+			if (this.Mangdtao != null)
+				newCopy.Mangdtao = this.Mangdtao;
 			newCopy.OriginalMangdtao = this.OriginalMangdtao;
 			newCopy.T_ngdtao = this.T_ngdtao;
 			// Called after the setters, which may have marked the new copy Changed, so it acts on
 			// the final copied values.
 			newCopy.AcceptChanges();
+			newCopy.state = this.state;
 			
 			return newCopy;
 		}
