@@ -171,8 +171,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new ArgumentNullException("value", "Manvu does not allow null values.");
 				}
-				// Compared before trimming: with "ABC" stored, assigning "ABCD" passes this check,
-				// is cut to "ABC", and still raises the events and marks the entity Changed.
 				if (this.entityData.Manvu == value)
 				{
 					return;
@@ -182,6 +180,10 @@ namespace solletix.Renromex.Entities
 				{
 					// Example: "ABCDE" is stored as "ABC".
 					value = value.Substring(0, 3);
+				}
+				if (this.entityData.Manvu == value)
+				{
+					return;
 				}
 
 				// Raised before the store, so ColumnChanging handlers still read the old value
@@ -232,6 +234,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 50)
 				{
 					value = value.Substring(0, 50);
+				}
+				if (this.entityData.T_nvu == value)
+				{
+					return;
 				}
 
 				this.OnColumnChanging(NhiemvuColumn.T_nvu);
@@ -404,13 +410,13 @@ namespace solletix.Renromex.Entities
 		public virtual Nhiemvu Copy()
 		{
 			Nhiemvu copy = new Nhiemvu();
-			copy.Manvu = this.Manvu;
-			// Values pass through the setters, so copying an entity whose Manvu is still null
-			// throws ArgumentNullException.
+			if (this.Manvu != null)
+				copy.Manvu = this.Manvu;
 			copy.OriginalManvu = this.OriginalManvu;
 			copy.T_nvu = this.T_nvu;
 			// Called only after all setters have run on the copy.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
