@@ -26,7 +26,7 @@
  		
  		public int GetHashCode(Nhiemvu entity)
  		{
- 			return entity.GetHashCode();
+ 			return 0;
  		}
  		
  		/// <summary>
