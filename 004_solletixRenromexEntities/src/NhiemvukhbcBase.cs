@@ -197,7 +197,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new System.ArgumentNullException("value", "Manvu does not allow null values.");
 				}
-				// Compares the value as passed, before truncation.
 				if (entityData.Manvu == value)
 				{
 					return;// No change !!
@@ -208,6 +207,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 3);
 				}	
+				if (entityData.Manvu == value)
+				{
+					return;// No change !!
+				}
 
 				// Sequence: ColumnChanging, the store, the state flag, ColumnChanged with the
 				// parent-list notice, then PropertyChanged.
@@ -272,6 +275,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}	
+				if (entityData.T_nvu == value)
+				{
+					return;// No change !!
+				}
 
 				OnColumnChanging(NhiemvukhbcColumn.T_nvu);
 				entityData.T_nvu = value;		
@@ -314,6 +321,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 2);
 				}	
+				if (entityData.Macaphoc == value)
+				{
+					return;// No change !!
+				}
 
 				OnColumnChanging(NhiemvukhbcColumn.Macaphoc);
 				entityData.Macaphoc = value;		
@@ -549,9 +560,8 @@ namespace solletix.Renromex.Entities
 		{
 			Nhiemvukhbc _Nhiemvukhbc = new Nhiemvukhbc();
 			
-			// Manvu must be non-null on the source, because the copy's setter throws on null, and
-			// a new entity starts with a null Manvu.
-			_Nhiemvukhbc.Manvu = this.Manvu;
+			if (this.Manvu != null)
+				_Nhiemvukhbc.Manvu = this.Manvu;
 			// Copied through its plain setter, bypassing truncation and events.
 			_Nhiemvukhbc.OriginalManvu = this.OriginalManvu;
 			_Nhiemvukhbc.T_nvu = this.T_nvu;
@@ -560,6 +570,7 @@ namespace solletix.Renromex.Entities
 			// Called after every setter has run on the copy, so none of their state changes come
 			// after it.
 			_Nhiemvukhbc.AcceptChanges();			
+			_Nhiemvukhbc.state = this.state;
 			return _Nhiemvukhbc;
 		}		
 	
