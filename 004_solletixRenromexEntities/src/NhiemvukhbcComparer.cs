@@ -58,9 +58,8 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(Nhiemvukhbc entity)
 		{
-			// The hash comes from the entity itself and does not depend on WhichComparison; a null
-			// entity throws here.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
