@@ -155,11 +155,10 @@ namespace solletix.Renromex.Entities
 				if (entityData.Manhomtdcm == value)
 					return;
 
-                                // The code is cut to 2 characters: "ABC" is stored as "AB". The
-                                // equality test used the full "ABC", so events fire even if "AB"
-                                // was already stored.
                                 if (value.Length > 2)
                                     value = value.Substring(0, 2);
+				if (entityData.Manhomtdcm == value)
+					return;
 
 				OnColumnChanging(NhomTDCMColumn.Manhomtdcm);
 				this.entityData.Manhomtdcm = value;
@@ -216,6 +215,8 @@ namespace solletix.Renromex.Entities
                                 // validation rule.
                                 if (value.Length > 60)
                                     value = value.Substring(0, 60);
+				if (entityData.T_nhomtdcm == value)
+					return;
 
 				OnColumnChanging(NhomTDCMColumn.T_nhomtdcm);
 				this.entityData.T_nhomtdcm = value;
@@ -396,14 +397,15 @@ namespace solletix.Renromex.Entities
 		{
 			NhomTDCM copy = new NhomTDCM();
 			{
-				copy.Manhomtdcm = this.Manhomtdcm;
+				if (this.Manhomtdcm != null)
+					copy.Manhomtdcm = this.Manhomtdcm;
 				// The original key is copied directly along with the current one, so the copy
 				// keeps the key it was loaded with.
 				copy.OriginalManhomtdcm = this.OriginalManhomtdcm;
 				copy.T_nhomtdcm = this.T_nhomtdcm;
 			}
-			// The copy's state comes from AcceptChanges, not from this instance.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
