@@ -28,7 +28,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(NhomTDCM entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 
 		public int Compare(NhomTDCM a, NhomTDCM b)
