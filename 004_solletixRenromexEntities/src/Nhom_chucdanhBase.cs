@@ -190,7 +190,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new System.ArgumentNullException("value", "Manhom_chucdanh does not allow null values.");
 				}
-				// The comparison uses the value as passed, before truncation.
 				if (entityData.Manhom_chucdanh == value)
 				{
 					return;// No change !!
@@ -201,6 +200,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 2);
 				}	
+				if (entityData.Manhom_chucdanh == value)
+				{
+					return;// No change !!
+				}
 
 				// Order matters: ColumnChanging, the write, the state flag, ColumnChanged (which
 				// notifies the parent list), then PropertyChanged for binding.
@@ -263,6 +266,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 60);
 				}	
+				if (entityData.T_nhom_chucdanh == value)
+				{
+					return;// No change !!
+				}
 
 				OnColumnChanging(Nhom_chucdanhColumn.T_nhom_chucdanh);
 				entityData.T_nhom_chucdanh = value;		
@@ -466,15 +473,15 @@ namespace solletix.Renromex.Entities
 		{
 			Nhom_chucdanh _Nhom_chucdanh = new Nhom_chucdanh();
 			
-			// Precondition: the source's code must be non-null, because the setter on the copy
-			// throws on null, and a new entity's code starts as null.
-			_Nhom_chucdanh.Manhom_chucdanh = this.Manhom_chucdanh;
+			if (this.Manhom_chucdanh != null)
+				_Nhom_chucdanh.Manhom_chucdanh = this.Manhom_chucdanh;
 			// Copied through its plain setter, so it passes over unchanged and untruncated.
 			_Nhom_chucdanh.OriginalManhom_chucdanh = this.OriginalManhom_chucdanh;
 			_Nhom_chucdanh.T_nhom_chucdanh = this.T_nhom_chucdanh;
 			// Called only after every column is set, so none of the setters' state changes on the
 			// copy come after the accept step.
 			_Nhom_chucdanh.AcceptChanges();			
+			_Nhom_chucdanh.state = this.state;
 			return _Nhom_chucdanh;
 		}		
 	
