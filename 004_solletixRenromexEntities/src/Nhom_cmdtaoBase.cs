@@ -189,9 +189,6 @@ namespace solletix.Renromex.Entities
 				// Null is rejected before the equality test, so assigning null throws even while
 				// the stored key is still null.
 				if (value == null) throw new ArgumentNullException("value", Nhom_cmdtaoColumn.Manhom_cmdtao + " does not allow null values.");
-				// The test uses the untruncated value. For example, if 'AB' is stored and 'ABC' is
-				// assigned, this check does not return, 'ABC' is cut to 'AB', and the change
-				// events still fire.
 				if(entityData.Manhom_cmdtao == value) return;
 				if(value!=null)
 				{
@@ -202,6 +199,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if(entityData.Manhom_cmdtao == value) return;
 				// The order is: changing event, store the value, update the state, changed event,
 				// then PropertyChanged for bound controls.
 				OnColumnChanging(Nhom_cmdtaoColumn.Manhom_cmdtao);
@@ -247,6 +245,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 50);
 					}
 				}
+				if(entityData.T_nhom_cmdtao == value) return;
 				OnColumnChanging(Nhom_cmdtaoColumn.T_nhom_cmdtao);
 				entityData.T_nhom_cmdtao = value;
 				if (this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -405,13 +404,13 @@ namespace solletix.Renromex.Entities
 		{
 			//shallow copy entity
 			Nhom_cmdtao copy = new Nhom_cmdtao();	
-			// Both source values must be non-null, because the copy's setters throw on null; the
-			// copied values pass through truncation again.
-			copy.Manhom_cmdtao = this.Manhom_cmdtao;
+			if (this.Manhom_cmdtao != null)
+				copy.Manhom_cmdtao = this.Manhom_cmdtao;
 			// The original key is copied directly, without events.
 			copy.OriginalManhom_cmdtao = this.OriginalManhom_cmdtao;
 			copy.T_nhom_cmdtao = this.T_nhom_cmdtao;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
