@@ -77,7 +77,7 @@ namespace solletix.Renromex.Entities
 		/// <returns>A hashcode representing the entity.</returns>
 		public int GetHashCode(Nhom_cmdtao entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		/// <summary>
