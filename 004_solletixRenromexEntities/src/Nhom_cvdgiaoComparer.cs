@@ -86,8 +86,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>A hash code for the given object</returns>
 		public int GetHashCode(Nhom_cvdgiao entity)
 		{
-			// A null entity throws NullReferenceException here.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
