@@ -44,7 +44,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(Nhom_cvhnay entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}		
 		
 		public int Compare(Nhom_cvhnay a, Nhom_cvhnay b)
