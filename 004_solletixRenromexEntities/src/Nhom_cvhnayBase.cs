@@ -178,6 +178,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 2);
 				}
+				if (entityData.Manhom_cvhnay == value)
+				{
+					return;
+				}
 				
 				OnColumnChanging(Nhom_cvhnayColumn.Manhom_cvhnay);
 				
@@ -240,6 +244,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 50)
 				{
 					value = value.Substring(0, 50);
+				}
+				if (entityData.T_nhom_cvhnay == value)
+				{
+					return;
 				}
 				
 				OnColumnChanging(Nhom_cvhnayColumn.T_nhom_cvhnay);
@@ -407,10 +415,12 @@ namespace solletix.Renromex.Entities
 			Nhom_cvhnay copy = new Nhom_cvhnay();
 				// Assigning through the setters reapplies the null check and truncation; the copy
 				// gets no parent list, site or event handlers.
-				copy.Manhom_cvhnay = this.Manhom_cvhnay;
+				if (this.Manhom_cvhnay != null)
+					copy.Manhom_cvhnay = this.Manhom_cvhnay;
 				copy.OriginalManhom_cvhnay = this.OriginalManhom_cvhnay;
 				copy.T_nhom_cvhnay = this.T_nhom_cvhnay;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
