@@ -139,8 +139,6 @@ namespace solletix.Renromex.Entities
 					throw new System.ArgumentNullException("value", "Manhom_ndtao does not allow null values.");
 				}
 
-				// The test uses the value before it is cut, so assigning "ABC" while "AB" is
-				// stored still raises both events and marks the entity Changed.
 				if (entityData.Manhom_ndtao == value)
 				{
 					return;
@@ -149,6 +147,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 2)
 				{
 					value = value.Substring(0, 2);
+				}
+				if (entityData.Manhom_ndtao == value)
+				{
+					return;
 				}
 				
 				OnColumnChanging(Nhom_ndtaoColumn.Manhom_ndtao);
@@ -208,6 +210,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 50)
 				{
 					value = value.Substring(0, 50);
+				}
+				if (entityData.T_nhom_ndtao == value)
+				{
+					return;
 				}
 				
 				OnColumnChanging(Nhom_ndtaoColumn.T_nhom_ndtao);
@@ -408,14 +414,14 @@ namespace solletix.Renromex.Entities
 /// </summary>
 public virtual Nhom_ndtao Copy()
 {
-	// The copy is filled through its own setters, so its events fire on the copy rather than on
-	// this instance, and a null Manhom_ndtao here throws ArgumentNullException.
 	Nhom_ndtao copy = new Nhom_ndtao();
-	copy.Manhom_ndtao = this.Manhom_ndtao;
+	if (this.Manhom_ndtao != null)
+		copy.Manhom_ndtao = this.Manhom_ndtao;
 	copy.OriginalManhom_ndtao = this.OriginalManhom_ndtao;
 	copy.T_nhom_ndtao = this.T_nhom_ndtao;
 	// AcceptChanges runs only after all three values are set on the copy.
 	copy.AcceptChanges();
+	copy.state = this.state;
 	return copy;
 }
 
