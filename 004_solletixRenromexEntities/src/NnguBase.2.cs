@@ -47,7 +47,7 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(Nngu entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		public int Compare(Nngu a, Nngu b)
