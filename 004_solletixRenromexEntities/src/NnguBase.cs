@@ -213,11 +213,10 @@ namespace solletix.Renromex.Entities
 				if (entityData.Manngu == value)
 					return;
 
-				// Values longer than 2 characters keep their first 2, so "ABC" is stored as "AB".
-				// The comparison above uses the uncut value, so assigning the same long string
-				// again still raises the events.
 				if (value != null && value.Length>2)
 					value = value.Substring(0, 2);
+				if (entityData.Manngu == value)
+					return;
 
                 this.OnColumnChanging(NnguColumn.Manngu);
                 entityData.Manngu = value;
@@ -260,6 +259,8 @@ namespace solletix.Renromex.Entities
 				// Null is allowed; anything over 30 characters keeps its first 30.
 				if (value != null && value.Length>30)
 					value = value.Substring(0, 30);
+				if (entityData.T_nngu == value)
+					return;
 
                 this.OnColumnChanging(NnguColumn.T_nngu);
                 entityData.T_nngu = value;
@@ -418,14 +419,13 @@ namespace solletix.Renromex.Entities
 		/// </summary>
         public virtual Nngu Copy()
         {
-            // Manngu goes through its setter, OriginalManngu is copied straight across, and
-            // AcceptChanges runs last so the copy ends in the base accepted state. The parent
-            // collection is not copied.
             Nngu copy = new Nngu();
-            copy.Manngu = this.Manngu;
+            if (this.Manngu != null)
+	            copy.Manngu = this.Manngu;
             copy.OriginalManngu = this.OriginalManngu;
             copy.T_nngu = this.T_nngu;
             copy.AcceptChanges();
+            copy.state = this.state;
             return copy;
         }
 		
