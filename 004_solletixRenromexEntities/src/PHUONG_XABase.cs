@@ -258,8 +258,6 @@ namespace solletix.Renromex.Entities
 					throw new ArgumentNullException("value", "Ma_tinh does not allow null values.");
 				}
 				
-				// The comparison uses the untrimmed value. If "AB" is stored, assigning "ABCD"
-				// passes this test, is cut to "ABC" and is stored, and both events fire.
 				if (entityData.Ma_tinh == value) 
 				{
 					return;
@@ -270,6 +268,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 3)
 				{
 					value = value.Substring(0, 3);
+				}
+				if (entityData.Ma_tinh == value) 
+				{
+					return;
 				}
 				
 				// Changing is raised before the store and Changed after it, so a ColumnChanging
@@ -341,6 +343,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 3);
 				}
+				if (entityData.Ma_qh == value) 
+				{
+					return;
+				}
 				
 				OnColumnChanging(PHUONG_XAColumn.Ma_qh);
 				entityData.Ma_qh = value;
@@ -403,6 +409,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 6);
 				}
+				if (entityData.Ma_px == value) 
+				{
+					return;
+				}
 				
 				OnColumnChanging(PHUONG_XAColumn.Ma_px);
 				entityData.Ma_px = value;
@@ -450,10 +460,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// The early return needs a non-null stored value, so assigning null over null
-				// still raises both events and moves an Unchanged row to Changed; assigning 5 over
-				// 5 returns without any effect.
-				if (entityData.Ma_vungdl == value && entityData.Ma_vungdl != null)
+				if (entityData.Ma_vungdl == value)
 				{
 					return;
 				}
@@ -498,6 +505,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 60);
 				}
+				if (entityData.Ten_px == value) 
+				{
+					return;
+				}
 				
 				OnColumnChanging(PHUONG_XAColumn.Ten_px);
 				entityData.Ten_px = value;
@@ -534,6 +545,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 10)
 				{
 					value = value.Substring(0, 10);
+				}
+				if (entityData.Ten_px_vt == value) 
+				{
+					return;
 				}
 				
 				OnColumnChanging(PHUONG_XAColumn.Ten_px_vt);
@@ -626,10 +641,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// The same nullable rule as Ma_vungdl: null over null goes on to raise events, and
-				// 1.5 over 1.5 returns. Decimal equality ignores scale, so 1.50 assigned over 1.5
-				// also returns.
-				if (entityData.Hspckvuc == value && entityData.Hspckvuc != null)
+				if (entityData.Hspckvuc == value)
 				{
 					return;
 				}
@@ -716,14 +728,15 @@ namespace solletix.Renromex.Entities
 		{			
 			//member-wise clone
 			PHUONG_XA copy = new PHUONG_XA();
-			// Each value goes through the copy's setters, so the copy also gets trimming and null
-			// checks; a source with a null Ma_tinh makes this line throw ArgumentNullException.
-			copy.Ma_tinh = this.Ma_tinh;
+			if (this.Ma_tinh != null)
+				copy.Ma_tinh = this.Ma_tinh;
 			// Original values are copied separately because the setters above never set them.
 			copy.OriginalMa_tinh = this.OriginalMa_tinh;
-			copy.Ma_qh = this.Ma_qh;
+			if (this.Ma_qh != null)
+				copy.Ma_qh = this.Ma_qh;
 			copy.OriginalMa_qh = this.OriginalMa_qh;
-			copy.Ma_px = this.Ma_px;
+			if (this.Ma_px != null)
+				copy.Ma_px = this.Ma_px;
 			copy.OriginalMa_px = this.OriginalMa_px;
 			copy.Ma_vungdl = this.Ma_vungdl;
 			copy.Ten_px = this.Ten_px;
@@ -735,6 +748,7 @@ namespace solletix.Renromex.Entities
 			// to Changed. Snapshot, edit flag, parent collection, site and event subscribers are
 			// not copied.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
@@ -1290,9 +1304,8 @@ namespace solletix.Renromex.Entities
         /// </summary>
         public int GetHashCode(PHUONG_XA entity)
         {
-            // Delegates to the entity's own GetHashCode, which need not agree with the
-            // column-based Equals above.
-            return entity.GetHashCode();
+            // One shared key keeps hashing consistent with Equals, whichever column it compares.
+            return 0;
         }
 		
 		/// <summary>
