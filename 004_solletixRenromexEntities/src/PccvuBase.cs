@@ -229,10 +229,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// The early return also needs a non-null stored value, so assigning null over null
-				// still fires both events and turns Unchanged into Changed; for two non-null
-				// values, == compares them by value.
-				if(entityData.Ma_captruong == value && entityData.Ma_captruong != null)
+				if(entityData.Ma_captruong == value)
 					return;
 			
 				OnColumnChanging(PccvuColumn.Ma_captruong);
@@ -262,9 +259,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// Same rule as Ma_captruong: null over null is treated as a change, and equal
-				// non-null values return early.
-				if(entityData.Ma_hang == value && entityData.Ma_hang != null)
+				if(entityData.Ma_hang == value)
 					return;
 			
 				OnColumnChanging(PccvuColumn.Ma_hang);
@@ -298,8 +293,6 @@ namespace solletix.Renromex.Entities
 				// string.Empty, which is also its initial value in PccvuData.
 				if(value == null)
 					throw new System.ArgumentNullException( "value", "Macvcquyen does not allow null values." );
-				// The comparison runs before truncation; assigning "ABC" while "AB" is stored
-				// counts as a change, stores "AB" again and still raises the events.
 				if(entityData.Macvcquyen == value)
 					return;
 					
@@ -308,6 +301,8 @@ namespace solletix.Renromex.Entities
 				// always passes the StringMaxLength rule.
 				if(value.Length > 2)
 					value = value.Substring(0, 2);
+				if(entityData.Macvcquyen == value)
+					return;
 					
 				OnColumnChanging(PccvuColumn.Macvcquyen);
 				entityData.Macvcquyen = value;
@@ -338,7 +333,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Decimal equality ignores scale, so assigning 1.00m over a stored 1.0m returns
 				// early and keeps the stored scale.
-				if(entityData.Hspccvu == value && entityData.Hspccvu != null)
+				if(entityData.Hspccvu == value)
 					return;
 			
 				OnColumnChanging(PccvuColumn.Hspccvu);
@@ -595,6 +590,7 @@ namespace solletix.Renromex.Entities
 			copy.Macvcquyen = this.Macvcquyen;
 			copy.Hspccvu = this.Hspccvu;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		/// <summary>
