@@ -28,7 +28,7 @@ namespace solletix.Renromex.Entities {
 
 		public int GetHashCode(Pccvu entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 
 		public int Compare(Pccvu a, Pccvu b)
