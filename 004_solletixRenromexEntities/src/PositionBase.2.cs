@@ -181,6 +181,8 @@ namespace solletix.Renromex.Entities
 				// 100 characters.
 				if ( value.Length > 100)
 					value = value.Substring(0, 100);
+				if ( entityData.PositionName == value )
+					return;
                 
 				OnColumnChanging(PositionColumn.PositionName);
 				entityData.PositionName = value;
@@ -208,14 +210,14 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Null is allowed here. The equality test runs on the raw value, so a long value
-				// that equals the stored one only after truncation still fires events.
 				if ( entityData.Description == value )
 					return;
  
 				// Values longer than 255 characters are cut to 255. Null passes through untouched.
 				if ( value != null && value.Length > 255)
 					value = value.Substring(0, 255);
+				if ( entityData.Description == value )
+					return;
                 
 				OnColumnChanging(PositionColumn.Description);
 				entityData.Description = value;
@@ -315,8 +317,8 @@ namespace solletix.Renromex.Entities
 		{
 			if (!inTxn)
 			{
-				// The snapshot is shallow and leaves out UsersCollection, so CancelEdit resets it
-				// to a new, empty lazy list.
+				// The snapshot is shallow and leaves out UsersCollection, so CancelEdit carries
+				// the current list over before restoring it.
 				backupData = entityData.Clone() as PositionData;
 				inTxn = true;
 			}
@@ -331,6 +333,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Fields are restored directly, with no ColumnChanged or PropertyChanged events,
 				// so bound views are not notified of the rollback.
+				backupData.UsersCollection = entityData.UsersCollection;
 				entityData = backupData;
 				backupData = null;
 				inTxn = false;
@@ -423,12 +426,11 @@ namespace solletix.Renromex.Entities
 		{
 			//shallow copy entity
 			Position newEntity = new Position();
-			// Assigning through the setters fires events on the new entity. AcceptChanges then
-			// resets its state, so the copy starts Unchanged. UsersCollection is not copied.
 			newEntity.PositionID = this.PositionID;
 			newEntity.PositionName = this.PositionName;
 			newEntity.Description = this.Description;
 			newEntity.AcceptChanges();
+			newEntity.state = this.state;
 			return newEntity;
 		}
 
@@ -744,8 +746,8 @@ ValidationRules.AddRule(solletix.Renromex.Entities.Validation.CommonRules.String
 		/// </summary>
 		public int GetHashCode(Position entity)
 		{
-		  // Uses the entity's own hash, which need not agree with the column-based Equals above.
-		  return entity.GetHashCode();
+		  // One shared key keeps hashing consistent with Equals, whichever column it compares.
+		  return 0;
 		}
 		
 		/// <summary>
