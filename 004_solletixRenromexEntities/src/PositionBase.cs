@@ -261,14 +261,13 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Equality is tested before trimming, so a 70-character name whose first 50
-				// characters equal the stored name still raises the change events and marks the
-				// row Changed.
 				if (entityData.Name == value)
 					return;
 					
 				if (value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (entityData.Name == value)
+					return;
 				OnColumnChanging(PositionColumn.Name);
 				entityData.Name = value; 
 				
@@ -307,6 +306,8 @@ namespace solletix.Renromex.Entities
 				// so text of 250 characters keeps only its first 200.
 				if (value != null && value.Length > 200)
 					value = value.Substring(0, 200);
+				if (entityData.Description == value)
+					return;
 				OnColumnChanging(PositionColumn.Description);
 				entityData.Description = value; 
 				
@@ -554,6 +555,7 @@ namespace solletix.Renromex.Entities
 			// Runs after every setter, so the copy ends in the state AcceptChanges leaves, not the
 			// Changed mark the setters may have set.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
