@@ -236,9 +236,6 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Tenskkn; }
 			set
 			{
-				// The comparison runs before truncation. With a stored 60-character prefix and an
-				// incoming 65-character string sharing it, the guard does not return, and the
-				// events fire even though the stored value ends up the same.
 				if (entityData.Tenskkn == value)
 					return;
 
@@ -250,6 +247,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 60)
 						value = value.Substring(0, 60);
 				}
+				if (entityData.Tenskkn == value)
+					return;
 			
 				OnColumnChanging(QSKKNColumn.Tenskkn);
 				entityData.Tenskkn = value;
@@ -269,10 +268,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Loai; }
 			set
 			{
-				// The guard returns only when both values are equal and non-null. Setting null
-				// over an existing null therefore still raises ColumnChanging and ColumnChanged
-				// and promotes Unchanged to Changed.
-				if (entityData.Loai == value && entityData.Loai.HasValue)
+				if (entityData.Loai == value)
 					return;
 
 					OnColumnChanging(QSKKNColumn.Loai);
@@ -293,7 +289,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Nambd; }
 			set
 			{
-				if (entityData.Nambd == value && entityData.Nambd.HasValue)
+				if (entityData.Nambd == value)
 					return;
 
 					OnColumnChanging(QSKKNColumn.Nambd);
@@ -314,7 +310,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Namdat; }
 			set
 			{
-				if (entityData.Namdat == value && entityData.Namdat.HasValue)
+				if (entityData.Namdat == value)
 					return;
 
 					OnColumnChanging(QSKKNColumn.Namdat);
@@ -345,6 +341,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 17)
 						value = value.Substring(0, 17);
 				}
+				if (entityData.Shcc == value)
+					return;
 			
 				OnColumnChanging(QSKKNColumn.Shcc);
 				entityData.Shcc = value;
@@ -374,6 +372,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 2)
 						value = value.Substring(0, 2);
 				}
+				if (entityData.Ma_chucdanh == value)
+					return;
 			
 				OnColumnChanging(QSKKNColumn.Ma_chucdanh);
 				entityData.Ma_chucdanh = value;
@@ -401,6 +401,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 60)
 						value = value.Substring(0, 60);
 				}
+				if (entityData.Cqchutri == value)
+					return;
 			
 				OnColumnChanging(QSKKNColumn.Cqchutri);
 				entityData.Cqchutri = value;
@@ -420,7 +422,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Xeploai; }
 			set
 			{
-				if (entityData.Xeploai == value && entityData.Xeploai.HasValue)
+				if (entityData.Xeploai == value)
 					return;
 
 					// As with the other nullable setters, only an equal non-null value
@@ -452,6 +454,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 30)
 						value = value.Substring(0, 30);
 				}
+				if (entityData.Cap == value)
+					return;
 			
 				OnColumnChanging(QSKKNColumn.Cap);
 				entityData.Cap = value;
@@ -479,6 +483,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 50)
 						value = value.Substring(0, 50);
 				}
+				if (entityData.Cqqlkqua == value)
+					return;
 			
 				OnColumnChanging(QSKKNColumn.Cqqlkqua);
 				entityData.Cqqlkqua = value;
@@ -699,6 +705,7 @@ namespace solletix.Renromex.Entities
 				copy.Cqqlkqua = this.Cqqlkqua;
 			// AcceptChanges runs after every setter, so it covers all values just assigned.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
