@@ -28,7 +28,7 @@ namespace solletix.Renromex.Entities {
 
 		public int GetHashCode(QSKKN entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 
 		public int Compare(QSKKN a, QSKKN b)
