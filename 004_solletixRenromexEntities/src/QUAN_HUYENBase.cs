@@ -190,6 +190,8 @@ namespace solletix.Renromex.Entities
 				// max-length rule cannot fail through this setter.
 				if (value.Length > 3)
 					value = value.Substring(0, 3);
+				if(entityData.Ma_tinh == value)
+					return;
 		
 				// Raised before the store, so a handler reading the property still sees the old
 				// value.
@@ -244,6 +246,8 @@ namespace solletix.Renromex.Entities
 				// Same 3-character cut as Ma_tinh.
 				if (value.Length > 3)
 					value = value.Substring(0, 3);
+				if(entityData.Ma_qh == value)
+					return;
 		
 				OnColumnChanging(QUAN_HUYENColumn.Ma_qh);
 				entityData.Ma_qh = value;
@@ -290,6 +294,8 @@ namespace solletix.Renromex.Entities
 // Cut to 60 characters to match the Ten_qh max-length rule.
 if((value != null) && (value.Length > 60))
 					value = value.Substring(0, 60);
+				if(entityData.Ten_qh == value)
+					return;
 		
 				OnColumnChanging(QUAN_HUYENColumn.Ten_qh);
 				entityData.Ten_qh = value;
@@ -322,6 +328,8 @@ if((value != null) && (value.Length > 60))
 // Cut to 10 characters to match the Ten_qh_vt max-length rule.
 if((value != null) && (value.Length > 10))
 					value = value.Substring(0, 10);
+				if(entityData.Ten_qh_vt == value)
+					return;
 		
 				OnColumnChanging(QUAN_HUYENColumn.Ten_qh_vt);
 				entityData.Ten_qh_vt = value;
@@ -349,9 +357,7 @@ if((value != null) && (value.Length > 10))
 			
 			set
 			{
-				// An equal non-null value returns early with no events; there is no length limit
-				// on this number.
-				if(entityData.Ma_vungdl == value && entityData.Ma_vungdl != null)
+				if(entityData.Ma_vungdl == value)
 					return;
 		
 				OnColumnChanging(QUAN_HUYENColumn.Ma_vungdl);
@@ -554,17 +560,17 @@ if((value != null) && (value.Length > 10))
 			QUAN_HUYEN copy = new QUAN_HUYEN();
 			// The copy is filled through setters, so trimming and null checks apply again. The
 			// original key values are copied separately because the setters leave them alone.
-			copy.Ma_tinh = this.Ma_tinh;
+			if (this.Ma_tinh != null)
+				copy.Ma_tinh = this.Ma_tinh;
 			copy.OriginalMa_tinh = this.OriginalMa_tinh;
-			copy.Ma_qh = this.Ma_qh;
+			if (this.Ma_qh != null)
+				copy.Ma_qh = this.Ma_qh;
 			copy.OriginalMa_qh = this.OriginalMa_qh;
 			copy.Ten_qh = this.Ten_qh;
 			copy.Ten_qh_vt = this.Ten_qh_vt;
 			copy.Ma_vungdl = this.Ma_vungdl;
-			// This runs after all setters, so the copy's final state comes from AcceptChanges, not
-			// from the Changed state the setters left. The list, site and event subscribers are
-			// not copied.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#region ICloneable Members
