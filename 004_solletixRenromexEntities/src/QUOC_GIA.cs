@@ -91,9 +91,8 @@ namespace solletix.Renromex.Entities
         /// <param name="entity">The entity.</param>
     	public int GetHashCode(QUOC_GIA entity)
     	{
-    		// Delegates to the record's own GetHashCode, so a null entity throws
-    		// NullReferenceException here.
-    		return entity.GetHashCode();
+    		// One shared key keeps hashing consistent with Equals, whichever column it compares.
+    		return 0;
     	}
         /// <summary>
         /// Used for sorting a collection of <see cref="QUOC_GIA"/>'s.
