@@ -272,6 +272,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}
+				if (this.entityData.Ten_qg == value)
+				{
+					return;
+				}
 				OnColumnChanging(QUOC_GIAColumn.Ten_qg);
 				this.entityData.Ten_qg = value;
 				if ( state == Entities.EntityState.Unchanged )
@@ -316,6 +320,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 20)
 				{
 					value = value.Substring(0, 20);
+				}
+				if (this.entityData.Ten_vt == value)
+				{
+					return;
 				}
 				OnColumnChanging(QUOC_GIAColumn.Ten_vt);
 				this.entityData.Ten_vt = value;
@@ -556,6 +564,7 @@ namespace solletix.Renromex.Entities
 			_QUOC_GIA.Ten_vt = this.Ten_vt;
 
 			_QUOC_GIA.AcceptChanges();
+			_QUOC_GIA.state = this.state;
 			
 			return _QUOC_GIA;
 		}
