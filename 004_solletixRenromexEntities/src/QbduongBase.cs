@@ -272,10 +272,6 @@ namespace solletix.Renromex.Entities
 				}
 				else
 				{
-					// The equality test uses the value as passed, before truncation. Say the
-					// stored value is 17 characters and the caller passes those same 17 plus three
-					// more. The test fails, the value is cut back to the same 17 characters, and
-					// the events still fire and the state still moves to Changed.
 					if (entityData.Shcc == value)
 					{
 						return;
@@ -285,6 +281,10 @@ namespace solletix.Renromex.Entities
 					// 20-character value keeps characters 0 to 16.
 					if ( value.Length > 17)
 						value = value.Substring(0, 17);
+					if (entityData.Shcc == value)
+					{
+						return;
+					}
 				}
 
 				OnColumnChanging(QbduongColumn.Shcc);
@@ -331,6 +331,10 @@ namespace solletix.Renromex.Entities
 					if ( value.Length > 10)
 						value = value.Substring(0, 10);
 				}
+				if (entityData.Ngaybd == value)
+				{
+					return;
+				}
 
 				OnColumnChanging(QbduongColumn.Ngaybd);
 				this.entityData.Ngaybd = value;
@@ -372,6 +376,10 @@ namespace solletix.Renromex.Entities
 					if ( value.Length > 10)
 						value = value.Substring(0, 10);
 				}
+				if (entityData.Ngaykt == value)
+				{
+					return;
+				}
 
 				OnColumnChanging(QbduongColumn.Ngaykt);
 				this.entityData.Ngaykt = value;
@@ -412,6 +420,10 @@ namespace solletix.Renromex.Entities
 				
 					if ( value.Length > 60)
 						value = value.Substring(0, 60);
+				}
+				if (entityData.Noibduong == value)
+				{
+					return;
 				}
 
 				OnColumnChanging(QbduongColumn.Noibduong);
@@ -456,6 +468,10 @@ namespace solletix.Renromex.Entities
 					if ( value.Length > 200)
 						value = value.Substring(0, 200);
 				}
+				if (entityData.Noidbd == value)
+				{
+					return;
+				}
 
 				OnColumnChanging(QbduongColumn.Noidbd);
 				this.entityData.Noidbd = value;
@@ -486,10 +502,7 @@ namespace solletix.Renromex.Entities
 	
 			set
 			{
-				// A value equal to the stored one returns early only when it is not null. So
-				// assigning null while Chon is already null still raises both column events and
-				// PropertyChanged, and it moves an Unchanged entity to Changed.
-				if (entityData.Chon == value && entityData.Chon != null)
+				if (entityData.Chon == value)
 				{
 					return;
 				}
@@ -535,6 +548,10 @@ namespace solletix.Renromex.Entities
 					if ( value.Length > 20)
 						value = value.Substring(0, 20);
 				}
+				if (entityData.Loaihinh == value)
+				{
+					return;
+				}
 
 				OnColumnChanging(QbduongColumn.Loaihinh);
 				this.entityData.Loaihinh = value;
@@ -576,6 +593,10 @@ namespace solletix.Renromex.Entities
 					// Machungchi keeps at most 2 characters, so "ABC" is stored as "AB".
 					if ( value.Length > 2)
 						value = value.Substring(0, 2);
+				}
+				if (entityData.Machungchi == value)
+				{
+					return;
 				}
 
 				OnColumnChanging(QbduongColumn.Machungchi);
@@ -853,6 +874,7 @@ namespace solletix.Renromex.Entities
 			// The setters above may have moved the copy's state. AcceptChanges is called only
 			// after all of them have run, so it settles whatever state they left.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
@@ -1257,9 +1279,8 @@ namespace solletix.Renromex.Entities
 		///</summary>		
 		public int GetHashCode(Qbduong entity)
 		{
-			// Uses the entity's own GetHashCode, which does not depend on the chosen column; a
-			// null entity throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		///<summary>
