@@ -230,10 +230,6 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{ 
-				// The equality test runs before trimming, so a value whose first 10 characters
-				// match the stored one still counts as a change. Example: stored "ABCDEFGHIJ",
-				// assigned "ABCDEFGHIJXY" is cut back to "ABCDEFGHIJ", yet the events fire and the
-				// state moves to Changed.
 				if (entityData.Ngaybd == value)
 					return;
 			
@@ -241,6 +237,8 @@ namespace solletix.Renromex.Entities
 				// AddValidationRules checks, so values set through this property stay within it.
 				if (value != null && value.Length > 10)
 					value = value.Substring(0, 10);
+				if (entityData.Ngaybd == value)
+					return;
 				
 				OnColumnChanging(QctacColumn.Ngaybd);
 				entityData.Ngaybd = value;
@@ -265,6 +263,8 @@ namespace solletix.Renromex.Entities
 			
 				if (value != null && value.Length > 10)
 					value = value.Substring(0, 10);
+				if (entityData.Ngaykt == value)
+					return;
 				
 				OnColumnChanging(QctacColumn.Ngaykt);
 				entityData.Ngaykt = value;
@@ -291,6 +291,8 @@ namespace solletix.Renromex.Entities
 				// the caller.
 				if (value != null && value.Length > 150)
 					value = value.Substring(0, 150);
+				if (entityData.Diengiai == value)
+					return;
 				
 				OnColumnChanging(QctacColumn.Diengiai);
 				entityData.Diengiai = value;
@@ -310,10 +312,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{ 
-				// Returns early only when old and new both have a value and the values match;
-				// assigning null while null does not return, so it still raises the events and
-				// marks the entity Changed.
-				if (entityData.Chon.GetValueOrDefault() == value.GetValueOrDefault() && entityData.Chon.HasValue == value.HasValue && entityData.Chon.HasValue)
+				if (entityData.Chon.GetValueOrDefault() == value.GetValueOrDefault() && entityData.Chon.HasValue == value.HasValue)
 					return;
 			
 				OnColumnChanging(QctacColumn.Chon);
@@ -339,6 +338,8 @@ namespace solletix.Renromex.Entities
 			
 				if (value != null && value.Length > 17)
 					value = value.Substring(0, 17);
+				if (entityData.Shcc == value)
+					return;
 				
 				OnColumnChanging(QctacColumn.Shcc);
 				entityData.Shcc = value;
@@ -365,6 +366,8 @@ namespace solletix.Renromex.Entities
 				// kept in step with its validation rule.
 				if (value != null && value.Length > 15)
 					value = value.Substring(0, 15);
+				if (entityData.Shcc_cu == value)
+					return;
 				
 				OnColumnChanging(QctacColumn.Shcc_cu);
 				entityData.Shcc_cu = value;
@@ -389,6 +392,8 @@ namespace solletix.Renromex.Entities
 			
 				if (value != null && value.Length > 8)
 					value = value.Substring(0, 8);
+				if (entityData.Ma_donvi_cu == value)
+					return;
 				
 				OnColumnChanging(QctacColumn.Ma_donvi_cu);
 				entityData.Ma_donvi_cu = value;
@@ -408,9 +413,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{ 
-				// As with Chon, the early return needs a stored value, so assigning null while
-				// null runs the full change path.
-				if (entityData.Nvcqhnay_cu == value && entityData.Nvcqhnay_cu.HasValue)
+				if (entityData.Nvcqhnay_cu == value)
 					return;
 			
 				OnColumnChanging(QctacColumn.Nvcqhnay_cu);
@@ -582,6 +585,7 @@ namespace solletix.Renromex.Entities
 			copy.Ma_donvi_cu = this.Ma_donvi_cu;
 			copy.Nvcqhnay_cu = this.Nvcqhnay_cu;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
