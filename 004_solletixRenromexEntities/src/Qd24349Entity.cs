@@ -190,11 +190,10 @@ namespace solletix.Renromex.Entities
 					throw new System.ArgumentNullException("value", "Macaphoc does not allow null values.");
 				if (entityData.Macaphoc == value)
 					return;
-				// Truncation happens after the equality test. For example, with "TH" stored,
-				// setting "THX" is cut to "TH" and still raises the events and marks the row
-				// Changed.
 				if (value!= null &&  value.Length > 2)
 				    value = value.Substring(0, 2);
+				if (entityData.Macaphoc == value)
+					return;
 					
 				// Only an Unchanged state moves to Changed; any other state, such as Added, is
 				// left as it is.
@@ -228,6 +227,8 @@ namespace solletix.Renromex.Entities
 				// A 35-character name is stored as its first 30 characters.
 				if (value!= null &&  value.Length > 30)
 				    value = value.Substring(0, 30);
+				if (entityData.Tencap == value)
+					return;
 					
 				OnColumnChanging(Qd24349Column.Tencap);
 				this.entityData.Tencap = value;
@@ -252,9 +253,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs both values to be equal and non-null. Setting null over
-				// null therefore still raises both events and marks an Unchanged row as Changed.
-				if (entityData.Tylegvlop == value && entityData.Tylegvlop != null)
+				if (entityData.Tylegvlop == value)
 					return;
 					
 				OnColumnChanging(Qd24349Column.Tylegvlop);
@@ -445,6 +444,7 @@ namespace solletix.Renromex.Entities
 			copy.Tencap = this.Tencap;
 			copy.Tylegvlop = this.Tylegvlop;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
