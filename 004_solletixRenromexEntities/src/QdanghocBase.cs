@@ -235,10 +235,6 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Shcc; }
 			set
 			{
-				// The equality test runs on the untruncated value. With 17 characters stored,
-				// assigning a 20-character string that starts with them passes this test, is cut
-				// back to the same 17 characters, and still fires both events and marks the row
-				// Changed.
 				if (entityData.Shcc == value)
 					return;
                 if (value != null)
@@ -248,6 +244,8 @@ namespace solletix.Renromex.Entities
                     if (value.Length > 17)
                         value = value.Substring(0, 17);
                 }
+				if (entityData.Shcc == value)
+					return;
 				OnColumnChanging(QdanghocColumn.Shcc);
 				this.entityData.Shcc = value;
                 if (this.state == EntityState.Unchanged)
@@ -268,11 +266,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Ngaybd; }
 			set
 			{
-				// Unlike the string setters, the early return needs a non-null stored value.
-				// Assigning null while the value is already null therefore still raises both
-				// events and marks an Unchanged row Changed. Loai and Dahocxong follow the same
-				// rule.
-				if (entityData.Ngaybd == value && entityData.Ngaybd != null)
+				if (entityData.Ngaybd == value)
 					return;
 				OnColumnChanging(QdanghocColumn.Ngaybd);
 				this.entityData.Ngaybd = value;
@@ -302,6 +296,8 @@ namespace solletix.Renromex.Entities
                     if (value.Length > 200)
                         value = value.Substring(0, 200);
                 }
+				if (entityData.Noidung == value)
+					return;
 				OnColumnChanging(QdanghocColumn.Noidung);
 				this.entityData.Noidung = value;
                 if (this.state == EntityState.Unchanged)
@@ -330,6 +326,8 @@ namespace solletix.Renromex.Entities
                     if (value.Length > 2)
                         value = value.Substring(0, 2);
                 }
+				if (entityData.Mahtdtao == value)
+					return;
 				OnColumnChanging(QdanghocColumn.Mahtdtao);
 				this.entityData.Mahtdtao = value;
                 if (this.state == EntityState.Unchanged)
@@ -358,6 +356,8 @@ namespace solletix.Renromex.Entities
                     if (value.Length > 3)
                         value = value.Substring(0, 3);
                 }
+				if (entityData.Mandtao == value)
+					return;
 				OnColumnChanging(QdanghocColumn.Mandtao);
 				this.entityData.Mandtao = value;
                 if (this.state == EntityState.Unchanged)
@@ -386,6 +386,8 @@ namespace solletix.Renromex.Entities
                     if (value.Length > 2)
                         value = value.Substring(0, 2);
                 }
+				if (entityData.Matdcmon == value)
+					return;
 				OnColumnChanging(QdanghocColumn.Matdcmon);
 				this.entityData.Matdcmon = value;
                 if (this.state == EntityState.Unchanged)
@@ -406,8 +408,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Loai; }
 			set
 			{
-				// Same null rule as Ngaybd: assigning null over null is not skipped.
-				if (entityData.Loai == value && entityData.Loai != null)
+				if (entityData.Loai == value)
 					return;
 				OnColumnChanging(QdanghocColumn.Loai);
 				this.entityData.Loai = value;
@@ -431,7 +432,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Same pattern; a change from null to false counts as a change and fires the
 				// events.
-				if (entityData.Dahocxong == value && entityData.Dahocxong != null)
+				if (entityData.Dahocxong == value)
 					return;
 				OnColumnChanging(QdanghocColumn.Dahocxong);
 				this.entityData.Dahocxong = value;
@@ -810,6 +811,7 @@ namespace solletix.Renromex.Entities
 			copy.Loai = this.Loai;
 			copy.Dahocxong = this.Dahocxong;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}		
 		#endregion
@@ -1013,8 +1015,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(Qdanghoc entity)
 		{
-			// Ignores the chosen column and returns the entity's own hash code.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
