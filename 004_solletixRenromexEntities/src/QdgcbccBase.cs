@@ -218,15 +218,16 @@ namespace solletix.Renromex.Entities
 					return;
 				}
 				
-				// The comparison above used the untrimmed value: assigning a 20-character string
-				// whose first 17 characters equal the stored Shcc still raises both events and
-				// marks the record Changed, though the stored text stays the same.
 				if(value != null)
 				{
 					if(value.Length > 17)
 					{
 						value = value.Substring(0, 17);
 					}
+				}
+				if (this.entityData.Shcc == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(QdgcbccColumn.Shcc);
 				this.entityData.Shcc = value;
@@ -252,10 +253,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// The extra null check means assigning null over null does not return early:
-				// events fire and an Unchanged record becomes Changed. Assigning 2024 over 2024
-				// returns with no effect.
-				if (this.entityData.Nam == value && this.entityData.Nam != null)
+				if (this.entityData.Nam == value)
 				{
 					return;
 				}
@@ -298,6 +296,10 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 5);
 					}
 				}
+				if (this.entityData.Ky == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(QdgcbccColumn.Ky);
 				this.entityData.Ky = value;
 				
@@ -336,6 +338,10 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 150);
 					}
 				}
+				if (this.entityData.Ghichu == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(QdgcbccColumn.Ghichu);
 				this.entityData.Ghichu = value;
 				
@@ -360,9 +366,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// As with Nam, null assigned over null still raises events and marks the record
-				// Changed.
-				if (this.entityData.Chon == value && this.entityData.Chon != null)
+				if (this.entityData.Chon == value)
 				{
 					return;
 				}
@@ -404,6 +408,10 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (this.entityData.Maxlcmon == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(QdgcbccColumn.Maxlcmon);
 				this.entityData.Maxlcmon = value;
 				
@@ -439,6 +447,10 @@ namespace solletix.Renromex.Entities
 					{
 						value = value.Substring(0, 2);
 					}
+				}
+				if (this.entityData.Mattsk == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(QdgcbccColumn.Mattsk);
 				this.entityData.Mattsk = value;
@@ -476,6 +488,10 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (this.entityData.Maxldduc == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(QdgcbccColumn.Maxldduc);
 				this.entityData.Maxldduc = value;
 				
@@ -512,6 +528,10 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (this.entityData.Maxlchung == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(QdgcbccColumn.Maxlchung);
 				this.entityData.Maxlchung = value;
 				
@@ -536,9 +556,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Comparison is on the exact DateTime, time of day included; null over null still
-				// passes through to the events.
-				if (this.entityData.Ngaydgia == value && this.entityData.Ngaydgia != null)
+				if (this.entityData.Ngaydgia == value)
 				{
 					return;
 				}
@@ -744,6 +762,7 @@ namespace solletix.Renromex.Entities
             copy.Maxlchung = this.Maxlchung;
             copy.Ngaydgia = this.Ngaydgia;
 			copy.AcceptChanges();
+			copy.state = this.state;
 		
 			return copy;
 		}
