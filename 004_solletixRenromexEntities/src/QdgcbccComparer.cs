@@ -59,9 +59,8 @@ namespace solletix.Renromex.Entities
         /// <returns></returns>
         public int GetHashCode(Qdgcbcc entity) 
 		{
-			// Takes the entity's own hash, independent of the selected column; a null entity
-			// throws a NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
         //iComparer
