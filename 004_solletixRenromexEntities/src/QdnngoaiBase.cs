@@ -218,14 +218,14 @@ namespace solletix.Renromex.Entities
 				// this setter.
 				if(value == null)
 				{ throw new ArgumentNullException("value", "Shcc does not allow null values."); }
-				// The comparison uses the untrimmed text, so a value longer than 17 characters
-				// never matches here and always goes on to raise events.
 				if (entityData.Shcc == value)
 					return;
 
 				// Keeps at most 17 characters; for example, a 20-character value keeps its first
 				// 17, and a 5-character value is kept whole.
 				value = value.Substring(0, (value.Length > 17) ? 17 : value.Length);
+				if (entityData.Shcc == value)
+					return;
 				OnColumnChanging(QdnngoaiColumn.Shcc);
 				
 				entityData.Shcc = value;
@@ -257,6 +257,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if( value != null)
 					value = value.Substring(0, (value.Length > 10) ? 10 : value.Length);
+				if (entityData.Ngaybd == value)
+					return;
 
 				OnColumnChanging(QdnngoaiColumn.Ngaybd);
 				
@@ -287,6 +289,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if( value != null)
 					value = value.Substring(0, (value.Length > 10) ? 10 : value.Length);
+				if (entityData.Ngaykt == value)
+					return;
 
 				OnColumnChanging(QdnngoaiColumn.Ngaykt);
 				
@@ -317,6 +321,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if( value != null)
 					value = value.Substring(0, (value.Length > 50) ? 50 : value.Length);
+				if (entityData.Diengiai == value)
+					return;
 
 				OnColumnChanging(QdnngoaiColumn.Diengiai);
 				
@@ -347,6 +353,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if( value != null)
 					value = value.Substring(0, (value.Length > 150) ? 150 : value.Length);
+				if (entityData.Lydo == value)
+					return;
 
 				OnColumnChanging(QdnngoaiColumn.Lydo);
 				
@@ -373,7 +381,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Chon; }
 			set
 			{
-				if (entityData.Chon == value && entityData.Chon.HasValue)
+				if (entityData.Chon == value)
 					return;
 
 				OnColumnChanging(QdnngoaiColumn.Chon);
@@ -401,7 +409,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Ma_qg; }
 			set
 			{
-				if (entityData.Ma_qg == value && entityData.Ma_qg.HasValue)
+				if (entityData.Ma_qg == value)
 					return;
 
 				OnColumnChanging(QdnngoaiColumn.Ma_qg);
@@ -585,8 +593,6 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public virtual Qdnngoai Copy()
 		{
-			// The copy gets its own fresh state, with no event subscribers and no parent
-			// collection; only the eight field values are carried over.
 			Qdnngoai copy = new Qdnngoai();
 			copy.QdnngoaiID = this.QdnngoaiID;
 			copy.Shcc = this.Shcc;
@@ -599,6 +605,7 @@ namespace solletix.Renromex.Entities
 			// AcceptChanges runs only after every field is assigned, so it acts on the finished
 			// copy.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
