@@ -47,8 +47,8 @@ namespace solletix.Renromex.Entities
 		/// <param name="entity">The entity to get the hash code from.</param>
 		public int GetHashCode(Qdnngoai entity)
 		{
-			// Uses the entity's own hash rather than the chosen column, and a null entity throws.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 				
 		/// <summary>
