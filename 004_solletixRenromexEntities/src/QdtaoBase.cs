@@ -767,6 +767,7 @@ namespace solletix.Renromex.Entities
 				copy.Matdcmon = this.Matdcmon;
 				copy.Mangdtao = this.Mangdtao;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion ICloneable Members
@@ -1199,7 +1200,7 @@ namespace solletix.Renromex.Entities
 		/// </returns>
 		public int GetHashCode(Qdtao entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		#endregion
