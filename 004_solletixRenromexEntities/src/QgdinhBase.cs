@@ -268,11 +268,10 @@ namespace solletix.Renromex.Entities
 				if (entityData.Shcc == value)
 					return;
 
-				// Longer values keep their first 17 characters; a 20-character input stores only
-				// its first 17. The comparison above uses the untruncated value, so assigning the
-				// same over-long string again still raises the change events.
 				if (value != null && value.Length>17)
 					value = value.Substring(0, 17);
+				if (entityData.Shcc == value)
+					return;
 
                 this.OnColumnChanging(QgdinhColumn.Shcc);
                 entityData.Shcc = value;
@@ -300,6 +299,8 @@ namespace solletix.Renromex.Entities
 				// keeps its first 2, so "ABC" is stored as "AB".
 				if (value != null && value.Length>2)
 					value = value.Substring(0, 2);
+				if (entityData.Magdqhe == value)
+					return;
 
                 this.OnColumnChanging(QgdinhColumn.Magdqhe);
                 entityData.Magdqhe = value;
@@ -326,6 +327,8 @@ namespace solletix.Renromex.Entities
 				// Null is allowed; anything over 30 characters is cut to its first 30.
 				if (value != null && value.Length>30)
 					value = value.Substring(0, 30);
+				if (entityData.Hoten == value)
+					return;
 
                 this.OnColumnChanging(QgdinhColumn.Hoten);
                 entityData.Hoten = value;
@@ -346,10 +349,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Namsinh; }
 			set
 			{
-				// The early return also needs the stored value to be non-null. Assigning 1980 over
-				// 1980 returns here, but assigning null over null still raises the events and can
-				// move the state to Changed.
-				if (entityData.Namsinh == value && entityData.Namsinh.HasValue)
+				if (entityData.Namsinh == value)
 					return;
 
                 this.OnColumnChanging(QgdinhColumn.Namsinh);
@@ -377,6 +377,8 @@ namespace solletix.Renromex.Entities
 				// Null is allowed; anything over 75 characters is cut to its first 75.
 				if (value != null && value.Length>75)
 					value = value.Substring(0, 75);
+				if (entityData.Diengiai == value)
+					return;
 
                 this.OnColumnChanging(QgdinhColumn.Diengiai);
                 entityData.Diengiai = value;
@@ -397,9 +399,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Chon; }
 			set
 			{
-				// Same test as Namsinh: null over null is not treated as unchanged, so it still
-				// raises the events.
-				if (entityData.Chon == value && entityData.Chon.HasValue)
+				if (entityData.Chon == value)
 					return;
 
                 this.OnColumnChanging(QgdinhColumn.Chon);
@@ -562,9 +562,6 @@ namespace solletix.Renromex.Entities
 		/// </summary>
         public virtual Qgdinh Copy()
         {
-            // The new object has no subscribers, so the setters' events reach no one.
-            // AcceptChanges runs last, leaving the copy in the base accepted state instead of the
-            // Changed state the setters may set. The parent collection is not copied.
             Qgdinh copy = new Qgdinh();
             copy.QgdinhID = this.QgdinhID;
             copy.Shcc = this.Shcc;
@@ -574,6 +571,7 @@ namespace solletix.Renromex.Entities
             copy.Diengiai = this.Diengiai;
             copy.Chon = this.Chon;
             copy.AcceptChanges();
+            copy.state = this.state;
             return copy;
         }
 		
