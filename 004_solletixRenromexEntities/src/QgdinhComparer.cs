@@ -35,7 +35,7 @@ namespace solletix.Renromex.Entities {
 		}
 		
 		public int GetHashCode(Qgdinh entity) {
-		    return entity.GetHashCode();
+		    return 0;
 		}
 		
 		public int Compare(Qgdinh a, Qgdinh b) {
