@@ -213,8 +213,6 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// The comparison uses the incoming, uncut value, so the early return happens only
-				// when that string already equals the stored one.
 				if (this.entityData.Shcc == value)
 					return;
 				
@@ -222,6 +220,8 @@ namespace solletix.Renromex.Entities
 				// to 16 and drops the last three.
 				if (value != null && value.Length > 17)
 					value = value.Substring(0, 17);
+				if (this.entityData.Shcc == value)
+					return;
 					
 				this.OnColumnChanging(QgiangdayColumn.Shcc);
 				this.entityData.Shcc = value;
@@ -255,10 +255,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// Nullable<int> == compares HasValue as well as the value, and the early return
-				// also needs the stored value to be non-null, so assigning null while Nam is
-				// already null still runs the full change path and raises its events.
-				if (this.entityData.Nam == value && this.entityData.Nam != null)
+				if (this.entityData.Nam == value)
 					return;
 				
 				this.OnColumnChanging(QgiangdayColumn.Nam);
@@ -302,6 +299,8 @@ namespace solletix.Renromex.Entities
 				// keeps its first 60 characters.
 				if (value != null && value.Length > 60)
 					value = value.Substring(0, 60);
+				if (this.entityData.Lopday == value)
+					return;
 					
 				this.OnColumnChanging(QgiangdayColumn.Lopday);
 				this.entityData.Lopday = value;
@@ -343,6 +342,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 60 characters, like Lopday.
 				if (value != null && value.Length > 60)
 					value = value.Substring(0, 60);
+				if (this.entityData.Kqksdaunam == value)
+					return;
 					
 				this.OnColumnChanging(QgiangdayColumn.Kqksdaunam);
 				this.entityData.Kqksdaunam = value;
@@ -384,6 +385,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 60 characters, like Lopday.
 				if (value != null && value.Length > 60)
 					value = value.Substring(0, 60);
+				if (this.entityData.Kqcuoinam == value)
+					return;
 					
 				this.OnColumnChanging(QgiangdayColumn.Kqcuoinam);
 				this.entityData.Kqcuoinam = value;
@@ -603,6 +606,7 @@ namespace solletix.Renromex.Entities
 			copy.Kqksdaunam = this.Kqksdaunam;
 			copy.Kqcuoinam = this.Kqcuoinam;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
@@ -991,9 +995,8 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(Qgiangday entity)
 		{
-			// Uses the entity's own GetHashCode, which does not look at whichComparison; a null
-			// entity throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
