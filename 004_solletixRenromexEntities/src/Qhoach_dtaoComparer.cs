@@ -51,8 +51,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>The Hashcode</returns>
 		public int GetHashCode(Qhoach_dtao entity)
 		{
-			// Returns the entity's own hash code rather than one built from the chosen column.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		/// <summary>
 		/// 	Compares the two Qhoach_dtao entitys for order by the column <see cref="Qhoach_dtaoComparer.WhichComparison"/> property.
