@@ -232,6 +232,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 17);
 					}
 				}
+				if (entityData.Shcc == value)
+					return;
 
 				OnColumnChanging(QkthuongColumn.Shcc);
 				entityData.Shcc = value;
@@ -254,10 +256,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// The early return needs both a match and a stored value: assigning 2020 over 2020
-				// is skipped, but assigning null over null goes through the full change sequence
-				// and raises both events.
-				if (entityData.Namkt == value && entityData.Namkt != null)
+				if (entityData.Namkt == value)
 					return;
 					
 				OnColumnChanging(QkthuongColumn.Namkt);
@@ -295,6 +294,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Makthuong == value)
+					return;
 
 				OnColumnChanging(QkthuongColumn.Makthuong);
 				entityData.Makthuong = value;
@@ -329,6 +330,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 50);
 					}
 				}
+				if (entityData.Cqkthuong == value)
+					return;
 
 				OnColumnChanging(QkthuongColumn.Cqkthuong);
 				entityData.Cqkthuong = value;
@@ -351,9 +354,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Same rule as Namkt: true over true is skipped, while null over null is still
-				// reported as a change.
-				if (entityData.Chon == value && entityData.Chon != null)
+				if (entityData.Chon == value)
 					return;
 					
 				OnColumnChanging(QkthuongColumn.Chon);
@@ -555,6 +556,7 @@ namespace solletix.Renromex.Entities
 			// Comes after every setter so that its effect on the copy's state is not overwritten
 			// by the setters' Changed flag.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
