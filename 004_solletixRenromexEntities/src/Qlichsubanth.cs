@@ -52,7 +52,7 @@ namespace solletix.Renromex.Entities{
 		
 		public int GetHashCode(Qlichsubanthan entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 
 		public int Compare(Qlichsubanthan a, Qlichsubanthan b)
