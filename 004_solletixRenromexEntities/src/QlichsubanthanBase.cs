@@ -180,12 +180,10 @@ namespace solletix.Renromex.Entities
 				if (string.CompareOrdinal(entityData.Shcc, value) == 0)
 					return;
 
-				// Truncation comes after the equality check. If the stored value is the first 17
-				// characters of a 20-character string, setting that 20-character string again
-				// passes the check, truncates to the same 17 characters and still raises the
-				// events.
 				if (value != null && value.Length > 17)
 					value = value.Substring(0, 17);
+				if (string.CompareOrdinal(entityData.Shcc, value) == 0)
+					return;
 				
 
 				OnColumnChanging(QlichsubanthanColumn.Shcc);
@@ -218,6 +216,8 @@ namespace solletix.Renromex.Entities
 				// last 6.
 				if (value != null && value.Length > 10)
 					value = value.Substring(0, 10);
+				if (string.CompareOrdinal(entityData.Tungay, value) == 0)
+					return;
 				
 
 				OnColumnChanging(QlichsubanthanColumn.Tungay);
@@ -249,6 +249,8 @@ namespace solletix.Renromex.Entities
 				// Same 10-character limit as Tungay.
 				if (value != null && value.Length > 10)
 					value = value.Substring(0, 10);
+				if (string.CompareOrdinal(entityData.Denngay, value) == 0)
+					return;
 				
 
 				OnColumnChanging(QlichsubanthanColumn.Denngay);
@@ -280,6 +282,8 @@ namespace solletix.Renromex.Entities
 				// Limit is 255 characters, the largest of the string columns.
 				if (value != null && value.Length > 255)
 					value = value.Substring(0, 255);
+				if (string.CompareOrdinal(entityData.Noidung, value) == 0)
+					return;
 				
 
 				OnColumnChanging(QlichsubanthanColumn.Noidung);
@@ -478,6 +482,7 @@ namespace solletix.Renromex.Entities
 			// Called after all the setters, because each setter may have moved the copy's state
 			// away from Unchanged.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
