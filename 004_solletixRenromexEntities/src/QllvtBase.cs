@@ -254,10 +254,6 @@ namespace solletix.Renromex.Entities
 				if(value == null)
 					throw new System.ArgumentNullException("value", "Shcc does not allow null values.");
 
-				// The comparison uses the value before truncation. If "A" followed by 19 more
-				// characters is stored as its first 17 characters, assigning the same 20-character
-				// string again compares unequal, truncates to the same 17 characters, and still
-				// fires events and marks the entity changed.
 				if(this.entityData.Shcc == value)
 					return;
 				
@@ -265,6 +261,8 @@ namespace solletix.Renromex.Entities
 				// characters 0 to 16.
 				if(value.Length >17)
 					value = value.Substring(0,17);
+				if(this.entityData.Shcc == value)
+					return;
 				
 				this.OnColumnChanging(QllvtColumn.Shcc);
 				this.entityData.Shcc = value;
@@ -295,10 +293,10 @@ namespace solletix.Renromex.Entities
 				if(this.entityData.Ngaynn == value)
 					return;
 				
-				// Null is accepted and stored as null. A 12-character value keeps its first 10
-				// characters, and the same compare-before-truncate behaviour as Shcc applies.
 				if(value != null && value.Length >10)
 					value = value.Substring(0,10);
+				if(this.entityData.Ngaynn == value)
+					return;
 				
 				this.OnColumnChanging(QllvtColumn.Ngaynn);
 				this.entityData.Ngaynn = value;
@@ -331,6 +329,8 @@ namespace solletix.Renromex.Entities
 				
 				if(value != null && value.Length >10)
 					value = value.Substring(0,10);
+				if(this.entityData.Ngayxn == value)
+					return;
 				
 				this.OnColumnChanging(QllvtColumn.Ngayxn);
 				this.entityData.Ngayxn = value;
@@ -365,6 +365,8 @@ namespace solletix.Renromex.Entities
 				// for Quanham.
 				if(value != null && value.Length >50)
 					value = value.Substring(0,50);
+				if(this.entityData.Quanham == value)
+					return;
 				
 				this.OnColumnChanging(QllvtColumn.Quanham);
 				this.entityData.Quanham = value;
@@ -397,6 +399,8 @@ namespace solletix.Renromex.Entities
 				
 				if(value != null && value.Length >50)
 					value = value.Substring(0,50);
+				if(this.entityData.Chucvu == value)
+					return;
 				
 				this.OnColumnChanging(QllvtColumn.Chucvu);
 				this.entityData.Chucvu = value;
@@ -675,6 +679,7 @@ namespace solletix.Renromex.Entities
 			copy.Qhcaonhat = this.Qhcaonhat;
 			copy.Chon = this.Chon;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
