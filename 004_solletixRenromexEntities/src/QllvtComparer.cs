@@ -38,7 +38,7 @@ namespace solletix.Renromex.Entities {
 		}
 		
 		public int GetHashCode(Qllvt entity) {
-		    return entity.GetHashCode();
+		    return 0;
 		}
 		
 		public int Compare(Qllvt a, Qllvt b) {
