@@ -289,10 +289,6 @@ namespace solletix.Renromex.Entities
 					throw new ArgumentNullException("value", "Shcc does not allow null values.");
 				}
 
-				// Equality is tested before trimming. If the stored value is the 17 characters
-				// "A...A" and the caller passes those 17 plus one more, the test fails, the value
-				// is trimmed back to the same 17, and the events still fire and the state still
-				// changes.
 				if (entityData.Shcc == value)
 				{
 					return;
@@ -303,6 +299,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 17)
 				{
 					value = value.Substring(0, 17);
+				}
+				if (entityData.Shcc == value)
+				{
+					return;
 				}
 				
 				OnColumnChanging(QluongColumn.Shcc);
@@ -327,10 +327,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Ngaybd; }
 			set
 			{
-				// The early return needs a non-null stored value. Assigning null while Ngaybd is
-				// already null therefore does not return: both events fire and an Unchanged entity
-				// becomes Changed. Assigning the same date twice returns early.
-				if (entityData.Ngaybd == value && entityData.Ngaybd != null)
+				if (entityData.Ngaybd == value)
 				{
 					return;
 				}
@@ -357,9 +354,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Ngaykt; }
 			set
 			{
-				// Same null rule as Ngaybd; no check here relates this date to Ngaybd, so an end
-				// date before the start date is accepted.
-				if (entityData.Ngaykt == value && entityData.Ngaykt != null)
+				if (entityData.Ngaykt == value)
 				{
 					return;
 				}
@@ -386,9 +381,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Bacluong; }
 			set
 			{
-				// Lifted short comparison: 3 over 3 returns early, while null over null passes
-				// through and marks the entity changed.
-				if (entityData.Bacluong == value && entityData.Bacluong != null)
+				if (entityData.Bacluong == value)
 				{
 					return;
 				}
@@ -417,7 +410,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Decimal equality compares numeric value, not scale. Assigning 1.50m while 1.5m
 				// is stored returns early and the stored 1.5m is kept.
-				if (entityData.Hsluong == value && entityData.Hsluong != null)
+				if (entityData.Hsluong == value)
 				{
 					return;
 				}
@@ -444,8 +437,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Clblhsluong; }
 			set
 			{
-				// Same value-equality and null-over-null rules as Hsluong.
-				if (entityData.Clblhsluong == value && entityData.Clblhsluong != null)
+				if (entityData.Clblhsluong == value)
 				{
 					return;
 				}
@@ -472,9 +464,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Ptram; }
 			set
 			{
-				// False is a stored value, so false over false returns early; only null over null
-				// passes through.
-				if (entityData.Ptram == value && entityData.Ptram != null)
+				if (entityData.Ptram == value)
 				{
 					return;
 				}
@@ -501,9 +491,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Hspccvu; }
 			set
 			{
-				// Same decimal rules as Hsluong: equal numeric values return early, and null over
-				// null raises the events.
-				if (entityData.Hspccvu == value && entityData.Hspccvu != null)
+				if (entityData.Hspccvu == value)
 				{
 					return;
 				}
@@ -532,7 +520,7 @@ namespace solletix.Renromex.Entities
 			{
 				// This allowance is an int?, unlike the decimal? allowances around it, so it holds
 				// whole numbers only.
-				if (entityData.Hspcudai == value && entityData.Hspcudai != null)
+				if (entityData.Hspcudai == value)
 				{
 					return;
 				}
@@ -559,8 +547,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Hspctnhiem; }
 			set
 			{
-				// Decimal value equality as in Hsluong; null over null still counts as a change.
-				if (entityData.Hspctnhiem == value && entityData.Hspctnhiem != null)
+				if (entityData.Hspctnhiem == value)
 				{
 					return;
 				}
@@ -587,8 +574,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Hspcthut; }
 			set
 			{
-				// Int-typed like Hspcudai; same null-over-null behaviour.
-				if (entityData.Hspcthut == value && entityData.Hspcthut != null)
+				if (entityData.Hspcthut == value)
 				{
 					return;
 				}
@@ -616,7 +602,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same pattern as Hspccvu.
-				if (entityData.Hspcdhai == value && entityData.Hspcdhai != null)
+				if (entityData.Hspcdhai == value)
 				{
 					return;
 				}
@@ -644,7 +630,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same pattern as Hspccvu.
-				if (entityData.Hspckvuc == value && entityData.Hspckvuc != null)
+				if (entityData.Hspckvuc == value)
 				{
 					return;
 				}
@@ -672,7 +658,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Int-typed allowance; same rules as Hspcudai.
-				if (entityData.Hspcdthu == value && entityData.Hspcdthu != null)
+				if (entityData.Hspcdthu == value)
 				{
 					return;
 				}
@@ -700,7 +686,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Int-typed allowance; same rules as Hspcudai.
-				if (entityData.Hspcknhiem == value && entityData.Hspcknhiem != null)
+				if (entityData.Hspcknhiem == value)
 				{
 					return;
 				}
@@ -728,7 +714,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Int-typed allowance; same rules as Hspcudai.
-				if (entityData.Hspcdbiet == value && entityData.Hspcdbiet != null)
+				if (entityData.Hspcdbiet == value)
 				{
 					return;
 				}
@@ -756,7 +742,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Decimal allowance; same rules as Hsluong.
-				if (entityData.Hspcldong == value && entityData.Hspcldong != null)
+				if (entityData.Hspcldong == value)
 				{
 					return;
 				}
@@ -784,7 +770,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Decimal allowance; same rules as Hsluong.
-				if (entityData.Hspckhac == value && entityData.Hspckhac != null)
+				if (entityData.Hspckhac == value)
 				{
 					return;
 				}
@@ -811,8 +797,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Vuotkhung; }
 			set
 			{
-				// Int-typed; null over null passes through as in the other nullable setters.
-				if (entityData.Vuotkhung == value && entityData.Vuotkhung != null)
+				if (entityData.Vuotkhung == value)
 				{
 					return;
 				}
@@ -855,6 +840,10 @@ namespace solletix.Renromex.Entities
 					value = value.Substring(0, 50);
 				}
 				}
+				if (entityData.Lydoxl == value)
+				{
+					return;
+				}
 				OnColumnChanging(QluongColumn.Lydoxl);
 				this.entityData.Lydoxl = value;
 				
@@ -875,7 +864,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same bool? rules as Ptram.
-				if (entityData.Chon == value && entityData.Chon != null)
+				if (entityData.Chon == value)
 				{
 					return;
 				}
@@ -899,8 +888,6 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Mangcchuc; }
 			set
 			{
-				// As with Lydoxl, null over null returns early, and the comparison runs before
-				// trimming.
 				if (entityData.Mangcchuc == value)
 				{
 					return;
@@ -914,6 +901,10 @@ namespace solletix.Renromex.Entities
 					{
 					value = value.Substring(0, 8);
 				}
+				}
+				if (entityData.Mangcchuc == value)
+				{
+					return;
 				}
 				OnColumnChanging(QluongColumn.Mangcchuc);
 				this.entityData.Mangcchuc = value;
@@ -938,7 +929,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same bool? rules as Ptram.
-				if (entityData.Nangluongsom == value && entityData.Nangluongsom != null)
+				if (entityData.Nangluongsom == value)
 				{
 					return;
 				}
@@ -966,7 +957,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same bool? rules as Ptram.
-				if (entityData.Totkhung == value && entityData.Totkhung != null)
+				if (entityData.Totkhung == value)
 				{
 					return;
 				}
@@ -994,7 +985,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same int? rules as Hspcudai.
-				if (entityData.Pctnnn == value && entityData.Pctnnn != null)
+				if (entityData.Pctnnn == value)
 				{
 					return;
 				}
@@ -1022,7 +1013,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same int? rules as Hspcudai.
-				if (entityData.Pccongvu == value && entityData.Pccongvu != null)
+				if (entityData.Pccongvu == value)
 				{
 					return;
 				}
@@ -1050,7 +1041,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same nullable DateTime rules as Ngaybd.
-				if (entityData.Nhpctnnn == value && entityData.Nhpctnnn != null)
+				if (entityData.Nhpctnnn == value)
 				{
 					return;
 				}
@@ -1417,6 +1408,7 @@ namespace solletix.Renromex.Entities
 			// Every assignment above goes through a setter that moves an Unchanged copy to
 			// Changed; this call runs after all of them.
 			_tmp.AcceptChanges();
+			_tmp.state = this.state;
 			
 			return _tmp;
 		}
