@@ -47,7 +47,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(Qnghiviec entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}		
 		
 		public int Compare(Qnghiviec a, Qnghiviec b)
