@@ -238,13 +238,13 @@ namespace solletix.Renromex.Entities
 					return;
 				}
 				
-				// Trims to the 17 characters allowed by the Shcc rule. For example, a 20-character
-				// code keeps its first 17 characters. The equality check above runs before
-				// trimming, so re-assigning the same 20-character string still counts as an edit
-				// even though the stored value ends up identical.
 				if (value != null && value.Length > 17)
 				{
 					value = value.Substring(0, 17);
+				}
+				if (entityData.Shcc == value)
+				{
+					return;
 				}
 				
 				
@@ -278,10 +278,7 @@ namespace solletix.Renromex.Entities
 	
 			set
 			{
-				// Only a matching non-null date short-circuits. Assigning null when the date is
-				// already null still raises both column events, marks an Unchanged entity as
-				// Changed, and notifies the parent.
-				if (entityData.Ngaynghi == value && entityData.Ngaynghi != null)
+				if (entityData.Ngaynghi == value)
 				{
 					return;
 				}
@@ -327,6 +324,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}
+				if (entityData.Quyetdinh == value)
+				{
+					return;
+				}
 				
 				
 				OnColumnChanging(QnghiviecColumn.Quyetdinh);
@@ -369,6 +370,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 2)
 				{
 					value = value.Substring(0, 2);
+				}
+				if (entityData.Malidonghiviec == value)
+				{
+					return;
 				}
 				
 				
@@ -590,6 +595,7 @@ namespace solletix.Renromex.Entities
 			// Runs after all five values are set, so the changes raised by the setters above are
 			// accepted on the copy.
 			newQnghiviec.AcceptChanges();
+			newQnghiviec.state = this.state;
 			return newQnghiviec;
 		}
 		#endregion 
