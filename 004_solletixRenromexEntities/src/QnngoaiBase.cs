@@ -231,9 +231,6 @@ namespace solletix.Renromex.Entities
 					throw new System.ArgumentNullException("value", "Shcc does not allow null values.");
 				}
 				
-				// The equality test sees the untruncated input. A 20-character value whose first
-				// 17 characters equal the stored value therefore passes on, is cut to those 17
-				// characters, and still raises the change events and marks the entity Changed.
 				if(this.entityData.Shcc == value) return;
 				
 				// Strings longer than 17 characters keep their first 17, so a 20-character input
@@ -246,6 +243,7 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 17);
 				}
+				if(this.entityData.Shcc == value) return;
 				OnColumnChanging(QnngoaiColumn.Shcc);
 				this.entityData.Shcc = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -281,6 +279,7 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 40);
 				}
+				if(this.entityData.Hoten == value) return;
 				OnColumnChanging(QnngoaiColumn.Hoten);
 				this.entityData.Hoten = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -344,6 +343,7 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}
+				if(this.entityData.Nghenghiep == value) return;
 				OnColumnChanging(QnngoaiColumn.Nghenghiep);
 				this.entityData.Nghenghiep = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -377,6 +377,7 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 40);
 				}
+				if(this.entityData.Diengiai == value) return;
 				OnColumnChanging(QnngoaiColumn.Diengiai);
 				this.entityData.Diengiai = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -492,8 +493,6 @@ namespace solletix.Renromex.Entities
 				
 				if(this.entityData.Magdqhe == value) return;
 				
-				// Only the first 2 characters are kept, so "ABC" is stored as "AB". As with Shcc,
-				// the equality test above sees the untruncated input.
 				if( value == null
 				 || value.Length <= 2)
 				{
@@ -502,6 +501,7 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 2);
 				}
+				if(this.entityData.Magdqhe == value) return;
 				OnColumnChanging(QnngoaiColumn.Magdqhe);
 				this.entityData.Magdqhe = value;
 				if(this.state == solletix.Renromex.Entities.EntityState.Unchanged)
@@ -808,6 +808,7 @@ namespace solletix.Renromex.Entities
 			// Runs only after every setter, so nothing the setters do to the copy's state comes
 			// after it.
 			newQnngoai.AcceptChanges();
+			newQnngoai.state = this.state;
 			return newQnngoai;
 		}
 		
@@ -1040,9 +1041,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>Returns the entity hashcode.</returns>
 		public int GetHashCode(Qnngoai entity)
 		{
-			// Delegates to the entity's own GetHashCode, so a null entity throws
-			// NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		#endregion
 
