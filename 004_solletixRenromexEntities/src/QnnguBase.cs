@@ -167,9 +167,6 @@ namespace solletix.Renromex.Entities
                 // events and changes no state.
                 if (value == null)
                         throw new ArgumentNullException("value", "Manngu does not allow null values.");
-                // Equality is tested before trimming. A 5-character value whose first 2 characters
-                // equal the stored code gets past this check, is cut to the same 2 characters, and
-                // still raises the events and marks the entity Changed.
                 if (entityData.Manngu == value)
                     return;
 
@@ -181,6 +178,8 @@ namespace solletix.Renromex.Entities
                         value = value.Substring(0, 2);
                     } // end if
                 } // end if
+                if (entityData.Manngu == value)
+                    return;
                 
                 this.OnColumnChanging(QnnguColumn.Manngu);
                 this.entityData.Manngu = value;
@@ -236,6 +235,8 @@ namespace solletix.Renromex.Entities
                         value = value.Substring(0, 17);
                     } // end if
                 } // end if
+                if (entityData.Shcc == value)
+                    return;
                 
                 this.OnColumnChanging(QnnguColumn.Shcc);
                 this.entityData.Shcc = value;
@@ -286,6 +287,8 @@ namespace solletix.Renromex.Entities
                         value = value.Substring(0, 2);
                     } // end if
                 } // end if
+                if (entityData.Matdnngu == value)
+                    return;
                 
                 this.OnColumnChanging(QnnguColumn.Matdnngu);
                 this.entityData.Matdnngu = value;
@@ -320,6 +323,8 @@ namespace solletix.Renromex.Entities
                         value = value.Substring(0, 250);
                     } // end if
                 } // end if
+                if (entityData.DienGiai == value)
+                    return;
                 
                 this.OnColumnChanging(QnnguColumn.DienGiai);
                 this.entityData.DienGiai = value;
@@ -341,11 +346,7 @@ namespace solletix.Renromex.Entities
             get { return entityData.Chinh; }
             set
             {
-                // The setter returns early only when the stored flag is non-null and equal to the
-                // new value. With null stored, assigning null again gets past this test, because
-                // null == null is true but the stored value is null, so the events fire and an
-                // Unchanged entity becomes Changed.
-                if (entityData.Chinh == value && entityData.Chinh != null)
+                if (entityData.Chinh == value)
                     return;
 
                 this.OnColumnChanging(QnnguColumn.Chinh);
@@ -456,21 +457,21 @@ namespace solletix.Renromex.Entities
         /// </summary>
         public virtual Qnngu Copy()
         {
-            // The copy is built through the setters, so copying an entity whose Manngu, Shcc or
-            // Matdnngu is null, such as a fresh Qnngu with nothing set, throws
-            // ArgumentNullException at the first such assignment.
             Qnngu copy = new Qnngu();
 
-            copy.Manngu = this.Manngu;
+            if (this.Manngu != null)
+	            copy.Manngu = this.Manngu;
             // The originals exist only for Manngu and Shcc and are copied without events.
             copy.OriginalManngu = this.OriginalManngu;
-            copy.Shcc = this.Shcc;
+            if (this.Shcc != null)
+	            copy.Shcc = this.Shcc;
             copy.OriginalShcc = this.OriginalShcc;
             copy.Matdnngu = this.Matdnngu;
             copy.DienGiai = this.DienGiai;
             copy.Chinh = this.Chinh;
             // AcceptChanges is called last, so it acts on the fully populated copy.
             copy.AcceptChanges();
+            copy.state = this.state;
 
             return copy;
         }
