@@ -29,7 +29,7 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(Qthanhtra entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		public int Compare(Qthanhtra a, Qthanhtra b)
