@@ -251,9 +251,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-			    // The early return is taken only for a non-null value equal to the stored one. Any
-			    // other value runs the full change sequence.
-			    if( entityData.Ngaybd == value && value != null ) 
+			    if( entityData.Ngaybd == value ) 
 				    return;
 				OnColumnChanging(LuongcobanColumn.Ngaybd);
 				entityData.Ngaybd = value;
@@ -289,9 +287,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-			    // Same guard as the start date: only a non-null value equal to the stored end date
-			    // skips the change sequence.
-			    if( entityData.Ngaykt == value && value != null ) 
+			    if( entityData.Ngaykt == value ) 
 				    return;
 				OnColumnChanging(LuongcobanColumn.Ngaykt);
 				entityData.Ngaykt = value;
@@ -330,7 +326,7 @@ namespace solletix.Renromex.Entities
 			    // Setting 5000 when Luong is already 5000 returns here. Going from 5000 to 6000
 			    // raises both column events, marks an Unchanged entity as Changed and raises
 			    // PropertyChanged for "Luong".
-			    if( entityData.Luong == value && value != null ) 
+			    if( entityData.Luong == value ) 
 				    return;
 				OnColumnChanging(LuongcobanColumn.Luong);
 				entityData.Luong = value;
@@ -552,6 +548,7 @@ namespace solletix.Renromex.Entities
 			copy.Ngaykt = this.Ngaykt;
 			copy.Luong = this.Luong;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
@@ -993,6 +990,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+			    if( entityData.Malidonghiviec == value ) 
+				    return;
 				OnColumnChanging(LidonghiviecColumn.Malidonghiviec);
 				entityData.Malidonghiviec = value;
 				// Only Unchanged moves to Changed. Other states are kept.
@@ -1072,6 +1071,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 60);
 					}
 				}
+			    if( entityData.T_lidonghiviec == value ) 
+				    return;
 				OnColumnChanging(LidonghiviecColumn.T_lidonghiviec);
 				entityData.T_lidonghiviec = value;
 				if( EntityState.Unchanged == state )
@@ -1112,10 +1113,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-			    // Any Int16 value is stored. The setter does not limit it to the codes listed in
-			    // the description. Only a non-null value equal to the stored one skips the change
-			    // sequence.
-			    if( entityData.Loaithuyenchuyen == value && value != null ) 
+			    if( entityData.Loaithuyenchuyen == value ) 
 				    return;
 				OnColumnChanging(LidonghiviecColumn.Loaithuyenchuyen);
 				entityData.Loaithuyenchuyen = value;
@@ -1325,12 +1323,14 @@ namespace solletix.Renromex.Entities
 			// The copy's code setter rejects null, so Copy needs a non-null Malidonghiviec on this
 			// entity. A default-constructed entity with no code cannot be copied.
 			Lidonghiviec copy = new Lidonghiviec();
-			copy.Malidonghiviec = this.Malidonghiviec;
+			if (this.Malidonghiviec != null)
+				copy.Malidonghiviec = this.Malidonghiviec;
 			copy.OriginalMalidonghiviec = this.OriginalMalidonghiviec;
 			copy.T_lidonghiviec = this.T_lidonghiviec;
 			copy.Loaithuyenchuyen = this.Loaithuyenchuyen;
 			// Called after all four setters have run on the new instance.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
