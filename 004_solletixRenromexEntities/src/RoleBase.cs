@@ -170,12 +170,13 @@ namespace solletix.Renromex.Entities
 				{
 					return;
 				}
-				// Cuts the value to the column limit of 50 before storing, so the MaxLength rule
-				// cannot fail through this setter; for example 60 characters keep only the first
-				// 50. The equality check above compares the untruncated value.
 				if (value != null && value.Length > 50)
 				{
 					value = value.Substring(0, 50);
+				}
+				if (entityData.RoleName == value)
+				{
+					return;
 				}
 				OnColumnChanging(RoleColumn.RoleName);
 				entityData.RoleName = value;
@@ -208,6 +209,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 255);
 				}
+				if (entityData.Description == value)
+				{
+					return;
+				}
 				OnColumnChanging(RoleColumn.Description);
 				entityData.Description = value;
                 if (this.state == EntityState.Unchanged)
@@ -237,6 +242,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 1)
 				{
 					value = value.Substring(0, 1);
+				}
+				if (entityData.ProcessType == value)
+				{
+					return;
 				}
 				OnColumnChanging(RoleColumn.ProcessType);
 				entityData.ProcessType = value;
@@ -290,7 +299,7 @@ namespace solletix.Renromex.Entities
 				return entityData.UserRoleCollection;
 			}
 			// Replacing a child list stores it in the current data object only; CancelEdit
-			// restores a backup that has no children, so the getter then returns a new empty list.
+			// carries it over to the backup it restores.
 			set {entityData.UserRoleCollection = value; }
 		}		
 	
@@ -369,6 +378,9 @@ namespace solletix.Renromex.Entities
 			{
 				// Restores the snapshot taken by BeginEdit, dropping all property changes made
 				// since then.
+				this.backupData.MenuRoleCollection = this.entityData.MenuRoleCollection;
+				this.backupData.RoleFunctionCollection = this.entityData.RoleFunctionCollection;
+				this.backupData.UserRoleCollection = this.entityData.UserRoleCollection;
 				this.entityData = this.backupData;
 				this.backupData = null;
 				this.inTxn = false;
@@ -470,14 +482,13 @@ namespace solletix.Renromex.Entities
 		/// <returns>An <see cref="System.Object"/> instance that is a copy of the current instance.</returns>
 		public virtual Role Copy()
 		{
-			// Each assignment goes through the setters, so the copy raises events and is marked
-			// changed; AcceptChanges then marks it as unchanged. Child collections are not copied.
 			Role copy = new Role();
 			copy.RoleID = this.RoleID;
 			copy.RoleName = this.RoleName;
 			copy.Description = this.Description;
 			copy.ProcessType = this.ProcessType;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
