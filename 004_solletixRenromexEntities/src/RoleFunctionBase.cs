@@ -224,9 +224,7 @@ namespace solletix.Renromex.Entities
 			get	{ return entityData.IsCreate; }
 			set
 			{
-				// Assigning null when the value is already null does not return early, so it still
-				// raises the change events and marks the entity Changed.
-				if ( entityData.IsCreate == value && entityData.IsCreate != null) return;
+				if ( entityData.IsCreate == value) return;
 				
 				OnColumnChanging(RoleFunctionColumn.IsCreate);
 				entityData.IsCreate = value;
@@ -249,7 +247,7 @@ namespace solletix.Renromex.Entities
 			get	{ return entityData.IsRead; }
 			set
 			{
-				if ( entityData.IsRead == value && entityData.IsRead != null) return;
+				if ( entityData.IsRead == value) return;
 				
 				OnColumnChanging(RoleFunctionColumn.IsRead);
 				entityData.IsRead = value;
@@ -272,7 +270,7 @@ namespace solletix.Renromex.Entities
 			get	{ return entityData.IsUpdate; }
 			set
 			{
-				if ( entityData.IsUpdate == value && entityData.IsUpdate != null) return;
+				if ( entityData.IsUpdate == value) return;
 				
 				OnColumnChanging(RoleFunctionColumn.IsUpdate);
 				entityData.IsUpdate = value;
@@ -295,7 +293,7 @@ namespace solletix.Renromex.Entities
 			get	{ return entityData.IsDelete; }
 			set
 			{
-				if ( entityData.IsDelete == value && entityData.IsDelete != null) return;
+				if ( entityData.IsDelete == value) return;
 				
 				OnColumnChanging(RoleFunctionColumn.IsDelete);
 				entityData.IsDelete = value;
@@ -318,7 +316,7 @@ namespace solletix.Renromex.Entities
 			get	{ return entityData.IsExecute; }
 			set
 			{
-				if ( entityData.IsExecute == value && entityData.IsExecute != null) return;
+				if ( entityData.IsExecute == value) return;
 				
 				OnColumnChanging(RoleFunctionColumn.IsExecute);
 				entityData.IsExecute = value;
@@ -342,8 +340,6 @@ namespace solletix.Renromex.Entities
 			get	{ return entityData.ProcessType; }
 			set
 			{
-				// The equality check runs before truncation, so assigning "AB" when the value is
-				// "A" still raises the events and stores "A" again.
 				if ( entityData.ProcessType == value ) return;
 				
 				if (value != null)
@@ -352,6 +348,7 @@ namespace solletix.Renromex.Entities
 					// e.g. "WX" becomes "W"; an empty string stays empty and null stays null.
 					value = value.Substring(0,Math.Min(value.Length, 1));
 				}
+				if ( entityData.ProcessType == value ) return;
 				OnColumnChanging(RoleFunctionColumn.ProcessType);
 				entityData.ProcessType = value;
 				if (this.state == EntityState.Unchanged)
@@ -509,9 +506,8 @@ namespace solletix.Renromex.Entities
 			copy.IsExecute = this.IsExecute;
 			copy.ProcessType = this.ProcessType;
 			
-			// The copy is marked accepted, so it starts Unchanged even though its setters just
-			// marked it Changed; the source entity's state is not carried over.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
