@@ -65,8 +65,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table. </returns>
 		public int GetHashCode(RoleFunction entity)
 		{
-			// A null entity throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		#endregion
