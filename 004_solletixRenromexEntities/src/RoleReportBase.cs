@@ -173,9 +173,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs a non-null stored value, so assigning null over null
-				// still raises events and marks the entity Changed.
-				if (entityData.RoleID == value && entityData.RoleID != null)
+				if (entityData.RoleID == value)
 					return;
 				
 				OnColumnChanging(RoleReportColumn.RoleID);
@@ -199,8 +197,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// As with RoleID, null over null is treated as a change.
-				if (entityData.RepID == value && entityData.RepID != null)
+				if (entityData.RepID == value)
 					return;
 				
 				OnColumnChanging(RoleReportColumn.RepID);
@@ -224,8 +221,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// As with RoleID, null over null is treated as a change.
-				if (entityData.CanView == value && entityData.CanView != null)
+				if (entityData.CanView == value)
 					return;
 				
 				OnColumnChanging(RoleReportColumn.CanView);
@@ -249,8 +245,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// As with RoleID, null over null is treated as a change.
-				if (entityData.CanPrint == value && entityData.CanPrint != null)
+				if (entityData.CanPrint == value)
 					return;
 				
 				OnColumnChanging(RoleReportColumn.CanPrint);
@@ -488,6 +483,7 @@ namespace solletix.Renromex.Entities
 			copy.CanPrint = this.CanPrint;
 			// The copy is returned with no pending changes.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
@@ -743,7 +739,7 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(RoleReport entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		public int Compare(RoleReport a, RoleReport b)
