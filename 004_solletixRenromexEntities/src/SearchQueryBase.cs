@@ -371,6 +371,10 @@ namespace solletix.Renromex.Entities
 					// A 300-character name keeps its first 250 characters.
 					value = value.Substring(0, 250);
 				}
+				if(entityData.QryName == value )
+				{
+					return;
+				}
 				
 				// Handlers see the old value in QryName during this event, because entityData is
 				// written only afterwards.
@@ -414,6 +418,10 @@ namespace solletix.Renromex.Entities
 					// Table names are capped at 50 characters. A 64-character value keeps its
 					// first 50.
 					value = value.Substring(0, 50);
+				}
+				if(entityData.TableSearch == value )
+				{
+					return;
 				}
 				
 				OnColumnChanging(SearchQueryColumn.TableSearch);
@@ -674,6 +682,7 @@ namespace solletix.Renromex.Entities
 			newEntity.DateCreated = this.DateCreated;
 			
 			newEntity.AcceptChanges();
+			newEntity.state = this.state;
 			return newEntity;
 		}
 		
