@@ -275,6 +275,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if(value != null && value.Length > 250)
 					value = value.Substring(0, 250);
+				if(this.entityData.QryDisplay == value)
+					return;
 					
 				OnColumnChanging(SearchQueryDetailColumn.QryDisplay);
 
@@ -313,6 +315,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if(value != null && value.Length > 250)
 					value = value.Substring(0, 250);
+				if(this.entityData.QryExecute == value)
+					return;
 					
 				OnColumnChanging(SearchQueryDetailColumn.QryExecute);
 
@@ -352,6 +356,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if(value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if(this.entityData.OnTable == value)
+					return;
 					
 				OnColumnChanging(SearchQueryDetailColumn.OnTable);
 
@@ -391,6 +397,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if(value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if(this.entityData.OnColumn == value)
+					return;
 					
 				OnColumnChanging(SearchQueryDetailColumn.OnColumn);
 
@@ -557,6 +565,7 @@ namespace solletix.Renromex.Entities
 			copy.OnTable = this.OnTable;
 			copy.OnColumn = this.OnColumn;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
