@@ -286,9 +286,6 @@ namespace solletix.Renromex.Entities
 				if (value == null)
 					throw new System.ArgumentNullException("value", "TableSearch does not allow null values.");
 				
-				// Equality is tested before truncation: assigning a 60-character string whose
-				// first 50 characters match the stored value still runs the full change sequence
-				// and stores the same 50 characters.
 				if (entityData.TableSearch == value)
 					return;
 
@@ -300,6 +297,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 50)
 						value = value.Substring(0, 50);
 				}						
+				if (entityData.TableSearch == value)
+					return;
 
 				OnColumnChanging(SearchTaskColumn.TableSearch);
 				entityData.TableSearch = value;
@@ -351,6 +350,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 50)
 						value = value.Substring(0, 50);
 				}						
+				if (entityData.ColName == value)
+					return;
 
 				OnColumnChanging(SearchTaskColumn.ColName);
 				entityData.ColName = value;
@@ -393,6 +394,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 50)
 						value = value.Substring(0, 50);
 				}						
+				if (entityData.ColDesc == value)
+					return;
 
 				OnColumnChanging(SearchTaskColumn.ColDesc);
 				entityData.ColDesc = value;
@@ -431,6 +434,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 50)
 						value = value.Substring(0, 50);
 				}						
+				if (entityData.DataType == value)
+					return;
 
 				OnColumnChanging(SearchTaskColumn.DataType);
 				entityData.DataType = value;
@@ -453,10 +458,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs a non-null stored value: assigning true over true returns
-				// here, but assigning null over null still raises both column events, calls
-				// OnEntityChanged and can move the state from Unchanged to Changed.
-				if (entityData.AllNull == value && entityData.AllNull != null)
+				if (entityData.AllNull == value)
 					return;
 
 								
@@ -482,9 +484,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Same rule as AllNull: an equal non-null value returns early, and null over null
-				// runs the full change sequence.
-				if (entityData.Lookup == value && entityData.Lookup != null)
+				if (entityData.Lookup == value)
 					return;
 
 								
@@ -511,7 +511,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same rule as AllNull for this flag.
-				if (entityData.ForeinKey == value && entityData.ForeinKey != null)
+				if (entityData.ForeinKey == value)
 					return;
 
 								
@@ -540,9 +540,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Setting 3 over a stored 3 returns early; setting null over null does not and
-				// marks the entity changed.
-				if (entityData.STT == value && entityData.STT != null)
+				if (entityData.STT == value)
 					return;
 
 								
@@ -569,7 +567,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same rule as AllNull for this flag.
-				if (entityData.KhongSD == value && entityData.KhongSD != null)
+				if (entityData.KhongSD == value)
 					return;
 
 								
@@ -606,6 +604,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 50)
 						value = value.Substring(0, 50);
 				}						
+				if (entityData.ColNameView == value)
+					return;
 
 				OnColumnChanging(SearchTaskColumn.ColNameView);
 				entityData.ColNameView = value;
@@ -829,13 +829,13 @@ namespace solletix.Renromex.Entities
 		/// <returns>A new SearchTask object.</returns>
         public virtual SearchTask Copy()
         {
-			// Values go through the new object's setters, so a source whose TableSearch or ColName
-			// is still null, as both are by default, makes Copy throw ArgumentNullException.
 			var copy = new SearchTask();
-				copy.TableSearch = this.TableSearch;
+				if (this.TableSearch != null)
+					copy.TableSearch = this.TableSearch;
 				// Original values are copied directly, since they have no setter logic.
 				copy.OriginalTableSearch = this.OriginalTableSearch;
-				copy.ColName = this.ColName;
+				if (this.ColName != null)
+					copy.ColName = this.ColName;
 				copy.OriginalColName = this.OriginalColName;
 				copy.ColDesc = this.ColDesc;
 				copy.DataType = this.DataType;
@@ -848,6 +848,7 @@ namespace solletix.Renromex.Entities
         		
 			// Runs only after every assignment, and only on the copy.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
         }
 
