@@ -53,7 +53,7 @@ namespace solletix.Renromex.Entities
 		/// <returns>the hashcode</returns>
 		public int GetHashCode(SearchTask entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		/// <summary>
