@@ -272,9 +272,6 @@ namespace solletix.Renromex.Entities
 					throw new ArgumentNullException("value", "Ma_nam does not allow null values.");
 				}
 				
-				// The comparison uses the value as passed, before truncation: with 'ABCDEFGHIJ'
-				// stored, setting 'ABCDEFGHIJKL' is not equal, is cut back to 'ABCDEFGHIJ', and
-				// still raises the events and the state change.
 				if (entityData.Ma_nam == value)
 					return;
 
@@ -287,6 +284,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 10);
 					};
 				};
+				if (entityData.Ma_nam == value)
+					return;
 				// The order is fixed: ColumnChanging before the store, then the state update, then
 				// ColumnChanged with its collection notice, and PropertyChanged last for binding.
 				OnColumnChanging(SolieuColumn.Ma_nam);
@@ -357,6 +356,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 8);
 					};
 				};
+				if (entityData.Madvi == value)
+					return;
 				OnColumnChanging(SolieuColumn.Madvi);
 				entityData.Madvi = value;
 				if (this.EntityState == EntityState.Unchanged)
@@ -413,6 +414,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 8);
 					};
 				};
+				if (entityData.Madvcq == value)
+					return;
 				OnColumnChanging(SolieuColumn.Madvcq);
 				entityData.Madvcq = value;
 				if (this.EntityState == EntityState.Unchanged)
@@ -453,6 +456,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					};
 				};
+				if (entityData.Mahetruong == value)
+					return;
 				OnColumnChanging(SolieuColumn.Mahetruong);
 				entityData.Mahetruong = value;
 				if (this.EntityState == EntityState.Unchanged)
@@ -493,6 +498,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					};
 				};
+				if (entityData.Macaphoc == value)
+					return;
 				OnColumnChanging(SolieuColumn.Macaphoc);
 				entityData.Macaphoc = value;
 				if (this.EntityState == EntityState.Unchanged)
@@ -521,11 +528,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// For nullable ints the early return needs the values to be equal and a stored
-				// value to be present. Setting null while null is already stored therefore does
-				// not return: the events fire and an Unchanged entity becomes Changed, unlike the
-				// string properties. Setting 5 over a stored 5 does return.
-				if (entityData.Tructhuoc == value && entityData.Tructhuoc.HasValue)
+				if (entityData.Tructhuoc == value)
 					return;
 
 								
@@ -570,6 +573,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					};
 				};
+				if (entityData.Madacthu == value)
+					return;
 				OnColumnChanging(SolieuColumn.Madacthu);
 				entityData.Madacthu = value;
 				if (this.EntityState == EntityState.Unchanged)
@@ -598,9 +603,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// Same nullable rule as Tructhuoc: only an equal non-null value skips the update,
-				// so null over null still raises ColumnChanged and PropertyChanged.
-				if (entityData.Shsntre == value && entityData.Shsntre.HasValue)
+				if (entityData.Shsntre == value)
 					return;
 
 								
@@ -632,8 +635,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// A repeated non-null value is skipped, but null over null counts as a change.
-				if (entityData.Shsmgiao == value && entityData.Shsmgiao.HasValue)
+				if (entityData.Shsmgiao == value)
 					return;
 
 								
@@ -666,7 +668,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same early-return rule as the other nullable count columns.
-				if (entityData.Slmgiao == value && entityData.Slmgiao.HasValue)
+				if (entityData.Slmgiao == value)
 					return;
 
 								
@@ -698,7 +700,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (entityData.Shsthoc == value && entityData.Shsthoc.HasValue)
+				if (entityData.Shsthoc == value)
 					return;
 
 								
@@ -732,7 +734,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (entityData.Slthoc == value && entityData.Slthoc.HasValue)
+				if (entityData.Slthoc == value)
 					return;
 
 								
@@ -764,7 +766,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (entityData.Shsthcso == value && entityData.Shsthcso.HasValue)
+				if (entityData.Shsthcso == value)
 					return;
 
 								
@@ -799,7 +801,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// A negative or zero count is stored like any other value.
-				if (entityData.Slthcso == value && entityData.Slthcso.HasValue)
+				if (entityData.Slthcso == value)
 					return;
 
 								
@@ -831,7 +833,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (entityData.Shsthpt == value && entityData.Shsthpt.HasValue)
+				if (entityData.Shsthpt == value)
 					return;
 
 								
@@ -863,9 +865,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// The last nullable column follows the same skip rule: it skips only an equal
-				// value that is present.
-				if (entityData.Slthpt == value && entityData.Slthpt.HasValue)
+				if (entityData.Slthpt == value)
 					return;
 
 								
@@ -909,6 +909,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 100);
 					};
 				};
+				if (entityData.Ten_donvi == value)
+					return;
 				OnColumnChanging(SolieuColumn.Ten_donvi);
 				entityData.Ten_donvi = value;
 				if (this.EntityState == EntityState.Unchanged)
@@ -1210,13 +1212,13 @@ namespace solletix.Renromex.Entities
 			// The copy is a new Solieu with its own data object and rules, but it gets none of the
 			// source's event subscribers, parent collection or Site.
 			Solieu _copy = new Solieu();
-				// Values go through the setters, so if Ma_nam or Madvi is null on the source, as
-				// on an entity never filled in, making the copy throws ArgumentNullException.
-				_copy.Ma_nam = this.Ma_nam;
+				if (this.Ma_nam != null)
+					_copy.Ma_nam = this.Ma_nam;
 				// Original values are carried over as well, so the copy reports the same originals
 				// as the source.
 				_copy.OriginalMa_nam = this.OriginalMa_nam;
-				_copy.Madvi = this.Madvi;
+				if (this.Madvi != null)
+					_copy.Madvi = this.Madvi;
 				_copy.OriginalMadvi = this.OriginalMadvi;
 				_copy.Madvcq = this.Madvcq;
 				_copy.Mahetruong = this.Mahetruong;
@@ -1236,6 +1238,7 @@ namespace solletix.Renromex.Entities
 			// AcceptChanges runs only after every column is copied, so it acts on the finished
 			// copy rather than a partly filled one.
 			_copy.AcceptChanges();
+			_copy.state = this.state;
 			return _copy;
 		}
 		#endregion
