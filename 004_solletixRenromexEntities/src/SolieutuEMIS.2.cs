@@ -49,7 +49,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(SolieutuEMIS entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}		
 		
 		public int Compare(SolieutuEMIS a, SolieutuEMIS b)
