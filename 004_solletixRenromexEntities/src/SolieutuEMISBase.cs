@@ -310,6 +310,7 @@ namespace solletix.Renromex.Entities
 				// its first 10 characters. The cut happens before ColumnChanging, so handlers and
 				// the stored value see only the shortened string.
 				if (value != null && value.Length > 10) value = value.Substring( 0, 10 );
+				if (entityData.Ma_nam == value) return;
 				// ColumnChanging fires while entityData still holds the old value, so handlers can
 				// read the previous Ma_nam through the getter.
 				OnColumnChanging(SolieutuEMISColumn.Ma_nam);
@@ -380,6 +381,7 @@ namespace solletix.Renromex.Entities
 				if (value == null) throw new System.ArgumentNullException("value", "Madvi does not allow null values." );
 				if (entityData.Madvi == value) return;
 				if (value != null && value.Length > 8) value = value.Substring( 0, 8 );
+				if (entityData.Madvi == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Madvi);
 				entityData.Madvi = value;
 				if (this.state == EntityState.Unchanged)
@@ -431,6 +433,7 @@ namespace solletix.Renromex.Entities
 				// The null guard matters here because null is allowed. Non-null values over 8
 				// characters keep only their first 8.
 				if (value != null && value.Length > 8) value = value.Substring( 0, 8 );
+				if (entityData.Madvcq == value)return;
 				OnColumnChanging(SolieutuEMISColumn.Madvcq);
 				entityData.Madvcq = value;
 				if (this.state == EntityState.Unchanged)
@@ -462,6 +465,7 @@ namespace solletix.Renromex.Entities
 				// as "12".
 				if (entityData.Mahetruong == value) return;
 				if (value != null && value.Length > 2) value = value.Substring( 0, 2 );
+				if (entityData.Mahetruong == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Mahetruong);
 				entityData.Mahetruong = value;
 				if (this.state == EntityState.Unchanged)
@@ -504,6 +508,7 @@ namespace solletix.Renromex.Entities
 				// Same 2-character cut as Mahetruong: "105" becomes "10" before ColumnChanging
 				// fires.
 				if (value != null && value.Length > 2) value = value.Substring( 0, 2 );
+				if (entityData.Macaphoc == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Macaphoc);
 				entityData.Macaphoc = value;
 				if (this.state == EntityState.Unchanged)
@@ -550,11 +555,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Tructhuoc; }		
 			set
             {
-                // The early return needs both equal values and a non-null stored value. Lifted
-                // equality treats null as equal to null, but the second condition sends a
-                // null-over-null assignment on to raise both events and mark an Unchanged entity
-                // as Changed. No truncation or range check applies to integers.
-                if (entityData.Tructhuoc == value && entityData.Tructhuoc != null) return;
+                if (entityData.Tructhuoc == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Tructhuoc);
 				entityData.Tructhuoc = value;
 				if (this.state == EntityState.Unchanged)
@@ -594,6 +595,7 @@ namespace solletix.Renromex.Entities
 				// Madacthu uses the string pattern with a 2-character limit and accepts null.
 				if (entityData.Madacthu == value) return;
 				if (value != null && value.Length > 2) value = value.Substring( 0, 2 );
+				if (entityData.Madacthu == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Madacthu);
 				entityData.Madacthu = value;
 				if (this.state == EntityState.Unchanged)
@@ -621,9 +623,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Shsntre; }		
 			set
             {
-                // Same early-return rule as Tructhuoc: 5 over 5 returns, null over 5 or 5 over
-                // null proceeds, and null over null also proceeds.
-                if (entityData.Shsntre == value && entityData.Shsntre != null) return;
+                if (entityData.Shsntre == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Shsntre);
 				entityData.Shsntre = value;
 				if (this.state == EntityState.Unchanged)
@@ -651,7 +651,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Shsmgiao; }		
 			set
             {
-                if (entityData.Shsmgiao == value && entityData.Shsmgiao != null) return;
+                if (entityData.Shsmgiao == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Shsmgiao);
 				entityData.Shsmgiao = value;
 				if (this.state == EntityState.Unchanged)
@@ -679,7 +679,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Slmgiao; }		
 			set
             {
-                if (entityData.Slmgiao == value && entityData.Slmgiao != null) return;
+                if (entityData.Slmgiao == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Slmgiao);
 				entityData.Slmgiao = value;
 				if (this.state == EntityState.Unchanged)
@@ -707,7 +707,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Shsthoc; }		
 			set
             {
-                if (entityData.Shsthoc == value && entityData.Shsthoc != null) return;
+                if (entityData.Shsthoc == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Shsthoc);
 				entityData.Shsthoc = value;
 				if (this.state == EntityState.Unchanged)
@@ -735,7 +735,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Slthoc; }		
 			set
             {
-                if (entityData.Slthoc == value && entityData.Slthoc != null) return;
+                if (entityData.Slthoc == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Slthoc);
 				entityData.Slthoc = value;
 				if (this.state == EntityState.Unchanged)
@@ -763,7 +763,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Shsthcso; }		
 			set
             {
-                if (entityData.Shsthcso == value && entityData.Shsthcso != null) return;
+                if (entityData.Shsthcso == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Shsthcso);
 				entityData.Shsthcso = value;
 				if (this.state == EntityState.Unchanged)
@@ -791,7 +791,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Slthcso; }		
 			set
             {
-                if (entityData.Slthcso == value && entityData.Slthcso != null) return;
+                if (entityData.Slthcso == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Slthcso);
 				entityData.Slthcso = value;
 				if (this.state == EntityState.Unchanged)
@@ -819,7 +819,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Shsthpt; }		
 			set
             {
-                if (entityData.Shsthpt == value && entityData.Shsthpt != null) return;
+                if (entityData.Shsthpt == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Shsthpt);
 				entityData.Shsthpt = value;
 				if (this.state == EntityState.Unchanged)
@@ -847,7 +847,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Slthpt; }		
 			set
             {
-                if (entityData.Slthpt == value && entityData.Slthpt != null) return;
+                if (entityData.Slthpt == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Slthpt);
 				entityData.Slthpt = value;
 				if (this.state == EntityState.Unchanged)
@@ -884,6 +884,7 @@ namespace solletix.Renromex.Entities
 				// is stored as its first 100.
 				if (entityData.Ten_donvi == value) return;
 				if (value != null && value.Length > 100) value = value.Substring( 0, 100 );
+				if (entityData.Ten_donvi == value) return;
 				OnColumnChanging(SolieutuEMISColumn.Ten_donvi);
 				entityData.Ten_donvi = value;
 				if (this.state == EntityState.Unchanged)
@@ -934,17 +935,15 @@ namespace solletix.Renromex.Entities
 			/// </returns>
 			public virtual SolieutuEMIS Copy()
 			{				
-				// Builds a new SolieutuEMIS and fills it through its public setters. The copy
-				// therefore gets none of this instance's subscribers, parent list, edit snapshot
-				// or inTxn flag. Because the Ma_nam and Madvi setters reject null, copying an
-				// instance on which either was never set throws ArgumentNullException.
 				SolieutuEMIS copy = new SolieutuEMIS();				
-					copy.Ma_nam = this.Ma_nam;
+					if (this.Ma_nam != null)
+						copy.Ma_nam = this.Ma_nam;
 					// The original key values are copied right after the current ones. Their
 					// accessors bypass the setter logic, so they arrive unchanged even when they
 					// differ from Ma_nam.
 					copy.OriginalMa_nam = this.OriginalMa_nam;
-					copy.Madvi = this.Madvi;
+					if (this.Madvi != null)
+						copy.Madvi = this.Madvi;
 					copy.OriginalMadvi = this.OriginalMadvi;
 					copy.Madvcq = this.Madvcq;
 					copy.Mahetruong = this.Mahetruong;
@@ -964,6 +963,7 @@ namespace solletix.Renromex.Entities
 				// Each setter call above ran the change sequence on the new object. AcceptChanges
 				// on the copy is called last, after all values are in place.
 				copy.AcceptChanges();
+				copy.state = this.state;
 				return copy;
 			}
 			#region ICloneable Members
