@@ -23,11 +23,6 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Sobhxh; }
 			set
 			{
-				// The comparison runs before truncation, so it checks the raw input and not the
-				// cut value. If the field holds the first 10 characters of a 14-character string
-				// and that same 14-character string is assigned again, the two differ. The events
-				// then fire again and the state moves to Changed, even though the stored text
-				// stays the same.
 				if (this.entityData.Sobhxh == value)
 					return;
 
@@ -38,6 +33,8 @@ namespace solletix.Renromex.Entities
                 {
                     value = value.Substring(0,10);
                 }
+				if (this.entityData.Sobhxh == value)
+					return;
 
 				// Changing is raised before the assignment, so its handlers still read the old
 				// value through the getter. Moving it below the assignment would hide the previous
@@ -77,6 +74,8 @@ namespace solletix.Renromex.Entities
                 {
                     value = value.Substring(0,12);
                 }
+				if (this.entityData.Scmnd == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Scmnd);
 				this.entityData.Scmnd = value;
@@ -100,12 +99,12 @@ namespace solletix.Renromex.Entities
 				if (this.entityData.Noisinh == value)
 					return;
 
-                // The limit here is 100 characters. The same comparison-before-truncation rule as
-                // above applies to inputs longer than 100.
                 if(value != null && value.Length  > 100)
                 {
                     value = value.Substring(0,100);
                 }
+				if (this.entityData.Noisinh == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Noisinh);
 				this.entityData.Noisinh = value;
@@ -133,6 +132,8 @@ namespace solletix.Renromex.Entities
                 {
                     value = value.Substring(0,100);
                 }
+				if (this.entityData.Qqxa == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Qqxa);
 				this.entityData.Qqxa = value;
@@ -160,6 +161,8 @@ namespace solletix.Renromex.Entities
                 {
                     value = value.Substring(0,100);
                 }
+				if (this.entityData.Dctt == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Dctt);
 				this.entityData.Dctt = value;
@@ -180,10 +183,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Nvbche; }
 			set
 			{
-				// The early return needs the stored value to be non-null. Assigning null when the
-				// field is already null still raises Changing and Changed and marks the entity
-				// Changed. Assigning the same non-null date twice does nothing the second time.
-				if (this.entityData.Nvbche == value && this.entityData.Nvbche != null)
+				if (this.entityData.Nvbche == value)
 					return;
 
 				// Changing comes before the store here too, so handlers can compare the old date
@@ -217,6 +217,8 @@ namespace solletix.Renromex.Entities
                 {
                     value = value.Substring(0,60);
                 }
+				if (this.entityData.Cqtdung == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Cqtdung);
 				this.entityData.Cqtdung = value;
@@ -237,7 +239,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Nvcqhnay; }
 			set
 			{
-				if (this.entityData.Nvcqhnay == value && this.entityData.Nvcqhnay != null)
+				if (this.entityData.Nvcqhnay == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Nvcqhnay);
@@ -259,7 +261,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Nvnganh; }
 			set
 			{
-				if (this.entityData.Nvnganh == value && this.entityData.Nvnganh != null)
+				if (this.entityData.Nvnganh == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Nvnganh);
@@ -283,7 +285,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Nullable decimals compare by value, so 1.50m and 1.5m count as equal and do not
 				// raise events. The stored scale stays whatever was assigned first.
-				if (this.entityData.Hspccvu == value && this.entityData.Hspccvu != null)
+				if (this.entityData.Hspccvu == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hspccvu);
@@ -305,7 +307,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Nbnhiem; }
 			set
 			{
-				if (this.entityData.Nbnhiem == value && this.entityData.Nbnhiem != null)
+				if (this.entityData.Nbnhiem == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Nbnhiem);
@@ -335,6 +337,8 @@ namespace solletix.Renromex.Entities
                 {
                     value = value.Substring(0,60);
                 }
+				if (this.entityData.Cvcndaqua == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Cvcndaqua);
 				this.entityData.Cvcndaqua = value;
@@ -355,7 +359,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Nvdang; }
 			set
 			{
-				if (this.entityData.Nvdang == value && this.entityData.Nvdang != null)
+				if (this.entityData.Nvdang == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Nvdang);
@@ -377,7 +381,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Ncthuc; }
 			set
 			{
-				if (this.entityData.Ncthuc == value && this.entityData.Ncthuc != null)
+				if (this.entityData.Ncthuc == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Ncthuc);
@@ -399,10 +403,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Dvien; }
 			set
 			{
-				// For a bool? field, null and false are different values. Moving between them
-				// raises events, and null to null also raises them because of the non-null
-				// condition.
-				if (this.entityData.Dvien == value && this.entityData.Dvien != null)
+				if (this.entityData.Dvien == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Dvien);
@@ -424,9 +425,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Namtn; }
 			set
 			{
-				// Same rule as the other nullable fields: an equal non-null value returns early,
-				// and null assigned over null is still treated as a change.
-				if (this.entityData.Namtn == value && this.entityData.Namtn != null)
+				if (this.entityData.Namtn == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Namtn);
@@ -448,7 +447,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Nphong; }
 			set
 			{
-				if (this.entityData.Nphong == value && this.entityData.Nphong != null)
+				if (this.entityData.Nphong == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Nphong);
@@ -470,7 +469,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Tt; }
 			set
 			{
-				if (this.entityData.Tt == value && this.entityData.Tt != null)
+				if (this.entityData.Tt == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Tt);
@@ -494,7 +493,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Integer fields follow the nullable rule. For example, 0 and null are different,
 				// so going from null to 0 raises events.
-				if (this.entityData.Bangluong == value && this.entityData.Bangluong != null)
+				if (this.entityData.Bangluong == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Bangluong);
@@ -518,7 +517,7 @@ namespace solletix.Renromex.Entities
 			{
 				// There is no range or scale check on coefficients. Any decimal, including zero or
 				// a negative value, is stored as given.
-				if (this.entityData.Hsluong == value && this.entityData.Hsluong != null)
+				if (this.entityData.Hsluong == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hsluong);
@@ -540,7 +539,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Bacluong; }
 			set
 			{
-				if (this.entityData.Bacluong == value && this.entityData.Bacluong != null)
+				if (this.entityData.Bacluong == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Bacluong);
@@ -562,7 +561,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Clblluong; }
 			set
 			{
-				if (this.entityData.Clblluong == value && this.entityData.Clblluong != null)
+				if (this.entityData.Clblluong == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Clblluong);
@@ -584,7 +583,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Ptram; }
 			set
 			{
-				if (this.entityData.Ptram == value && this.entityData.Ptram != null)
+				if (this.entityData.Ptram == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Ptram);
@@ -606,7 +605,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Htu; }
 			set
 			{
-				if (this.entityData.Htu == value && this.entityData.Htu != null)
+				if (this.entityData.Htu == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Htu);
@@ -628,7 +627,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Ngtnluong; }
 			set
 			{
-				if (this.entityData.Ngtnluong == value && this.entityData.Ngtnluong != null)
+				if (this.entityData.Ngtnluong == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Ngtnluong);
@@ -652,7 +651,7 @@ namespace solletix.Renromex.Entities
 			{
 				// The setter does no bounds check, so any int or null is accepted and the column
 				// type decides what persists.
-				if (this.entityData.Vuotkhung == value && this.entityData.Vuotkhung != null)
+				if (this.entityData.Vuotkhung == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Vuotkhung);
@@ -674,7 +673,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Totkhung; }
 			set
 			{
-				if (this.entityData.Totkhung == value && this.entityData.Totkhung != null)
+				if (this.entityData.Totkhung == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Totkhung);
@@ -696,7 +695,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Hspcudai; }
 			set
 			{
-				if (this.entityData.Hspcudai == value && this.entityData.Hspcudai != null)
+				if (this.entityData.Hspcudai == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hspcudai);
@@ -718,7 +717,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Hspctnhiem; }
 			set
 			{
-				if (this.entityData.Hspctnhiem == value && this.entityData.Hspctnhiem != null)
+				if (this.entityData.Hspctnhiem == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hspctnhiem);
@@ -740,7 +739,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Hspcthut; }
 			set
 			{
-				if (this.entityData.Hspcthut == value && this.entityData.Hspcthut != null)
+				if (this.entityData.Hspcthut == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hspcthut);
@@ -762,7 +761,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Hspcdhai; }
 			set
 			{
-				if (this.entityData.Hspcdhai == value && this.entityData.Hspcdhai != null)
+				if (this.entityData.Hspcdhai == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hspcdhai);
@@ -784,7 +783,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Hspckvuc; }
 			set
 			{
-				if (this.entityData.Hspckvuc == value && this.entityData.Hspckvuc != null)
+				if (this.entityData.Hspckvuc == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hspckvuc);
@@ -806,7 +805,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Hspcdthu; }
 			set
 			{
-				if (this.entityData.Hspcdthu == value && this.entityData.Hspcdthu != null)
+				if (this.entityData.Hspcdthu == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hspcdthu);
@@ -828,7 +827,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Hspcknhiem; }
 			set
 			{
-				if (this.entityData.Hspcknhiem == value && this.entityData.Hspcknhiem != null)
+				if (this.entityData.Hspcknhiem == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hspcknhiem);
@@ -850,7 +849,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Hspcdbiet; }
 			set
 			{
-				if (this.entityData.Hspcdbiet == value && this.entityData.Hspcdbiet != null)
+				if (this.entityData.Hspcdbiet == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hspcdbiet);
@@ -872,7 +871,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Hspcldong; }
 			set
 			{
-				if (this.entityData.Hspcldong == value && this.entityData.Hspcldong != null)
+				if (this.entityData.Hspcldong == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hspcldong);
@@ -894,7 +893,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Hspckhac; }
 			set
 			{
-				if (this.entityData.Hspckhac == value && this.entityData.Hspckhac != null)
+				if (this.entityData.Hspckhac == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Hspckhac);
@@ -916,9 +915,6 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Gchu; }
 			set
 			{
-				// The comparison is ordinal string equality and runs before truncation. An empty
-				// string and null are different here, so switching between them counts as a
-				// change.
 				if (this.entityData.Gchu == value)
 					return;
 
@@ -928,6 +924,8 @@ namespace solletix.Renromex.Entities
                 {
                     value = value.Substring(0,254);
                 }
+				if (this.entityData.Gchu == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Gchu);
 				this.entityData.Gchu = value;
@@ -948,9 +946,7 @@ namespace solletix.Renromex.Entities
 			get { return this.entityData.Chon; }
 			set
 			{
-				// Same pattern as the other nullable fields. Assigning this flag the same non-null
-				// value is ignored, while setting it to null again still marks the entity Changed.
-				if (this.entityData.Chon == value && this.entityData.Chon != null)
+				if (this.entityData.Chon == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Chon);
