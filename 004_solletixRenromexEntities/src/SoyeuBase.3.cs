@@ -19,10 +19,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The guard returns early only when the stored value equals the new one and is not
-				// null. Assigning null over null still raises both column events and
-				// PropertyChanged, and it moves an Unchanged entity to Changed.
-				if (entityData.Ngaycn == value && entityData.Ngaycn != null ) return;
+				if (entityData.Ngaycn == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Ngaycn);
@@ -50,9 +47,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The comparison runs against the untruncated value. If "AB" is stored and "ABC"
-				// is assigned, the two differ, the value is cut back to "AB", and the events fire
-				// and the state changes even though the stored text ends up the same.
 				if (entityData.Macvhnay == value ) return;
  				 if(value != null)
 				{
@@ -64,6 +58,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Macvhnay == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Macvhnay);
@@ -97,6 +92,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Madhieu == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Madhieu);
@@ -132,6 +128,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 50);
 					}
 				}
+				if (entityData.Bidanh == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Bidanh);
@@ -167,6 +164,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 150);
 					}
 				}
+				if (entityData.Nangkhieu == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Nangkhieu);
@@ -200,6 +198,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 50);
 					}
 				}
+				if (entityData.Email == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Email);
@@ -225,9 +224,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Assigning null to a null Lanbonhiem still counts as a change, as explained at
-				// Ngaycn.
-				if (entityData.Lanbonhiem == value && entityData.Lanbonhiem != null ) return;
+				if (entityData.Lanbonhiem == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Lanbonhiem);
@@ -253,9 +250,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Dangtgiadtao has three states: true, false and null. Writing null while the
-				// value is already null still raises the events.
-				if (entityData.Dangtgiadtao == value && entityData.Dangtgiadtao != null ) return;
+				if (entityData.Dangtgiadtao == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Dangtgiadtao);
@@ -289,6 +284,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Matdqlgd == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Matdqlgd);
@@ -322,6 +318,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Matdqlnn == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Matdqlnn);
@@ -355,6 +352,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Matdllctri == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Matdllctri);
@@ -388,6 +386,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Mahtdtao == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Mahtdtao);
@@ -422,6 +421,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 3);
 					}
 				}
+				if (entityData.Mandtao == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Mandtao);
@@ -455,6 +455,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Macvdang == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Macvdang);
@@ -489,6 +490,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 6);
 					}
 				}
+				if (entityData.Macmdtao == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Macmdtao);
@@ -522,6 +524,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Macvdthe == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Macvdthe);
@@ -555,6 +558,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Mangdtao == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Mangdtao);
@@ -588,6 +592,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Matdcmon == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Matdcmon);
@@ -621,6 +626,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Matpxthan == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Matpxthan);
@@ -654,6 +660,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Madutien == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Madutien);
@@ -688,6 +695,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 50);
 					}
 				}
+				if (entityData.Macvdgiao == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Macvdgiao);
@@ -721,6 +729,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Mangbhxh == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Mangbhxh);
@@ -753,14 +762,12 @@ namespace solletix.Renromex.Entities
 				if (entityData.Ma_donvi == value ) return;
  				 if(value != null)
 				{
-					// Longer values are cut to their first 8 characters. A value whose first 8
-					// characters match the stored one still counts as a change, because the guard
-					// above compares the full input.
 					if (value.Length > 8)
 					{
 						value = value.Substring(0, 8);
 					}
 				}
+				if (entityData.Ma_donvi == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Ma_donvi);
@@ -804,6 +811,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Macvcquyen == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Macvcquyen);
@@ -837,6 +845,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Madthoc == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Madthoc);
@@ -871,6 +880,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 3);
 					}
 				}
+				if (entityData.Manvu == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Manvu);
@@ -904,6 +914,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Matdvhoa == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Matdvhoa);
@@ -937,6 +948,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Mabtdutien == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Mabtdutien);
@@ -971,6 +983,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 100);
 					}
 				}
+				if (entityData.Mamonphu == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Mamonphu);
@@ -1004,6 +1017,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Madantoc == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Madantoc);
@@ -1037,6 +1051,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Matgiao == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Matgiao);
@@ -1070,6 +1085,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Matthnhan == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Matthnhan);
@@ -1103,6 +1119,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Mattsk == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Mattsk);
@@ -1136,6 +1153,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Malcbo == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Malcbo);
@@ -1170,6 +1188,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 10);
 					}
 				}
+				if (entityData.Tenxeptkb == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Tenxeptkb);
@@ -1204,6 +1223,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 100);
 					}
 				}
+				if (entityData.Nohn == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Nohn);
@@ -1229,9 +1249,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Assigning null to a null Quoctich still fires the events and marks the entity
-				// changed.
-				if (entityData.Quoctich == value && entityData.Quoctich != null ) return;
+				if (entityData.Quoctich == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Quoctich);
@@ -1259,7 +1277,7 @@ namespace solletix.Renromex.Entities
 			{
 				// The property accepts any Int32 or null. No check limits it to the codes listed
 				// in its description.
-				if (entityData.Nhommau == value && entityData.Nhommau != null ) return;
+				if (entityData.Nhommau == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Nhommau);
@@ -1294,6 +1312,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 30);
 					}
 				}
+				if (entityData.Khuyettat == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Khuyettat);
@@ -1321,7 +1340,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Decimal equality ignores scale, so assigning 60.00 when 60.0 is stored returns
 				// early and the stored scale stays 60.0.
-				if (entityData.Cannang == value && entityData.Cannang != null ) return;
+				if (entityData.Cannang == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Cannang);
@@ -1349,7 +1368,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Chieucao is not range-checked, so zero and negative values are stored like any
 				// other number.
-				if (entityData.Chieucao == value && entityData.Chieucao != null ) return;
+				if (entityData.Chieucao == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Chieucao);
@@ -1385,6 +1404,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 50);
 					}
 				}
+				if (entityData.Dthoaicq == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Dthoaicq);
@@ -1419,6 +1439,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 50);
 					}
 				}
+				if (entityData.Dthoainr == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Dthoainr);
@@ -1454,6 +1475,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 50);
 					}
 				}
+				if (entityData.Taikhoan == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Taikhoan);
@@ -1488,6 +1510,7 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 30);
 					}
 				}
+				if (entityData.Nganhang == value ) return;
 
 			
 				OnColumnChanging(SoyeuColumn.Nganhang);
