@@ -32,10 +32,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// For a nullable value, the early return applies only when both values are equal
-				// and not null. Assigning null over null still raises the changing and changed
-				// events and marks the row Changed.
-				if (this.entityData.Nhopdong == value && this.entityData.Nhopdong != null)
+				if (this.entityData.Nhopdong == value)
 					return;
 
 				// The changing notification comes before the write and the changed notification
@@ -66,7 +63,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (this.entityData.Nvaongach == value && this.entityData.Nvaongach != null)
+				if (this.entityData.Nvaongach == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Nvaongach);
@@ -91,7 +88,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (this.entityData.Bdnvspham == value && this.entityData.Bdnvspham != null)
+				if (this.entityData.Bdnvspham == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Bdnvspham);
@@ -116,15 +113,14 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// The equality check runs before the value is cut to length. A 25-character value
-				// whose first 20 characters match the stored value still raises change events and
-				// marks the row Changed, even though the stored text stays the same.
 				if (this.entityData.Tocmon == value)
 					return;
 				// Values are cut, not rejected, to fit the 20-character limit. For example, a
 				// 23-character string keeps its first 20 characters and loses the last 3.
 				if (value != null && value.Length > 20)
 					value = value.Substring(0, 20);
+				if (this.entityData.Tocmon == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Tocmon);
 				this.entityData.Tocmon = value;
@@ -153,6 +149,8 @@ namespace solletix.Renromex.Entities
 				// Longer input is cut to 60 characters without any error.
 				if (value != null && value.Length > 60)
 					value = value.Substring(0, 60);
+				if (this.entityData.Caclopday == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Caclopday);
 				this.entityData.Caclopday = value;
@@ -176,7 +174,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (this.entityData.Ma_tdchuan == value && this.entityData.Ma_tdchuan != null)
+				if (this.entityData.Ma_tdchuan == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Ma_tdchuan);
@@ -201,7 +199,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (this.entityData.Ngaysenghihuu == value && this.entityData.Ngaysenghihuu != null)
+				if (this.entityData.Ngaysenghihuu == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Ngaysenghihuu);
@@ -231,6 +229,8 @@ namespace solletix.Renromex.Entities
 				// Only the first 3 characters are kept, so "ABCD" is stored as "ABC".
 				if (value != null && value.Length > 3)
 					value = value.Substring(0, 3);
+				if (this.entityData.Ma_noisinh_tinh == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Ma_noisinh_tinh);
 				this.entityData.Ma_noisinh_tinh = value;
@@ -259,6 +259,8 @@ namespace solletix.Renromex.Entities
 				// Only the first 3 characters are kept. Null passes through unchanged.
 				if (value != null && value.Length > 3)
 					value = value.Substring(0, 3);
+				if (this.entityData.Ma_noisinh_qh == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Ma_noisinh_qh);
 				this.entityData.Ma_noisinh_qh = value;
@@ -282,7 +284,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (this.entityData.NgaycapCMND == value && this.entityData.NgaycapCMND != null)
+				if (this.entityData.NgaycapCMND == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.NgaycapCMND);
@@ -312,6 +314,8 @@ namespace solletix.Renromex.Entities
 				// Longer input is cut to 50 characters without any error.
 				if (value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (this.entityData.NoicapCMND == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.NoicapCMND);
 				this.entityData.NoicapCMND = value;
@@ -340,6 +344,8 @@ namespace solletix.Renromex.Entities
 				// Only the first 2 characters are kept, so "123" is stored as "12".
 				if (value != null && value.Length > 2)
 					value = value.Substring(0, 2);
+				if (this.entityData.Malidonghiviec == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Malidonghiviec);
 				this.entityData.Malidonghiviec = value;
@@ -363,7 +369,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (this.entityData.Ngaynghiviec == value && this.entityData.Ngaynghiviec != null)
+				if (this.entityData.Ngaynghiviec == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Ngaynghiviec);
@@ -390,7 +396,7 @@ namespace solletix.Renromex.Entities
 			{
 				// The description gives 0 and 1 as the meaningful values, but the setter accepts
 				// any Int32 or null.
-				if (this.entityData.Mahttdung == value && this.entityData.Mahttdung != null)
+				if (this.entityData.Mahttdung == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Mahttdung);
@@ -425,6 +431,8 @@ namespace solletix.Renromex.Entities
 				// cut to 15 characters.
 				if (value.Length > 15)
 					value = value.Substring(0, 15);
+				if (this.entityData.Shcc_ht == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Shcc_ht);
 				this.entityData.Shcc_ht = value;
@@ -453,6 +461,8 @@ namespace solletix.Renromex.Entities
 				// Only the first 3 characters are kept.
 				if (value != null && value.Length > 3)
 					value = value.Substring(0, 3);
+				if (this.entityData.Macvknhiem == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.Macvknhiem);
 				this.entityData.Macvknhiem = value;
@@ -481,6 +491,8 @@ namespace solletix.Renromex.Entities
 				// Longer input is cut to 15 characters without any error.
 				if (value != null && value.Length > 15)
 					value = value.Substring(0, 15);
+				if (this.entityData.DthoaiDD == value)
+					return;
 
 				OnColumnChanging(SoyeuColumn.DthoaiDD);
 				this.entityData.DthoaiDD = value;
@@ -504,7 +516,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (this.entityData.NgaybdBHXH == value && this.entityData.NgaybdBHXH != null)
+				if (this.entityData.NgaybdBHXH == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.NgaybdBHXH);
@@ -531,7 +543,7 @@ namespace solletix.Renromex.Entities
 			{
 				// The description gives 1 and 2 as the meaningful values, but the setter accepts
 				// any Int16 or null.
-				if (this.entityData.Datotnghiep == value && this.entityData.Datotnghiep != null)
+				if (this.entityData.Datotnghiep == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Datotnghiep);
@@ -556,7 +568,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (this.entityData.Pctnnn == value && this.entityData.Pctnnn != null)
+				if (this.entityData.Pctnnn == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Pctnnn);
@@ -581,7 +593,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (this.entityData.Pccongvu == value && this.entityData.Pccongvu != null)
+				if (this.entityData.Pccongvu == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Pccongvu);
@@ -606,7 +618,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (this.entityData.TruBHTN == value && this.entityData.TruBHTN != null)
+				if (this.entityData.TruBHTN == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.TruBHTN);
@@ -631,7 +643,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				if (this.entityData.Nhpctnnn == value && this.entityData.Nhpctnnn != null)
+				if (this.entityData.Nhpctnnn == value)
 					return;
 
 				OnColumnChanging(SoyeuColumn.Nhpctnnn);
@@ -1034,7 +1046,8 @@ namespace solletix.Renromex.Entities
 			copy.Malidonghiviec = this.Malidonghiviec;
 			copy.Ngaynghiviec = this.Ngaynghiviec;
 			copy.Mahttdung = this.Mahttdung;
-			copy.Shcc_ht = this.Shcc_ht;
+			if (this.Shcc_ht != null)
+				copy.Shcc_ht = this.Shcc_ht;
 			copy.Macvknhiem = this.Macvknhiem;
 			copy.DthoaiDD = this.DthoaiDD;
 			copy.NgaybdBHXH = this.NgaybdBHXH;
@@ -1043,9 +1056,8 @@ namespace solletix.Renromex.Entities
 			copy.Pccongvu = this.Pccongvu;
 			copy.TruBHTN = this.TruBHTN;
 			copy.Nhpctnnn = this.Nhpctnnn;
-			// AcceptChanges runs after all values are set. This turns the changes caused by the
-			// setters back into a clean state, so the copy does not count as modified.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 	
