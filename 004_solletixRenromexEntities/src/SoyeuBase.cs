@@ -410,11 +410,12 @@ namespace solletix.Renromex.Entities
 				{
 					return;
 				}
-				// Truncation runs after the equality check, so a 20-character value whose first 17
-				// characters match the stored Shcc still raises change events and marks the record
-				// changed, even though the stored text ends up the same.
 				if (value.Length > 17)
 					value = value.Substring(0, 17);
+				if(entityData.Shcc == value)
+				{
+					return;
+				}
 				// ColumnChanging fires while entityData still holds the old value, so handlers can
 				// read what is about to be replaced. ColumnChanged fires after the store and sees
 				// the new value.
@@ -479,6 +480,10 @@ namespace solletix.Renromex.Entities
 				// example "ABCDEFGHIJKLMNOPQ" (17 characters) becomes "ABCDEFGHIJKLMNO".
 				if (value != null && value.Length > 15)
 					value = value.Substring(0, 15);
+				if(entityData.Shcc1 == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(SoyeuColumn.Shcc1);
 				entityData.Shcc1 = value;
 				if (this.state == EntityState.Unchanged)
@@ -512,6 +517,10 @@ namespace solletix.Renromex.Entities
 				// A value is cut to its first 8 characters; null passes through unchanged.
 				if (value != null && value.Length > 8)
 					value = value.Substring(0, 8);
+				if(entityData.Mangcchuc == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(SoyeuColumn.Mangcchuc);
 				entityData.Mangcchuc = value;
 				if (this.state == EntityState.Unchanged)
@@ -542,11 +551,12 @@ namespace solletix.Renromex.Entities
 				{
 					return;
 				}
-				// Only the first character is kept, so "AB" is stored as "A". As with the other
-				// fields, the comparison runs before the cut, so assigning "AB" over "A" still
-				// raises change events.
 				if (value != null && value.Length > 1)
 					value = value.Substring(0, 1);
+				if(entityData.Mahham == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(SoyeuColumn.Mahham);
 				entityData.Mahham = value;
 				if (this.state == EntityState.Unchanged)
@@ -580,6 +590,10 @@ namespace solletix.Renromex.Entities
 				// A value is cut to its first 2 characters, so "123" becomes "12".
 				if (value != null && value.Length > 2)
 					value = value.Substring(0, 2);
+				if(entityData.Matdthoc == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(SoyeuColumn.Matdthoc);
 				entityData.Matdthoc = value;
 				if (this.state == EntityState.Unchanged)
@@ -613,6 +627,10 @@ namespace solletix.Renromex.Entities
 				// A full name longer than 30 characters is silently cut to 30; no error is raised.
 				if (value != null && value.Length > 30)
 					value = value.Substring(0, 30);
+				if(entityData.Hoten == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(SoyeuColumn.Hoten);
 				entityData.Hoten = value;
 				if (this.state == EntityState.Unchanged)
@@ -646,6 +664,10 @@ namespace solletix.Renromex.Entities
 				// Ten keeps at most 10 characters; a longer value is cut without notice.
 				if (value != null && value.Length > 10)
 					value = value.Substring(0, 10);
+				if(entityData.Ten == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(SoyeuColumn.Ten);
 				entityData.Ten = value;
 				if (this.state == EntityState.Unchanged)
