@@ -67,7 +67,7 @@ namespace solletix.Renromex.Entities
 		/// <returns>HashCode</returns>
 		public int GetHashCode(Tdqlnn entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		/// <param name="a">a to compare</param>
