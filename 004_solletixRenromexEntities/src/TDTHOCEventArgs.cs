@@ -61,7 +61,7 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(Tdthoc entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		} //end GetHashCode
 
 
