@@ -527,6 +527,7 @@ namespace solletix.Renromex.Entities
 			// The setters may have marked the copy as Changed; AcceptChanges runs on it before it
 			// is returned.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;			
 		}
 		
