@@ -41,7 +41,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(TD_DAOTAO entity)
 		{ 
-			return entity.GetHashCode(); 
+			return 0; 
 		}
 
 		public int Compare(TD_DAOTAO a, TD_DAOTAO b) 
