@@ -381,10 +381,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs a non-null stored value, so assigning null when the value
-				// is already null still raises both events and moves Unchanged to Changed; two
-				// equal non-null values, such as 5 and 5, return here.
-				if (entityData.Ma_vungdl == value && entityData.Ma_vungdl != null)
+				if (entityData.Ma_vungdl == value)
 				{
 					return;
 				}
@@ -424,9 +421,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Same rule as Ma_vungdl: only an equal non-null value skips the events and the
-				// state change.
-				if (entityData.Ma_vungkt == value && entityData.Ma_vungkt != null)
+				if (entityData.Ma_vungkt == value)
 				{
 					return;
 				}
@@ -618,9 +613,8 @@ namespace solletix.Renromex.Entities
 			//shallow copy			
 			TINH copy = new TINH();
 			{
-				// Goes through the setter, so copying an instance whose Ma_tinh was never set
-				// throws ArgumentNullException.
-				copy.Ma_tinh = this.Ma_tinh;
+				if (this.Ma_tinh != null)
+					copy.Ma_tinh = this.Ma_tinh;
 				copy.OriginalMa_tinh = this.OriginalMa_tinh;
 				copy.Ten_tinh = this.Ten_tinh;
 				copy.Ten_tinh_vt = this.Ten_tinh_vt;
@@ -630,6 +624,7 @@ namespace solletix.Renromex.Entities
 			// The setters above may move the copy's state to Changed; AcceptChanges runs on it
 			// before it is returned.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;			
 		}
 		
