@@ -69,9 +69,8 @@ namespace solletix.Renromex.Entities
 		/// <param name="entity">The instance.</param>
 		public int GetHashCode(TINH entity)
 		{
-			// Uses the entity's own hash code and does not depend on the chosen column. A null
-			// entity throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		#region IComparer<TINH> Members
