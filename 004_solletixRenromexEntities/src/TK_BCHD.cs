@@ -230,8 +230,6 @@ namespace solletix.Renromex.Entities
 			get { return entityData.T_tk_bchd; }
 			set
 			{
-				// The equality check runs before truncation. A 200-character value whose first 150
-				// characters match the stored text still gets truncated and raises change events.
 				if (entityData.T_tk_bchd == value)
 					return;
 					
@@ -240,6 +238,8 @@ namespace solletix.Renromex.Entities
 				// StringMaxLength rule, so the rule cannot fail through this setter.
 				if (value != null && value.Length > 150)
 					value = value.Substring(0, 150);
+				if (entityData.T_tk_bchd == value)
+					return;
 				
 				this.OnColumnChanging(TK_BCHDColumn.T_tk_bchd);
 				this.entityData.T_tk_bchd = value;
@@ -268,6 +268,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 50 characters, the same limit the validation rule uses.
 				if (value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (entityData.Tentat == value)
+					return;
 				
 				this.OnColumnChanging(TK_BCHDColumn.Tentat);
 				this.entityData.Tentat = value;
@@ -296,6 +298,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 20 characters, the same limit the validation rule uses.
 				if (value != null && value.Length > 20)
 					value = value.Substring(0, 20);
+				if (entityData.Loaitk == value)
+					return;
 				
 				this.OnColumnChanging(TK_BCHDColumn.Loaitk);
 				this.entityData.Loaitk = value;
@@ -318,10 +322,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.VisibleOrder; }
 			set
 			{
-				// When both the old and new values are null, the check does not return early, so
-				// assigning null to a null VisibleOrder still raises the events and marks the
-				// entity Changed.
-				if (entityData.VisibleOrder == value && entityData.VisibleOrder.HasValue) return;
+				if (entityData.VisibleOrder == value) return;
 				
 				this.OnColumnChanging(TK_BCHDColumn.VisibleOrder);
 				this.entityData.VisibleOrder = value;
@@ -441,6 +442,8 @@ namespace solletix.Renromex.Entities
 		{
 			if (inTxn)
 			{
+				this.backupData.LcboCollection_From_TK_BCHD_MAP = this.entityData.LcboCollection_From_TK_BCHD_MAP;
+				this.backupData.TK_BCHD_MAPCollection = this.entityData.TK_BCHD_MAPCollection;
 				this.entityData = this.backupData;
 				this.backupData = null;
 				inTxn = false;
@@ -532,9 +535,6 @@ namespace solletix.Renromex.Entities
 		/// <returns>TK_BCHD Entity.</returns>
 		public virtual TK_BCHD Copy()
 		{
-			// Values are set through the public setters on a new entity. AcceptChanges then clears
-			// the change tracking those setters caused, so the copy starts unchanged. The mapping
-			// lists are not copied.
 			TK_BCHD copy = new TK_BCHD();
 			copy.Tk_bchdid = this.Tk_bchdid;
 			// The original key is copied directly, so the copy keeps the persisted identity and
@@ -545,6 +545,7 @@ namespace solletix.Renromex.Entities
 			copy.Loaitk = this.Loaitk;
 			copy.VisibleOrder = this.VisibleOrder;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
@@ -699,8 +700,7 @@ namespace solletix.Renromex.Entities
 		{
 			/// <summary>
 			/// Copies only the scalar fields. The mapping lists stay unset, so they come back as
-			/// new empty lists when read, and a CancelEdit after BeginEdit drops any lists that
-			/// were loaded.
+			/// new empty lists when read; CancelEdit carries the loaded lists over to the backup.
 			/// </summary>
 			public object Clone()
 			{
