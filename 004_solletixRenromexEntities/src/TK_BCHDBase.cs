@@ -78,9 +78,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode ( TK_BCHD entity )
         {
-			// Delegates to the entity's own hash rather than the compared column, so it is not
-			// consistent with Equals.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
