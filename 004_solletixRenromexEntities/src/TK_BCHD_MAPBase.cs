@@ -212,11 +212,10 @@ namespace solletix.Renromex.Entities
 				// Assigning the same value raises no events and leaves the state untouched.
 				if (entityData.Malcbo == value)
 					return;
-				// Longer input is cut to the column width of 2, for example "ABC" is stored as
-				// "AB". The comparison above runs on the untrimmed value, so "ABC" assigned over
-				// "AB" still raises change events although nothing differs.
 				if (value.Length > 2)
 					value = value.Substring(0, 2);
+				if (entityData.Malcbo == value)
+					return;
 
 				// Changing fires before the field is written and Changed after, so handlers see
 				// the old value first and the new value second.
@@ -435,16 +434,16 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public virtual TK_BCHD_MAP Copy()
 		{
-			// Values go through the public setters, which fire events and mark the copy Changed,
-			// so AcceptChanges afterwards resets the copy to a clean state.
 			var myCopy = new TK_BCHD_MAP();
 			myCopy.Tk_bchdid = this.Tk_bchdid;
 			// Original values are copied as well, so the copy keeps the same baseline as this
 			// object.
 			myCopy.OriginalTk_bchdid = this.OriginalTk_bchdid;
-			myCopy.Malcbo = this.Malcbo;
+			if (this.Malcbo != null)
+				myCopy.Malcbo = this.Malcbo;
 			myCopy.OriginalMalcbo = this.OriginalMalcbo;
 			myCopy.AcceptChanges();
+			myCopy.state = this.state;
 			return myCopy;
 		}		
 		
