@@ -37,7 +37,7 @@ namespace solletix.Renromex.Entities
 		 /// </summary>
 		 public int GetHashCode(TK_BCHD_MAP entity) 
 		 {
-                     return entity.GetHashCode();
+                     return 0;
 		 }
 
 		 public int Compare(TK_BCHD_MAP a, TK_BCHD_MAP b)
