@@ -214,9 +214,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The equality check uses the untruncated value. If the stored text is the first
-				// 150 characters of a longer input, that input still passes this check and fires
-				// events without changing anything.
 				if (entityData.Ten_dotuoi == value)
 					return;
 
@@ -224,6 +221,8 @@ namespace solletix.Renromex.Entities
 				// example, 160 characters are stored as the first 150.
 				if(value != null && value.Length > 150)
 					value = value.Substring(0, 150);
+				if (entityData.Ten_dotuoi == value)
+					return;
 
 				OnColumnChanging(TK_DOTUOIColumn.Ten_dotuoi);
 				this.entityData.Ten_dotuoi = value;
@@ -258,6 +257,8 @@ namespace solletix.Renromex.Entities
 				// Truncates silently to 50 characters, matching the Tentat validation rule.
 				if(value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (entityData.Tentat == value)
+					return;
 
 				OnColumnChanging(TK_DOTUOIColumn.Tentat);
 				this.entityData.Tentat = value;
@@ -293,6 +294,8 @@ namespace solletix.Renromex.Entities
 				// Truncates silently to 20 characters, matching the Loaitk validation rule.
 				if(value != null && value.Length > 20)
 					value = value.Substring(0, 20);
+				if (entityData.Loaitk == value)
+					return;
 
 				OnColumnChanging(TK_DOTUOIColumn.Loaitk);
 				this.entityData.Loaitk = value;
@@ -322,9 +325,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// When the stored value is null, the early return never happens. Setting null
-				// again still fires both events and marks the entity Changed.
-				if (entityData.Tuoi1 == value && entityData.Tuoi1.HasValue)
+				if (entityData.Tuoi1 == value)
 					return;
 
 				OnColumnChanging(TK_DOTUOIColumn.Tuoi1);
@@ -355,8 +356,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Same null rule as Tuoi1: assigning null over null still counts as a change.
-				if (entityData.Tuoi2 == value && entityData.Tuoi2.HasValue)
+				if (entityData.Tuoi2 == value)
 					return;
 
 				OnColumnChanging(TK_DOTUOIColumn.Tuoi2);
@@ -386,8 +386,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Same null rule as Tuoi1: assigning null over null still counts as a change.
-				if (entityData.Trongdo == value && entityData.Trongdo.HasValue)
+				if (entityData.Trongdo == value)
 					return;
 
 				OnColumnChanging(TK_DOTUOIColumn.Trongdo);
@@ -418,8 +417,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Same null rule as Tuoi1: assigning null over null still counts as a change.
-				if (entityData.VisibleOrder == value && entityData.VisibleOrder.HasValue)
+				if (entityData.VisibleOrder == value)
 					return;
 
 				OnColumnChanging(TK_DOTUOIColumn.VisibleOrder);
@@ -455,6 +453,8 @@ namespace solletix.Renromex.Entities
 				// Truncates silently to 100 characters, matching the Ghichu validation rule.
 				if(value != null && value.Length > 100)
 					value = value.Substring(0, 100);
+				if (entityData.Ghichu == value)
+					return;
 
 				OnColumnChanging(TK_DOTUOIColumn.Ghichu);
 				this.entityData.Ghichu = value;
@@ -630,8 +630,6 @@ namespace solletix.Renromex.Entities
 		/// <returns>A new <see cref="TK_DOTUOI"/> object that is a copy of this instance.</returns>
 		public virtual TK_DOTUOI Copy()
 		{
-			// The copy is built through the setters, so it gets the same truncation. AcceptChanges
-			// then marks it as an unchanged entity, not a new one.
 			TK_DOTUOI newcopy = new TK_DOTUOI();
 			newcopy.Dotuoiid = this.Dotuoiid;
 			// Copied so the copy keeps the key as originally loaded, not just the current one.
@@ -645,6 +643,7 @@ namespace solletix.Renromex.Entities
 			newcopy.VisibleOrder = this.VisibleOrder;
 			newcopy.Ghichu = this.Ghichu;
 			newcopy.AcceptChanges();
+			newcopy.state = this.state;
 			return newcopy;
 		}
 
