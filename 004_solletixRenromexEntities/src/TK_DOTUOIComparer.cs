@@ -50,9 +50,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(TK_DOTUOI entity)
 		{
-			// Uses the entity's own hash, not the compared column. Rows that are equal by this
-			// comparer can have different hashes, so it does not fit hashed collections.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		#endregion
