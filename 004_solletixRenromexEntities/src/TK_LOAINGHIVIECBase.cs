@@ -183,15 +183,13 @@ namespace solletix.Renromex.Entities
 				if(entityData.T_tk_loainghiviec == value)
 					return;
 					
-				// Values longer than 150 characters are cut to 150 before storing, e.g. a
-				// 160-character name keeps its first 150. The equality check above runs on the
-				// untruncated value, so an over-long value equal to the stored prefix is still
-				// reassigned and raises events.
 				if (value != null)
 				{
 					if (value.Length > 150)
 						value = value.Substring(0, 150);
 				}
+				if(entityData.T_tk_loainghiviec == value)
+					return;
 			
 				OnColumnChanging(TK_LOAINGHIVIECColumn.T_tk_loainghiviec);
 				this.entityData.T_tk_loainghiviec = value;
@@ -223,6 +221,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 50)
 						value = value.Substring(0, 50);
 				}
+				if(entityData.Tentat == value)
+					return;
 			
 				OnColumnChanging(TK_LOAINGHIVIECColumn.Tentat);
 				this.entityData.Tentat = value;
@@ -254,6 +254,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 20)
 						value = value.Substring(0, 20);
 				}
+				if(entityData.Loaitk == value)
+					return;
 			
 				OnColumnChanging(TK_LOAINGHIVIECColumn.Loaitk);
 				this.entityData.Loaitk = value;
@@ -277,10 +279,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// For a nullable value the early return happens only when both values are equal
-				// and not null. Assigning null over null still raises the changing and changed
-				// events and can move Unchanged to Changed.
-				if(entityData.VisibleOrder == value && entityData.VisibleOrder != null)
+				if(entityData.VisibleOrder == value)
 					return;
 					
 				OnColumnChanging(TK_LOAINGHIVIECColumn.VisibleOrder);
@@ -395,6 +394,8 @@ namespace solletix.Renromex.Entities
 			{
 				// Every value set since BeginEdit is discarded at once, with no ColumnChanging,
 				// ColumnChanged or PropertyChanged raised for the reverted columns.
+				this.backupData.LidonghiviecCollection_From_TK_LOAINGHIVIEC_MAP = this.entityData.LidonghiviecCollection_From_TK_LOAINGHIVIEC_MAP;
+				this.backupData.TK_LOAINGHIVIEC_MAPCollection = this.entityData.TK_LOAINGHIVIEC_MAPCollection;
 				this.entityData = this.backupData;
 				this.backupData = null;
 				this.inTxn = false;
@@ -496,9 +497,8 @@ namespace solletix.Renromex.Entities
 			copy.Tentat = this.Tentat;
 			copy.Loaitk = this.Loaitk;
 			copy.VisibleOrder = this.VisibleOrder;
-			// The setters above moved the new copy out of its fresh state; this resets it to match
-			// a row loaded as is.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 	
@@ -840,9 +840,8 @@ namespace solletix.Renromex.Entities
 		///<returns></returns>
 		public int GetHashCode(TK_LOAINGHIVIEC entity)
 		{
-			// This hash code does not follow the column used by Equals above, so two rows equal in
-			// that column can give different hash codes.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		///<summary>
