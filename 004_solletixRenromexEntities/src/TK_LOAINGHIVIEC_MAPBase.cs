@@ -200,8 +200,6 @@ namespace solletix.Renromex.Entities
 					throw new ArgumentNullException("value", "Malidonghiviec does not allow null values.");
 				}
 				
-				// This test uses the untrimmed value, so setting "ABC" when "AB" is stored still
-				// raises the change events.
 				if (entityData.Malidonghiviec == value)
 					return;
 					
@@ -209,6 +207,8 @@ namespace solletix.Renromex.Entities
 				// "AB", matching the max-length rule of 2.
 				if (value.Length > 2) 
 					value = value.Substring(0, 2);
+				if (entityData.Malidonghiviec == value)
+					return;
 					
 				this.OnColumnChanging(TK_LOAINGHIVIEC_MAPColumn.Malidonghiviec);
 				entityData.Malidonghiviec = value;
@@ -387,11 +387,11 @@ namespace solletix.Renromex.Entities
 			TK_LOAINGHIVIEC_MAP copy = new TK_LOAINGHIVIEC_MAP();
 			copy.Tk_loainghiviecid = this.Tk_loainghiviecid;
 			copy.OriginalTk_loainghiviecid = this.OriginalTk_loainghiviecid;
-			copy.Malidonghiviec = this.Malidonghiviec;
+			if (this.Malidonghiviec != null)
+				copy.Malidonghiviec = this.Malidonghiviec;
 			copy.OriginalMalidonghiviec = this.OriginalMalidonghiviec;
-			// AcceptChanges runs after the fields are set so the copy starts Unchanged, even
-			// though the setters marked it Changed.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
