@@ -215,15 +215,16 @@ namespace solletix.Renromex.Entities {
 					return;
 				}
 				
-				// Text longer than 150 characters is cut to its first 150 silently, for example
-				// 160 characters in, 150 stored; the equality check runs on the uncut value, so a
-				// long duplicate still raises events.
 				if( value != null)
 				{
 					if( value.Length > 150)
 					{
 						value = value.Substring(0, 150);
 					}
+				}
+				if (entityData.T_loaingach == value)
+				{
+					return;
 				}
 				
 				OnColumnChanging(TK_NGACH_CCColumn.T_loaingach);
@@ -264,6 +265,10 @@ namespace solletix.Renromex.Entities {
 						value = value.Substring(0, 50);
 					}
 				}
+				if (entityData.Tentat == value)
+				{
+					return;
+				}
 				
 				OnColumnChanging(TK_NGACH_CCColumn.Tentat);
 				entityData.Tentat = value;
@@ -302,6 +307,10 @@ namespace solletix.Renromex.Entities {
 					{
 						value = value.Substring(0, 20);
 					}
+				}
+				if (entityData.Loaitk == value)
+				{
+					return;
 				}
 				
 				OnColumnChanging(TK_NGACH_CCColumn.Loaitk);
@@ -448,6 +457,8 @@ namespace solletix.Renromex.Entities {
 			{
 				// Restores the snapshot object itself; edits made since BeginEdit are dropped in
 				// one step.
+				backupData.NgcchucCollection_From_TK_NGACH_MAP = entityData.NgcchucCollection_From_TK_NGACH_MAP;
+				backupData.TK_NGACH_MAPCollection = entityData.TK_NGACH_MAPCollection;
 				entityData = backupData;
 				backupData = null;
 				inTxn = false;
@@ -545,6 +556,7 @@ namespace solletix.Renromex.Entities {
 			copy.VisibleOrder = this.VisibleOrder;
 			// The copy starts with no pending changes, even though its setters marked it Changed.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion Copy Method
@@ -754,8 +766,8 @@ namespace solletix.Renromex.Entities {
 
 			#region Clone
 			/// <summary>
-			/// Copies the scalar fields only; the clone's collections begin empty, so a cancelled
-			/// edit also drops loaded related rows.
+			/// Copies the scalar fields only; the clone's collections begin empty; CancelEdit
+			/// carries the loaded related rows over to the backup.
 			/// </summary>
 			public object Clone()
 			{	
