@@ -37,7 +37,7 @@ namespace solletix.Renromex.Entities
 		 /// </summary>
 		 public int GetHashCode(TK_NGACH_CC entity) 
 		 {
-                     return entity.GetHashCode();
+                     return 0;
 		 }
 
 		 public int Compare(TK_NGACH_CC a, TK_NGACH_CC b)
