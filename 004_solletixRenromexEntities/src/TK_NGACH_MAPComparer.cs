@@ -46,8 +46,8 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(TK_NGACH_MAP entity)
 		{
-			// This uses the entity's own hash and does not depend on the selected column.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
         
 		/// <summary>
