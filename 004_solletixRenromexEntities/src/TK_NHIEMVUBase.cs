@@ -221,6 +221,8 @@ namespace solletix.Renromex.Entities
 				// the validation rule.
 				if (value != null && value.Length > 150)
 					value = value.Substring(0, 150);
+				if (entityData.T_tk_nhiemvu == value)
+					return;
 
 				OnColumnChanging(TK_NHIEMVUColumn.T_tk_nhiemvu);
 				entityData.T_tk_nhiemvu = value;
@@ -257,6 +259,8 @@ namespace solletix.Renromex.Entities
 				// Text is cut to 50 characters to match the Tentat validation rule.
 				if (value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (entityData.Tentat == value)
+					return;
 
 				OnColumnChanging(TK_NHIEMVUColumn.Tentat);
 				entityData.Tentat = value;
@@ -293,6 +297,8 @@ namespace solletix.Renromex.Entities
 				// Text is cut to 20 characters to match the Loaitk validation rule.
 				if (value != null && value.Length > 20)
 					value = value.Substring(0, 20);
+				if (entityData.Loaitk == value)
+					return;
 
 				OnColumnChanging(TK_NHIEMVUColumn.Loaitk);
 				entityData.Loaitk = value;
@@ -323,10 +329,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// Assigning null when the value is already null still raises the events and marks
-				// the entity Changed, because the early return applies only when a value is
-				// present.
-				if (entityData.VisibleOrder == value && entityData.VisibleOrder.HasValue)
+				if (entityData.VisibleOrder == value)
 					return;
 
 				OnColumnChanging(TK_NHIEMVUColumn.VisibleOrder);
@@ -465,6 +468,8 @@ namespace solletix.Renromex.Entities
 			{
 				// Swapping the whole data object restores every field at once, and no change
 				// events are raised for the restored values.
+				this.backupData.NhiemvuCollection_From_TK_NHIEMVU_MAP = this.entityData.NhiemvuCollection_From_TK_NHIEMVU_MAP;
+				this.backupData.TK_NHIEMVU_MAPCollection = this.entityData.TK_NHIEMVU_MAPCollection;
 				this.entityData = this.backupData;
 				this.backupData = null;
 				this.inTxn = false;
@@ -553,8 +558,8 @@ namespace solletix.Renromex.Entities
 			copy.Tentat = this.Tentat;
 			copy.Loaitk = this.Loaitk;
 			copy.VisibleOrder = this.VisibleOrder;
-			// The copy comes back Unchanged and does not include the related collections.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
