@@ -49,9 +49,8 @@ namespace solletix.Renromex.Entities
         /// <param name="entity">The entity.</param>
         public int GetHashCode(TK_NHIEMVU entity)
         {
-            // This hash does not follow the column-based Equals above. Entities that are equal by
-            // column may still hash differently.
-            return entity.GetHashCode();
+            // One shared key keeps hashing consistent with Equals, whichever column it compares.
+            return 0;
         }
 
 		#region IComparer<TK_NHIEMVU> Members
