@@ -291,12 +291,10 @@ namespace solletix.Renromex.Entities
 				if(entityData.Manvu == value)
 					return;
 					
-				// Codes longer than three characters are silently cut to the first three rather
-				// than rejected, e.g. "ABCDE" is stored as "ABC". The equality check above runs on
-				// the untruncated value, so setting "ABCD" when "ABC" is stored still raises
-				// change events and marks the entity changed.
 				if(value.Length > 3)
 					value = value.Substring(0, 3);
+				if(entityData.Manvu == value)
+					return;
 				
 				this.OnColumnChanging(TK_NHIEMVU_MAPColumn.Manvu);
 				entityData.Manvu = value;	
@@ -486,16 +484,14 @@ namespace solletix.Renromex.Entities
 		{
 			TK_NHIEMVU_MAP _tmp = new TK_NHIEMVU_MAP();
 
-			// Values go through the property setters, so Manvu is truncated to three characters
-			// and throws on null here as well.
 			_tmp.Tk_nhiemvuid = this.Tk_nhiemvuid;
 			_tmp.OriginalTk_nhiemvuid = this.OriginalTk_nhiemvuid;
-			_tmp.Manvu = this.Manvu;
+			if (this.Manvu != null)
+				_tmp.Manvu = this.Manvu;
 			_tmp.OriginalManvu = this.OriginalManvu;
 			
-			// The copy's state is reset by AcceptChanges, so it does not look modified even though
-			// its setters were just called.
 			_tmp.AcceptChanges();
+			_tmp.state = this.state;
 
 			return _tmp;
 		}
