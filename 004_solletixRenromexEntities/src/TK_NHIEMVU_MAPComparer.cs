@@ -50,9 +50,8 @@ namespace solletix.Renromex.Entities
 		///</summary>
         public int GetHashCode(TK_NHIEMVU_MAP entity)
         {
-            // Uses the entity's own hash, which is not tied to the selected column, so Equals and
-            // GetHashCode here may disagree for hashed collections.
-            return entity.GetHashCode();
+            // One shared key keeps hashing consistent with Equals, whichever column it compares.
+            return 0;
         }
 
 		///<summary>
