@@ -69,7 +69,7 @@ namespace solletix.Renromex.Entities
 			
 			/// <summary>
 			/// Only the scalar fields are copied. The two related collections are left unset, so a
-			/// copy, or a backup restored by CancelEdit, builds new empty lists on first access.
+			/// copy builds new empty lists on first access; CancelEdit carries the lists over.
 			/// </summary>
 			public object Clone()
 			{
@@ -312,9 +312,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The equality check runs before trimming. A 200-character value is never equal to
-				// a stored 150-character prefix, so it is trimmed to that same prefix and still
-				// raises both events and marks the entity Changed.
 				if(this.entityData.T_tk_nhom_cvhnay == value)
 					return;
 				
@@ -324,6 +321,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 150);
 				}
+				if(this.entityData.T_tk_nhom_cvhnay == value)
+					return;
 				
 				this.OnColumnChanging(TK_NHOM_CVHNAYColumn.T_tk_nhom_cvhnay);
 				this.entityData.T_tk_nhom_cvhnay = value;
@@ -355,6 +354,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 50);
 				}
+				if(this.entityData.Tentat == value)
+					return;
 				
 				this.OnColumnChanging(TK_NHOM_CVHNAYColumn.Tentat);
 				this.entityData.Tentat = value;
@@ -386,6 +387,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 20);
 				}
+				if(this.entityData.Loaitk == value)
+					return;
 				
 				this.OnColumnChanging(TK_NHOM_CVHNAYColumn.Loaitk);
 				this.entityData.Loaitk = value;
@@ -409,9 +412,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs both values equal and non-null, so assigning null over
-				// null still raises the events and marks the entity Changed.
-				if(this.entityData.VisibleOrder == value && this.entityData.VisibleOrder != null)
+				if(this.entityData.VisibleOrder == value)
 					return;
 
 				this.OnColumnChanging(TK_NHOM_CVHNAYColumn.VisibleOrder);
@@ -518,8 +519,10 @@ namespace solletix.Renromex.Entities
 		{
 			if(inTxn)
 			{
-				// The whole data holder is swapped back, including the related collections it
-				// owned, which come back unset because the backup was made by the data clone.
+				// The whole data holder is swapped back; the related collections are carried over
+				// first, because the backup was made by the data clone without them.
+				backupData.CvhnayCollection_From_TK_NHOM_CVHNAY_MAP = this.entityData.CvhnayCollection_From_TK_NHOM_CVHNAY_MAP;
+				backupData.TK_NHOM_CVHNAY_MAPCollection = this.entityData.TK_NHOM_CVHNAY_MAPCollection;
 				this.entityData = backupData;
 				backupData = null;
 				inTxn = false;
@@ -613,6 +616,7 @@ namespace solletix.Renromex.Entities
 			_tmp.VisibleOrder = this.VisibleOrder;
 			// Called last so it acts on the finished values of the copy.
 			_tmp.AcceptChanges();
+			_tmp.state = this.state;
 			return _tmp;
 		}
 
@@ -959,9 +963,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>A hash code for the specified object.</returns>
 		public int GetHashCode(TK_NHOM_CVHNAY entity)
 		{
-			// Uses the entity's own hash code, which may not agree with the column-based Equals
-			// above, so take care when using this comparer as an equality comparer.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
