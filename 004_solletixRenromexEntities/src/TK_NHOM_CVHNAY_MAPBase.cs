@@ -209,11 +209,10 @@ namespace solletix.Renromex.Entities
 				if(this.entityData.Macvhnay == value)
 					return;
 
-				// Macvhnay holds at most two characters; longer input is cut silently, for example
-				// "ABC" is stored as "AB". The equality check above compares the untruncated
-				// value, so the change events can fire even when the stored text stays the same.
 				if(value.Length > 2)
                     value = value.Substring(0, 2);
+				if(this.entityData.Macvhnay == value)
+					return;
 				
 				this.OnColumnChanging(TK_NHOM_CVHNAY_MAPColumn.Macvhnay);
 				this.entityData.Macvhnay = value;
@@ -392,15 +391,14 @@ namespace solletix.Renromex.Entities
         /// </summary>
         public virtual TK_NHOM_CVHNAY_MAP Copy()
         {
-            // Both columns and both original key values are carried over. OriginalMacvhnay is set
-            // without the null check, so a null original copies through; AcceptChanges marks the
-            // copy unchanged.
             TK_NHOM_CVHNAY_MAP copy = new TK_NHOM_CVHNAY_MAP();
 			copy.Tk_nhom_cvhnayid = this.Tk_nhom_cvhnayid;
 			copy.OriginalTk_nhom_cvhnayid = this.OriginalTk_nhom_cvhnayid;
-			copy.Macvhnay = this.Macvhnay;
+			if (this.Macvhnay != null)
+				copy.Macvhnay = this.Macvhnay;
 			copy.OriginalMacvhnay = this.OriginalMacvhnay;
             copy.AcceptChanges();			
+            copy.state = this.state;
             return copy;
         }
 
