@@ -50,9 +50,8 @@ namespace solletix.Renromex.Entities
 		/// <returns></returns>
 		public int GetHashCode(TK_NHOM_CVHNAY_MAP entity)
 		{
-			// The hash ignores the chosen column, so two entities this comparer calls equal can
-			// still hash differently.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
