@@ -51,7 +51,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(TRANGTHAI_TRUONG entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 
 		public int Compare(TRANGTHAI_TRUONG a, TRANGTHAI_TRUONG b)
