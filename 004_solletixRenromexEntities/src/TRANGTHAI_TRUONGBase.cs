@@ -211,15 +211,14 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The check uses the value before truncation: with 40 stored "A"s, assigning 45
-				// "A"s passes here, is cut to the same 40 and still raises events and marks the
-				// entity Changed.
 				if(entityData.Ten_trangthai == value)
 					return;
 				
 				// A 50-character name keeps its first 40 characters; null is stored as is.
 				if((!(value == null)) && (value.Length > 40))
 					value = value.Substring(0, 40);
+				if(entityData.Ten_trangthai == value)
+					return;
 				OnColumnChanging(TRANGTHAI_TRUONGColumn.Ten_trangthai);
 				entityData.Ten_trangthai = value;
 				if (this.state == EntityState.Unchanged)
@@ -400,9 +399,8 @@ namespace solletix.Renromex.Entities
 			copy.Ma_trangthai = this.Ma_trangthai;
 			copy.OriginalMa_trangthai = this.OriginalMa_trangthai;
 			copy.Ten_trangthai = this.Ten_trangthai;
-			// Accepting changes sets the copy's state by the base rules instead of leaving it in
-			// the state the setters gave it.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
