@@ -206,6 +206,8 @@ namespace solletix.Renromex.Entities
 				// its first 60 characters.
 				if( value.Length > 60)
 					value = value.Substring(0, 60);
+				if (entityData.Ten_tdchuan == value)
+					return;
 								
 					OnColumnChanging(TRINHDO_CHUANColumn.Ten_tdchuan);
 				entityData.Ten_tdchuan = value;
@@ -227,9 +229,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// Returns early only when both values are equal and non-null, so assigning null
-				// over null still raises the events and marks the entity Changed.
-				if (entityData.Ma_cha == value && entityData.Ma_cha != null)
+				if (entityData.Ma_cha == value)
 					return;
 					
 					OnColumnChanging(TRINHDO_CHUANColumn.Ma_cha);
@@ -252,9 +252,7 @@ namespace solletix.Renromex.Entities
 			}
 			set
 			{
-				// Same rule as Ma_cha: a null assigned over null still goes through the full
-				// change sequence.
-				if (entityData.Chia_ra == value && entityData.Chia_ra != null)
+				if (entityData.Chia_ra == value)
 					return;
 					
 					OnColumnChanging(TRINHDO_CHUANColumn.Chia_ra);
@@ -481,6 +479,7 @@ namespace solletix.Renromex.Entities
 			copy.Ma_cha = this.Ma_cha;
 			copy.Chia_ra = this.Chia_ra;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
