@@ -53,9 +53,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(TRINHDO_CHUAN entity)
 		{
-			// Uses the entity's own hash rather than the chosen column, and a null entity throws
-			// NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
