@@ -243,9 +243,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new System.ArgumentNullException("value", "Ma_truong does not allow null values.");
 				}
-				// The comparison uses the value as passed, before trimming. If "ABCDEFGH" is
-				// stored and "ABCDEFGHIJ" is assigned, the check does not return here; the value
-				// is cut to "ABCDEFGH" and both change events are still raised.
 				if (entityData.Ma_truong == value)
 					return;
 				// Longer codes are cut to the first 8 characters rather than rejected, so the
@@ -253,6 +250,8 @@ namespace solletix.Renromex.Entities
 				// way.
 				if (value.Length > 8 )
 					value = value.Substring(0, 8 );
+				if (entityData.Ma_truong == value)
+					return;
 
 				// Raised only after the early return, so assigning the value already stored
 				// produces no events and no state change.
@@ -301,10 +300,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// For nullable columns the early return needs a non-null current value. So 5 over
-				// 5 returns without effect, but null over null falls through: it raises both
-				// events and can move an Unchanged entity to Changed.
-				if (entityData.Ma_loainho == value && entityData.Ma_loainho != null)
+				if (entityData.Ma_loainho == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Ma_loainho);
@@ -335,9 +331,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Same nullable rule as Ma_loainho: equal non-null values return early, null over
-				// null does not.
-				if (entityData.Ma_lhinh_ht == value && entityData.Ma_lhinh_ht != null)
+				if (entityData.Ma_lhinh_ht == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Ma_lhinh_ht);
@@ -369,7 +363,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Nullable Int32 column: assigning 2 over null, or null over 2, counts as a change
 				// and raises events.
-				if (entityData.Ma_hang == value && entityData.Ma_hang != null)
+				if (entityData.Ma_hang == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Ma_hang);
@@ -399,9 +393,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Equal non-null values return early. Any transition involving null, including
-				// null to null, proceeds to the events.
-				if (entityData.Ma_captruong == value && entityData.Ma_captruong != null)
+				if (entityData.Ma_captruong == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Ma_captruong);
@@ -431,9 +423,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Same nullable rule: 7 over 7 returns here, while null over null raises
-				// ColumnChanging, ColumnChanged and PropertyChanged.
-				if (entityData.Ma_vungdl == value && entityData.Ma_vungdl != null)
+				if (entityData.Ma_vungdl == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Ma_vungdl);
@@ -471,6 +461,8 @@ namespace solletix.Renromex.Entities
 				// characters keep their first 8, the width the Ma_donvi length rule also checks.
 				if (value != null && value.Length > 8 )
 					value = value.Substring(0, 8 );
+				if (entityData.Ma_donvi == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Ma_donvi);
 
@@ -501,10 +493,10 @@ namespace solletix.Renromex.Entities
 			{
 				if (entityData.Ma_tinh == value)
 					return;
-				// Cut to 3 characters, for example "ABCD" is stored as "ABC". As with Ma_truong,
-				// the early return compares the untrimmed value.
 				if (value != null && value.Length > 3 )
 					value = value.Substring(0, 3 );
+				if (entityData.Ma_tinh == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Ma_tinh);
 
@@ -539,6 +531,8 @@ namespace solletix.Renromex.Entities
 				// as null.
 				if (value != null && value.Length > 3 )
 					value = value.Substring(0, 3 );
+				if (entityData.Ma_qh == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Ma_qh);
 
@@ -573,6 +567,8 @@ namespace solletix.Renromex.Entities
 				// null in both the setter check and Equals.
 				if (value != null && value.Length > 6 )
 					value = value.Substring(0, 6 );
+				if (entityData.Ma_px == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Ma_px);
 
@@ -601,9 +597,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Nullable Int64 column, using the same early-return rule as the Int32 ones: only
-				// equal non-null values skip the events.
-				if (entityData.Ma_capqly == value && entityData.Ma_capqly != null)
+				if (entityData.Ma_capqly == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Ma_capqly);
@@ -635,7 +629,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Int64 with no range check here or in AddValidationRules, so any long value,
 				// negative included, is accepted.
-				if (entityData.Nam_thanhlap == value && entityData.Nam_thanhlap != null)
+				if (entityData.Nam_thanhlap == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Nam_thanhlap);
@@ -667,7 +661,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Three-valued column: true, false or null. Moving from null to false is a change
 				// and raises events, since a nullable false is not equal to null.
-				if (entityData.Thanh_thi == value && entityData.Thanh_thi != null)
+				if (entityData.Thanh_thi == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Thanh_thi);
@@ -702,6 +696,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 100 characters, the same width the Ten_truong length rule checks.
 				if (value != null && value.Length > 100 )
 					value = value.Substring(0, 100 );
+				if (entityData.Ten_truong == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Ten_truong);
 
@@ -732,10 +728,10 @@ namespace solletix.Renromex.Entities
 			{
 				if (entityData.Dia_chi == value)
 					return;
-				// Cut to 100 characters. The check against the stored value happens before
-				// trimming, so a long value whose first 100 characters match still raises events.
 				if (value != null && value.Length > 100 )
 					value = value.Substring(0, 100 );
+				if (entityData.Dia_chi == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Dia_chi);
 
@@ -769,6 +765,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 30 characters; the text is stored as given, with no format check.
 				if (value != null && value.Length > 30 )
 					value = value.Substring(0, 30 );
+				if (entityData.Dienthoai == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Dienthoai);
 
@@ -802,6 +800,8 @@ namespace solletix.Renromex.Entities
 				// Same 30-character limit as Dienthoai.
 				if (value != null && value.Length > 30 )
 					value = value.Substring(0, 30 );
+				if (entityData.Fax == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Fax);
 
@@ -836,6 +836,8 @@ namespace solletix.Renromex.Entities
 				// AddValidationRules.
 				if (value != null && value.Length > 100 )
 					value = value.Substring(0, 100 );
+				if (entityData.Email == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Email);
 
@@ -864,9 +866,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Nullable Boolean column. Only equal non-null values return early, so
-				// re-assigning null still notifies listeners.
-				if (entityData.Chat_luongcao == value && entityData.Chat_luongcao != null)
+				if (entityData.Chat_luongcao == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Chat_luongcao);
@@ -897,7 +897,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Same nullable Boolean rule as Chat_luongcao.
-				if (entityData.Dacbiet_khokhan == value && entityData.Dacbiet_khokhan != null)
+				if (entityData.Dacbiet_khokhan == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Dacbiet_khokhan);
@@ -929,7 +929,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Same nullable Boolean rule. Setting false over true or true over false follows
 				// the full event sequence.
-				if (entityData.Truong_biengioi == value && entityData.Truong_biengioi != null)
+				if (entityData.Truong_biengioi == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Truong_biengioi);
@@ -964,6 +964,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 10 characters, the same width as the Ma_truc_thuoc length rule.
 				if (value != null && value.Length > 10 )
 					value = value.Substring(0, 10 );
+				if (entityData.Ma_truc_thuoc == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Ma_truc_thuoc);
 
@@ -995,7 +997,7 @@ namespace solletix.Renromex.Entities
 				// Double equality is exact, so 1.0 followed by 1.0000001 counts as a change. A
 				// stored NaN never equals itself, so assigning NaN over NaN raises the events
 				// every time.
-				if (entityData.Toa_do_x == value && entityData.Toa_do_x != null)
+				if (entityData.Toa_do_x == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Toa_do_x);
@@ -1027,7 +1029,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Same exact-equality behaviour as Toa_do_x, including NaN never matching the
 				// stored value.
-				if (entityData.Toa_do_y == value && entityData.Toa_do_y != null)
+				if (entityData.Toa_do_y == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Toa_do_y);
@@ -1059,7 +1061,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Nullable Int32 column with the shared early-return rule; no range of allowed
 				// codes is enforced here.
-				if (entityData.Ma_trangthai == value && entityData.Ma_trangthai != null)
+				if (entityData.Ma_trangthai == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Ma_trangthai);
@@ -1094,6 +1096,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 2 characters, for example "ABC" becomes "AB".
 				if (value != null && value.Length > 2 )
 					value = value.Substring(0, 2 );
+				if (entityData.Ma_ldonvi == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Ma_ldonvi);
 
@@ -1127,6 +1131,8 @@ namespace solletix.Renromex.Entities
 				// Cut to 2 characters, matching the Ma_dthu length rule.
 				if (value != null && value.Length > 2 )
 					value = value.Substring(0, 2 );
+				if (entityData.Ma_dthu == value)
+					return;
 
 				OnColumnChanging(TRUONGColumn.Ma_dthu);
 
@@ -1155,9 +1161,7 @@ namespace solletix.Renromex.Entities
 
 			set
 			{
-				// Last nullable Int32 column, with the same null-over-null behaviour as the
-				// others.
-				if (entityData.Ma_ldacbiet == value && entityData.Ma_ldacbiet != null)
+				if (entityData.Ma_ldacbiet == value)
 					return;				
 
 				OnColumnChanging(TRUONGColumn.Ma_ldacbiet);
@@ -1398,9 +1402,8 @@ namespace solletix.Renromex.Entities
 			// A fresh TRUONG is filled through the setters, so it raises its own change events. It
 			// has no parent collection, no event subscribers and no site.
 			TRUONG copy = new TRUONG();
-			// The source's Ma_truong goes through the setter that rejects null, so copying an
-			// entity whose Ma_truong was never set throws ArgumentNullException.
-			copy.Ma_truong = this.Ma_truong;
+			if (this.Ma_truong != null)
+				copy.Ma_truong = this.Ma_truong;
 			// Copied explicitly because the Ma_truong setter never touches OriginalMa_truong.
 			copy.OriginalMa_truong = this.OriginalMa_truong;
 			copy.Ma_loainho = this.Ma_loainho;
@@ -1433,6 +1436,7 @@ namespace solletix.Renromex.Entities
 			// AcceptChanges, from the base class, runs only after every setter has fired on the
 			// copy, so it sees the copy with all values in place.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
