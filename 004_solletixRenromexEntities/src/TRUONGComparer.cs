@@ -58,7 +58,7 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(TRUONG entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		/// <summary>
