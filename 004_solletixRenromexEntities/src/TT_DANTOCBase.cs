@@ -280,6 +280,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 10)
 						value = value.Substring(0, 10);
 				}
+				if (entityData.Ten_ttdtoc == value)
+					return;
 
 				OnColumnChanging(TT_DANTOCColumn.Ten_ttdtoc);
 				entityData.Ten_ttdtoc = value;
@@ -473,6 +475,7 @@ namespace solletix.Renromex.Entities
 			_tmp.OriginalMa_ttdtoc = this.OriginalMa_ttdtoc;
 			_tmp.Ten_ttdtoc = this.Ten_ttdtoc;
 			_tmp.AcceptChanges();
+			_tmp.state = this.state;
 			return _tmp;
 		}
 		
