@@ -57,9 +57,8 @@ namespace solletix.Renromex.Entities
         /// <returns></returns>
         public int GetHashCode(TT_DANTOC entity) 
 		{
-			// Uses the entity's own hash, not the selected column, and a null entity throws a
-			// NullReferenceException here.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
         //iComparer
