@@ -44,7 +44,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(Tdcmon entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}		
 		
 		public int Compare(Tdcmon a, Tdcmon b)
