@@ -117,8 +117,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new System.ArgumentNullException("value", "Matdcmon does not allow null values.");
 				}
-				// The comparison runs before truncation, so assigning "ABX" when "AB" is stored
-				// still re-stores "AB" and raises the change events.
 				if (entityData.Matdcmon == value)
 				{
 					return;
@@ -131,6 +129,10 @@ namespace solletix.Renromex.Entities
 					{
 						value = value.Substring(0, 2);
 					}
+				}
+				if (entityData.Matdcmon == value)
+				{
+					return;
 				}
 				// ColumnChanging fires while the old value is still readable. The state update and
 				// ColumnChanged follow the write, and PropertyChanged comes last.
@@ -204,6 +206,10 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 40);
 					}
 				}
+				if (entityData.T_tdcmon == value)
+				{
+					return;
+				}
 				this.OnColumnChanging(TdcmonColumn.T_tdcmon);
 				entityData.T_tdcmon = value;
 				if (this.state == EntityState.Unchanged)
@@ -249,6 +255,10 @@ namespace solletix.Renromex.Entities
 					{
 						value = value.Substring(0, 2);
 					}
+				}
+				if (entityData.Manhomtdcm == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(TdcmonColumn.Manhomtdcm);
 				entityData.Manhomtdcm = value;
@@ -509,11 +519,13 @@ namespace solletix.Renromex.Entities
 			// The copy is filled through the setters, so it goes through the same truncation and
 			// events, and AcceptChanges is called once all four values are in place.
 			Tdcmon copy = new Tdcmon();
-			copy.Matdcmon = this.Matdcmon;
+			if (this.Matdcmon != null)
+				copy.Matdcmon = this.Matdcmon;
 			copy.OriginalMatdcmon = this.OriginalMatdcmon;
 			copy.T_tdcmon = this.T_tdcmon;
 			copy.Manhomtdcm = this.Manhomtdcm;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
