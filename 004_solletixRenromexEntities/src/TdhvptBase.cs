@@ -152,6 +152,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if(value.Length > 2)
 					value = value.Substring(0, 2);
+				if(this.entityData.Matdvhoa == value)
+					return;
 					
 				OnColumnChanging(TdhvptColumn.Matdvhoa);
 
@@ -206,6 +208,8 @@ namespace solletix.Renromex.Entities
 					return;
 				if(value != null && value.Length > 20)
 					value = value.Substring(0, 20);
+				if(this.entityData.T_tdvhoa == value)
+					return;
 					
 				OnColumnChanging(TdhvptColumn.T_tdvhoa);
 
@@ -363,10 +367,12 @@ namespace solletix.Renromex.Entities
 		public virtual Tdhvpt Copy()
 		{
 			Tdhvpt copy = new Tdhvpt();
-			copy.Matdvhoa = this.Matdvhoa;
+			if (this.Matdvhoa != null)
+				copy.Matdvhoa = this.Matdvhoa;
 			copy.OriginalMatdvhoa = this.OriginalMatdvhoa;
 			copy.T_tdvhoa = this.T_tdvhoa;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
