@@ -48,7 +48,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(Tdhvpt entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		///<summary>
