@@ -149,8 +149,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new System.ArgumentNullException("value", "Matdllctri does not allow null values.");
 				}
-				// The comparison runs before truncation: if the code is "AB", setting "ABC" passes
-				// this check, is cut to "AB" and still raises both events.
 				if(this.entityData.Matdllctri == value)
 				{
 					return;
@@ -158,6 +156,10 @@ namespace solletix.Renromex.Entities
 				if(value != null && value.Length > 2)
 				{
 					value = value.Substring(0,2);
+				}
+				if(this.entityData.Matdllctri == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(TdllctriColumn.Matdllctri);
 				this.entityData.Matdllctri = value;
@@ -216,6 +218,10 @@ namespace solletix.Renromex.Entities
 				if(value != null && value.Length > 30)
 				{
 					value = value.Substring(0,30);
+				}
+				if(this.entityData.T_tdllctri == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(TdllctriColumn.T_tdllctri);
 				this.entityData.T_tdllctri = value;
@@ -388,10 +394,12 @@ namespace solletix.Renromex.Entities
 		public virtual Tdllctri Copy()
 		{
 			Tdllctri copy = new Tdllctri();
-			copy.Matdllctri = this.Matdllctri;
+			if (this.Matdllctri != null)
+				copy.Matdllctri = this.Matdllctri;
 			copy.OriginalMatdllctri = this.OriginalMatdllctri;
 			copy.T_tdllctri = this.T_tdllctri;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
