@@ -46,7 +46,7 @@ namespace solletix.Renromex.Entities
 		#region GetHashCode
 		public int GetHashCode(Tdllctri entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		#endregion
 		#endregion
