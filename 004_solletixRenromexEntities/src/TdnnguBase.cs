@@ -189,11 +189,10 @@ namespace solletix.Renromex.Entities
 				// Throws before any event is raised, so a failed assignment changes nothing.
 				if ( value == null )
 					throw new System.ArgumentNullException("value", "Matdnngu does not allow null values.");
-				// Re-assigning the stored value is a no-op; the comparison happens before
-				// truncation.
 				if (entityData.Matdnngu == value) return;
 								// Only the first two characters are kept, e.g. "XYZ" becomes "XY".
 								if (value.Length > 2) value = value.Substring(0 ,2); // Max Length
+				if (entityData.Matdnngu == value) return;
 
 				this.OnColumnChanging(TdnnguColumn.Matdnngu);
 				entityData.Matdnngu = value;
@@ -233,6 +232,7 @@ namespace solletix.Renromex.Entities
 								// Caps the text at 30 characters; a 40-character value loses its
 								// last 10.
 								if (value.Length > 30) value = value.Substring(0 ,30); // Max Length
+				if (entityData.T_tdnngu == value) return;
 
 				this.OnColumnChanging(TdnnguColumn.T_tdnngu);
 				entityData.T_tdnngu = value;
@@ -253,9 +253,7 @@ namespace solletix.Renromex.Entities
 			get { return entityData.Thutu; }
 			set 
 			{
-				// Returns early only when the values are equal and non-null, e.g. assigning 5 over
-				// 5.
-				if (entityData.Thutu == value && entityData.Thutu.HasValue) return;
+				if (entityData.Thutu == value) return;
 				
 				this.OnColumnChanging(TdnnguColumn.Thutu);
 				// Null is stored as is; there is no range check and no validation rule for Thutu.
@@ -457,13 +455,15 @@ namespace solletix.Renromex.Entities
 			Tdnngu copy = new Tdnngu();
 			// The copy gets its values through the setters and so starts with no list, no
 			// subscribers and no open edit.
-			copy.Matdnngu = this.Matdnngu;
+			if (this.Matdnngu != null)
+				copy.Matdnngu = this.Matdnngu;
 			copy.OriginalMatdnngu = this.OriginalMatdnngu;
 			copy.T_tdnngu = this.T_tdnngu;
 			copy.Thutu = this.Thutu;
 			// Runs after every value is set, so the copy's change tracking starts from the copied
 			// values.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
