@@ -48,8 +48,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>The int value of hash code for the instance.</returns>
 		public int GetHashCode(Tdnngu entity)
 		{
-			// Returns the entity's own hash whatever the sort column is; passing null throws.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
