@@ -230,6 +230,10 @@ namespace solletix.Renromex.Entities
 			{
 				value = value.Substring(0, 2);
 			}
+				if ( entityData.Matdqlgd == value )
+				{
+					return;
+				}
 											
 				// Fires before the store, so handlers still see the old code.
 				OnColumnChanging(TdqlgdColumn.Matdqlgd);
@@ -283,6 +287,10 @@ namespace solletix.Renromex.Entities
 			{
 				value = value.Substring(0, 45);
 			}
+				if ( entityData.T_tdqlgd == value )
+				{
+					return;
+				}
 											
 				OnColumnChanging(TdqlgdColumn.T_tdqlgd);
 				entityData.T_tdqlgd= value;
@@ -475,14 +483,14 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public virtual Tdqlgd Copy()
 		{
-			// Values go through the setters, so copying an instance whose Matdqlgd is still null
-			// throws ArgumentNullException; OriginalMatdqlgd is copied as well.
 			Tdqlgd copy = new Tdqlgd();
 			{
-				copy.Matdqlgd = this.Matdqlgd;
+				if (this.Matdqlgd != null)
+					copy.Matdqlgd = this.Matdqlgd;
 				copy.OriginalMatdqlgd = this.OriginalMatdqlgd;
 				copy.T_tdqlgd = this.T_tdqlgd;
 				copy.AcceptChanges();
+				copy.state = this.state;
 			}
 			return copy;
 		}
