@@ -61,9 +61,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>A hash code <see cref="Int32"/> value.</returns>
 		public int GetHashCode(Tdqlgd entity)
 		{
-			// Uses the entity's own hash code, independent of the chosen column; a null entity
-			// throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 	
 		/// <summary>
