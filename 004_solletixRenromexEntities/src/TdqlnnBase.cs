@@ -225,6 +225,8 @@ namespace solletix.Renromex.Entities
 					// truncate value to maximum maxlength
 					value = value.Substring(0, 2);
 				}
+				if (entityData.Matdqlnn == value)
+					return;
 				
 				// Order: ColumnChanging, store, state update, ColumnChanged (which also notifies
 				// the owning list), then PropertyChanged with the name "Matdqlnn".
@@ -277,6 +279,8 @@ namespace solletix.Renromex.Entities
 					// truncate value to maximum maxlength
 					value = value.Substring(0, 40);
 				}
+				if (entityData.T_tdqlnn == value)
+					return;
 				
 				OnColumnChanging(TdqlnnColumn.T_tdqlnn);
 				entityData.T_tdqlnn = value;
@@ -455,14 +459,13 @@ namespace solletix.Renromex.Entities
 		/// <returns></returns>
 		public virtual Tdqlnn Copy()
 		{
-			// Values go through the setters, so the null check and trimming apply again; the
-			// copy's state comes from AcceptChanges, and validation rules, the owning list and
-			// event handlers are not carried over.
 			Tdqlnn copy = new Tdqlnn();
-			copy.Matdqlnn = this.Matdqlnn;
+			if (this.Matdqlnn != null)
+				copy.Matdqlnn = this.Matdqlnn;
 			copy.OriginalMatdqlnn = this.OriginalMatdqlnn;
 			copy.T_tdqlnn = this.T_tdqlnn;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
