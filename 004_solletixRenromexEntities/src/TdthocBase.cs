@@ -221,12 +221,13 @@ namespace solletix.Renromex.Entities
 					return;
 				}
 				
-				// Codes longer than 2 characters keep their first two, so "ABC" is stored as "AB".
-				// The check above compares the untrimmed text, so assigning "ABC" over a stored
-				// "AB" still fires the events and marks the record Changed.
 				if (value != null && value.Length > 2)
 				{   
 					value = value.Substring(0, 2);
+				}
+				if (entityData.Matdthoc == value)
+				{
+					return;
 				}
 				
 				// ColumnChanging fires before the write, so its handlers still see the old code;
@@ -289,11 +290,13 @@ namespace solletix.Renromex.Entities
 					return;
 				}
 				
-				// Longer names keep only their first 50 characters, so a 64-character name is
-				// stored as characters 0 to 49. The check above compares the untrimmed text.
 				if (value != null && value.Length > 50)
 				{   
 					value = value.Substring(0, 50);
+				}
+				if (entityData.T_tdthoc == value)
+				{
+					return;
 				}
 				
 				OnColumnChanging(TdthocColumn.T_tdthoc);
@@ -510,14 +513,13 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public virtual Tdthoc Copy()
 		{
-			// The fields go through the new instance's setters, so a source whose code is still
-			// null makes this throw ArgumentNullException. The setters also fire the copy's events
-			// before AcceptChanges is called on it.
 			Tdthoc copy = new Tdthoc();
-			copy.Matdthoc = this.Matdthoc;
+			if (this.Matdthoc != null)
+				copy.Matdthoc = this.Matdthoc;
 				copy.OriginalMatdthoc = this.OriginalMatdthoc;
 			copy.T_tdthoc = this.T_tdthoc;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion Copy
