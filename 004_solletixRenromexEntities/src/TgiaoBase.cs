@@ -213,8 +213,6 @@ namespace solletix.Renromex.Entities
 					throw new System.ArgumentNullException("value", "Matgiao does not allow null values.");
 				}
 				
-				// The comparison uses the untrimmed value. An identical value returns early with
-				// no events and no state change.
 				if(entityData.Matgiao == value)
 				{
 					return;
@@ -225,6 +223,10 @@ namespace solletix.Renromex.Entities
 				{
 					// truncate the value to the length of the field
 					value = value.Substring(0, 2);
+				}
+				if(entityData.Matgiao == value)
+				{
+					return;
 				}
 				
 				// Order: ColumnChanging, then the store, the state flag and ColumnChanged.
@@ -293,6 +295,10 @@ namespace solletix.Renromex.Entities
 				{
 					// truncate the value to the length of the field
 					value = value.Substring(0, 10);
+				}
+				if(entityData.T_tgiao == value)
+				{
+					return;
 				}
 				
 				// Same order as Matgiao: Changing before the store, Changed and PropertyChanged
@@ -529,12 +535,14 @@ namespace solletix.Renromex.Entities
 			// complete copy.
 			Tgiao newCopy = new Tgiao();
 			
-			newCopy.Matgiao = this.Matgiao;
+			if (this.Matgiao != null)
+				newCopy.Matgiao = this.Matgiao;
 			newCopy.OriginalMatgiao = this.OriginalMatgiao;
 			
 			newCopy.T_tgiao = this.T_tgiao;
 			
 			newCopy.AcceptChanges();
+			newCopy.state = this.state;
 			return newCopy;
 		}
 
