@@ -395,12 +395,11 @@ namespace solletix.Renromex.Entities
 		public virtual Tham_so Copy()
 		{
 			Tham_so copy = new Tham_so();
-			// The Id setter marks the copy changed; AcceptChanges afterwards resets it, so the
-			// copy starts unchanged.
 			copy.Id = this.Id;
 			copy.Giatri = this.Giatri;
 			copy.Diengia = this.Diengia;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
