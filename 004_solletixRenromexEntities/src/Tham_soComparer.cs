@@ -44,7 +44,7 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(Tham_so entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
         
 		/// <summary>
