@@ -261,6 +261,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 40);
 				}
+				if (this.entityData.Mathamso == value)
+				{
+					return;
+				}
 				OnColumnChanging(ThamsohtColumn.Mathamso);
 				this.entityData.Mathamso = value;
 				if ( state == Entities.EntityState.Unchanged )
@@ -306,6 +310,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 50)
 				{
 					value = value.Substring(0, 50);
+				}
+				if (this.entityData.Giatri == value)
+				{
+					return;
 				}
 				OnColumnChanging(ThamsohtColumn.Giatri);
 				this.entityData.Giatri = value;
@@ -545,6 +553,7 @@ namespace solletix.Renromex.Entities
 			_Thamsoht.Giatri = this.Giatri;
 
 			_Thamsoht.AcceptChanges();
+			_Thamsoht.state = this.state;
 			
 			return _Thamsoht;
 		}
