@@ -59,7 +59,7 @@ namespace solletix.Renromex.Entities
         /// <param name="entity">The entity.</param>
     	public int GetHashCode(Thamsoht entity)
     	{
-    		return entity.GetHashCode();
+    		return 0;
     	}
         /// <summary>
         /// Used for sorting a collection of <see cref="Thamsoht"/>'s.
