@@ -314,10 +314,6 @@ namespace solletix.Renromex.Entities
 					throw new ArgumentNullException("value", "Ma_donvi does not allow null values.");
 				}
 				
-				// The equality test runs on the value before truncation. Example: with "ABCDEFGH"
-				// stored, assigning "ABCDEFGHIJ" is not equal, so it is cut back to "ABCDEFGH" and
-				// still raises both column events and PropertyChanged, although the stored text
-				// ends up the same.
 				if (entityData.Ma_donvi == value)
 				{
 					return;
@@ -329,6 +325,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 8)
 				{
 					value = value.Substring(0, 8);
+				}
+				if (entityData.Ma_donvi == value)
+				{
+					return;
 				}
 				
 				// ColumnChanging is raised before the store, so handlers see the previous value.
@@ -406,6 +406,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 10)
 				{
 					value = value.Substring(0, 10);
+				}
+				if (entityData.Ma_nam == value)
+				{
+					return;
 				}
 				
 				// From here the sequence matches Ma_donvi and keeps its order: changing event,
@@ -515,10 +519,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return needs both equality and a non-null stored value. Assigning null
-				// over null therefore still runs the whole change path: the events fire and an
-				// Unchanged entity becomes Changed. Assigning 3 over 3 returns with no effect.
-				if (entityData.Nhomtre == value && entityData.Nhomtre != null)
+				if (entityData.Nhomtre == value)
 				{
 					return;
 				}
@@ -555,10 +556,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Nullable equality is lifted: 5 == 5 is true, 5 == null and null == 5 are false,
-				// and null == null is true. Because of the non-null test, only the first of these
-				// cases returns here.
-				if (entityData.Shsntre == value && entityData.Shsntre != null)
+				if (entityData.Shsntre == value)
 				{
 					return;
 				}
@@ -597,7 +595,7 @@ namespace solletix.Renromex.Entities
 			{
 				// No lower or upper bound is checked for any count column, so a negative number is
 				// stored as given. AddValidationRules registers no rule for these columns.
-				if (entityData.Maugiao_1 == value && entityData.Maugiao_1 != null)
+				if (entityData.Maugiao_1 == value)
 				{
 					return;
 				}
@@ -636,7 +634,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Maugiao_2 is stored apart from Maugiao_1 and Slmgiao. Nothing in this class
 				// recomputes one count from the others when any of them changes.
-				if (entityData.Maugiao_2 == value && entityData.Maugiao_2 != null)
+				if (entityData.Maugiao_2 == value)
 				{
 					return;
 				}
@@ -671,7 +669,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if (entityData.Slmgiao == value && entityData.Slmgiao != null)
+				if (entityData.Slmgiao == value)
 				{
 					return;
 				}
@@ -713,7 +711,7 @@ namespace solletix.Renromex.Entities
 				// During an open edit the value is written to entityData while backupData keeps
 				// the value from BeginEdit. CancelEdit therefore brings this column back together
 				// with all the others.
-				if (entityData.Shsmgiao == value && entityData.Shsmgiao != null)
+				if (entityData.Shsmgiao == value)
 				{
 					return;
 				}
@@ -752,7 +750,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if (entityData.Lop1_1 == value && entityData.Lop1_1 != null)
+				if (entityData.Lop1_1 == value)
 				{
 					return;
 				}
@@ -789,7 +787,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if (entityData.Lop1_2 == value && entityData.Lop1_2 != null)
+				if (entityData.Lop1_2 == value)
 				{
 					return;
 				}
@@ -830,7 +828,7 @@ namespace solletix.Renromex.Entities
 				// Each count setter compares against entityData, not backupData. During an edit,
 				// setting a column back to its BeginEdit value is therefore still treated as a
 				// change.
-				if (entityData.Lop2_1 == value && entityData.Lop2_1 != null)
+				if (entityData.Lop2_1 == value)
 				{
 					return;
 				}
@@ -865,10 +863,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Example: with null stored, assigning 0 is not equal, so 0 is stored and the
-				// events fire. A later assignment of 0 then returns early because the stored value
-				// is now non-null and equal.
-				if (entityData.Lop2_2 == value && entityData.Lop2_2 != null)
+				if (entityData.Lop2_2 == value)
 				{
 					return;
 				}
@@ -903,9 +898,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// An equal non-null value returns before any event, so rebinding the same value
-				// causes no PropertyChanged and no collection notification.
-				if (entityData.Lop3_1 == value && entityData.Lop3_1 != null)
+				if (entityData.Lop3_1 == value)
 				{
 					return;
 				}
@@ -944,7 +937,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Original values are kept only for the three key columns. Changing a count leaves
 				// no record of its previous value outside the BeginEdit snapshot.
-				if (entityData.Lop3_2 == value && entityData.Lop3_2 != null)
+				if (entityData.Lop3_2 == value)
 				{
 					return;
 				}
@@ -981,7 +974,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Equals, Copy, ToString, TableColumns and the data Clone each name this column
 				// explicitly. Renaming or removing it means updating every one of them.
-				if (entityData.Lop4_1 == value && entityData.Lop4_1 != null)
+				if (entityData.Lop4_1 == value)
 				{
 					return;
 				}
@@ -1019,7 +1012,7 @@ namespace solletix.Renromex.Entities
 				// Example during an edit: BeginEdit with Lop4_2 at 2, then set it to 5, then
 				// CancelEdit. The 2 is restored by swapping the data object, and no column event
 				// is raised for the restore.
-				if (entityData.Lop4_2 == value && entityData.Lop4_2 != null)
+				if (entityData.Lop4_2 == value)
 				{
 					return;
 				}
@@ -1056,7 +1049,7 @@ namespace solletix.Renromex.Entities
 			{
 				// The Unchanged-to-Changed move below happens even while an edit is open.
 				// CancelEdit later restores the values but not this state.
-				if (entityData.Lop5_1 == value && entityData.Lop5_1 != null)
+				if (entityData.Lop5_1 == value)
 				{
 					return;
 				}
@@ -1091,9 +1084,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Copy and the constructors assign through this same guard. A null source value
-				// over the null default therefore still raises events on the new object.
-				if (entityData.Lop5_2 == value && entityData.Lop5_2 != null)
+				if (entityData.Lop5_2 == value)
 				{
 					return;
 				}
@@ -1130,7 +1121,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Slthoc is not derived from the Lop1_1 to Lop5_2 columns; any relation between
 				// them is left to callers.
-				if (entityData.Slthoc == value && entityData.Slthoc != null)
+				if (entityData.Slthoc == value)
 				{
 					return;
 				}
@@ -1167,7 +1158,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Example: with 120 stored, assigning 120 returns at once, while assigning 121
 				// runs the full change sequence.
-				if (entityData.Shsthoc == value && entityData.Shsthoc != null)
+				if (entityData.Shsthoc == value)
 				{
 					return;
 				}
@@ -1205,7 +1196,7 @@ namespace solletix.Renromex.Entities
 				// A Nullable<int> is a value type, so the stored count cannot be changed through a
 				// reference held elsewhere; it changes only through this setter or a swap of the
 				// data object.
-				if (entityData.Lop6 == value && entityData.Lop6 != null)
+				if (entityData.Lop6 == value)
 				{
 					return;
 				}
@@ -1242,7 +1233,7 @@ namespace solletix.Renromex.Entities
 			{
 				// TableColumns lists this column as "lop7" at index 22, and ToString prints it
 				// from format slot 22.
-				if (entityData.Lop7 == value && entityData.Lop7 != null)
+				if (entityData.Lop7 == value)
 				{
 					return;
 				}
@@ -1280,7 +1271,7 @@ namespace solletix.Renromex.Entities
 				// On a deserialized entity, setting a value raises no collection notification
 				// until ParentCollection is set again, because the owner reference is not
 				// serialized.
-				if (entityData.Lop8 == value && entityData.Lop8 != null)
+				if (entityData.Lop8 == value)
 				{
 					return;
 				}
@@ -1317,7 +1308,7 @@ namespace solletix.Renromex.Entities
 			{
 				// Null and 0 are never converted into each other here. They are distinct stored
 				// states, and Equals also treats them as different.
-				if (entityData.Lop9 == value && entityData.Lop9 != null)
+				if (entityData.Lop9 == value)
 				{
 					return;
 				}
@@ -1353,7 +1344,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Like Slthoc, Slthcso is stored as given and not recomputed from Lop6 to Lop9.
-				if (entityData.Slthcso == value && entityData.Slthcso != null)
+				if (entityData.Slthcso == value)
 				{
 					return;
 				}
@@ -1388,7 +1379,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if (entityData.Shsthcso == value && entityData.Shsthcso != null)
+				if (entityData.Shsthcso == value)
 				{
 					return;
 				}
@@ -1425,7 +1416,7 @@ namespace solletix.Renromex.Entities
 			{
 				// A ColumnChanging handler receives only the column identifier. The incoming value
 				// is not in the event arguments and cannot be read until after the store.
-				if (entityData.Lop10 == value && entityData.Lop10 != null)
+				if (entityData.Lop10 == value)
 				{
 					return;
 				}
@@ -1460,7 +1451,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if (entityData.Lop11 == value && entityData.Lop11 != null)
+				if (entityData.Lop11 == value)
 				{
 					return;
 				}
@@ -1495,7 +1486,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if (entityData.Lop12 == value && entityData.Lop12 != null)
+				if (entityData.Lop12 == value)
 				{
 					return;
 				}
@@ -1531,7 +1522,7 @@ namespace solletix.Renromex.Entities
 			set
 			{
 				// Stored as given and not derived from Lop10 to Lop12.
-				if (entityData.Slthpt == value && entityData.Slthpt != null)
+				if (entityData.Slthpt == value)
 				{
 					return;
 				}
@@ -1568,7 +1559,7 @@ namespace solletix.Renromex.Entities
 			{
 				// The last column in every ordered list: index 31 in TableColumns, format slot 31
 				// in ToString, and the last field copied by Copy and the data Clone.
-				if (entityData.Shsthpt == value && entityData.Shsthpt != null)
+				if (entityData.Shsthpt == value)
 				{
 					return;
 				}
@@ -1807,11 +1798,13 @@ namespace solletix.Renromex.Entities
 			// The copy is built through the public setters, so it gets the same null checks and
 			// truncation. Its events fire with no handlers attached.
 			Thongtin_donvi copy = new Thongtin_donvi();
-			copy.Ma_donvi = this.Ma_donvi;
+			if (this.Ma_donvi != null)
+				copy.Ma_donvi = this.Ma_donvi;
 				// The original key values are copied as well, so the copy carries the same
 				// original keys as this entity.
 				copy.OriginalMa_donvi = this.OriginalMa_donvi;
-			copy.Ma_nam = this.Ma_nam;
+			if (this.Ma_nam != null)
+				copy.Ma_nam = this.Ma_nam;
 				copy.OriginalMa_nam = this.OriginalMa_nam;
 			copy.Ma_ky = this.Ma_ky;
 				copy.OriginalMa_ky = this.OriginalMa_ky;
@@ -1849,6 +1842,7 @@ namespace solletix.Renromex.Entities
 			copy.Shsthpt = this.Shsthpt;
 			// Called last, after every setter has run and may have moved the copy's state.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
