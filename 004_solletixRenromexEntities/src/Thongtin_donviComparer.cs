@@ -44,7 +44,7 @@ namespace solletix.Renromex.Entities
 		
 		public int GetHashCode(Thongtin_donvi entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 		
 		public int Compare( Thongtin_donvi a, Thongtin_donvi b)
