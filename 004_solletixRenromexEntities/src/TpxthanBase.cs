@@ -213,8 +213,6 @@ namespace solletix.Renromex.Entities
 					throw new System.ArgumentNullException("value", "Matpxthan does not allow null values.");
 				}
 				
-				// The comparison uses the value before trimming. When nothing differs, the setter
-				// returns without raising events or touching the state.
 				if(entityData.Matpxthan == value)
 				{
 					return;
@@ -226,6 +224,10 @@ namespace solletix.Renromex.Entities
 				{
 					// truncate the value to the length of the field
 					value = value.Substring(0, 2);
+				}
+				if(entityData.Matpxthan == value)
+				{
+					return;
 				}
 				
 				// The order is fixed: ColumnChanging fires before the store, then the state flag
@@ -293,6 +295,10 @@ namespace solletix.Renromex.Entities
 					// truncate the value to the length of the field
 					value = value.Substring(0, 30);
 				}
+				}
+				if(entityData.T_tpxthan == value)
+				{
+					return;
 				}
 				OnColumnChanging(TpxthanColumn.T_tpxthan);
 				entityData.T_tpxthan = value;
@@ -528,12 +534,14 @@ namespace solletix.Renromex.Entities
 			// finished copy.
 			Tpxthan newCopy = new Tpxthan();
 			
-			newCopy.Matpxthan = this.Matpxthan;
+			if (this.Matpxthan != null)
+				newCopy.Matpxthan = this.Matpxthan;
 			newCopy.OriginalMatpxthan = this.OriginalMatpxthan;
 			
 			newCopy.T_tpxthan = this.T_tpxthan;
 			
 			newCopy.AcceptChanges();
+			newCopy.state = this.state;
 			return newCopy;
 		}
 
