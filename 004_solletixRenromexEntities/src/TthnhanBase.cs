@@ -116,9 +116,6 @@ namespace solletix.Renromex.Entities
 				{
 					throw new System.ArgumentNullException("value", "Matthnhan does not allow null values.");
 				}
-				// The comparison runs on the raw value before truncation. Assigning "ABX" while
-				// "AB" is stored therefore passes this check, is cut to "AB", and still raises the
-				// change events and marks the entity Changed.
 				if (entityData.Matthnhan == value)
 				{
 					return;
@@ -132,6 +129,10 @@ namespace solletix.Renromex.Entities
 					{
 						value = value.Substring(0, 2);
 					}
+				}
+				if (entityData.Matthnhan == value)
+				{
+					return;
 				}
 				// The order is fixed. ColumnChanging fires while the old value is still readable,
 				// then the write, then the state change, then ColumnChanged (which also notifies
@@ -202,12 +203,14 @@ namespace solletix.Renromex.Entities
 				// Do length & null check on value
 				if (value != null)
 				{	
-					// A 35-character name keeps only its first 30 characters. The comparison above
-					// still uses the untruncated value.
 					if (value.Length > 30)
 					{
 						value = value.Substring(0, 30);
 					}
+				}
+				if (entityData.T_tthnhan == value)
+				{
+					return;
 				}
 				this.OnColumnChanging(TthnhanColumn.T_tthnhan);
 				entityData.T_tthnhan = value;
@@ -465,10 +468,12 @@ namespace solletix.Renromex.Entities
 			// The copy is filled through the setters, so it goes through the same truncation and
 			// events as any new entity before AcceptChanges is called on it last.
 			Tthnhan copy = new Tthnhan();
-			copy.Matthnhan = this.Matthnhan;
+			if (this.Matthnhan != null)
+				copy.Matthnhan = this.Matthnhan;
 			copy.OriginalMatthnhan = this.OriginalMatthnhan;
 			copy.T_tthnhan = this.T_tthnhan;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
