@@ -187,11 +187,10 @@ namespace solletix.Renromex.Entities
 				// Null is rejected before any event or state change happens.
 				if ( value == null )
 					throw new System.ArgumentNullException("value", "Mattsk does not allow null values.");
-				// An equal value returns with no events and no state change; the check uses the
-				// value before it is cut.
 				if (entityData.Mattsk == value) return;
 								// Longer input is silently cut, e.g. "ABC" is stored as "AB".
 								if (value.Length > 2) value = value.Substring(0 ,2); // Max Length
+				if (entityData.Mattsk == value) return;
 
 				this.OnColumnChanging(TtskColumn.Mattsk);
 				entityData.Mattsk = value;
@@ -232,6 +231,7 @@ namespace solletix.Renromex.Entities
 								// Text beyond 30 characters is dropped, e.g. a 35-character name
 								// keeps its first 30.
 								if (value.Length > 30) value = value.Substring(0 ,30); // Max Length
+				if (entityData.T_ttsk == value) return;
 
 				this.OnColumnChanging(TtskColumn.T_ttsk);
 				entityData.T_ttsk = value;
@@ -435,12 +435,14 @@ namespace solletix.Renromex.Entities
 			Ttsk copy = new Ttsk();
 			// Values are copied through the setters, so the copy has no list, no handlers and no
 			// edit snapshot.
-			copy.Mattsk = this.Mattsk;
+			if (this.Mattsk != null)
+				copy.Mattsk = this.Mattsk;
 			copy.OriginalMattsk = this.OriginalMattsk;
 			copy.T_ttsk = this.T_ttsk;
 			// Called after all values are set, so the copy's change tracking starts from the
 			// copied values.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
