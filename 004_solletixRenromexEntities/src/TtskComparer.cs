@@ -47,8 +47,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>The int value of hash code for the instance.</returns>
 		public int GetHashCode(Ttsk entity)
 		{
-			// Uses the record's own hash rather than the sort column; a null entity throws.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
