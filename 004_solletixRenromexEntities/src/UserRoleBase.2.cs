@@ -78,9 +78,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode ( UserRole entity )
         {
-			// Hashes the whole entity and ignores the chosen column, so it does not agree with
-			// Equals for use as a dictionary key comparer.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
 		/// <summary>
