@@ -415,9 +415,8 @@ namespace solletix.Renromex.Entities
 			copy.UserRoleID = this.UserRoleID;
 			copy.UserID = this.UserID;
 			copy.RoleID = this.RoleID;				
-			// Setting each property marked the copy Changed; accepting leaves it in the accepted
-			// state regardless of this entity's state.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			
 			return copy;
 		}
