@@ -286,9 +286,6 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The comparison uses the untrimmed value. A 60-character name whose first 50
-				// characters match the stored name therefore still raises the events and marks the
-				// entity Changed.
 				if (entityData.UserName == value)
 					return;
 					
@@ -296,6 +293,8 @@ namespace solletix.Renromex.Entities
 				// to 49, which matches the 50-character rule added in AddValidationRules.
 				if (value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (entityData.UserName == value)
+					return;
 				OnColumnChanging(UsersColumn.UserName);
 				entityData.UserName = value; 
 				
@@ -332,6 +331,8 @@ namespace solletix.Renromex.Entities
 					
 				if (value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (entityData.Password == value)
+					return;
 				OnColumnChanging(UsersColumn.Password);
 				entityData.Password = value; 
 				
@@ -376,6 +377,8 @@ namespace solletix.Renromex.Entities
 				// AddValidationRules.
 				if (value != null && value.Length > 100)
 					value = value.Substring(0, 100);
+				if (entityData.FullName == value)
+					return;
 				OnColumnChanging(UsersColumn.FullName);
 				entityData.FullName = value; 
 				
@@ -414,6 +417,8 @@ namespace solletix.Renromex.Entities
 				// PhoneNumber and Email are cut at 50.
 				if (value != null && value.Length > 255)
 					value = value.Substring(0, 255);
+				if (entityData.Address == value)
+					return;
 				OnColumnChanging(UsersColumn.Address);
 				entityData.Address = value; 
 				
@@ -450,6 +455,8 @@ namespace solletix.Renromex.Entities
 					
 				if (value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (entityData.PhoneNumber == value)
+					return;
 				OnColumnChanging(UsersColumn.PhoneNumber);
 				entityData.PhoneNumber = value; 
 				
@@ -486,6 +493,8 @@ namespace solletix.Renromex.Entities
 					
 				if (value != null && value.Length > 50)
 					value = value.Substring(0, 50);
+				if (entityData.Email == value)
+					return;
 				OnColumnChanging(UsersColumn.Email);
 				entityData.Email = value; 
 				
@@ -522,6 +531,8 @@ namespace solletix.Renromex.Entities
 					
 				if (value != null && value.Length > 255)
 					value = value.Substring(0, 255);
+				if (entityData.Description == value)
+					return;
 				OnColumnChanging(UsersColumn.Description);
 				entityData.Description = value; 
 				
@@ -553,7 +564,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if (entityData.PositionID == value && entityData.PositionID != null )
+				if (entityData.PositionID == value )
 					return;
 				
 				OnColumnChanging(UsersColumn.PositionID);
@@ -587,7 +598,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				if (entityData.DepartmentID == value && entityData.DepartmentID != null )
+				if (entityData.DepartmentID == value )
 					return;
 				
 				OnColumnChanging(UsersColumn.DepartmentID);
@@ -866,9 +877,8 @@ namespace solletix.Renromex.Entities
 			copy.PositionID = this.PositionID;
 			copy.DepartmentID = this.DepartmentID;
 			copy.Ma_gioitinh = this.Ma_gioitinh;
-			// AcceptChanges from EntityBase runs after every setter, so the copy's final state is
-			// whatever that call leaves, not the Changed mark the setters may have set.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		#endregion
