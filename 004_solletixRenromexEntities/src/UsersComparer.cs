@@ -47,9 +47,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(Users entity)
 		{
-			// Ignores the selected column and returns the entity's own hash; passing null throws
-			// NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <summary>
