@@ -66,9 +66,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>HashCode</returns>
 		public int GetHashCode(Vbdtao entity)
 		{
-			// Delegates to the entity's own GetHashCode, so a null entity throws
-			// NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		/// <param name="a">a to compare</param>
