@@ -288,6 +288,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 60)
 						value = value.Substring(0, 60);
 				}
+				if (entityData.Ten_vungdl == value)
+					return;
 
 				OnColumnChanging(VUNGColumn.Ten_vungdl);
 				entityData.Ten_vungdl = value;
@@ -326,6 +328,8 @@ namespace solletix.Renromex.Entities
 					if (value.Length > 10)
 						value = value.Substring(0, 10);
 				}
+				if (entityData.Ten_vt == value)
+					return;
 
 				OnColumnChanging(VUNGColumn.Ten_vt);
 				entityData.Ten_vt = value;
@@ -521,6 +525,7 @@ namespace solletix.Renromex.Entities
 			_tmp.Ten_vungdl = this.Ten_vungdl;
 			_tmp.Ten_vt = this.Ten_vt;
 			_tmp.AcceptChanges();
+			_tmp.state = this.state;
 			return _tmp;
 		}
 		
