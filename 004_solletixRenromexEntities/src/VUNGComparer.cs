@@ -53,8 +53,8 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(VUNG entity)
 		{			
-			// Uses the entity's own hash; a null entity throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 		
 		#endregion
