@@ -196,6 +196,8 @@ namespace solletix.Renromex.Entities
 			    // enforce max length
 			    if (value.Length > 60)
 				    value = value.Substring(0,60);				
+			    if(entityData.Ten_vungkt == value)
+			    	return;
 				// At this point value has at most 60 characters; for example, a 75-character name
 				// has been cut to its first 60 before the events fire and it is stored.
 				OnColumnChanging(VUNG_KTColumn.Ten_vungkt);
@@ -416,6 +418,7 @@ namespace solletix.Renromex.Entities
 			_tmp.OriginalMa_vungkt = this.OriginalMa_vungkt;
 			_tmp.Ten_vungkt = this.Ten_vungkt;
 			_tmp.AcceptChanges();
+			_tmp.state = this.state;
 			return _tmp;
 		}
 		
