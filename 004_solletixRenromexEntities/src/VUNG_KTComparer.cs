@@ -31,7 +31,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(VUNG_KT entity)
 		{
-			return entity.GetHashCode();
+			return 0;
 		}
 
 		public int Compare(VUNG_KT a, VUNG_KT b)
