@@ -389,9 +389,8 @@ namespace solletix.Renromex.Entities
 			// The copy is always a V_DON_VI, whatever the runtime type of this; Tag, IsDeleted and
 			// IsNew are not carried over.
 			V_DON_VI copy = new V_DON_VI();
-			// Assigning through the setters marks the copy dirty, and a source built with a null
-			// ma_donvi through the constructor makes this line throw ArgumentNullException.
-			copy.Ma_donvi = this.Ma_donvi;
+			if (this.Ma_donvi != null)
+				copy.Ma_donvi = this.Ma_donvi;
 			copy.Ten_donvi = this.Ten_donvi;
 			copy.Ma_hang = this.Ma_hang;
 			copy.Ma_captruong = this.Ma_captruong;
