@@ -214,9 +214,6 @@ namespace solletix.Renromex.Entities
 					throw new ArgumentNullException("value", "Tieude does not allow null values.");
 				}
 				
-				// Equality is tested on the untruncated value: with a 254-character title stored,
-				// assigning that title plus one more character passes, is cut back to the same
-				// text and still raises both column events.
 				if (entityData.Tieude == value)
 					return;
 					
@@ -226,6 +223,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 254);
 				}
+				if (entityData.Tieude == value)
+					return;
 					
 				OnColumnChanging(VanbanColumn.Tieude);
 				entityData.Tieude = value;
@@ -265,6 +264,8 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 254);
 				}
+				if (entityData.Duongdan == value)
+					return;
 					
 				OnColumnChanging(VanbanColumn.Duongdan);
 				entityData.Duongdan = value;
@@ -467,6 +468,7 @@ namespace solletix.Renromex.Entities
 			copy.Tieude = this.Tieude;
 			copy.Duongdan = this.Duongdan;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
