@@ -57,9 +57,8 @@ namespace solletix.Renromex.Entities
         /// <returns></returns>
         public int GetHashCode(Vanban entity) 
 		{
-			// The hash comes from the entity itself rather than from the selected column; a null
-			// entity throws a NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 
         //iComparer
