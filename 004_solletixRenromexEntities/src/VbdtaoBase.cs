@@ -227,11 +227,13 @@ namespace solletix.Renromex.Entities
 					return;
 				}
  
-				// The equality test above runs on the untruncated value. With "01" stored, setting
-				// "012" still fires both events after being cut back to "01".
 				if (value.Length > 2)
 				{
 					value = value.Substring(0, 2);
+				}
+				if(this.entityData.Mavbdtao == value)
+				{
+					return;
 				}
 
 				OnColumnChanging(VbdtaoColumn.Mavbdtao);   
@@ -292,6 +294,10 @@ namespace solletix.Renromex.Entities
 				if (value != null && value.Length > 60)
 				{
 					value = value.Substring(0, 60);
+				}
+				if(entityData.T_vbdtao == value)
+				{
+					return;
 				}
 
 				OnColumnChanging(VbdtaoColumn.T_vbdtao);   
@@ -470,12 +476,14 @@ namespace solletix.Renromex.Entities
 			// Built through the setters on a fresh instance, so it has no collection, no
 			// subscribers and no open edit.
 			Vbdtao copy = new Vbdtao();				
-			copy.Mavbdtao = this.Mavbdtao;
+			if (this.Mavbdtao != null)
+				copy.Mavbdtao = this.Mavbdtao;
 			copy.OriginalMavbdtao = this.OriginalMavbdtao;
 			copy.T_vbdtao = this.T_vbdtao;
 			// Applied after every field is set, so the state left by the setters is settled before
 			// the copy is returned.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
