@@ -69,7 +69,7 @@ namespace solletix.Renromex.Entities
 
 		public int GetHashCode(Xlchung entity)
 		{ 
-			return entity.GetHashCode(); 
+			return 0; 
 		}
 
 		public int Compare(Xlchung a, Xlchung b) 
