@@ -269,10 +269,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// The early return also needs the stored date to be non-null, so assigning null
-				// over null is not skipped: it still raises both column events and PropertyChanged
-				// and can move the state to Changed.
-				if ( entityData.Ngaybd == value && entityData.Ngaybd != null )
+				if ( entityData.Ngaybd == value )
 				{
 					return;
 				}
@@ -300,9 +297,7 @@ namespace solletix.Renromex.Entities
 			
 			set
 			{
-				// Same null handling as Ngaybd: null assigned over null still runs the full change
-				// path.
-				if ( entityData.Ngaykt == value && entityData.Ngaykt != null )
+				if ( entityData.Ngaykt == value )
 				{
 					return;
 				}
@@ -335,13 +330,14 @@ namespace solletix.Renromex.Entities
 					return;
 				}
 				
-			// Trimming comes after the equality check, so the comparison uses the untrimmed text;
-			// a 300-character value is stored as its first 254 characters, and null passes
-			// through.
 			if (value != null && value.Length > 254)
 			{
 				value = value.Substring(0, 254);
 			}
+				if ( entityData.Diengiai == value )
+				{
+					return;
+				}
 											
 				OnColumnChanging(XahoiColumn.Diengiai);
 				entityData.Diengiai= value;
@@ -377,6 +373,10 @@ namespace solletix.Renromex.Entities
 			{
 				value = value.Substring(0, 17);
 			}
+				if ( entityData.Shcc == value )
+				{
+					return;
+				}
 											
 				OnColumnChanging(XahoiColumn.Shcc);
 				entityData.Shcc= value;
@@ -585,6 +585,7 @@ namespace solletix.Renromex.Entities
 				copy.Diengiai = this.Diengiai;
 				copy.Shcc = this.Shcc;
 				copy.AcceptChanges();
+				copy.state = this.state;
 			}
 			return copy;
 		}
