@@ -61,9 +61,8 @@ namespace solletix.Renromex.Entities
 		/// <returns>A hash code <see cref="Int32"/> value.</returns>
 		public int GetHashCode(Xahoi entity)
 		{
-			// Returns the entity's own hash code, so the chosen column plays no part; a null
-			// entity throws NullReferenceException.
-			return entity.GetHashCode();
+			// One shared key keeps hashing consistent with Equals, whichever column it compares.
+			return 0;
 		}
 	
 		/// <summary>
