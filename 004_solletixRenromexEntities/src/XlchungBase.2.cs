@@ -191,9 +191,6 @@ namespace solletix.Renromex.Entities
 				if (value == null) 
 					throw new System.ArgumentNullException("value", "Maxlchung does not allow null values.");
 
-				// The comparison uses the untruncated value: with "AB" stored, assigning "ABC" is
-				// not equal, gets cut to "AB" below, and still raises both events and flags the
-				// state although nothing differs.
 				if (entityData.Maxlchung == value)
 					return;
 					
@@ -207,6 +204,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 2);
 					}
 				}
+				if (entityData.Maxlchung == value)
+					return;
 
 				OnColumnChanging(XlchungColumn.Maxlchung);
 				// The state flag below is raised only from NotChanged, so an entity that is
@@ -259,6 +258,8 @@ namespace solletix.Renromex.Entities
 						value = value.Substring(0, 30);
 					}
 				}
+				if (entityData.T_xlchung == value)
+					return;
 
 				OnColumnChanging(XlchungColumn.T_xlchung);
 				entityData.T_xlchung = value;
@@ -447,12 +448,14 @@ namespace solletix.Renromex.Entities
 			Xlchung copy = new Xlchung();
 				// Goes through the public setters, so the copy gets the same truncated, non-null
 				// values; OriginalMaxlchung is copied directly because it has no checks.
-				copy.Maxlchung = this.Maxlchung;
+				if (this.Maxlchung != null)
+					copy.Maxlchung = this.Maxlchung;
 				copy.OriginalMaxlchung = this.OriginalMaxlchung;
 				copy.T_xlchung = this.T_xlchung;
 			// Called after all assignments so it is the last step to touch the copy's state, which
 			// the setters may have flagged as Changed.
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 
