@@ -287,6 +287,10 @@ namespace solletix.Renromex.Entities
 				{
 					value = value.Substring(0, 2);
 				}
+				if(entityData.Maxlcmon == value )
+				{
+					return;
+				}
 				
 				// Raised before the assignment, so a handler still sees the old value in
 				// entityData and can throw to keep it.
@@ -350,6 +354,10 @@ namespace solletix.Renromex.Entities
 				if (value.Length > 60)
 				{
 					value = value.Substring(0, 60);
+				}
+				if(entityData.T_xlcmon == value )
+				{
+					return;
 				}
 				
 				OnColumnChanging(XlcmonColumn.T_xlcmon);
@@ -564,7 +572,8 @@ namespace solletix.Renromex.Entities
 		{
 			Xlcmon newEntity = new Xlcmon();
 			
-			newEntity.Maxlcmon = this.Maxlcmon;
+			if (this.Maxlcmon != null)
+				newEntity.Maxlcmon = this.Maxlcmon;
 			newEntity.OriginalMaxlcmon = this.OriginalMaxlcmon;
 
 			newEntity.T_xlcmon = this.T_xlcmon;
@@ -572,6 +581,7 @@ namespace solletix.Renromex.Entities
 			// Values go through the copy's setters, so the copy raises its own change events.
 			// AcceptChanges runs last, once every column is in place.
 			newEntity.AcceptChanges();
+			newEntity.state = this.state;
 			return newEntity;
 		}
 		
