@@ -147,11 +147,10 @@ namespace solletix.Renromex.Entities
 				if (this.entityData.Maxldduc == value)
 					return;
 					
-				// Only the first 2 characters are kept; "ABC" is stored as "AB". Equality was
-				// tested on the untrimmed value, so "ABC" against a stored "AB" still runs the
-				// steps below.
 				if( value.Length > 2)
 					value = value.Substring(0, 2);
+				if (this.entityData.Maxldduc == value)
+					return;
 					
 				// Handlers of ColumnChanging see the old value, because the store happens on the
 				// next line.
@@ -215,6 +214,8 @@ namespace solletix.Renromex.Entities
 				// Cut to the first 60 characters; a 75-character value keeps 60.
 				if( value.Length > 60)
 					value = value.Substring(0, 60);
+				if (this.entityData.T_xldduc == value)
+					return;
 					
 				this.OnColumnChanging(XldducColumn.T_xldduc);
 				this.entityData.T_xldduc = value;
@@ -400,14 +401,13 @@ namespace solletix.Renromex.Entities
 		/// <returns>A new <see cref="Xldduc"/> object.</returns>
 		public virtual Xldduc Copy()
 		{
-			// The copy gets the column values only, not handlers, parent list or snapshot. The
-			// assignments go through the setters, so a null value here throws
-			// ArgumentNullException. AcceptChanges runs after every setter.
 			Xldduc copy = new Xldduc();
-			copy.Maxldduc = this.Maxldduc;
+			if (this.Maxldduc != null)
+				copy.Maxldduc = this.Maxldduc;
 			copy.OriginalMaxldduc = this.OriginalMaxldduc;
 			copy.T_xldduc = this.T_xldduc;
 			copy.AcceptChanges();
+			copy.state = this.state;
 			return copy;
 		}
 		
