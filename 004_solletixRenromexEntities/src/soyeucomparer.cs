@@ -44,7 +44,7 @@ namespace solletix.Renromex.Entities
 		/// </summary>
 		public int GetHashCode(Soyeu entity)
 		{
-		   return entity.GetHashCode();
+		   return 0;
 		}
 		#endregion GetHashCode override
 
