@@ -83,6 +83,7 @@ namespace PMIS.HeThong
             dlg.SelectedPath = txtDuongDan.Text;
             if (dlg.ShowDialog() == DialogResult.OK)
                 txtDuongDan.Text = dlg.SelectedPath;
+            dlg.Dispose();
         }
 
         private void btnThucHien_Click(object sender, EventArgs e)
