@@ -277,6 +277,35 @@ namespace PMIS.Tests
         }
 
         [Fact]
+        public void QdgnnSavesNoRatingForOneSetBackToUnrated()
+        {
+            Sql("insert into pmis.nnxldgia (maxldgia, t_xldgia, loaixl) values ('Z1', 'Tốt', 0)");
+            try
+            {
+                using (frmqdgnn f = new frmqdgnn())
+                {
+                    f.Show();
+                    ((Control)Member(f, "txtMaDVI")).Text = Truong;
+                    ((Control)Member(f, "txtNam")).Text = "2031";
+                    Call(f, "btnLapDS_Click", f, EventArgs.Empty);
+                    DataGridViewRow cuong = Row((DataGridView)Member(f, "dgv"), "colShcc", "ZO03");
+                    // Rated, then set back to "Chưa xếp loại" before saving.
+                    foreach (string xl in new[] { "Z1", "00" })
+                    {
+                        cuong.Cells["colMaxldgia"].Value = xl;
+                        Call(f, "dgv_CellEnter", f, new DataGridViewCellEventArgs(5, cuong.Index));
+                    }
+                    ClickClosingMessages(f, "btnGhi_Click");
+                }
+                Assert.Null(Sql("select maxldgia from pmis.gdgnn where shcc = 'ZO03' and nam = 2031"));
+            }
+            finally
+            {
+                Sql("delete from pmis.nnxldgia where maxldgia = 'Z1' and loaixl = 0");
+            }
+        }
+
+        [Fact]
         public void BoNhiemNgachListsThoseOnProbationNotThoseAppointed()
         {
             using (frmBoNhiemNgach f = new frmBoNhiemNgach(Truong))
