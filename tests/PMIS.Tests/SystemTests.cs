@@ -147,6 +147,26 @@ namespace PMIS.Tests
             }
         }
 
+        [Fact]
+        public void NhatKyGhepNoi_lists_the_year_picked_when_the_current_year_is_not_in_the_list()
+        {
+            Sql("insert into emis.nam (ma_nam, ten_nam) values ('Z33', 'Năm thử'); insert into common.nhatkyghepnoi (madonvi, manam, diengiai) values ('84844001', 'Z33', 'Ghép thử')");
+            try
+            {
+                Assert.True(frmLogin.LogIn("admin", "admin"));
+                using (frmNhatKyGhepNoi frm = new frmNhatKyGhepNoi())
+                {
+                    frm.Show();
+                    ((ComboBox)Member(frm, "cboNam")).SelectedValue = "Z33";
+                    Assert.Equal("Ghép thử", ((ListView)Member(frm, "listView1")).Items.Cast<ListViewItem>().Single().SubItems[1].Text);
+                }
+            }
+            finally
+            {
+                Sql("delete from common.nhatkyghepnoi where manam = 'Z33'; delete from emis.nam where ma_nam = 'Z33'");
+            }
+        }
+
         /// <summary>The value of a form's caption-and-value line.</summary>
         private static string Line(Form frm, string list, string caption)
         {
