@@ -231,6 +231,23 @@ namespace PMIS.Tests
         }
 
         [Fact]
+        public void CapnhatphucapSavesAnEditedAllowanceOfACodeThatStartsAnotherEditedCode()
+        {
+            Sql("insert into pmis.soyeu (shcc, hoten, ten, ma_donvi) values ('ZO011', 'Thử', 'Thử', '" + Truong + "')");
+            using (frmCapnhatphucap f = new frmCapnhatphucap())
+            {
+                f.Show();
+                ((Control)Member(f, "txtMaDVI")).Text = Truong;
+                f.fillGrid();
+                DataGridView dgv = (DataGridView)Member(f, "dgv");
+                Row(dgv, "shcc", "ZO011").Cells["hspcudai"].Value = 5;
+                Row(dgv, "shcc", "ZO01").Cells["hspcudai"].Value = 7;
+                Call(f, "btnCapNhat_Click", f, EventArgs.Empty);
+            }
+            Assert.Equal(7, Convert.ToInt32(Sql("select hspcudai from pmis.soyeu where shcc = 'ZO01'")));
+        }
+
+        [Fact]
         public void QdgnnListsTeachersWithTheirRatingAndSavesANewOne()
         {
             Sql("insert into pmis.nnxldgia (maxldgia, t_xldgia, loaixl) values ('Z1', 'Tốt', 0), ('Z2', 'Khá', 0)");
