@@ -195,6 +195,37 @@ namespace PMIS.Tests
         }
 
         [Fact]
+        public void AllowanceWithDecimalCommaIsSavedWithItsSalaryPeriod()
+        {
+            bool[] added = new bool[1];
+            Timer answer = Start(added, DialogResult.OK);
+            string shcc = null;
+            try
+            {
+                frmSoYeu f = new frmSoYeu();
+                f.Show();
+                Click(f, "btnThem_Click");
+                ((TextBox)Member(f, "txthoten")).Text = "Trần Văn Phụcấp";
+                ((TabControl)Member(f, "tabSoYeu")).SelectedIndex = 3;
+                TextBox tnhiem = (TextBox)Member(f, "txthspctnhiem");
+                tnhiem.Text = "1,25";
+                System.IO.File.Delete("logs.txt");
+                Click(f, "btnGhi_Click");
+                shcc = ((Soyeu)Member(f, "objSoYeu")).Shcc;
+                Assert.Equal("", Common.errpro.GetError(tnhiem));
+                Assert.Equal(1L, Convert.ToInt64(Sql("select count(*) from pmis.soyeu where shcc = '" + shcc + "'")));
+                Assert.Equal(1L, Convert.ToInt64(Sql("select count(*) from pmis.qluong where shcc = '" + shcc + "'")));
+                Assert.False(System.IO.File.Exists("logs.txt"));
+                f.Close();
+            }
+            finally
+            {
+                if (shcc != null) Sql("delete from pmis.qluong where shcc = '" + shcc + "'");
+                Stop(answer, added, shcc ?? "-");
+            }
+        }
+
+        [Fact]
         public void RecordHistoryFormsOpenWithoutLoggingAnError()
         {
             Common.mainStatus = new ToolStripStatusLabel();
