@@ -325,6 +325,7 @@ namespace PMIS
                     }
                 }
                 base.onSave();
+                dgv.Enabled = true;
                 Common.setReadonly(grb, true);
             }
             catch (Exception ex)
