@@ -338,6 +338,7 @@ namespace PMIS
                     TrackChange.WriteTrackChange("PMIS.qhoach_dtao", "PMIS", STATUS.Update, new string[] { objSoYeu.Shcc }, new string[] { objSoYeu.Shcc }, 1);
                 }
                 base.onSave();
+                dgv.Enabled = true;
                 Common.setReadonly(grb, true);
             }
             catch (Exception ex)
