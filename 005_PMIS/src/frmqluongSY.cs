@@ -319,6 +319,7 @@ namespace PMIS
                     TrackChange.WriteTrackChange("PMIS.qluong", "PMIS", STATUS.Update, new string[] { objSoYeu.Shcc }, new string[] { objSoYeu.Shcc }, 1);
                 }
                 base.onSave();
+                dgv.Enabled = true;
                 Common.setReadonly(grb, true);
             }
             catch (Exception ex)
