@@ -321,6 +321,7 @@ namespace PMIS
                     TrackChange.WriteTrackChange("PMIS.qnngoai", "PMIS", STATUS.Update, new string[] { objSoYeu.Shcc }, new string[] { objSoYeu.Shcc }, 1);
                 }
                 base.onSave();
+                dgv.Enabled = true;
                 Common.setReadonly(grb, true);
             }
             catch (Exception ex)
