@@ -357,6 +357,7 @@ namespace PMIS
                     TrackChange.WriteTrackChange("PMIS.qnngu", "PMIS", STATUS.Update, new string[] { objSoYeu.Shcc }, new string[] { objSoYeu.Shcc }, 1);
                 }
                 base.onSave();
+                dgv.Enabled = true;
                 Common.setReadonly(grb, true);
             }
             catch (Exception ex)
