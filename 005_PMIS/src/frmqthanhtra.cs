@@ -268,6 +268,7 @@ namespace PMIS
                     TrackChange.WriteTrackChange("PMIS.qthanhtra", "PMIS", STATUS.Update, new string[] { objSoYeu.Shcc }, new string[] { objSoYeu.Shcc }, 1);
                 }
                 base.onSave();
+                dgv.Enabled = true;
                 Common.setReadonly(grb, true);
             }
             catch (Exception ex)
