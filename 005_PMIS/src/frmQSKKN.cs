@@ -331,6 +331,7 @@ namespace PMIS
                     TrackChange.WriteTrackChange("PMIS.QSKKN", "PMIS", STATUS.Update, new string[] { objSoYeu.Shcc }, new string[] { objSoYeu.Shcc }, 1);
                 }
                 base.onSave();
+                dgv.Enabled = true;
                 Common.setReadonly(grb, true);
             }
             catch (Exception ex)
