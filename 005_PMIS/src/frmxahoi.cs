@@ -234,6 +234,7 @@ namespace PMIS
                     TrackChange.WriteTrackChange("PMIS.xahoi", "PMIS", STATUS.Update, new string[] { objSoYeu.Shcc }, new string[] { objSoYeu.Shcc }, 1);
                 }
                 base.onSave();
+                dgv.Enabled = true;
                 Common.setReadonly(grb, true);
             }
             catch (Exception ex)
