@@ -1222,6 +1222,16 @@ namespace PMIS
             return isExist;
         }
         /// <summary>
+        /// Like CheckExistForm, for a form shown with this window as its owner (not an MDI child).
+        /// </summary>
+        public bool CheckOwnedForm(string formName)
+        {
+            Form owned = this.OwnedForms.FirstOrDefault(f => f.Name == formName);
+            if (owned != null)
+                owned.Activate();
+            return owned != null;
+        }
+        /// <summary>
         /// Lấy danh sách chức năng được phép sử dụng của nsd
         /// </summary>
         private void getMenu()
@@ -1675,10 +1685,7 @@ namespace PMIS
             this.Cursor = Cursors.WaitCursor;
             Form frmBCL = new Reports.frmBC_Luong();
             showProgressBar();
-            Form ownedBCL = this.OwnedForms.FirstOrDefault(f => f.Name == frmBCL.Name);
-            if (ownedBCL != null)
-                ownedBCL.Activate();
-            else if (!CheckExistForm(frmBCL.Name))
+            if (!CheckOwnedForm(frmBCL.Name) && !CheckExistForm(frmBCL.Name))
             {
                 frmBCL.Owner = this;
                 frmBCL.Show();
@@ -1691,10 +1698,7 @@ namespace PMIS
             this.Cursor = Cursors.WaitCursor;
             Form frmNiengiamTK = new Reports.frmBC_NiengiamTK();
             showProgressBar();
-            Form owned = this.OwnedForms.FirstOrDefault(f => f.Name == frmNiengiamTK.Name);
-            if (owned != null)
-                owned.Activate();
-            else if (!CheckExistForm(frmNiengiamTK.Name))
+            if (!CheckOwnedForm(frmNiengiamTK.Name) && !CheckExistForm(frmNiengiamTK.Name))
             {
                 frmNiengiamTK.Owner = this;
                 frmNiengiamTK.Show();
@@ -1768,10 +1772,7 @@ namespace PMIS
             this.Cursor = Cursors.WaitCursor;
             Form frmR = new Reports.frmReport();
             showProgressBar();
-            Form owned = this.OwnedForms.FirstOrDefault(f => f.Name == frmR.Name);
-            if (owned != null)
-                owned.Activate();
-            else if (!CheckExistForm(frmR.Name))
+            if (!CheckOwnedForm(frmR.Name) && !CheckExistForm(frmR.Name))
             {
                 frmR.Owner = this;
                 frmR.Show();
