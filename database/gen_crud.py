@@ -3,7 +3,7 @@
 Sql providers (part 003) call, shaped as the providers and the EnterpriseLibrary stand-in expect.
 
 Facts are read from the repository itself:
-  * 003_*/src/*.cs: every "<Schema>.<table>_<Kind>" given to StoredProcedureProvider.GetCommandWrapper
+  * solletix.Renromex.DataAccessLayer.SqlClient/src/*.cs: every "<Schema>.<table>_<Kind>" given to StoredProcedureProvider.GetCommandWrapper
     and the AddInParameter/AddOutParameter calls that follow it (names, order, output = identity);
   * database/tables.sql: the column types, keys and identities of each table.
 
@@ -54,7 +54,7 @@ def read_views():
 def read_procs():
     """[(schema.table, kind, [(direction, param)])] in file order, one entry per procedure."""
     procs, seen = [], set()
-    for path in sorted(glob.glob(os.path.join(ROOT, '003_*', 'src', '*.cs'))):
+    for path in sorted(glob.glob(os.path.join(ROOT, 'solletix.Renromex.DataAccessLayer.SqlClient', 'src', '*.cs'))):
         src = open(path, encoding='utf-8-sig').read()
         src = re.sub(r'(?m)^\s*//.*$', '', src)
         found = list(PROC_RE.finditer(src))

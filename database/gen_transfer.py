@@ -8,7 +8,7 @@
   * database/procs/ghepnoi.sql: <Schema>.<T>_Insert_Ghepnoi and Common.sp_srem_soyeu_ghepnoi (Updates*.cs).
 
 Facts are read from the repository itself:
-  * 007_*/src/*.cs: per method, the procedure name, the AddInParameter(cmd, "name", DbType.X, "name", ...) calls
+  * solletix.renromex.UpdateTransferDataByLevel/src/*.cs: per method, the procedure name, the AddInParameter(cmd, "name", DbType.X, "name", ...) calls
     and the DataSet table given to UpdateDataSet;
   * database/tables.sql: the columns, keys and identities of the tables that exist.
 
@@ -50,7 +50,7 @@ WIDER = ['common.tinyint', 'smallint', 'integer', 'bigint']
 def read_007():
     """[(procedure name as written, DataSet table, [(param, DbType)])], one per method, in file order."""
     found = []
-    for path in sorted(glob.glob(os.path.join(ROOT, '007_*', 'src', '*.cs'))):
+    for path in sorted(glob.glob(os.path.join(ROOT, 'solletix.renromex.UpdateTransferDataByLevel', 'src', '*.cs'))):
         src = re.sub(r'(?m)//.*$', '', open(path, encoding='utf-8-sig').read())
         methods = list(METHOD_RE.finditer(src))
         for i, m in enumerate(methods):
