@@ -58,8 +58,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				// changed row goes through this one stored procedure whatever its RowState. Rows
 				// left Unchanged, for example after AcceptChanges, are not sent at all, and a
 				// table with no pending changes returns 0 rather than -1.
-				var num = db.UpdateDataSet(ds, "HOSO_TRUONG", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
-				return num;
+				return db.UpdateDataSet(ds, "HOSO_TRUONG", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
 			}
 			catch (Exception)
 			{
@@ -118,8 +117,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "datmuc_chatluong", DbType.Boolean, "datmuc_chatluong", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "co_PBHIV", DbType.Boolean, "co_PBHIV", DataRowVersion.Current);
 				// Shared command for all row states, with Continue; see the notes on HOSO_TRUONG.
-				var num = db.UpdateDataSet(ds, "THONGTIN_TRUONG", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
-				return num;
+				return db.UpdateDataSet(ds, "THONGTIN_TRUONG", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
 			}
 			catch (Exception)
 			{
@@ -144,8 +142,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				// So_tien is Int64 because amounts can exceed the Int32 range, which tops out near
 				// 2.1 billion. Narrowing this type would overflow on large totals.
 				db.AddInParameter(dbCommand, "So_tien", DbType.Int64, "So_tien", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "BAOCAO_TAICHINH", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
-				return num;
+				return db.UpdateDataSet(ds, "BAOCAO_TAICHINH", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
 			}
 			catch (Exception)
 			{
@@ -174,8 +171,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				// So_nhanvien is the count for the combination of codes above, so duplicate code
 				// combinations would each be sent as a separate row.
 				db.AddInParameter(dbCommand, "So_nhanvien", DbType.Int32, "So_nhanvien", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CBQL_DUOCDTQL", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
-				return num;
+				return db.UpdateDataSet(ds, "CBQL_DUOCDTQL", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
 			}
 			catch (Exception)
 			{
@@ -203,8 +199,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "ma_ttdtoc", DbType.Int32, "ma_ttdtoc", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "ma_loai_cbql", DbType.Int32, "ma_loai_cbql", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "so_cb", DbType.Int32, "so_cb", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CBQL_TDDT", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
-				return num;
+				return db.UpdateDataSet(ds, "CBQL_TDDT", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
 			}
 			catch (Exception)
 			{
@@ -232,8 +227,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "Dientich_sd", DbType.Double, "Dientich_sd", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "Khoang_cach", DbType.Double, "Khoang_cach", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "Ma_xa", DbType.String, "Ma_xa", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CHITRUONG", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
-				return num;
+				return db.UpdateDataSet(ds, "CHITRUONG", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
 			}
 			catch (Exception)
 			{
@@ -271,8 +265,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "dientich_dithue", DbType.Int32, "dientich_dithue", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "Dt_sanchoibt", DbType.Int32, "Dt_sanchoibt", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "Co5tbdochoi", DbType.Boolean, "Co5tbdochoi", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CSVC", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
-				return num;
+				return db.UpdateDataSet(ds, "CSVC", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
 			}
 			catch (Exception)
 			{
@@ -295,8 +288,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "Ma_nam", DbType.String, "Ma_nam", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "Ma_caphoc", DbType.Int32, "Ma_caphoc", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "So_chongoi", DbType.Int32, "So_chongoi", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CSVC_CHONGOI", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
-				return num;
+				return db.UpdateDataSet(ds, "CSVC_CHONGOI", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
 			}
 			catch (Exception)
 			{
@@ -320,9 +312,8 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "Ma_nam", DbType.String, "Ma_nam", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "ma_ky", DbType.Int32, "ma_ky", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "so_luong", DbType.Int32, "so_luong", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CSVC_DIENTICHPHONG", dbCommand, dbCommand, dbCommand,
+				return db.UpdateDataSet(ds, "CSVC_DIENTICHPHONG", dbCommand, dbCommand, dbCommand,
 					UpdateBehavior.Continue);
-				return num;
 			}
 			catch (Exception)
 			{
@@ -349,9 +340,8 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "Ma_caphoc", DbType.Int32, "Ma_caphoc", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "ma_ky", DbType.Int32, "ma_ky", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "So_phong", DbType.Int32, "So_phong", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CSVC_LOAIPHONG", dbCommand, dbCommand, dbCommand,
+				return db.UpdateDataSet(ds, "CSVC_LOAIPHONG", dbCommand, dbCommand, dbCommand,
 					UpdateBehavior.Continue);
-				return num;
 			}
 			catch (Exception)
 			{
@@ -374,9 +364,8 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "Ma_nam", DbType.String, "Ma_nam", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "Ma_loaithietbi", DbType.Int32, "Ma_loaithietbi", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "So_thietbi", DbType.Int32, "So_thietbi", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CSVC_THIETBI", dbCommand, dbCommand, dbCommand,
+				return db.UpdateDataSet(ds, "CSVC_THIETBI", dbCommand, dbCommand, dbCommand,
 					UpdateBehavior.Continue);
-				return num;
 			}
 			catch (Exception)
 			{
@@ -401,9 +390,8 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "giao_vien", DbType.Int32, "giao_vien", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "hs_chung", DbType.Int32, "hs_chung", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "hs_rieng", DbType.Int32, "hs_rieng", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CSVC_VESINH", dbCommand, dbCommand, dbCommand,
+				return db.UpdateDataSet(ds, "CSVC_VESINH", dbCommand, dbCommand, dbCommand,
 					UpdateBehavior.Continue);
-				return num;
 			}
 			catch (Exception)
 			{
@@ -427,8 +415,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "Ma_nam", DbType.String, "Ma_nam", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "Ma_caphoc", DbType.Int32, "Ma_caphoc", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "So_gv", DbType.Int32, "So_gv", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CTR_GV_HSH", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
-				return num;
+				return db.UpdateDataSet(ds, "CTR_GV_HSH", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
 			}
 			catch (Exception)
 			{
@@ -453,8 +440,7 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "Ma_lop", DbType.Int32, "Ma_lop", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "So_lop", DbType.Int32, "So_lop", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "So_lop_ghep", DbType.Int32, "So_lop_ghep", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CTR_LOP", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
-				return num;
+				return db.UpdateDataSet(ds, "CTR_LOP", dbCommand, dbCommand, dbCommand, UpdateBehavior.Continue);
 			}
 			catch (Exception)
 			{
@@ -477,9 +463,8 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(dbCommand, "Ma_capxd", DbType.Int32, "Ma_capxd", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "Ma_lpxd", DbType.Int32, "Ma_lpxd", DataRowVersion.Current);
 				db.AddInParameter(dbCommand, "So_phong_hoc", DbType.Int32, "So_phong_hoc", DataRowVersion.Current);
-				var num = db.UpdateDataSet(ds, "CTR_PHONGHOC", dbCommand, dbCommand, dbCommand,
+				return db.UpdateDataSet(ds, "CTR_PHONGHOC", dbCommand, dbCommand, dbCommand,
 					UpdateBehavior.Continue);
-				return num;
 			}
 			catch (Exception)
 			{
