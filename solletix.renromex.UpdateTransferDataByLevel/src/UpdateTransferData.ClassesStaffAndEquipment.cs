@@ -25,13 +25,13 @@ namespace solletix.renromex.UpdateTransferDataByLevel
             int result = 0;
             // The stored procedure is looked up in the COMMON schema. Every method in this class
             // follows the same pattern, with "sp_srem_Trans_" plus the table name.
-            string DM = "COMMON." + "sp_srem_Trans_LOAI_THISINH";
+            string spName = "COMMON." + "sp_srem_Trans_LOAI_THISINH";
             try
             {
 
                 // A single command object serves as the insert, update and delete command below.
                 // The procedure therefore receives the same parameter list for every row state.
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 // Each parameter takes its value from the column of the same name, using the row's
                 // Current version. The parameter and column names must match exactly, or the
                 // adapter cannot bind the value.
@@ -70,13 +70,13 @@ namespace solletix.renromex.UpdateTransferDataByLevel
         {
             int result = 0;
             // The pattern matches UpdateLOAI_THISINH, with five KO key columns for this table.
-            string DM = "COMMON." + "sp_srem_Trans_LOP_HN_DN";
+            string spName = "COMMON." + "sp_srem_Trans_LOP_HN_DN";
             try
             {
 
                 // One command is used for all three row states. The procedure relies on the
                 // KO1..KO5 and Status values to find and handle the target row.
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO2", DbType.String, "KO2", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO3", DbType.String, "KO3", DataRowVersion.Current);
@@ -113,11 +113,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
             int result = 0;
             // The parameter list matches UpdateLOP_HN_DN, except that ma_nghe comes first and the
             // count columns differ.
-            string DM = "COMMON." + "sp_srem_Trans_LOP_HOCNGHE_NH";
+            string spName = "COMMON." + "sp_srem_Trans_LOP_HOCNGHE_NH";
             try
             {
 
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO2", DbType.String, "KO2", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO3", DbType.String, "KO3", DataRowVersion.Current);
@@ -150,11 +150,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
         {
             int result = 0;
             // This table has six KO columns, and ma_htdt is part of the parameter list.
-            string DM = "COMMON." + "sp_srem_Trans_LOP_XOA_MU";
+            string spName = "COMMON." + "sp_srem_Trans_LOP_XOA_MU";
             try
             {
 
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO2", DbType.String, "KO2", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO3", DbType.String, "KO3", DataRowVersion.Current);
@@ -189,11 +189,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
          {
              int result = 0;
              // ma_nam is sent as a string here, the same as in the data tables that reference it.
-             string DM = "COMMON." + "sp_srem_Trans_NAM";
+             string spName = "COMMON." + "sp_srem_Trans_NAM";
              try
              {
 
-                 DbCommand cmd = db.GetStoredProcCommand(DM);
+                 DbCommand cmd = db.GetStoredProcCommand(spName);
                  db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                  db.AddInParameter(cmd, "Status", DbType.String, "Status", DataRowVersion.Current);
                  db.AddInParameter(cmd, "ma_nam", DbType.String, "ma_nam", DataRowVersion.Current);
@@ -216,10 +216,10 @@ namespace solletix.renromex.UpdateTransferDataByLevel
          {
              int result = 0;
              // In this table ma_nguon is Int16, while ma_nam in NAM is a string.
-             string DM = "COMMON." + "sp_srem_Trans_NGUON_SOLIEU";
+             string spName = "COMMON." + "sp_srem_Trans_NGUON_SOLIEU";
              try
              {
-                 DbCommand cmd = db.GetStoredProcCommand(DM);
+                 DbCommand cmd = db.GetStoredProcCommand(spName);
                  db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                  db.AddInParameter(cmd, "Status", DbType.String, "Status", DataRowVersion.Current);
                  db.AddInParameter(cmd, "ma_nguon", DbType.Int16, "ma_nguon", DataRowVersion.Current);
@@ -245,11 +245,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
             int result = 0;
             // From here on, the methods send data tables keyed by school (ma_truong) and year
             // (ma_nam), plus further code columns.
-            string DM = "COMMON." + "sp_srem_Trans_NHANSU_DANG";
+            string spName = "COMMON." + "sp_srem_Trans_NHANSU_DANG";
             try
             {
 
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 // This table has seven KO columns. All of them are strings, whatever type the
                 // matching code column has.
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
@@ -287,11 +287,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
         {
             int result = 0;
             // This table has nine KO columns and adds ma_dotuoi and ma_caphoc to the staff keys.
-            string DM = "COMMON." + "sp_srem_Trans_NHANSU_DOTUOI";
+            string spName = "COMMON." + "sp_srem_Trans_NHANSU_DOTUOI";
             try
             {
 
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO2", DbType.String, "KO2", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO3", DbType.String, "KO3", DataRowVersion.Current);
@@ -332,11 +332,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
         {
             int result = 0;
             // This table has ten KO columns and also sends ma_capgd.
-            string DM = "COMMON." + "sp_srem_Trans_NHANSU_TDDT";
+            string spName = "COMMON." + "sp_srem_Trans_NHANSU_TDDT";
             try
             {
 
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO2", DbType.String, "KO2", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO3", DbType.String, "KO3", DataRowVersion.Current);
@@ -379,11 +379,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
             int result = 0;
             // This table has ten KO columns. ma_loai_cbql and ma_tdchuan are specific to this
             // table.
-            string DM = "COMMON." + "sp_srem_Trans_NHANSU_TONGSO";
+            string spName = "COMMON." + "sp_srem_Trans_NHANSU_TONGSO";
             try
             {
 
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO2", DbType.String, "KO2", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO3", DbType.String, "KO3", DataRowVersion.Current);
@@ -424,11 +424,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
         {
             int result = 0;
             // This table has seven KO columns. ma_loainv identifies the staff type.
-            string DM = "COMMON." + "sp_srem_Trans_NHANVIEN_LOAINV";
+            string spName = "COMMON." + "sp_srem_Trans_NHANVIEN_LOAINV";
             try
             {
 
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO2", DbType.String, "KO2", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO3", DbType.String, "KO3", DataRowVersion.Current);
@@ -465,11 +465,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
         public static int UpdatePHAN_BAN(System.Data.DataSet ds)
         {
             int result = 0;
-            string DM = "COMMON." + "sp_srem_Trans_PHAN_BAN";
+            string spName = "COMMON." + "sp_srem_Trans_PHAN_BAN";
             try
             {
 
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                 db.AddInParameter(cmd, "Status", DbType.String, "Status", DataRowVersion.Current);
                 db.AddInParameter(cmd, "ma_ban", DbType.Int16, "ma_ban", DataRowVersion.Current);
@@ -495,11 +495,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
         public static int UpdateTD_QUANLY(System.Data.DataSet ds)
         {
             int result = 0;
-            string DM = "COMMON." + "sp_srem_Trans_TD_QUANLY";
+            string spName = "COMMON." + "sp_srem_Trans_TD_QUANLY";
             try
             {
 
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                 db.AddInParameter(cmd, "Status", DbType.String, "Status", DataRowVersion.Current);
                 db.AddInParameter(cmd, "ma_tdquanly", DbType.Int16, "ma_tdquanly", DataRowVersion.Current);
@@ -521,11 +521,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
         public static int UpdateTHIET_BI(System.Data.DataSet ds)
         {
             int result = 0;
-            string DM = "COMMON." + "sp_srem_Trans_THIET_BI";
+            string spName = "COMMON." + "sp_srem_Trans_THIET_BI";
             try
             {
 
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO2", DbType.String, "KO2", DataRowVersion.Current);
                 db.AddInParameter(cmd, "Status", DbType.String, "Status", DataRowVersion.Current);
@@ -552,11 +552,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
         public static int UpdateTHIETBI_GIAODUC(System.Data.DataSet ds)
         {
             int result = 0;
-            string DM = "COMMON." + "sp_srem_Trans_THIETBI_GIAODUC";
+            string spName = "COMMON." + "sp_srem_Trans_THIETBI_GIAODUC";
             try
             {
 
-                DbCommand cmd = db.GetStoredProcCommand(DM);
+                DbCommand cmd = db.GetStoredProcCommand(spName);
                 db.AddInParameter(cmd, "KO1", DbType.String, "KO1", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO2", DbType.String, "KO2", DataRowVersion.Current);
                 db.AddInParameter(cmd, "KO3", DbType.String, "KO3", DataRowVersion.Current);

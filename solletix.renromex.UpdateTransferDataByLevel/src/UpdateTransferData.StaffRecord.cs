@@ -17,14 +17,14 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		{
 			// Stays 0 unless UpdateDataSet returns. An exception leaves the method without
 			// reaching the return.
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_soyeu";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_soyeu";
 			try
 			{
 				// The parameter names below are bound by name, so each one must match a parameter
 				// the stored procedure declares. A misspelled or extra name fails the whole call,
 				// not a single row.
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				// Each parameter's source column is taken from the table by name and read from the
 				// row's Current version. Renaming a column in the data set without renaming it
 				// here breaks the mapping for every row.
@@ -158,16 +158,16 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				// fails, so a partial update is possible. The returned count then covers only the
 				// rows that went through. Unchanged rows are not sent at all, so a table with no
 				// changes returns 0.
-				num = db.UpdateDataSet(ds, "transsoyeu", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transsoyeu", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				// The exception reaches the caller, so a failure never comes back as a return
 				// value. Callers must catch it rather than test for -1.
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -176,13 +176,13 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatetdcmon(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_tdcmon";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_tdcmon";
 			try
 			{
 				// Adding a column to this list only works if COMMON.sp_srem_Trans_tdcmon declares
 				// a parameter with the same name.
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "matdcmon", DbType.String, "matdcmon", DataRowVersion.Current);
@@ -190,14 +190,14 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				db.AddInParameter(storedProcCommand, "manhomtdcm", DbType.String, "manhomtdcm", DataRowVersion.Current);
 				// Rows that fail are skipped while the rest continue. The count returned is only
 				// the rows the adapter reports as affected.
-				num = db.UpdateDataSet(ds, "transtdcmon", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transtdcmon", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -206,25 +206,25 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatetdhvpt(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_tdhvpt";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_tdhvpt";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "matdvhoa", DbType.String, "matdvhoa", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_tdvhoa", DbType.String, "t_tdvhoa", DataRowVersion.Current);
 				// A missing "transtdhvpt" table in the data set raises an exception instead of
 				// returning 0.
-				num = db.UpdateDataSet(ds, "transtdhvpt", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transtdhvpt", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -233,23 +233,23 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatetdllctri(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_tdllctri";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_tdllctri";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "matdllctri", DbType.String, "matdllctri", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_tdllctri", DbType.String, "t_tdllctri", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transtdllctri", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transtdllctri", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -258,11 +258,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatetdnngu(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_tdnngu";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_tdnngu";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "matdnngu", DbType.String, "matdnngu", DataRowVersion.Current);
@@ -270,14 +270,14 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				// The thutu column must hold values that fit Int32, or DBNull. Otherwise
 				// conversion fails for that row, and Continue moves on to the next one.
 				db.AddInParameter(storedProcCommand, "thutu", DbType.Int32, "thutu", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transtdnngu", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transtdnngu", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -286,23 +286,23 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatetdqlgd(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_tdqlgd";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_tdqlgd";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "matdqlgd", DbType.String, "matdqlgd", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_tdqlgd", DbType.String, "t_tdqlgd", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transtdqlgd", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transtdqlgd", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -311,23 +311,23 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatetdqlnn(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_tdqlnn";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_tdqlnn";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "matdqlnn", DbType.String, "matdqlnn", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_tdqlnn", DbType.String, "t_tdqlnn", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transtdqlnn", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transtdqlnn", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -336,23 +336,23 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatetdthoc(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_tdthoc";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_tdthoc";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "matdthoc", DbType.String, "matdthoc", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_tdthoc", DbType.String, "t_tdthoc", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transtdthoc", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transtdthoc", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -361,23 +361,23 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatetgiao(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_tgiao";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_tgiao";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "matgiao", DbType.String, "matgiao", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_tgiao", DbType.String, "t_tgiao", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transtgiao", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transtgiao", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -386,23 +386,23 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatetpxthan(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_tpxthan";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_tpxthan";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "matpxthan", DbType.String, "matpxthan", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_tpxthan", DbType.String, "t_tpxthan", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transtpxthan", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transtpxthan", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -411,23 +411,23 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatetthnhan(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_tthnhan";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_tthnhan";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "matthnhan", DbType.String, "matthnhan", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_tthnhan", DbType.String, "t_tthnhan", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transtthnhan", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transtthnhan", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -436,23 +436,23 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatettsk(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_ttsk";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_ttsk";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "mattsk", DbType.String, "mattsk", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_ttsk", DbType.String, "t_ttsk", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transttsk", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transttsk", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -461,23 +461,23 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatevbdtao(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_vbdtao";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_vbdtao";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "mavbdtao", DbType.String, "mavbdtao", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_vbdtao", DbType.String, "t_vbdtao", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transvbdtao", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transvbdtao", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -486,11 +486,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatexahoi(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_xahoi";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_xahoi";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				// ngaybd and ngaykt go out as DateTime. A null end date reaches the procedure as a
@@ -501,14 +501,14 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 				// shcc is passed as a plain string. Nothing here checks that a matching soyeu row
 				// exists or was sent first.
 				db.AddInParameter(storedProcCommand, "shcc", DbType.String, "shcc", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transxahoi", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transxahoi", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -517,23 +517,23 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatexlchung(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_xlchung";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_xlchung";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "maxlchung", DbType.String, "maxlchung", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_xlchung", DbType.String, "t_xlchung", DataRowVersion.Current);
-				num = db.UpdateDataSet(ds, "transxlchung", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transxlchung", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -542,25 +542,25 @@ namespace solletix.renromex.UpdateTransferDataByLevel
 		/// </summary>
 		public static int Updatexlcmon(DataSet ds)
 		{
-			int num = 0;
-			string text = "COMMON.sp_srem_Trans_xlcmon";
+			int result = 0;
+			string spName = "COMMON.sp_srem_Trans_xlcmon";
 			try
 			{
-				DbCommand storedProcCommand = db.GetStoredProcCommand(text);
+				DbCommand storedProcCommand = db.GetStoredProcCommand(spName);
 				db.AddInParameter(storedProcCommand, "KO1", DbType.String, "KO1", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "Status", DbType.String, "Status", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "maxlcmon", DbType.String, "maxlcmon", DataRowVersion.Current);
 				db.AddInParameter(storedProcCommand, "t_xlcmon", DbType.String, "t_xlcmon", DataRowVersion.Current);
 				// As in every method here, a row error does not stop the batch. A thrown exception
 				// still replaces the return value.
-				num = db.UpdateDataSet(ds, "transxlcmon", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
+				result = db.UpdateDataSet(ds, "transxlcmon", storedProcCommand, storedProcCommand, storedProcCommand, UpdateBehavior.Continue);
 			}
 			catch (System.Exception ex)
 			{
-				num = -1;
+				result = -1;
 				throw ex;
 			}
-			return num;
+			return result;
 		}
 	}
 }
