@@ -72,11 +72,11 @@ namespace solletix.renromex.UpdateTransferDataByLevel
         /// <returns></returns>
         public static string GetTableTransName(string tableName)
         {
-            string procTransName = string.Empty;
+            string transTableName = string.Empty;
             tableName = tableName.Remove(0, tableName.IndexOf(".") + 1);
-            procTransName = "trans" + tableName;
+            transTableName = "trans" + tableName;
 
-            return procTransName;
+            return transTableName;
         }
         
         /// <summary>
