@@ -4,357 +4,6 @@
 -- A table whose key is an identity the rows do not carry (the histories q*, xahoi) adds the row unless the same
 -- row is already there (frmGhepNoiThongTin / Common.DeleteSoyeuQuatrinh first clear the unit's histories).
 
-CREATE FUNCTION pmis.qnngoai_insert_ghepnoi(shcc varchar DEFAULT NULL, hoten varchar DEFAULT NULL, namsinh numeric DEFAULT NULL, nghenghiep varchar DEFAULT NULL, diengiai varchar DEFAULT NULL, quoctich integer DEFAULT NULL, namdc integer DEFAULT NULL, chon boolean DEFAULT NULL, magdqhe varchar DEFAULT NULL, ma_qg integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO pmis.qnngoai (shcc, hoten, namsinh, nghenghiep, diengiai, quoctich, namdc, chon, magdqhe, ma_qg)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10
-    WHERE NOT EXISTS (SELECT 1 FROM pmis.qnngoai t WHERE t.shcc IS NOT DISTINCT FROM $1 AND t.hoten IS NOT DISTINCT FROM $2 AND t.namsinh IS NOT DISTINCT FROM $3 AND t.nghenghiep IS NOT DISTINCT FROM $4 AND t.diengiai IS NOT DISTINCT FROM $5 AND t.quoctich IS NOT DISTINCT FROM $6 AND t.namdc IS NOT DISTINCT FROM $7 AND t.chon IS NOT DISTINCT FROM $8 AND t.magdqhe IS NOT DISTINCT FROM $9 AND t.ma_qg IS NOT DISTINCT FROM $10)
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION pmis.qnngu_insert_ghepnoi(manngu varchar DEFAULT NULL, shcc varchar DEFAULT NULL, matdnngu varchar DEFAULT NULL, diengiai varchar DEFAULT NULL, chinh boolean DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO pmis.qnngu (manngu, shcc, matdnngu, diengiai, chinh)
-    SELECT $1, $2, $3, $4, $5
-    ON CONFLICT (manngu, shcc) DO UPDATE SET matdnngu = EXCLUDED.matdnngu, diengiai = EXCLUDED.diengiai, chinh = EXCLUDED.chinh
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION pmis.qskkn_insert_ghepnoi(tenskkn varchar DEFAULT NULL, loai boolean DEFAULT NULL, nambd integer DEFAULT NULL, namdat integer DEFAULT NULL, shcc varchar DEFAULT NULL, ma_chucdanh varchar DEFAULT NULL, cqchutri varchar DEFAULT NULL, xeploai integer DEFAULT NULL, cap varchar DEFAULT NULL, cqqlkqua varchar DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO pmis.qskkn (tenskkn, loai, nambd, namdat, shcc, ma_chucdanh, cqchutri, xeploai, cap, cqqlkqua)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10
-    WHERE NOT EXISTS (SELECT 1 FROM pmis.qskkn t WHERE t.tenskkn IS NOT DISTINCT FROM $1 AND t.loai IS NOT DISTINCT FROM $2 AND t.nambd IS NOT DISTINCT FROM $3 AND t.namdat IS NOT DISTINCT FROM $4 AND t.shcc IS NOT DISTINCT FROM $5 AND t.ma_chucdanh IS NOT DISTINCT FROM $6 AND t.cqchutri IS NOT DISTINCT FROM $7 AND t.xeploai IS NOT DISTINCT FROM $8 AND t.cap IS NOT DISTINCT FROM $9 AND t.cqqlkqua IS NOT DISTINCT FROM $10)
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION pmis.qthanhtra_insert_ghepnoi(nam integer DEFAULT NULL, noidung varchar DEFAULT NULL, thtravien varchar DEFAULT NULL, xeploai integer DEFAULT NULL, ketluan varchar DEFAULT NULL, shcc varchar DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO pmis.qthanhtra (nam, noidung, thtravien, xeploai, ketluan, shcc)
-    SELECT $1, $2, $3, $4, $5, $6
-    WHERE NOT EXISTS (SELECT 1 FROM pmis.qthanhtra t WHERE t.nam IS NOT DISTINCT FROM $1 AND t.noidung IS NOT DISTINCT FROM $2 AND t.thtravien IS NOT DISTINCT FROM $3 AND t.xeploai IS NOT DISTINCT FROM $4 AND t.ketluan IS NOT DISTINCT FROM $5 AND t.shcc IS NOT DISTINCT FROM $6)
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION common.sp_srem_soyeu_ghepnoi(names text[] DEFAULT NULL, vals text[] DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO pmis.soyeu (shcc, shcc1, mangcchuc, mahham, matdthoc, hoten, ten, ma_gioitinh, ngaysinh, thangsinh, namsinh, sobhxh, scmnd, noisinh, qqxa, dctt, nvbche, cqtdung, nvcqhnay, nvnganh, hspccvu, nbnhiem, cvcndaqua, nvdang, ncthuc, dvien, namtn, nphong, tt, bangluong, hsluong, bacluong, clblluong, ptram, htu, ngtnluong, vuotkhung, totkhung, hspcudai, hspctnhiem, hspcthut, hspcdhai, hspckvuc, hspcdthu, hspcknhiem, hspcdbiet, hspcldong, hspckhac, gchu, chon, ngaycn, macvhnay, madhieu, bidanh, nangkhieu, email, lanbonhiem, dangtgiadtao, matdqlgd, matdqlnn, matdllctri, mahtdtao, mandtao, macvdang, macmdtao, macvdthe, mangdtao, matdcmon, matpxthan, madutien, macvdgiao, mangbhxh, ma_donvi, macvcquyen, madthoc, manvu, matdvhoa, mabtdutien, mamonphu, madantoc, matgiao, matthnhan, mattsk, malcbo, tenxeptkb, nohn, quoctich, nhommau, khuyettat, cannang, chieucao, dthoaicq, dthoainr, taikhoan, nganhang, nhopdong, nvaongach, bdnvspham, tocmon, caclopday, ma_tdchuan, ngaysenghihuu, ma_noisinh_tinh, ma_noisinh_qh, ngaycapcmnd, noicapcmnd, malidonghiviec, ngaynghiviec, mahttdung, shcc_ht, dthoaidd, ngaybdbhxh, macvknhiem, datotnghiep, pctnnn, pccongvu, trubhtn, nhpctnnn)
-    SELECT r.shcc, r.shcc1, r.mangcchuc, r.mahham, r.matdthoc, r.hoten, r.ten, r.ma_gioitinh, r.ngaysinh, r.thangsinh, r.namsinh, r.sobhxh, r.scmnd, r.noisinh, r.qqxa, r.dctt, r.nvbche, r.cqtdung, r.nvcqhnay, r.nvnganh, r.hspccvu, r.nbnhiem, r.cvcndaqua, r.nvdang, r.ncthuc, r.dvien, r.namtn, r.nphong, r.tt, r.bangluong, r.hsluong, r.bacluong, r.clblluong, r.ptram, r.htu, r.ngtnluong, r.vuotkhung, r.totkhung, r.hspcudai, r.hspctnhiem, r.hspcthut, r.hspcdhai, r.hspckvuc, r.hspcdthu, r.hspcknhiem, r.hspcdbiet, r.hspcldong, r.hspckhac, r.gchu, r.chon, r.ngaycn, r.macvhnay, r.madhieu, r.bidanh, r.nangkhieu, r.email, r.lanbonhiem, r.dangtgiadtao, r.matdqlgd, r.matdqlnn, r.matdllctri, r.mahtdtao, r.mandtao, r.macvdang, r.macmdtao, r.macvdthe, r.mangdtao, r.matdcmon, r.matpxthan, r.madutien, r.macvdgiao, r.mangbhxh, r.ma_donvi, r.macvcquyen, r.madthoc, r.manvu, r.matdvhoa, r.mabtdutien, r.mamonphu, r.madantoc, r.matgiao, r.matthnhan, r.mattsk, r.malcbo, r.tenxeptkb, r.nohn, r.quoctich, r.nhommau, r.khuyettat, r.cannang, r.chieucao, r.dthoaicq, r.dthoainr, r.taikhoan, r.nganhang, r.nhopdong, r.nvaongach, r.bdnvspham, r.tocmon, r.caclopday, r.ma_tdchuan, r.ngaysenghihuu, r.ma_noisinh_tinh, r.ma_noisinh_qh, r.ngaycapcmnd, r.noicapcmnd, r.malidonghiviec, r.ngaynghiviec, r.mahttdung, r.shcc_ht, r.dthoaidd, r.ngaybdbhxh, r.macvknhiem, r.datotnghiep, r.pctnnn, r.pccongvu, r.trubhtn, r.nhpctnnn FROM jsonb_populate_record(NULL::pmis.soyeu, jsonb_object($1, $2)) r
-    ON CONFLICT (shcc, ma_donvi) DO UPDATE SET shcc1 = EXCLUDED.shcc1, mangcchuc = EXCLUDED.mangcchuc, mahham = EXCLUDED.mahham, matdthoc = EXCLUDED.matdthoc, hoten = EXCLUDED.hoten, ten = EXCLUDED.ten, ma_gioitinh = EXCLUDED.ma_gioitinh, ngaysinh = EXCLUDED.ngaysinh, thangsinh = EXCLUDED.thangsinh, namsinh = EXCLUDED.namsinh, sobhxh = EXCLUDED.sobhxh, scmnd = EXCLUDED.scmnd, noisinh = EXCLUDED.noisinh, qqxa = EXCLUDED.qqxa, dctt = EXCLUDED.dctt, nvbche = EXCLUDED.nvbche, cqtdung = EXCLUDED.cqtdung, nvcqhnay = EXCLUDED.nvcqhnay, nvnganh = EXCLUDED.nvnganh, hspccvu = EXCLUDED.hspccvu, nbnhiem = EXCLUDED.nbnhiem, cvcndaqua = EXCLUDED.cvcndaqua, nvdang = EXCLUDED.nvdang, ncthuc = EXCLUDED.ncthuc, dvien = EXCLUDED.dvien, namtn = EXCLUDED.namtn, nphong = EXCLUDED.nphong, tt = EXCLUDED.tt, bangluong = EXCLUDED.bangluong, hsluong = EXCLUDED.hsluong, bacluong = EXCLUDED.bacluong, clblluong = EXCLUDED.clblluong, ptram = EXCLUDED.ptram, htu = EXCLUDED.htu, ngtnluong = EXCLUDED.ngtnluong, vuotkhung = EXCLUDED.vuotkhung, totkhung = EXCLUDED.totkhung, hspcudai = EXCLUDED.hspcudai, hspctnhiem = EXCLUDED.hspctnhiem, hspcthut = EXCLUDED.hspcthut, hspcdhai = EXCLUDED.hspcdhai, hspckvuc = EXCLUDED.hspckvuc, hspcdthu = EXCLUDED.hspcdthu, hspcknhiem = EXCLUDED.hspcknhiem, hspcdbiet = EXCLUDED.hspcdbiet, hspcldong = EXCLUDED.hspcldong, hspckhac = EXCLUDED.hspckhac, gchu = EXCLUDED.gchu, chon = EXCLUDED.chon, ngaycn = EXCLUDED.ngaycn, macvhnay = EXCLUDED.macvhnay, madhieu = EXCLUDED.madhieu, bidanh = EXCLUDED.bidanh, nangkhieu = EXCLUDED.nangkhieu, email = EXCLUDED.email, lanbonhiem = EXCLUDED.lanbonhiem, dangtgiadtao = EXCLUDED.dangtgiadtao, matdqlgd = EXCLUDED.matdqlgd, matdqlnn = EXCLUDED.matdqlnn, matdllctri = EXCLUDED.matdllctri, mahtdtao = EXCLUDED.mahtdtao, mandtao = EXCLUDED.mandtao, macvdang = EXCLUDED.macvdang, macmdtao = EXCLUDED.macmdtao, macvdthe = EXCLUDED.macvdthe, mangdtao = EXCLUDED.mangdtao, matdcmon = EXCLUDED.matdcmon, matpxthan = EXCLUDED.matpxthan, madutien = EXCLUDED.madutien, macvdgiao = EXCLUDED.macvdgiao, mangbhxh = EXCLUDED.mangbhxh, macvcquyen = EXCLUDED.macvcquyen, madthoc = EXCLUDED.madthoc, manvu = EXCLUDED.manvu, matdvhoa = EXCLUDED.matdvhoa, mabtdutien = EXCLUDED.mabtdutien, mamonphu = EXCLUDED.mamonphu, madantoc = EXCLUDED.madantoc, matgiao = EXCLUDED.matgiao, matthnhan = EXCLUDED.matthnhan, mattsk = EXCLUDED.mattsk, malcbo = EXCLUDED.malcbo, tenxeptkb = EXCLUDED.tenxeptkb, nohn = EXCLUDED.nohn, quoctich = EXCLUDED.quoctich, nhommau = EXCLUDED.nhommau, khuyettat = EXCLUDED.khuyettat, cannang = EXCLUDED.cannang, chieucao = EXCLUDED.chieucao, dthoaicq = EXCLUDED.dthoaicq, dthoainr = EXCLUDED.dthoainr, taikhoan = EXCLUDED.taikhoan, nganhang = EXCLUDED.nganhang, nhopdong = EXCLUDED.nhopdong, nvaongach = EXCLUDED.nvaongach, bdnvspham = EXCLUDED.bdnvspham, tocmon = EXCLUDED.tocmon, caclopday = EXCLUDED.caclopday, ma_tdchuan = EXCLUDED.ma_tdchuan, ngaysenghihuu = EXCLUDED.ngaysenghihuu, ma_noisinh_tinh = EXCLUDED.ma_noisinh_tinh, ma_noisinh_qh = EXCLUDED.ma_noisinh_qh, ngaycapcmnd = EXCLUDED.ngaycapcmnd, noicapcmnd = EXCLUDED.noicapcmnd, malidonghiviec = EXCLUDED.malidonghiviec, ngaynghiviec = EXCLUDED.ngaynghiviec, mahttdung = EXCLUDED.mahttdung, shcc_ht = EXCLUDED.shcc_ht, dthoaidd = EXCLUDED.dthoaidd, ngaybdbhxh = EXCLUDED.ngaybdbhxh, macvknhiem = EXCLUDED.macvknhiem, datotnghiep = EXCLUDED.datotnghiep, pctnnn = EXCLUDED.pctnnn, pccongvu = EXCLUDED.pccongvu, trubhtn = EXCLUDED.trubhtn, nhpctnnn = EXCLUDED.nhpctnnn
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION pmis.xahoi_insert_ghepnoi(ngaybd timestamp DEFAULT NULL, ngaykt timestamp DEFAULT NULL, diengiai varchar DEFAULT NULL, shcc varchar DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO pmis.xahoi (ngaybd, ngaykt, diengiai, shcc)
-    SELECT $1, $2, $3, $4
-    WHERE NOT EXISTS (SELECT 1 FROM pmis.xahoi t WHERE t.ngaybd IS NOT DISTINCT FROM $1 AND t.ngaykt IS NOT DISTINCT FROM $2 AND t.diengiai IS NOT DISTINCT FROM $3 AND t.shcc IS NOT DISTINCT FROM $4)
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION pmis.khbc_insert_ghepnoi(tieude varchar DEFAULT NULL, madvi varchar DEFAULT NULL, tendvi varchar DEFAULT NULL, madvcq varchar DEFAULT NULL, matthuoc numeric DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ten_caphoc varchar DEFAULT NULL, manvu varchar DEFAULT NULL, loai smallint DEFAULT NULL, macv bpchar DEFAULT NULL, loaicv boolean DEFAULT NULL, mahetruong varchar DEFAULT NULL, bccnt integer DEFAULT NULL, bcdgnbc integer DEFAULT NULL, shckbc integer DEFAULT NULL, bckhns integer DEFAULT NULL, bcduyet integer DEFAULT NULL, nam integer DEFAULT NULL, sohs integer DEFAULT NULL, solop integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO pmis.khbc (tieude, madvi, tendvi, madvcq, matthuoc, ma_caphoc, ten_caphoc, manvu, loai, macv, loaicv, mahetruong, bccnt, bcdgnbc, shckbc, bckhns, bcduyet, nam, sohs, solop)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20
-    WHERE NOT EXISTS (SELECT 1 FROM pmis.khbc t WHERE t.tieude IS NOT DISTINCT FROM $1 AND t.madvi IS NOT DISTINCT FROM $2 AND t.tendvi IS NOT DISTINCT FROM $3 AND t.madvcq IS NOT DISTINCT FROM $4 AND t.matthuoc IS NOT DISTINCT FROM $5 AND t.ma_caphoc IS NOT DISTINCT FROM $6 AND t.ten_caphoc IS NOT DISTINCT FROM $7 AND t.manvu IS NOT DISTINCT FROM $8 AND t.loai IS NOT DISTINCT FROM $9 AND t.macv IS NOT DISTINCT FROM $10 AND t.loaicv IS NOT DISTINCT FROM $11 AND t.mahetruong IS NOT DISTINCT FROM $12 AND t.bccnt IS NOT DISTINCT FROM $13 AND t.bcdgnbc IS NOT DISTINCT FROM $14 AND t.shckbc IS NOT DISTINCT FROM $15 AND t.bckhns IS NOT DISTINCT FROM $16 AND t.bcduyet IS NOT DISTINCT FROM $17 AND t.nam IS NOT DISTINCT FROM $18 AND t.sohs IS NOT DISTINCT FROM $19 AND t.solop IS NOT DISTINCT FROM $20)
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION pmis.solieu_insert_ghepnoi(ma_nam varchar DEFAULT NULL, madvi bpchar DEFAULT NULL, madvcq bpchar DEFAULT NULL, mahetruong bpchar DEFAULT NULL, macaphoc bpchar DEFAULT NULL, tructhuoc integer DEFAULT NULL, madacthu bpchar DEFAULT NULL, shsntre integer DEFAULT NULL, shsmgiao integer DEFAULT NULL, slmgiao integer DEFAULT NULL, shsthoc integer DEFAULT NULL, shsthcso integer DEFAULT NULL, slthcso integer DEFAULT NULL, shsthpt integer DEFAULT NULL, slthpt integer DEFAULT NULL, ten_donvi bpchar DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO pmis.solieu (ma_nam, madvi, madvcq, mahetruong, macaphoc, tructhuoc, madacthu, shsntre, shsmgiao, slmgiao, shsthoc, shsthcso, slthcso, shsthpt, slthpt, ten_donvi)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16
-    ON CONFLICT (ma_nam, madvi) DO UPDATE SET madvcq = EXCLUDED.madvcq, mahetruong = EXCLUDED.mahetruong, macaphoc = EXCLUDED.macaphoc, tructhuoc = EXCLUDED.tructhuoc, madacthu = EXCLUDED.madacthu, shsntre = EXCLUDED.shsntre, shsmgiao = EXCLUDED.shsmgiao, slmgiao = EXCLUDED.slmgiao, shsthoc = EXCLUDED.shsthoc, shsthcso = EXCLUDED.shsthcso, slthcso = EXCLUDED.slthcso, shsthpt = EXCLUDED.shsthpt, slthpt = EXCLUDED.slthpt, ten_donvi = EXCLUDED.ten_donvi
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.hoso_truong_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loainho integer DEFAULT NULL, dienthoai varchar DEFAULT NULL, fax varchar DEFAULT NULL, email varchar DEFAULT NULL, web varchar DEFAULT NULL, ten_hieutruong varchar DEFAULT NULL, ma_ldacbiet integer DEFAULT NULL, ma_lhtruong integer DEFAULT NULL, so_chitruong integer DEFAULT NULL, co_day2buoi boolean DEFAULT NULL, co_trongdiem boolean DEFAULT NULL, co_datchuan integer DEFAULT NULL, co_chibo boolean DEFAULT NULL, co_hoanhap boolean DEFAULT NULL, co_daynghe boolean DEFAULT NULL, co_hs_hekhac boolean DEFAULT NULL, co_hs_bantru boolean DEFAULT NULL, co_hs_noitru boolean DEFAULT NULL, co_lop_khongch boolean DEFAULT NULL, co_nauan boolean DEFAULT NULL, truong_biengioi boolean DEFAULT NULL, ma_truc_thuoc varchar DEFAULT NULL, dia_chi varchar DEFAULT NULL, truong_quocte boolean DEFAULT NULL, ma_donvi varchar DEFAULT NULL, ma_tinh varchar DEFAULT NULL, ma_qh varchar DEFAULT NULL, ma_px varchar DEFAULT NULL, dacbiet_khokhan boolean DEFAULT NULL, co_tre_khuyettat boolean DEFAULT NULL, datmuc_chatluong boolean DEFAULT NULL, co_pbhiv boolean DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.hoso_truong (ma_truong, ma_nam, ma_loainho, dienthoai, fax, email, web, ten_hieutruong, ma_ldacbiet, ma_lhtruong, so_chitruong, co_day2buoi, co_trongdiem, co_datchuan, co_chibo, co_hoanhap, co_daynghe, co_hs_hekhac, co_hs_bantru, co_hs_noitru, co_lop_khongch, co_nauan, truong_biengioi, ma_truc_thuoc, dia_chi, truong_quocte, ma_donvi, ma_tinh, ma_qh, ma_px, dacbiet_khokhan, co_tre_khuyettat, datmuc_chatluong, co_pbhiv)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, $28, $29, $30, $31, $32, $33, $34
-    ON CONFLICT (ma_truong, ma_nam) DO UPDATE SET ma_loainho = EXCLUDED.ma_loainho, dienthoai = EXCLUDED.dienthoai, fax = EXCLUDED.fax, email = EXCLUDED.email, web = EXCLUDED.web, ten_hieutruong = EXCLUDED.ten_hieutruong, ma_ldacbiet = EXCLUDED.ma_ldacbiet, ma_lhtruong = EXCLUDED.ma_lhtruong, so_chitruong = EXCLUDED.so_chitruong, co_day2buoi = EXCLUDED.co_day2buoi, co_trongdiem = EXCLUDED.co_trongdiem, co_datchuan = EXCLUDED.co_datchuan, co_chibo = EXCLUDED.co_chibo, co_hoanhap = EXCLUDED.co_hoanhap, co_daynghe = EXCLUDED.co_daynghe, co_hs_hekhac = EXCLUDED.co_hs_hekhac, co_hs_bantru = EXCLUDED.co_hs_bantru, co_hs_noitru = EXCLUDED.co_hs_noitru, co_lop_khongch = EXCLUDED.co_lop_khongch, co_nauan = EXCLUDED.co_nauan, truong_biengioi = EXCLUDED.truong_biengioi, ma_truc_thuoc = EXCLUDED.ma_truc_thuoc, dia_chi = EXCLUDED.dia_chi, truong_quocte = EXCLUDED.truong_quocte, ma_donvi = EXCLUDED.ma_donvi, ma_tinh = EXCLUDED.ma_tinh, ma_qh = EXCLUDED.ma_qh, ma_px = EXCLUDED.ma_px, dacbiet_khokhan = EXCLUDED.dacbiet_khokhan, co_tre_khuyettat = EXCLUDED.co_tre_khuyettat, datmuc_chatluong = EXCLUDED.datmuc_chatluong, co_pbhiv = EXCLUDED.co_pbhiv
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.thongtin_truong_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loainho integer DEFAULT NULL, dienthoai varchar DEFAULT NULL, fax varchar DEFAULT NULL, email varchar DEFAULT NULL, web varchar DEFAULT NULL, ten_hieutruong varchar DEFAULT NULL, ma_ldacbiet integer DEFAULT NULL, ma_lhtruong integer DEFAULT NULL, so_chitruong integer DEFAULT NULL, co_day2buoi boolean DEFAULT NULL, co_trongdiem boolean DEFAULT NULL, co_datchuan integer DEFAULT NULL, co_chibo boolean DEFAULT NULL, co_hoanhap boolean DEFAULT NULL, co_daynghe boolean DEFAULT NULL, co_hs_hekhac boolean DEFAULT NULL, co_hs_bantru boolean DEFAULT NULL, co_hs_noitru boolean DEFAULT NULL, co_lop_khongch boolean DEFAULT NULL, co_nauan boolean DEFAULT NULL, truong_biengioi boolean DEFAULT NULL, ma_truc_thuoc varchar DEFAULT NULL, dia_chi varchar DEFAULT NULL, truong_quocte boolean DEFAULT NULL, ma_donvi varchar DEFAULT NULL, ma_tinh varchar DEFAULT NULL, ma_qh varchar DEFAULT NULL, ma_px varchar DEFAULT NULL, dacbiet_khokhan boolean DEFAULT NULL, co_tre_khuyettat boolean DEFAULT NULL, datmuc_chatluong boolean DEFAULT NULL, co_pbhiv boolean DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.thongtin_truong (ma_truong, ma_nam, ma_ky, ma_loainho, dienthoai, fax, email, web, ten_hieutruong, ma_ldacbiet, ma_lhtruong, so_chitruong, co_day2buoi, co_trongdiem, co_datchuan, co_chibo, co_hoanhap, co_daynghe, co_hs_hekhac, co_hs_bantru, co_hs_noitru, co_lop_khongch, co_nauan, truong_biengioi, ma_truc_thuoc, dia_chi, truong_quocte, ma_donvi, ma_tinh, ma_qh, ma_px, dacbiet_khokhan, co_tre_khuyettat, datmuc_chatluong, co_pbhiv)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, $28, $29, $30, $31, $32, $33, $34, $35
-    ON CONFLICT (ma_truong, ma_nam, ma_ky) DO UPDATE SET ma_loainho = EXCLUDED.ma_loainho, dienthoai = EXCLUDED.dienthoai, fax = EXCLUDED.fax, email = EXCLUDED.email, web = EXCLUDED.web, ten_hieutruong = EXCLUDED.ten_hieutruong, ma_ldacbiet = EXCLUDED.ma_ldacbiet, ma_lhtruong = EXCLUDED.ma_lhtruong, so_chitruong = EXCLUDED.so_chitruong, co_day2buoi = EXCLUDED.co_day2buoi, co_trongdiem = EXCLUDED.co_trongdiem, co_datchuan = EXCLUDED.co_datchuan, co_chibo = EXCLUDED.co_chibo, co_hoanhap = EXCLUDED.co_hoanhap, co_daynghe = EXCLUDED.co_daynghe, co_hs_hekhac = EXCLUDED.co_hs_hekhac, co_hs_bantru = EXCLUDED.co_hs_bantru, co_hs_noitru = EXCLUDED.co_hs_noitru, co_lop_khongch = EXCLUDED.co_lop_khongch, co_nauan = EXCLUDED.co_nauan, truong_biengioi = EXCLUDED.truong_biengioi, ma_truc_thuoc = EXCLUDED.ma_truc_thuoc, dia_chi = EXCLUDED.dia_chi, truong_quocte = EXCLUDED.truong_quocte, ma_donvi = EXCLUDED.ma_donvi, ma_tinh = EXCLUDED.ma_tinh, ma_qh = EXCLUDED.ma_qh, ma_px = EXCLUDED.ma_px, dacbiet_khokhan = EXCLUDED.dacbiet_khokhan, co_tre_khuyettat = EXCLUDED.co_tre_khuyettat, datmuc_chatluong = EXCLUDED.datmuc_chatluong, co_pbhiv = EXCLUDED.co_pbhiv
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.baocao_taichinh_insert_ghepnoi(ma_ct integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, so_tien bigint DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.baocao_taichinh (ma_ct, ma_truong, ma_nam, ma_ky, so_tien)
-    SELECT $1, $2, $3, $4, $5
-    ON CONFLICT (ma_ct, ma_truong, ma_nam, ma_ky) DO UPDATE SET so_tien = EXCLUDED.so_tien
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.cbql_duocdtql_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_tdquanly integer DEFAULT NULL, so_nhanvien integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.cbql_duocdtql (ma_ttdtoc, ma_gioitinh, ma_truong, ma_nam, ma_loaibchd, ma_ky, ma_loainsu, ma_tdquanly, so_nhanvien)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
-    ON CONFLICT (ma_ttdtoc, ma_gioitinh, ma_truong, ma_nam, ma_loaibchd, ma_ky, ma_loainsu, ma_tdquanly) DO UPDATE SET so_nhanvien = EXCLUDED.so_nhanvien
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.cbql_tddt_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_capgd integer DEFAULT NULL, ma_tddaotao integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loai_cbql integer DEFAULT NULL, so_cb integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.cbql_tddt (ma_truong, ma_nam, ma_capgd, ma_tddaotao, ma_loaibchd, ma_gioitinh, ma_ttdtoc, ma_loai_cbql, so_cb)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
-    ON CONFLICT (ma_truong, ma_nam, ma_capgd, ma_tddaotao, ma_loaibchd, ma_gioitinh, ma_ttdtoc, ma_loai_cbql) DO UPDATE SET so_cb = EXCLUDED.so_cb
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.chitruong_insert_ghepnoi(ma_chitruong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ten_chitruong varchar DEFAULT NULL, diachi varchar DEFAULT NULL, dientich_sd double precision DEFAULT NULL, khoang_cach double precision DEFAULT NULL, ma_xa varchar DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.chitruong (ma_chitruong, ma_truong, ma_nam, ten_chitruong, diachi, dientich_sd, khoang_cach, ma_xa)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8
-    ON CONFLICT (ma_chitruong, ma_truong, ma_nam) DO UPDATE SET ten_chitruong = EXCLUDED.ten_chitruong, diachi = EXCLUDED.diachi, dientich_sd = EXCLUDED.dientich_sd, khoang_cach = EXCLUDED.khoang_cach, ma_xa = EXCLUDED.ma_xa
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.csvc_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, sp_hocnho integer DEFAULT NULL, so_ph3ca integer DEFAULT NULL, co_sanchoi boolean DEFAULT NULL, co_sanchoi_dochoi boolean DEFAULT NULL, co_bep boolean DEFAULT NULL, co_baitap boolean DEFAULT NULL, co_nguondien boolean DEFAULT NULL, co_congtruong boolean DEFAULT NULL, co_internet boolean DEFAULT NULL, co_nuochvs boolean DEFAULT NULL, dientich_dat integer DEFAULT NULL, dientich_duoccap integer DEFAULT NULL, dientich_dithue integer DEFAULT NULL, dt_sanchoibt integer DEFAULT NULL, co5tbdochoi boolean DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.csvc (ma_truong, ma_nam, ma_ky, sp_hocnho, so_ph3ca, co_sanchoi, co_sanchoi_dochoi, co_bep, co_baitap, co_nguondien, co_congtruong, co_internet, co_nuochvs, dientich_dat, dientich_duoccap, dientich_dithue, dt_sanchoibt, co5tbdochoi)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18
-    ON CONFLICT (ma_truong, ma_nam, ma_ky) DO UPDATE SET sp_hocnho = EXCLUDED.sp_hocnho, so_ph3ca = EXCLUDED.so_ph3ca, co_sanchoi = EXCLUDED.co_sanchoi, co_sanchoi_dochoi = EXCLUDED.co_sanchoi_dochoi, co_bep = EXCLUDED.co_bep, co_baitap = EXCLUDED.co_baitap, co_nguondien = EXCLUDED.co_nguondien, co_congtruong = EXCLUDED.co_congtruong, co_internet = EXCLUDED.co_internet, co_nuochvs = EXCLUDED.co_nuochvs, dientich_dat = EXCLUDED.dientich_dat, dientich_duoccap = EXCLUDED.dientich_duoccap, dientich_dithue = EXCLUDED.dientich_dithue, dt_sanchoibt = EXCLUDED.dt_sanchoibt, co5tbdochoi = EXCLUDED.co5tbdochoi
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.csvc_chongoi_insert_ghepnoi(ma_lpxd integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_chongoi integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.csvc_chongoi (ma_lpxd, ma_truong, ma_ky, ma_nam, ma_caphoc, so_chongoi)
-    SELECT $1, $2, $3, $4, $5, $6
-    ON CONFLICT (ma_lpxd, ma_truong, ma_nam, ma_caphoc) DO UPDATE SET ma_ky = EXCLUDED.ma_ky, so_chongoi = EXCLUDED.so_chongoi
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.csvc_dientichphong_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_dt_phong integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, so_luong integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.csvc_dientichphong (ma_truong, ma_dt_phong, ma_caphoc, ma_nam, ma_ky, so_luong)
-    SELECT $1, $2, $3, $4, $5, $6
-    ON CONFLICT (ma_truong, ma_dt_phong, ma_caphoc, ma_nam, ma_ky) DO UPDATE SET so_luong = EXCLUDED.so_luong
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.csvc_loaiphong_insert_ghepnoi(ma_loaiphong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lpxd integer DEFAULT NULL, ma_loaikhoiphong integer DEFAULT NULL, ma_capxd integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_ky integer DEFAULT NULL, so_phong integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.csvc_loaiphong (ma_loaiphong, ma_truong, ma_nam, ma_lpxd, ma_loaikhoiphong, ma_capxd, ma_caphoc, ma_ky, so_phong)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
-    ON CONFLICT (ma_loaiphong, ma_truong, ma_nam, ma_lpxd, ma_loaikhoiphong, ma_capxd, ma_caphoc, ma_ky) DO UPDATE SET so_phong = EXCLUDED.so_phong
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.csvc_thietbi_insert_ghepnoi(ma_thietbi integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loaithietbi integer DEFAULT NULL, so_thietbi integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.csvc_thietbi (ma_thietbi, ma_truong, ma_nam, ma_loaithietbi, so_thietbi)
-    SELECT $1, $2, $3, $4, $5
-    ON CONFLICT (ma_thietbi, ma_truong, ma_nam, ma_loaithietbi) DO UPDATE SET so_thietbi = EXCLUDED.so_thietbi
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.csvc_vesinh_insert_ghepnoi(ma_thietbi integer DEFAULT NULL, ma_loaithietbi integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, giao_vien integer DEFAULT NULL, hs_chung integer DEFAULT NULL, hs_rieng integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.csvc_vesinh (ma_thietbi, ma_loaithietbi, ma_nam, ma_truong, giao_vien, hs_chung, hs_rieng)
-    SELECT $1, $2, $3, $4, $5, $6, $7
-    ON CONFLICT (ma_thietbi, ma_loaithietbi, ma_nam, ma_truong) DO UPDATE SET giao_vien = EXCLUDED.giao_vien, hs_chung = EXCLUDED.hs_chung, hs_rieng = EXCLUDED.hs_rieng
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.ctr_gv_hsh_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_chitruong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_gv integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.ctr_gv_hsh (ma_ttdtoc, ma_gioitinh, ma_chitruong, ma_truong, ma_nam, ma_caphoc, so_gv)
-    SELECT $1, $2, $3, $4, $5, $6, $7
-    ON CONFLICT (ma_ttdtoc, ma_gioitinh, ma_chitruong, ma_truong, ma_nam, ma_caphoc) DO UPDATE SET so_gv = EXCLUDED.so_gv
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.ctr_lop_insert_ghepnoi(ma_chitruong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, so_lop integer DEFAULT NULL, so_lop_ghep integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.ctr_lop (ma_chitruong, ma_truong, ma_nam, ma_caphoc, ma_lop, so_lop, so_lop_ghep)
-    SELECT $1, $2, $3, $4, $5, $6, $7
-    ON CONFLICT (ma_chitruong, ma_truong, ma_nam, ma_caphoc, ma_lop) DO UPDATE SET so_lop = EXCLUDED.so_lop, so_lop_ghep = EXCLUDED.so_lop_ghep
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.ctr_phonghoc_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_chitruong integer DEFAULT NULL, ma_capxd integer DEFAULT NULL, ma_lpxd integer DEFAULT NULL, so_phong_hoc integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.ctr_phonghoc (ma_truong, ma_nam, ma_chitruong, ma_capxd, ma_lpxd, so_phong_hoc)
-    SELECT $1, $2, $3, $4, $5, $6
-    ON CONFLICT (ma_truong, ma_nam, ma_chitruong, ma_capxd, ma_lpxd) DO UPDATE SET so_phong_hoc = EXCLUDED.so_phong_hoc
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.ctr_sohs_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_chitruong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, so_hs integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.ctr_sohs (ma_ttdtoc, ma_chitruong, ma_truong, ma_nam, ma_gioitinh, ma_caphoc, ma_lop, so_hs)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8
-    ON CONFLICT (ma_ttdtoc, ma_chitruong, ma_truong, ma_nam, ma_gioitinh, ma_caphoc, ma_lop) DO UPDATE SET so_hs = EXCLUDED.so_hs
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.dan_so_dotuoi_insert_ghepnoi(ma_danso varchar DEFAULT NULL, nam_sinh integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_nguon integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_tinh varchar DEFAULT NULL, ma_qh varchar DEFAULT NULL, ma_px varchar DEFAULT NULL, so_nguoi integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.dan_so_dotuoi (ma_danso, nam_sinh, ma_gioitinh, ma_ttdtoc, ma_nguon, ma_nam, ma_tinh, ma_qh, ma_px, so_nguoi)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10
-    ON CONFLICT (ma_danso) DO UPDATE SET nam_sinh = EXCLUDED.nam_sinh, ma_gioitinh = EXCLUDED.ma_gioitinh, ma_ttdtoc = EXCLUDED.ma_ttdtoc, ma_nguon = EXCLUDED.ma_nguon, ma_nam = EXCLUDED.ma_nam, ma_tinh = EXCLUDED.ma_tinh, ma_qh = EXCLUDED.ma_qh, ma_px = EXCLUDED.ma_px, so_nguoi = EXCLUDED.so_nguoi
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.dan_so_sdd_insert_ghepnoi(ma_danso varchar DEFAULT NULL, nam_sinh integer DEFAULT NULL, ma_loai_ds integer DEFAULT NULL, ma_nguon integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_tinh varchar DEFAULT NULL, ma_qh varchar DEFAULT NULL, ma_px varchar DEFAULT NULL, so_nguoi integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.dan_so_sdd (ma_danso, nam_sinh, ma_loai_ds, ma_nguon, ma_nam, ma_tinh, ma_qh, ma_px, so_nguoi)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
-    ON CONFLICT (ma_danso) DO UPDATE SET nam_sinh = EXCLUDED.nam_sinh, ma_loai_ds = EXCLUDED.ma_loai_ds, ma_nguon = EXCLUDED.ma_nguon, ma_nam = EXCLUDED.ma_nam, ma_tinh = EXCLUDED.ma_tinh, ma_qh = EXCLUDED.ma_qh, ma_px = EXCLUDED.ma_px, so_nguoi = EXCLUDED.so_nguoi
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.danhgia_hocsinh_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_danh_gia integer DEFAULT NULL, ma_loai_dg integer DEFAULT NULL, ma_monhoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, so_hs integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.danhgia_hocsinh (ma_truong, ma_nam, ma_ky, ma_danh_gia, ma_loai_dg, ma_monhoc, ma_lop, ma_caphoc, ma_ttdtoc, ma_gioitinh, so_hs)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11
-    ON CONFLICT (ma_truong, ma_nam, ma_ky, ma_danh_gia, ma_loai_dg, ma_monhoc, ma_lop, ma_caphoc, ma_ttdtoc, ma_gioitinh) DO UPDATE SET so_hs = EXCLUDED.so_hs
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.giaovien_ctdd_insert_ghepnoi(ma_nam varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, so_gv integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.giaovien_ctdd (ma_nam, ma_truong, ma_ttdtoc, ma_loaibchd, ma_ky, ma_gioitinh, so_gv)
-    SELECT $1, $2, $3, $4, $5, $6, $7
-    ON CONFLICT (ma_nam, ma_truong, ma_ttdtoc, ma_loaibchd, ma_ky, ma_gioitinh) DO UPDATE SET so_gv = EXCLUDED.so_gv
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.giaovien_monhoc_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_mhoc varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sogv_monhoc integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.giaovien_monhoc (ma_ttdtoc, ma_mhoc, ma_gioitinh, ma_truong, ma_nam, ma_ky, ma_loaibchd, ma_caphoc, sogv_monhoc)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
-    ON CONFLICT (ma_ttdtoc, ma_mhoc, ma_gioitinh, ma_truong, ma_nam, ma_ky, ma_loaibchd, ma_caphoc) DO UPDATE SET sogv_monhoc = EXCLUDED.sogv_monhoc
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.gv_daynghe_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ky integer DEFAULT NULL, tsogv integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.gv_daynghe (ma_ttdtoc, ma_truong, ma_nam, ma_gioitinh, ma_nghe, ma_loaibchd, ma_ky, tsogv)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8
-    ON CONFLICT (ma_ttdtoc, ma_truong, ma_nam, ma_gioitinh, ma_nghe, ma_loaibchd, ma_ky) DO UPDATE SET tsogv = EXCLUDED.tsogv
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.gv_daynghe_dotuoi_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_dotuoi integer DEFAULT NULL, so_gv integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.gv_daynghe_dotuoi (ma_truong, ma_nam, ma_ky, ma_gioitinh, ma_ttdtoc, ma_loaibchd, ma_dotuoi, so_gv)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8
-    ON CONFLICT (ma_truong, ma_nam, ma_ky, ma_gioitinh, ma_ttdtoc, ma_loaibchd, ma_dotuoi) DO UPDATE SET so_gv = EXCLUDED.so_gv
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.gv_daynghe_tddt_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_capgd integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_tddaotao integer DEFAULT NULL, so_gv integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.gv_daynghe_tddt (ma_truong, ma_nam, ma_ky, ma_capgd, ma_gioitinh, ma_ttdtoc, ma_loaibchd, ma_tddaotao, so_gv)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
-    ON CONFLICT (ma_truong, ma_nam, ma_ky, ma_capgd, ma_gioitinh, ma_ttdtoc, ma_loaibchd, ma_tddaotao) DO UPDATE SET so_gv = EXCLUDED.so_gv
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.gv_daynghe_trinhdochuan_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_tdchuan integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ky integer DEFAULT NULL, so_luong integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.gv_daynghe_trinhdochuan (ma_ttdtoc, ma_truong, ma_nam, ma_gioitinh, ma_tdchuan, ma_loaibchd, ma_ky, so_luong)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8
-    ON CONFLICT (ma_ttdtoc, ma_truong, ma_nam, ma_gioitinh, ma_tdchuan, ma_loaibchd, ma_ky) DO UPDATE SET so_luong = EXCLUDED.so_luong
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.hocsinh_hn_dn_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_hsthcs integer DEFAULT NULL, sohs_thpt integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.hocsinh_hn_dn (ma_truong, ma_nam, ma_ky, ma_nghe, ma_lhinh, so_hsthcs, sohs_thpt)
-    SELECT $1, $2, $3, $4, $5, $6, $7
-    ON CONFLICT (ma_truong, ma_nam, ma_ky, ma_nghe, ma_lhinh) DO UPDATE SET so_hsthcs = EXCLUDED.so_hsthcs, sohs_thpt = EXCLUDED.sohs_thpt
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.hocsinh_hocnghe_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, so_hs integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.hocsinh_hocnghe (ma_truong, ma_nam, ma_nghe, ma_ky, ma_lhinh, ma_caphoc, ma_lop, so_hs)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8
-    ON CONFLICT (ma_truong, ma_nam, ma_nghe, ma_ky, ma_lhinh, ma_caphoc, ma_lop) DO UPDATE SET so_hs = EXCLUDED.so_hs
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.hocsinh_xoamu_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_xoamu integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_hs integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.hocsinh_xoamu (ma_ttdtoc, ma_truong, ma_nam, ma_ky, ma_xoamu, ma_gioitinh, ma_lhinh, so_hs)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8
-    ON CONFLICT (ma_ttdtoc, ma_truong, ma_nam, ma_ky, ma_xoamu, ma_gioitinh, ma_lhinh) DO UPDATE SET so_hs = EXCLUDED.so_hs
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.hocsinh_xoamu_tctt_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_xoamu integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_htdt integer DEFAULT NULL, so_hs integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.hocsinh_xoamu_tctt (ma_truong, ma_nam, ma_ky, ma_xoamu, ma_lhinh, ma_htdt, so_hs)
-    SELECT $1, $2, $3, $4, $5, $6, $7
-    ON CONFLICT (ma_truong, ma_nam, ma_ky, ma_xoamu, ma_lhinh, ma_htdt) DO UPDATE SET so_hs = EXCLUDED.so_hs
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.hocvien_dtbd_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_captruong integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_loaibd integer DEFAULT NULL, ma_loaicc integer DEFAULT NULL, so_hv integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.hocvien_dtbd (ma_truong, ma_nam, ma_captruong, ma_ky, ma_lhinh, ma_loaibd, ma_loaicc, so_hv)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8
-    ON CONFLICT (ma_truong, ma_nam, ma_captruong, ma_ky, ma_lhinh, ma_loaibd, ma_loaicc) DO UPDATE SET so_hv = EXCLUDED.so_hv
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
-CREATE FUNCTION emis.hs_bohoc_insert_ghepnoi(ma_nnbh integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_hs integer DEFAULT NULL)
-RETURNS integer LANGUAGE sql AS $$
-WITH w AS (INSERT INTO emis.hs_bohoc (ma_nnbh, ma_lhinh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, so_hs)
-    SELECT $1, $2, $3, $4, $5, $6, $7, $8
-    ON CONFLICT (ma_nnbh, ma_lhinh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc) DO UPDATE SET so_hs = EXCLUDED.so_hs
-    RETURNING 1)
-SELECT count(*)::integer FROM w
-$$;
-
 CREATE FUNCTION emis.hs_caphoc_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, tshs_dmlop integer DEFAULT NULL, so_khuyettat integer DEFAULT NULL, so_kttuyenmoi integer DEFAULT NULL, so_ktluuban integer DEFAULT NULL, so_ktbohoc integer DEFAULT NULL, so_conlietsy integer DEFAULT NULL, so_contbinh integer DEFAULT NULL, so_moituyen integer DEFAULT NULL, so_luuban integer DEFAULT NULL, so_bohoc integer DEFAULT NULL, sauden9buoit integer DEFAULT NULL, so_hoctren5bt integer DEFAULT NULL, so_hoc2bn integer DEFAULT NULL, so_doanvien integer DEFAULT NULL, so_doivien integer DEFAULT NULL, so_chuyendi integer DEFAULT NULL, so_chuyenden integer DEFAULT NULL, so_te_khamskdk integer DEFAULT NULL, so_te_tdskbdo integer DEFAULT NULL, so_te_bibenh integer DEFAULT NULL, so_beophi integer DEFAULT NULL, so_btdannuoi integer DEFAULT NULL, so_ntdannuoi integer DEFAULT NULL, so_hocnghept integer DEFAULT NULL, so_hoctiengdt integer DEFAULT NULL, so_hoctinhoc integer DEFAULT NULL, so_hongheo integer DEFAULT NULL, so_dahocmg integer DEFAULT NULL, so_vungdbkk integer DEFAULT NULL, so_dtbantru integer DEFAULT NULL, so_hochiv integer DEFAULT NULL)
 RETURNS integer LANGUAGE sql AS $$
 WITH w AS (INSERT INTO emis.hs_caphoc (ma_ttdtoc, ma_gioitinh, ma_lhinh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, tshs_dmlop, so_khuyettat, so_kttuyenmoi, so_ktluuban, so_ktbohoc, so_conlietsy, so_contbinh, so_moituyen, so_luuban, so_bohoc, sauden9buoit, so_hoctren5bt, so_hoc2bn, so_doanvien, so_doivien, so_chuyendi, so_chuyenden, so_te_khamskdk, so_te_tdskbdo, so_te_bibenh, so_beophi, so_btdannuoi, so_ntdannuoi, so_hocnghept, so_hoctiengdt, so_hoctinhoc, so_hongheo, so_dahocmg, so_vungdbkk, so_dtbantru, so_hochiv)
@@ -670,6 +319,141 @@ WITH w AS (INSERT INTO emis.nhansu_danhgia (ma_truong, ma_nam, ma_caphoc, ma_gio
 SELECT count(*)::integer FROM w
 $$;
 
+CREATE FUNCTION emis.hoso_truong_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loainho integer DEFAULT NULL, dienthoai varchar DEFAULT NULL, fax varchar DEFAULT NULL, email varchar DEFAULT NULL, web varchar DEFAULT NULL, ten_hieutruong varchar DEFAULT NULL, ma_ldacbiet integer DEFAULT NULL, ma_lhtruong integer DEFAULT NULL, so_chitruong integer DEFAULT NULL, co_day2buoi boolean DEFAULT NULL, co_trongdiem boolean DEFAULT NULL, co_datchuan integer DEFAULT NULL, co_chibo boolean DEFAULT NULL, co_hoanhap boolean DEFAULT NULL, co_daynghe boolean DEFAULT NULL, co_hs_hekhac boolean DEFAULT NULL, co_hs_bantru boolean DEFAULT NULL, co_hs_noitru boolean DEFAULT NULL, co_lop_khongch boolean DEFAULT NULL, co_nauan boolean DEFAULT NULL, truong_biengioi boolean DEFAULT NULL, ma_truc_thuoc varchar DEFAULT NULL, dia_chi varchar DEFAULT NULL, truong_quocte boolean DEFAULT NULL, ma_donvi varchar DEFAULT NULL, ma_tinh varchar DEFAULT NULL, ma_qh varchar DEFAULT NULL, ma_px varchar DEFAULT NULL, dacbiet_khokhan boolean DEFAULT NULL, co_tre_khuyettat boolean DEFAULT NULL, datmuc_chatluong boolean DEFAULT NULL, co_pbhiv boolean DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.hoso_truong (ma_truong, ma_nam, ma_loainho, dienthoai, fax, email, web, ten_hieutruong, ma_ldacbiet, ma_lhtruong, so_chitruong, co_day2buoi, co_trongdiem, co_datchuan, co_chibo, co_hoanhap, co_daynghe, co_hs_hekhac, co_hs_bantru, co_hs_noitru, co_lop_khongch, co_nauan, truong_biengioi, ma_truc_thuoc, dia_chi, truong_quocte, ma_donvi, ma_tinh, ma_qh, ma_px, dacbiet_khokhan, co_tre_khuyettat, datmuc_chatluong, co_pbhiv)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, $28, $29, $30, $31, $32, $33, $34
+    ON CONFLICT (ma_truong, ma_nam) DO UPDATE SET ma_loainho = EXCLUDED.ma_loainho, dienthoai = EXCLUDED.dienthoai, fax = EXCLUDED.fax, email = EXCLUDED.email, web = EXCLUDED.web, ten_hieutruong = EXCLUDED.ten_hieutruong, ma_ldacbiet = EXCLUDED.ma_ldacbiet, ma_lhtruong = EXCLUDED.ma_lhtruong, so_chitruong = EXCLUDED.so_chitruong, co_day2buoi = EXCLUDED.co_day2buoi, co_trongdiem = EXCLUDED.co_trongdiem, co_datchuan = EXCLUDED.co_datchuan, co_chibo = EXCLUDED.co_chibo, co_hoanhap = EXCLUDED.co_hoanhap, co_daynghe = EXCLUDED.co_daynghe, co_hs_hekhac = EXCLUDED.co_hs_hekhac, co_hs_bantru = EXCLUDED.co_hs_bantru, co_hs_noitru = EXCLUDED.co_hs_noitru, co_lop_khongch = EXCLUDED.co_lop_khongch, co_nauan = EXCLUDED.co_nauan, truong_biengioi = EXCLUDED.truong_biengioi, ma_truc_thuoc = EXCLUDED.ma_truc_thuoc, dia_chi = EXCLUDED.dia_chi, truong_quocte = EXCLUDED.truong_quocte, ma_donvi = EXCLUDED.ma_donvi, ma_tinh = EXCLUDED.ma_tinh, ma_qh = EXCLUDED.ma_qh, ma_px = EXCLUDED.ma_px, dacbiet_khokhan = EXCLUDED.dacbiet_khokhan, co_tre_khuyettat = EXCLUDED.co_tre_khuyettat, datmuc_chatluong = EXCLUDED.datmuc_chatluong, co_pbhiv = EXCLUDED.co_pbhiv
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.thongtin_truong_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loainho integer DEFAULT NULL, dienthoai varchar DEFAULT NULL, fax varchar DEFAULT NULL, email varchar DEFAULT NULL, web varchar DEFAULT NULL, ten_hieutruong varchar DEFAULT NULL, ma_ldacbiet integer DEFAULT NULL, ma_lhtruong integer DEFAULT NULL, so_chitruong integer DEFAULT NULL, co_day2buoi boolean DEFAULT NULL, co_trongdiem boolean DEFAULT NULL, co_datchuan integer DEFAULT NULL, co_chibo boolean DEFAULT NULL, co_hoanhap boolean DEFAULT NULL, co_daynghe boolean DEFAULT NULL, co_hs_hekhac boolean DEFAULT NULL, co_hs_bantru boolean DEFAULT NULL, co_hs_noitru boolean DEFAULT NULL, co_lop_khongch boolean DEFAULT NULL, co_nauan boolean DEFAULT NULL, truong_biengioi boolean DEFAULT NULL, ma_truc_thuoc varchar DEFAULT NULL, dia_chi varchar DEFAULT NULL, truong_quocte boolean DEFAULT NULL, ma_donvi varchar DEFAULT NULL, ma_tinh varchar DEFAULT NULL, ma_qh varchar DEFAULT NULL, ma_px varchar DEFAULT NULL, dacbiet_khokhan boolean DEFAULT NULL, co_tre_khuyettat boolean DEFAULT NULL, datmuc_chatluong boolean DEFAULT NULL, co_pbhiv boolean DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.thongtin_truong (ma_truong, ma_nam, ma_ky, ma_loainho, dienthoai, fax, email, web, ten_hieutruong, ma_ldacbiet, ma_lhtruong, so_chitruong, co_day2buoi, co_trongdiem, co_datchuan, co_chibo, co_hoanhap, co_daynghe, co_hs_hekhac, co_hs_bantru, co_hs_noitru, co_lop_khongch, co_nauan, truong_biengioi, ma_truc_thuoc, dia_chi, truong_quocte, ma_donvi, ma_tinh, ma_qh, ma_px, dacbiet_khokhan, co_tre_khuyettat, datmuc_chatluong, co_pbhiv)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, $28, $29, $30, $31, $32, $33, $34, $35
+    ON CONFLICT (ma_truong, ma_nam, ma_ky) DO UPDATE SET ma_loainho = EXCLUDED.ma_loainho, dienthoai = EXCLUDED.dienthoai, fax = EXCLUDED.fax, email = EXCLUDED.email, web = EXCLUDED.web, ten_hieutruong = EXCLUDED.ten_hieutruong, ma_ldacbiet = EXCLUDED.ma_ldacbiet, ma_lhtruong = EXCLUDED.ma_lhtruong, so_chitruong = EXCLUDED.so_chitruong, co_day2buoi = EXCLUDED.co_day2buoi, co_trongdiem = EXCLUDED.co_trongdiem, co_datchuan = EXCLUDED.co_datchuan, co_chibo = EXCLUDED.co_chibo, co_hoanhap = EXCLUDED.co_hoanhap, co_daynghe = EXCLUDED.co_daynghe, co_hs_hekhac = EXCLUDED.co_hs_hekhac, co_hs_bantru = EXCLUDED.co_hs_bantru, co_hs_noitru = EXCLUDED.co_hs_noitru, co_lop_khongch = EXCLUDED.co_lop_khongch, co_nauan = EXCLUDED.co_nauan, truong_biengioi = EXCLUDED.truong_biengioi, ma_truc_thuoc = EXCLUDED.ma_truc_thuoc, dia_chi = EXCLUDED.dia_chi, truong_quocte = EXCLUDED.truong_quocte, ma_donvi = EXCLUDED.ma_donvi, ma_tinh = EXCLUDED.ma_tinh, ma_qh = EXCLUDED.ma_qh, ma_px = EXCLUDED.ma_px, dacbiet_khokhan = EXCLUDED.dacbiet_khokhan, co_tre_khuyettat = EXCLUDED.co_tre_khuyettat, datmuc_chatluong = EXCLUDED.datmuc_chatluong, co_pbhiv = EXCLUDED.co_pbhiv
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.baocao_taichinh_insert_ghepnoi(ma_ct integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, so_tien bigint DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.baocao_taichinh (ma_ct, ma_truong, ma_nam, ma_ky, so_tien)
+    SELECT $1, $2, $3, $4, $5
+    ON CONFLICT (ma_ct, ma_truong, ma_nam, ma_ky) DO UPDATE SET so_tien = EXCLUDED.so_tien
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.cbql_duocdtql_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_tdquanly integer DEFAULT NULL, so_nhanvien integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.cbql_duocdtql (ma_ttdtoc, ma_gioitinh, ma_truong, ma_nam, ma_loaibchd, ma_ky, ma_loainsu, ma_tdquanly, so_nhanvien)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
+    ON CONFLICT (ma_ttdtoc, ma_gioitinh, ma_truong, ma_nam, ma_loaibchd, ma_ky, ma_loainsu, ma_tdquanly) DO UPDATE SET so_nhanvien = EXCLUDED.so_nhanvien
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.cbql_tddt_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_capgd integer DEFAULT NULL, ma_tddaotao integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loai_cbql integer DEFAULT NULL, so_cb integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.cbql_tddt (ma_truong, ma_nam, ma_capgd, ma_tddaotao, ma_loaibchd, ma_gioitinh, ma_ttdtoc, ma_loai_cbql, so_cb)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
+    ON CONFLICT (ma_truong, ma_nam, ma_capgd, ma_tddaotao, ma_loaibchd, ma_gioitinh, ma_ttdtoc, ma_loai_cbql) DO UPDATE SET so_cb = EXCLUDED.so_cb
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.chitruong_insert_ghepnoi(ma_chitruong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ten_chitruong varchar DEFAULT NULL, diachi varchar DEFAULT NULL, dientich_sd double precision DEFAULT NULL, khoang_cach double precision DEFAULT NULL, ma_xa varchar DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.chitruong (ma_chitruong, ma_truong, ma_nam, ten_chitruong, diachi, dientich_sd, khoang_cach, ma_xa)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8
+    ON CONFLICT (ma_chitruong, ma_truong, ma_nam) DO UPDATE SET ten_chitruong = EXCLUDED.ten_chitruong, diachi = EXCLUDED.diachi, dientich_sd = EXCLUDED.dientich_sd, khoang_cach = EXCLUDED.khoang_cach, ma_xa = EXCLUDED.ma_xa
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.csvc_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, sp_hocnho integer DEFAULT NULL, so_ph3ca integer DEFAULT NULL, co_sanchoi boolean DEFAULT NULL, co_sanchoi_dochoi boolean DEFAULT NULL, co_bep boolean DEFAULT NULL, co_baitap boolean DEFAULT NULL, co_nguondien boolean DEFAULT NULL, co_congtruong boolean DEFAULT NULL, co_internet boolean DEFAULT NULL, co_nuochvs boolean DEFAULT NULL, dientich_dat integer DEFAULT NULL, dientich_duoccap integer DEFAULT NULL, dientich_dithue integer DEFAULT NULL, dt_sanchoibt integer DEFAULT NULL, co5tbdochoi boolean DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.csvc (ma_truong, ma_nam, ma_ky, sp_hocnho, so_ph3ca, co_sanchoi, co_sanchoi_dochoi, co_bep, co_baitap, co_nguondien, co_congtruong, co_internet, co_nuochvs, dientich_dat, dientich_duoccap, dientich_dithue, dt_sanchoibt, co5tbdochoi)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18
+    ON CONFLICT (ma_truong, ma_nam, ma_ky) DO UPDATE SET sp_hocnho = EXCLUDED.sp_hocnho, so_ph3ca = EXCLUDED.so_ph3ca, co_sanchoi = EXCLUDED.co_sanchoi, co_sanchoi_dochoi = EXCLUDED.co_sanchoi_dochoi, co_bep = EXCLUDED.co_bep, co_baitap = EXCLUDED.co_baitap, co_nguondien = EXCLUDED.co_nguondien, co_congtruong = EXCLUDED.co_congtruong, co_internet = EXCLUDED.co_internet, co_nuochvs = EXCLUDED.co_nuochvs, dientich_dat = EXCLUDED.dientich_dat, dientich_duoccap = EXCLUDED.dientich_duoccap, dientich_dithue = EXCLUDED.dientich_dithue, dt_sanchoibt = EXCLUDED.dt_sanchoibt, co5tbdochoi = EXCLUDED.co5tbdochoi
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.csvc_chongoi_insert_ghepnoi(ma_lpxd integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_chongoi integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.csvc_chongoi (ma_lpxd, ma_truong, ma_ky, ma_nam, ma_caphoc, so_chongoi)
+    SELECT $1, $2, $3, $4, $5, $6
+    ON CONFLICT (ma_lpxd, ma_truong, ma_nam, ma_caphoc) DO UPDATE SET ma_ky = EXCLUDED.ma_ky, so_chongoi = EXCLUDED.so_chongoi
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.csvc_dientichphong_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_dt_phong integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, so_luong integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.csvc_dientichphong (ma_truong, ma_dt_phong, ma_caphoc, ma_nam, ma_ky, so_luong)
+    SELECT $1, $2, $3, $4, $5, $6
+    ON CONFLICT (ma_truong, ma_dt_phong, ma_caphoc, ma_nam, ma_ky) DO UPDATE SET so_luong = EXCLUDED.so_luong
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.csvc_loaiphong_insert_ghepnoi(ma_loaiphong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lpxd integer DEFAULT NULL, ma_loaikhoiphong integer DEFAULT NULL, ma_capxd integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_ky integer DEFAULT NULL, so_phong integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.csvc_loaiphong (ma_loaiphong, ma_truong, ma_nam, ma_lpxd, ma_loaikhoiphong, ma_capxd, ma_caphoc, ma_ky, so_phong)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
+    ON CONFLICT (ma_loaiphong, ma_truong, ma_nam, ma_lpxd, ma_loaikhoiphong, ma_capxd, ma_caphoc, ma_ky) DO UPDATE SET so_phong = EXCLUDED.so_phong
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.csvc_thietbi_insert_ghepnoi(ma_thietbi integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loaithietbi integer DEFAULT NULL, so_thietbi integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.csvc_thietbi (ma_thietbi, ma_truong, ma_nam, ma_loaithietbi, so_thietbi)
+    SELECT $1, $2, $3, $4, $5
+    ON CONFLICT (ma_thietbi, ma_truong, ma_nam, ma_loaithietbi) DO UPDATE SET so_thietbi = EXCLUDED.so_thietbi
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.csvc_vesinh_insert_ghepnoi(ma_thietbi integer DEFAULT NULL, ma_loaithietbi integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, giao_vien integer DEFAULT NULL, hs_chung integer DEFAULT NULL, hs_rieng integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.csvc_vesinh (ma_thietbi, ma_loaithietbi, ma_nam, ma_truong, giao_vien, hs_chung, hs_rieng)
+    SELECT $1, $2, $3, $4, $5, $6, $7
+    ON CONFLICT (ma_thietbi, ma_loaithietbi, ma_nam, ma_truong) DO UPDATE SET giao_vien = EXCLUDED.giao_vien, hs_chung = EXCLUDED.hs_chung, hs_rieng = EXCLUDED.hs_rieng
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.ctr_gv_hsh_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_chitruong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_gv integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.ctr_gv_hsh (ma_ttdtoc, ma_gioitinh, ma_chitruong, ma_truong, ma_nam, ma_caphoc, so_gv)
+    SELECT $1, $2, $3, $4, $5, $6, $7
+    ON CONFLICT (ma_ttdtoc, ma_gioitinh, ma_chitruong, ma_truong, ma_nam, ma_caphoc) DO UPDATE SET so_gv = EXCLUDED.so_gv
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.ctr_lop_insert_ghepnoi(ma_chitruong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, so_lop integer DEFAULT NULL, so_lop_ghep integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.ctr_lop (ma_chitruong, ma_truong, ma_nam, ma_caphoc, ma_lop, so_lop, so_lop_ghep)
+    SELECT $1, $2, $3, $4, $5, $6, $7
+    ON CONFLICT (ma_chitruong, ma_truong, ma_nam, ma_caphoc, ma_lop) DO UPDATE SET so_lop = EXCLUDED.so_lop, so_lop_ghep = EXCLUDED.so_lop_ghep
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.ctr_phonghoc_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_chitruong integer DEFAULT NULL, ma_capxd integer DEFAULT NULL, ma_lpxd integer DEFAULT NULL, so_phong_hoc integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.ctr_phonghoc (ma_truong, ma_nam, ma_chitruong, ma_capxd, ma_lpxd, so_phong_hoc)
+    SELECT $1, $2, $3, $4, $5, $6
+    ON CONFLICT (ma_truong, ma_nam, ma_chitruong, ma_capxd, ma_lpxd) DO UPDATE SET so_phong_hoc = EXCLUDED.so_phong_hoc
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
 CREATE FUNCTION emis.nhansu_daoduc_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_danhgia_dd integer DEFAULT NULL, loai_gv integer DEFAULT NULL, so_luong integer DEFAULT NULL)
 RETURNS integer LANGUAGE sql AS $$
 WITH w AS (INSERT INTO emis.nhansu_daoduc (ma_truong, ma_nam, ma_caphoc, ma_gioitinh, ma_ttdtoc, ma_loaibchd, ma_danhgia_dd, loai_gv, so_luong)
@@ -729,6 +513,222 @@ RETURNS integer LANGUAGE sql AS $$
 WITH w AS (INSERT INTO emis.thietbi_giaoduc (ma_truong, ma_nam, ma_lop, ma_caphoc, so_luong, so_khongdaydu)
     SELECT $1, $2, $3, $4, $5, $6
     ON CONFLICT (ma_truong, ma_nam, ma_lop, ma_caphoc) DO UPDATE SET so_luong = EXCLUDED.so_luong, so_khongdaydu = EXCLUDED.so_khongdaydu
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION pmis.qnngoai_insert_ghepnoi(shcc varchar DEFAULT NULL, hoten varchar DEFAULT NULL, namsinh numeric DEFAULT NULL, nghenghiep varchar DEFAULT NULL, diengiai varchar DEFAULT NULL, quoctich integer DEFAULT NULL, namdc integer DEFAULT NULL, chon boolean DEFAULT NULL, magdqhe varchar DEFAULT NULL, ma_qg integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO pmis.qnngoai (shcc, hoten, namsinh, nghenghiep, diengiai, quoctich, namdc, chon, magdqhe, ma_qg)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10
+    WHERE NOT EXISTS (SELECT 1 FROM pmis.qnngoai t WHERE t.shcc IS NOT DISTINCT FROM $1 AND t.hoten IS NOT DISTINCT FROM $2 AND t.namsinh IS NOT DISTINCT FROM $3 AND t.nghenghiep IS NOT DISTINCT FROM $4 AND t.diengiai IS NOT DISTINCT FROM $5 AND t.quoctich IS NOT DISTINCT FROM $6 AND t.namdc IS NOT DISTINCT FROM $7 AND t.chon IS NOT DISTINCT FROM $8 AND t.magdqhe IS NOT DISTINCT FROM $9 AND t.ma_qg IS NOT DISTINCT FROM $10)
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION pmis.qnngu_insert_ghepnoi(manngu varchar DEFAULT NULL, shcc varchar DEFAULT NULL, matdnngu varchar DEFAULT NULL, diengiai varchar DEFAULT NULL, chinh boolean DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO pmis.qnngu (manngu, shcc, matdnngu, diengiai, chinh)
+    SELECT $1, $2, $3, $4, $5
+    ON CONFLICT (manngu, shcc) DO UPDATE SET matdnngu = EXCLUDED.matdnngu, diengiai = EXCLUDED.diengiai, chinh = EXCLUDED.chinh
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION pmis.qskkn_insert_ghepnoi(tenskkn varchar DEFAULT NULL, loai boolean DEFAULT NULL, nambd integer DEFAULT NULL, namdat integer DEFAULT NULL, shcc varchar DEFAULT NULL, ma_chucdanh varchar DEFAULT NULL, cqchutri varchar DEFAULT NULL, xeploai integer DEFAULT NULL, cap varchar DEFAULT NULL, cqqlkqua varchar DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO pmis.qskkn (tenskkn, loai, nambd, namdat, shcc, ma_chucdanh, cqchutri, xeploai, cap, cqqlkqua)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10
+    WHERE NOT EXISTS (SELECT 1 FROM pmis.qskkn t WHERE t.tenskkn IS NOT DISTINCT FROM $1 AND t.loai IS NOT DISTINCT FROM $2 AND t.nambd IS NOT DISTINCT FROM $3 AND t.namdat IS NOT DISTINCT FROM $4 AND t.shcc IS NOT DISTINCT FROM $5 AND t.ma_chucdanh IS NOT DISTINCT FROM $6 AND t.cqchutri IS NOT DISTINCT FROM $7 AND t.xeploai IS NOT DISTINCT FROM $8 AND t.cap IS NOT DISTINCT FROM $9 AND t.cqqlkqua IS NOT DISTINCT FROM $10)
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION pmis.qthanhtra_insert_ghepnoi(nam integer DEFAULT NULL, noidung varchar DEFAULT NULL, thtravien varchar DEFAULT NULL, xeploai integer DEFAULT NULL, ketluan varchar DEFAULT NULL, shcc varchar DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO pmis.qthanhtra (nam, noidung, thtravien, xeploai, ketluan, shcc)
+    SELECT $1, $2, $3, $4, $5, $6
+    WHERE NOT EXISTS (SELECT 1 FROM pmis.qthanhtra t WHERE t.nam IS NOT DISTINCT FROM $1 AND t.noidung IS NOT DISTINCT FROM $2 AND t.thtravien IS NOT DISTINCT FROM $3 AND t.xeploai IS NOT DISTINCT FROM $4 AND t.ketluan IS NOT DISTINCT FROM $5 AND t.shcc IS NOT DISTINCT FROM $6)
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION common.sp_srem_soyeu_ghepnoi(names text[] DEFAULT NULL, vals text[] DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO pmis.soyeu (shcc, shcc1, mangcchuc, mahham, matdthoc, hoten, ten, ma_gioitinh, ngaysinh, thangsinh, namsinh, sobhxh, scmnd, noisinh, qqxa, dctt, nvbche, cqtdung, nvcqhnay, nvnganh, hspccvu, nbnhiem, cvcndaqua, nvdang, ncthuc, dvien, namtn, nphong, tt, bangluong, hsluong, bacluong, clblluong, ptram, htu, ngtnluong, vuotkhung, totkhung, hspcudai, hspctnhiem, hspcthut, hspcdhai, hspckvuc, hspcdthu, hspcknhiem, hspcdbiet, hspcldong, hspckhac, gchu, chon, ngaycn, macvhnay, madhieu, bidanh, nangkhieu, email, lanbonhiem, dangtgiadtao, matdqlgd, matdqlnn, matdllctri, mahtdtao, mandtao, macvdang, macmdtao, macvdthe, mangdtao, matdcmon, matpxthan, madutien, macvdgiao, mangbhxh, ma_donvi, macvcquyen, madthoc, manvu, matdvhoa, mabtdutien, mamonphu, madantoc, matgiao, matthnhan, mattsk, malcbo, tenxeptkb, nohn, quoctich, nhommau, khuyettat, cannang, chieucao, dthoaicq, dthoainr, taikhoan, nganhang, nhopdong, nvaongach, bdnvspham, tocmon, caclopday, ma_tdchuan, ngaysenghihuu, ma_noisinh_tinh, ma_noisinh_qh, ngaycapcmnd, noicapcmnd, malidonghiviec, ngaynghiviec, mahttdung, shcc_ht, dthoaidd, ngaybdbhxh, macvknhiem, datotnghiep, pctnnn, pccongvu, trubhtn, nhpctnnn)
+    SELECT r.shcc, r.shcc1, r.mangcchuc, r.mahham, r.matdthoc, r.hoten, r.ten, r.ma_gioitinh, r.ngaysinh, r.thangsinh, r.namsinh, r.sobhxh, r.scmnd, r.noisinh, r.qqxa, r.dctt, r.nvbche, r.cqtdung, r.nvcqhnay, r.nvnganh, r.hspccvu, r.nbnhiem, r.cvcndaqua, r.nvdang, r.ncthuc, r.dvien, r.namtn, r.nphong, r.tt, r.bangluong, r.hsluong, r.bacluong, r.clblluong, r.ptram, r.htu, r.ngtnluong, r.vuotkhung, r.totkhung, r.hspcudai, r.hspctnhiem, r.hspcthut, r.hspcdhai, r.hspckvuc, r.hspcdthu, r.hspcknhiem, r.hspcdbiet, r.hspcldong, r.hspckhac, r.gchu, r.chon, r.ngaycn, r.macvhnay, r.madhieu, r.bidanh, r.nangkhieu, r.email, r.lanbonhiem, r.dangtgiadtao, r.matdqlgd, r.matdqlnn, r.matdllctri, r.mahtdtao, r.mandtao, r.macvdang, r.macmdtao, r.macvdthe, r.mangdtao, r.matdcmon, r.matpxthan, r.madutien, r.macvdgiao, r.mangbhxh, r.ma_donvi, r.macvcquyen, r.madthoc, r.manvu, r.matdvhoa, r.mabtdutien, r.mamonphu, r.madantoc, r.matgiao, r.matthnhan, r.mattsk, r.malcbo, r.tenxeptkb, r.nohn, r.quoctich, r.nhommau, r.khuyettat, r.cannang, r.chieucao, r.dthoaicq, r.dthoainr, r.taikhoan, r.nganhang, r.nhopdong, r.nvaongach, r.bdnvspham, r.tocmon, r.caclopday, r.ma_tdchuan, r.ngaysenghihuu, r.ma_noisinh_tinh, r.ma_noisinh_qh, r.ngaycapcmnd, r.noicapcmnd, r.malidonghiviec, r.ngaynghiviec, r.mahttdung, r.shcc_ht, r.dthoaidd, r.ngaybdbhxh, r.macvknhiem, r.datotnghiep, r.pctnnn, r.pccongvu, r.trubhtn, r.nhpctnnn FROM jsonb_populate_record(NULL::pmis.soyeu, jsonb_object($1, $2)) r
+    ON CONFLICT (shcc, ma_donvi) DO UPDATE SET shcc1 = EXCLUDED.shcc1, mangcchuc = EXCLUDED.mangcchuc, mahham = EXCLUDED.mahham, matdthoc = EXCLUDED.matdthoc, hoten = EXCLUDED.hoten, ten = EXCLUDED.ten, ma_gioitinh = EXCLUDED.ma_gioitinh, ngaysinh = EXCLUDED.ngaysinh, thangsinh = EXCLUDED.thangsinh, namsinh = EXCLUDED.namsinh, sobhxh = EXCLUDED.sobhxh, scmnd = EXCLUDED.scmnd, noisinh = EXCLUDED.noisinh, qqxa = EXCLUDED.qqxa, dctt = EXCLUDED.dctt, nvbche = EXCLUDED.nvbche, cqtdung = EXCLUDED.cqtdung, nvcqhnay = EXCLUDED.nvcqhnay, nvnganh = EXCLUDED.nvnganh, hspccvu = EXCLUDED.hspccvu, nbnhiem = EXCLUDED.nbnhiem, cvcndaqua = EXCLUDED.cvcndaqua, nvdang = EXCLUDED.nvdang, ncthuc = EXCLUDED.ncthuc, dvien = EXCLUDED.dvien, namtn = EXCLUDED.namtn, nphong = EXCLUDED.nphong, tt = EXCLUDED.tt, bangluong = EXCLUDED.bangluong, hsluong = EXCLUDED.hsluong, bacluong = EXCLUDED.bacluong, clblluong = EXCLUDED.clblluong, ptram = EXCLUDED.ptram, htu = EXCLUDED.htu, ngtnluong = EXCLUDED.ngtnluong, vuotkhung = EXCLUDED.vuotkhung, totkhung = EXCLUDED.totkhung, hspcudai = EXCLUDED.hspcudai, hspctnhiem = EXCLUDED.hspctnhiem, hspcthut = EXCLUDED.hspcthut, hspcdhai = EXCLUDED.hspcdhai, hspckvuc = EXCLUDED.hspckvuc, hspcdthu = EXCLUDED.hspcdthu, hspcknhiem = EXCLUDED.hspcknhiem, hspcdbiet = EXCLUDED.hspcdbiet, hspcldong = EXCLUDED.hspcldong, hspckhac = EXCLUDED.hspckhac, gchu = EXCLUDED.gchu, chon = EXCLUDED.chon, ngaycn = EXCLUDED.ngaycn, macvhnay = EXCLUDED.macvhnay, madhieu = EXCLUDED.madhieu, bidanh = EXCLUDED.bidanh, nangkhieu = EXCLUDED.nangkhieu, email = EXCLUDED.email, lanbonhiem = EXCLUDED.lanbonhiem, dangtgiadtao = EXCLUDED.dangtgiadtao, matdqlgd = EXCLUDED.matdqlgd, matdqlnn = EXCLUDED.matdqlnn, matdllctri = EXCLUDED.matdllctri, mahtdtao = EXCLUDED.mahtdtao, mandtao = EXCLUDED.mandtao, macvdang = EXCLUDED.macvdang, macmdtao = EXCLUDED.macmdtao, macvdthe = EXCLUDED.macvdthe, mangdtao = EXCLUDED.mangdtao, matdcmon = EXCLUDED.matdcmon, matpxthan = EXCLUDED.matpxthan, madutien = EXCLUDED.madutien, macvdgiao = EXCLUDED.macvdgiao, mangbhxh = EXCLUDED.mangbhxh, macvcquyen = EXCLUDED.macvcquyen, madthoc = EXCLUDED.madthoc, manvu = EXCLUDED.manvu, matdvhoa = EXCLUDED.matdvhoa, mabtdutien = EXCLUDED.mabtdutien, mamonphu = EXCLUDED.mamonphu, madantoc = EXCLUDED.madantoc, matgiao = EXCLUDED.matgiao, matthnhan = EXCLUDED.matthnhan, mattsk = EXCLUDED.mattsk, malcbo = EXCLUDED.malcbo, tenxeptkb = EXCLUDED.tenxeptkb, nohn = EXCLUDED.nohn, quoctich = EXCLUDED.quoctich, nhommau = EXCLUDED.nhommau, khuyettat = EXCLUDED.khuyettat, cannang = EXCLUDED.cannang, chieucao = EXCLUDED.chieucao, dthoaicq = EXCLUDED.dthoaicq, dthoainr = EXCLUDED.dthoainr, taikhoan = EXCLUDED.taikhoan, nganhang = EXCLUDED.nganhang, nhopdong = EXCLUDED.nhopdong, nvaongach = EXCLUDED.nvaongach, bdnvspham = EXCLUDED.bdnvspham, tocmon = EXCLUDED.tocmon, caclopday = EXCLUDED.caclopday, ma_tdchuan = EXCLUDED.ma_tdchuan, ngaysenghihuu = EXCLUDED.ngaysenghihuu, ma_noisinh_tinh = EXCLUDED.ma_noisinh_tinh, ma_noisinh_qh = EXCLUDED.ma_noisinh_qh, ngaycapcmnd = EXCLUDED.ngaycapcmnd, noicapcmnd = EXCLUDED.noicapcmnd, malidonghiviec = EXCLUDED.malidonghiviec, ngaynghiviec = EXCLUDED.ngaynghiviec, mahttdung = EXCLUDED.mahttdung, shcc_ht = EXCLUDED.shcc_ht, dthoaidd = EXCLUDED.dthoaidd, ngaybdbhxh = EXCLUDED.ngaybdbhxh, macvknhiem = EXCLUDED.macvknhiem, datotnghiep = EXCLUDED.datotnghiep, pctnnn = EXCLUDED.pctnnn, pccongvu = EXCLUDED.pccongvu, trubhtn = EXCLUDED.trubhtn, nhpctnnn = EXCLUDED.nhpctnnn
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION pmis.xahoi_insert_ghepnoi(ngaybd timestamp DEFAULT NULL, ngaykt timestamp DEFAULT NULL, diengiai varchar DEFAULT NULL, shcc varchar DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO pmis.xahoi (ngaybd, ngaykt, diengiai, shcc)
+    SELECT $1, $2, $3, $4
+    WHERE NOT EXISTS (SELECT 1 FROM pmis.xahoi t WHERE t.ngaybd IS NOT DISTINCT FROM $1 AND t.ngaykt IS NOT DISTINCT FROM $2 AND t.diengiai IS NOT DISTINCT FROM $3 AND t.shcc IS NOT DISTINCT FROM $4)
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION pmis.khbc_insert_ghepnoi(tieude varchar DEFAULT NULL, madvi varchar DEFAULT NULL, tendvi varchar DEFAULT NULL, madvcq varchar DEFAULT NULL, matthuoc numeric DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ten_caphoc varchar DEFAULT NULL, manvu varchar DEFAULT NULL, loai smallint DEFAULT NULL, macv bpchar DEFAULT NULL, loaicv boolean DEFAULT NULL, mahetruong varchar DEFAULT NULL, bccnt integer DEFAULT NULL, bcdgnbc integer DEFAULT NULL, shckbc integer DEFAULT NULL, bckhns integer DEFAULT NULL, bcduyet integer DEFAULT NULL, nam integer DEFAULT NULL, sohs integer DEFAULT NULL, solop integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO pmis.khbc (tieude, madvi, tendvi, madvcq, matthuoc, ma_caphoc, ten_caphoc, manvu, loai, macv, loaicv, mahetruong, bccnt, bcdgnbc, shckbc, bckhns, bcduyet, nam, sohs, solop)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20
+    WHERE NOT EXISTS (SELECT 1 FROM pmis.khbc t WHERE t.tieude IS NOT DISTINCT FROM $1 AND t.madvi IS NOT DISTINCT FROM $2 AND t.tendvi IS NOT DISTINCT FROM $3 AND t.madvcq IS NOT DISTINCT FROM $4 AND t.matthuoc IS NOT DISTINCT FROM $5 AND t.ma_caphoc IS NOT DISTINCT FROM $6 AND t.ten_caphoc IS NOT DISTINCT FROM $7 AND t.manvu IS NOT DISTINCT FROM $8 AND t.loai IS NOT DISTINCT FROM $9 AND t.macv IS NOT DISTINCT FROM $10 AND t.loaicv IS NOT DISTINCT FROM $11 AND t.mahetruong IS NOT DISTINCT FROM $12 AND t.bccnt IS NOT DISTINCT FROM $13 AND t.bcdgnbc IS NOT DISTINCT FROM $14 AND t.shckbc IS NOT DISTINCT FROM $15 AND t.bckhns IS NOT DISTINCT FROM $16 AND t.bcduyet IS NOT DISTINCT FROM $17 AND t.nam IS NOT DISTINCT FROM $18 AND t.sohs IS NOT DISTINCT FROM $19 AND t.solop IS NOT DISTINCT FROM $20)
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION pmis.solieu_insert_ghepnoi(ma_nam varchar DEFAULT NULL, madvi bpchar DEFAULT NULL, madvcq bpchar DEFAULT NULL, mahetruong bpchar DEFAULT NULL, macaphoc bpchar DEFAULT NULL, tructhuoc integer DEFAULT NULL, madacthu bpchar DEFAULT NULL, shsntre integer DEFAULT NULL, shsmgiao integer DEFAULT NULL, slmgiao integer DEFAULT NULL, shsthoc integer DEFAULT NULL, shsthcso integer DEFAULT NULL, slthcso integer DEFAULT NULL, shsthpt integer DEFAULT NULL, slthpt integer DEFAULT NULL, ten_donvi bpchar DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO pmis.solieu (ma_nam, madvi, madvcq, mahetruong, macaphoc, tructhuoc, madacthu, shsntre, shsmgiao, slmgiao, shsthoc, shsthcso, slthcso, shsthpt, slthpt, ten_donvi)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16
+    ON CONFLICT (ma_nam, madvi) DO UPDATE SET madvcq = EXCLUDED.madvcq, mahetruong = EXCLUDED.mahetruong, macaphoc = EXCLUDED.macaphoc, tructhuoc = EXCLUDED.tructhuoc, madacthu = EXCLUDED.madacthu, shsntre = EXCLUDED.shsntre, shsmgiao = EXCLUDED.shsmgiao, slmgiao = EXCLUDED.slmgiao, shsthoc = EXCLUDED.shsthoc, shsthcso = EXCLUDED.shsthcso, slthcso = EXCLUDED.slthcso, shsthpt = EXCLUDED.shsthpt, slthpt = EXCLUDED.slthpt, ten_donvi = EXCLUDED.ten_donvi
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.ctr_sohs_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_chitruong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, so_hs integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.ctr_sohs (ma_ttdtoc, ma_chitruong, ma_truong, ma_nam, ma_gioitinh, ma_caphoc, ma_lop, so_hs)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8
+    ON CONFLICT (ma_ttdtoc, ma_chitruong, ma_truong, ma_nam, ma_gioitinh, ma_caphoc, ma_lop) DO UPDATE SET so_hs = EXCLUDED.so_hs
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.dan_so_dotuoi_insert_ghepnoi(ma_danso varchar DEFAULT NULL, nam_sinh integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_nguon integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_tinh varchar DEFAULT NULL, ma_qh varchar DEFAULT NULL, ma_px varchar DEFAULT NULL, so_nguoi integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.dan_so_dotuoi (ma_danso, nam_sinh, ma_gioitinh, ma_ttdtoc, ma_nguon, ma_nam, ma_tinh, ma_qh, ma_px, so_nguoi)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10
+    ON CONFLICT (ma_danso) DO UPDATE SET nam_sinh = EXCLUDED.nam_sinh, ma_gioitinh = EXCLUDED.ma_gioitinh, ma_ttdtoc = EXCLUDED.ma_ttdtoc, ma_nguon = EXCLUDED.ma_nguon, ma_nam = EXCLUDED.ma_nam, ma_tinh = EXCLUDED.ma_tinh, ma_qh = EXCLUDED.ma_qh, ma_px = EXCLUDED.ma_px, so_nguoi = EXCLUDED.so_nguoi
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.dan_so_sdd_insert_ghepnoi(ma_danso varchar DEFAULT NULL, nam_sinh integer DEFAULT NULL, ma_loai_ds integer DEFAULT NULL, ma_nguon integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_tinh varchar DEFAULT NULL, ma_qh varchar DEFAULT NULL, ma_px varchar DEFAULT NULL, so_nguoi integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.dan_so_sdd (ma_danso, nam_sinh, ma_loai_ds, ma_nguon, ma_nam, ma_tinh, ma_qh, ma_px, so_nguoi)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
+    ON CONFLICT (ma_danso) DO UPDATE SET nam_sinh = EXCLUDED.nam_sinh, ma_loai_ds = EXCLUDED.ma_loai_ds, ma_nguon = EXCLUDED.ma_nguon, ma_nam = EXCLUDED.ma_nam, ma_tinh = EXCLUDED.ma_tinh, ma_qh = EXCLUDED.ma_qh, ma_px = EXCLUDED.ma_px, so_nguoi = EXCLUDED.so_nguoi
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.danhgia_hocsinh_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_danh_gia integer DEFAULT NULL, ma_loai_dg integer DEFAULT NULL, ma_monhoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, so_hs integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.danhgia_hocsinh (ma_truong, ma_nam, ma_ky, ma_danh_gia, ma_loai_dg, ma_monhoc, ma_lop, ma_caphoc, ma_ttdtoc, ma_gioitinh, so_hs)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11
+    ON CONFLICT (ma_truong, ma_nam, ma_ky, ma_danh_gia, ma_loai_dg, ma_monhoc, ma_lop, ma_caphoc, ma_ttdtoc, ma_gioitinh) DO UPDATE SET so_hs = EXCLUDED.so_hs
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.giaovien_ctdd_insert_ghepnoi(ma_nam varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, so_gv integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.giaovien_ctdd (ma_nam, ma_truong, ma_ttdtoc, ma_loaibchd, ma_ky, ma_gioitinh, so_gv)
+    SELECT $1, $2, $3, $4, $5, $6, $7
+    ON CONFLICT (ma_nam, ma_truong, ma_ttdtoc, ma_loaibchd, ma_ky, ma_gioitinh) DO UPDATE SET so_gv = EXCLUDED.so_gv
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.giaovien_monhoc_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_mhoc varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sogv_monhoc integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.giaovien_monhoc (ma_ttdtoc, ma_mhoc, ma_gioitinh, ma_truong, ma_nam, ma_ky, ma_loaibchd, ma_caphoc, sogv_monhoc)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
+    ON CONFLICT (ma_ttdtoc, ma_mhoc, ma_gioitinh, ma_truong, ma_nam, ma_ky, ma_loaibchd, ma_caphoc) DO UPDATE SET sogv_monhoc = EXCLUDED.sogv_monhoc
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.gv_daynghe_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ky integer DEFAULT NULL, tsogv integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.gv_daynghe (ma_ttdtoc, ma_truong, ma_nam, ma_gioitinh, ma_nghe, ma_loaibchd, ma_ky, tsogv)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8
+    ON CONFLICT (ma_ttdtoc, ma_truong, ma_nam, ma_gioitinh, ma_nghe, ma_loaibchd, ma_ky) DO UPDATE SET tsogv = EXCLUDED.tsogv
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.gv_daynghe_dotuoi_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_dotuoi integer DEFAULT NULL, so_gv integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.gv_daynghe_dotuoi (ma_truong, ma_nam, ma_ky, ma_gioitinh, ma_ttdtoc, ma_loaibchd, ma_dotuoi, so_gv)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8
+    ON CONFLICT (ma_truong, ma_nam, ma_ky, ma_gioitinh, ma_ttdtoc, ma_loaibchd, ma_dotuoi) DO UPDATE SET so_gv = EXCLUDED.so_gv
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.gv_daynghe_tddt_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_capgd integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_tddaotao integer DEFAULT NULL, so_gv integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.gv_daynghe_tddt (ma_truong, ma_nam, ma_ky, ma_capgd, ma_gioitinh, ma_ttdtoc, ma_loaibchd, ma_tddaotao, so_gv)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8, $9
+    ON CONFLICT (ma_truong, ma_nam, ma_ky, ma_capgd, ma_gioitinh, ma_ttdtoc, ma_loaibchd, ma_tddaotao) DO UPDATE SET so_gv = EXCLUDED.so_gv
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.gv_daynghe_trinhdochuan_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_tdchuan integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ky integer DEFAULT NULL, so_luong integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.gv_daynghe_trinhdochuan (ma_ttdtoc, ma_truong, ma_nam, ma_gioitinh, ma_tdchuan, ma_loaibchd, ma_ky, so_luong)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8
+    ON CONFLICT (ma_ttdtoc, ma_truong, ma_nam, ma_gioitinh, ma_tdchuan, ma_loaibchd, ma_ky) DO UPDATE SET so_luong = EXCLUDED.so_luong
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.hocsinh_hn_dn_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_hsthcs integer DEFAULT NULL, sohs_thpt integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.hocsinh_hn_dn (ma_truong, ma_nam, ma_ky, ma_nghe, ma_lhinh, so_hsthcs, sohs_thpt)
+    SELECT $1, $2, $3, $4, $5, $6, $7
+    ON CONFLICT (ma_truong, ma_nam, ma_ky, ma_nghe, ma_lhinh) DO UPDATE SET so_hsthcs = EXCLUDED.so_hsthcs, sohs_thpt = EXCLUDED.sohs_thpt
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.hocsinh_hocnghe_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, so_hs integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.hocsinh_hocnghe (ma_truong, ma_nam, ma_nghe, ma_ky, ma_lhinh, ma_caphoc, ma_lop, so_hs)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8
+    ON CONFLICT (ma_truong, ma_nam, ma_nghe, ma_ky, ma_lhinh, ma_caphoc, ma_lop) DO UPDATE SET so_hs = EXCLUDED.so_hs
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.hocsinh_xoamu_insert_ghepnoi(ma_ttdtoc integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_xoamu integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_hs integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.hocsinh_xoamu (ma_ttdtoc, ma_truong, ma_nam, ma_ky, ma_xoamu, ma_gioitinh, ma_lhinh, so_hs)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8
+    ON CONFLICT (ma_ttdtoc, ma_truong, ma_nam, ma_ky, ma_xoamu, ma_gioitinh, ma_lhinh) DO UPDATE SET so_hs = EXCLUDED.so_hs
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.hocsinh_xoamu_tctt_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_xoamu integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_htdt integer DEFAULT NULL, so_hs integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.hocsinh_xoamu_tctt (ma_truong, ma_nam, ma_ky, ma_xoamu, ma_lhinh, ma_htdt, so_hs)
+    SELECT $1, $2, $3, $4, $5, $6, $7
+    ON CONFLICT (ma_truong, ma_nam, ma_ky, ma_xoamu, ma_lhinh, ma_htdt) DO UPDATE SET so_hs = EXCLUDED.so_hs
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.hocvien_dtbd_insert_ghepnoi(ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_captruong integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_loaibd integer DEFAULT NULL, ma_loaicc integer DEFAULT NULL, so_hv integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.hocvien_dtbd (ma_truong, ma_nam, ma_captruong, ma_ky, ma_lhinh, ma_loaibd, ma_loaicc, so_hv)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8
+    ON CONFLICT (ma_truong, ma_nam, ma_captruong, ma_ky, ma_lhinh, ma_loaibd, ma_loaicc) DO UPDATE SET so_hv = EXCLUDED.so_hv
+    RETURNING 1)
+SELECT count(*)::integer FROM w
+$$;
+
+CREATE FUNCTION emis.hs_bohoc_insert_ghepnoi(ma_nnbh integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_hs integer DEFAULT NULL)
+RETURNS integer LANGUAGE sql AS $$
+WITH w AS (INSERT INTO emis.hs_bohoc (ma_nnbh, ma_lhinh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, so_hs)
+    SELECT $1, $2, $3, $4, $5, $6, $7, $8
+    ON CONFLICT (ma_nnbh, ma_lhinh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc) DO UPDATE SET so_hs = EXCLUDED.so_hs
     RETURNING 1)
 SELECT count(*)::integer FROM w
 $$;

@@ -1399,6 +1399,2126 @@ BEGIN
     RETURN NEXT c;
 END $$;
 
+CREATE FUNCTION common.sp_srem_trans_loai_thisinh(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loai_tsinh smallint DEFAULT NULL, ma_caphoc smallint DEFAULT NULL, ten_loai_tsinh varchar DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($3), 1)) = 'D' THEN
+        DELETE FROM emis.loai_thisinh t WHERE t.ma_loai_tsinh = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.loai_thisinh t SET ma_loai_tsinh = $4, ma_caphoc = $5, ten_loai_tsinh = $6, khong_sudung = $7
+            WHERE t.ma_loai_tsinh = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.loai_thisinh (ma_loai_tsinh, ma_caphoc, ten_loai_tsinh, khong_sudung) VALUES ($4, $5, $6, $7);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_thisinh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_loai_tsinh::varchar AS ko1, t.ma_caphoc::varchar AS ko2, 'U'::varchar AS status, t.ma_loai_tsinh, t.ma_caphoc, t.ten_loai_tsinh, t.khong_sudung
+        FROM emis.loai_thisinh t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lop_hn_dn(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_lopthcs integer DEFAULT NULL, so_lopthpt integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($6), 1)) = 'D' THEN
+        DELETE FROM emis.lop_hn_dn t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_nghe = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $11);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.lop_hn_dn t SET ma_truong = $7, ma_nam = $8, ma_nghe = $9, ma_ky = $10, ma_lhinh = $11, so_lopthcs = $12, so_lopthpt = $13
+            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_nghe = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $11);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.lop_hn_dn (ma_truong, ma_nam, ma_nghe, ma_ky, ma_lhinh, so_lopthcs, so_lopthpt) VALUES ($7, $8, $9, $10, $11, $12, $13);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lop_hn_dn_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_nghe::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_lhinh::varchar AS ko5, 'U'::varchar AS status, t.ma_truong, t.ma_nam, t.ma_nghe, t.ma_ky, t.ma_lhinh, t.so_lopthcs, t.so_lopthpt
+        FROM emis.lop_hn_dn t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lop_hocnghe_nh(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_lopvlvh integer DEFAULT NULL, so_lopthchd integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($6), 1)) = 'D' THEN
+        DELETE FROM emis.lop_hocnghe_nh t WHERE t.ma_nghe = coalesce(nullif(btrim($1), '')::integer, $7) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $9) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $11);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.lop_hocnghe_nh t SET ma_nghe = $7, ma_truong = $8, ma_nam = $9, ma_ky = $10, ma_lhinh = $11, so_lopvlvh = $12, so_lopthchd = $13
+            WHERE t.ma_nghe = coalesce(nullif(btrim($1), '')::integer, $7) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $9) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $11);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.lop_hocnghe_nh (ma_nghe, ma_truong, ma_nam, ma_ky, ma_lhinh, so_lopvlvh, so_lopthchd) VALUES ($7, $8, $9, $10, $11, $12, $13);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lop_hocnghe_nh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_nghe::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_lhinh::varchar AS ko5, 'U'::varchar AS status, t.ma_nghe, t.ma_truong, t.ma_nam, t.ma_ky, t.ma_lhinh, t.so_lopvlvh, t.so_lopthchd
+        FROM emis.lop_hocnghe_nh t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lop_xoa_mu(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_xoamu integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_htdt integer DEFAULT NULL, so_lop integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($7), 1)) = 'D' THEN
+        DELETE FROM emis.lop_xoa_mu t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_xoamu = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_htdt = coalesce(nullif(btrim($6), '')::integer, $13);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.lop_xoa_mu t SET ma_truong = $8, ma_nam = $9, ma_xoamu = $10, ma_ky = $11, ma_lhinh = $12, ma_htdt = $13, so_lop = $14
+            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_xoamu = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_htdt = coalesce(nullif(btrim($6), '')::integer, $13);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.lop_xoa_mu (ma_truong, ma_nam, ma_xoamu, ma_ky, ma_lhinh, ma_htdt, so_lop) VALUES ($8, $9, $10, $11, $12, $13, $14);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lop_xoa_mu_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_xoamu::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_lhinh::varchar AS ko5, t.ma_htdt::varchar AS ko6, 'U'::varchar AS status, t.ma_truong, t.ma_nam, t.ma_xoamu, t.ma_ky, t.ma_lhinh, t.ma_htdt, t.so_lop
+        FROM emis.lop_xoa_mu t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nam(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ten_nam varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.nam t WHERE t.ma_nam = coalesce(nullif(btrim($1), '')::varchar, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.nam t SET ma_nam = $3, ten_nam = $4
+            WHERE t.ma_nam = coalesce(nullif(btrim($1), '')::varchar, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.nam (ma_nam, ten_nam) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nam_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_nam::varchar AS ko1, 'U'::varchar AS status, t.ma_nam, t.ten_nam
+        FROM emis.nam t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nguon_solieu(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_nguon smallint DEFAULT NULL, ten_nguon varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.nguon_solieu t WHERE t.ma_nguon = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.nguon_solieu t SET ma_nguon = $3, ten_nguon = $4
+            WHERE t.ma_nguon = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.nguon_solieu (ma_nguon, ten_nguon) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nguon_solieu_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_nguon::varchar AS ko1, 'U'::varchar AS status, t.ma_nguon, t.ten_nguon
+        FROM emis.nguon_solieu t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nhansu_dang(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, sons_dang integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($8), 1)) = 'D' THEN
+        DELETE FROM emis.nhansu_dang t WHERE t.ma_gioitinh = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_loainsu = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $13) AND t.ma_loaibchd = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.nhansu_dang t SET ma_gioitinh = $9, ma_loainsu = $10, ma_ky = $11, ma_truong = $12, ma_nam = $13, ma_loaibchd = $14, ma_ttdtoc = $15, sons_dang = $16
+            WHERE t.ma_gioitinh = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_loainsu = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $13) AND t.ma_loaibchd = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.nhansu_dang (ma_gioitinh, ma_loainsu, ma_ky, ma_truong, ma_nam, ma_loaibchd, ma_ttdtoc, sons_dang) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nhansu_dang_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_gioitinh::varchar AS ko1, t.ma_loainsu::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_loaibchd::varchar AS ko6, t.ma_ttdtoc::varchar AS ko7, 'U'::varchar AS status, t.ma_gioitinh, t.ma_loainsu, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_loaibchd, t.ma_ttdtoc, t.sons_dang
+        FROM emis.nhansu_dang t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nhansu_dotuoi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_dotuoi integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, socb_dotuoi integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($10), 1)) = 'D' THEN
+        DELETE FROM emis.nhansu_dotuoi t WHERE t.ma_gioitinh = coalesce(nullif(btrim($1), '')::integer, $11) AND t.ma_dotuoi = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $13) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $14) AND t.ma_loainsu = coalesce(nullif(btrim($5), '')::integer, $15) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $16) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $19);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.nhansu_dotuoi t SET ma_gioitinh = $11, ma_dotuoi = $12, ma_truong = $13, ma_nam = $14, ma_loainsu = $15, ma_ky = $16, ma_ttdtoc = $17, ma_loaibchd = $18, ma_caphoc = $19, socb_dotuoi = $20
+            WHERE t.ma_gioitinh = coalesce(nullif(btrim($1), '')::integer, $11) AND t.ma_dotuoi = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $13) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $14) AND t.ma_loainsu = coalesce(nullif(btrim($5), '')::integer, $15) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $16) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $19);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.nhansu_dotuoi (ma_gioitinh, ma_dotuoi, ma_truong, ma_nam, ma_loainsu, ma_ky, ma_ttdtoc, ma_loaibchd, ma_caphoc, socb_dotuoi) VALUES ($11, $12, $13, $14, $15, $16, $17, $18, $19, $20);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nhansu_dotuoi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_gioitinh::varchar AS ko1, t.ma_dotuoi::varchar AS ko2, t.ma_truong::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_loainsu::varchar AS ko5, t.ma_ky::varchar AS ko6, t.ma_ttdtoc::varchar AS ko7, t.ma_loaibchd::varchar AS ko8, t.ma_caphoc::varchar AS ko9, 'U'::varchar AS status, t.ma_gioitinh, t.ma_dotuoi, t.ma_truong, t.ma_nam, t.ma_loainsu, t.ma_ky, t.ma_ttdtoc, t.ma_loaibchd, t.ma_caphoc, t.socb_dotuoi
+        FROM emis.nhansu_dotuoi t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nhansu_tddt(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ko10 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_tddaotao integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_capgd integer DEFAULT NULL, socb_tddtao integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($11), 1)) = 'D' THEN
+        DELETE FROM emis.nhansu_tddt t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $13) AND t.ma_tddaotao = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $15) AND t.ma_loainsu = coalesce(nullif(btrim($5), '')::integer, $16) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $18) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $19) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_capgd = coalesce(nullif(btrim($10), '')::integer, $21);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.nhansu_tddt t SET ma_truong = $12, ma_nam = $13, ma_tddaotao = $14, ma_gioitinh = $15, ma_loainsu = $16, ma_ky = $17, ma_ttdtoc = $18, ma_loaibchd = $19, ma_caphoc = $20, ma_capgd = $21, socb_tddtao = $22
+            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $13) AND t.ma_tddaotao = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $15) AND t.ma_loainsu = coalesce(nullif(btrim($5), '')::integer, $16) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $18) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $19) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_capgd = coalesce(nullif(btrim($10), '')::integer, $21);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.nhansu_tddt (ma_truong, ma_nam, ma_tddaotao, ma_gioitinh, ma_loainsu, ma_ky, ma_ttdtoc, ma_loaibchd, ma_caphoc, ma_capgd, socb_tddtao) VALUES ($12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nhansu_tddt_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_tddaotao::varchar AS ko3, t.ma_gioitinh::varchar AS ko4, t.ma_loainsu::varchar AS ko5, t.ma_ky::varchar AS ko6, t.ma_ttdtoc::varchar AS ko7, t.ma_loaibchd::varchar AS ko8, t.ma_caphoc::varchar AS ko9, t.ma_capgd::varchar AS ko10, 'U'::varchar AS status, t.ma_truong, t.ma_nam, t.ma_tddaotao, t.ma_gioitinh, t.ma_loainsu, t.ma_ky, t.ma_ttdtoc, t.ma_loaibchd, t.ma_caphoc, t.ma_capgd, t.socb_tddtao
+        FROM emis.nhansu_tddt t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nhansu_tongso(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ko10 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_loai_cbql integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_tdchuan integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_cbql integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($11), 1)) = 'D' THEN
+        DELETE FROM emis.nhansu_tongso t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $13) AND t.ma_loai_cbql = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $16) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_loainsu = coalesce(nullif(btrim($7), '')::integer, $18) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $19) AND t.ma_tdchuan = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $21);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.nhansu_tongso t SET ma_ttdtoc = $12, ma_gioitinh = $13, ma_loai_cbql = $14, ma_truong = $15, ma_nam = $16, ma_ky = $17, ma_loainsu = $18, ma_loaibchd = $19, ma_tdchuan = $20, ma_caphoc = $21, so_cbql = $22
+            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $13) AND t.ma_loai_cbql = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $16) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_loainsu = coalesce(nullif(btrim($7), '')::integer, $18) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $19) AND t.ma_tdchuan = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $21);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.nhansu_tongso (ma_ttdtoc, ma_gioitinh, ma_loai_cbql, ma_truong, ma_nam, ma_ky, ma_loainsu, ma_loaibchd, ma_tdchuan, ma_caphoc, so_cbql) VALUES ($12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nhansu_tongso_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_loai_cbql::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_ky::varchar AS ko6, t.ma_loainsu::varchar AS ko7, t.ma_loaibchd::varchar AS ko8, t.ma_tdchuan::varchar AS ko9, t.ma_caphoc::varchar AS ko10, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_gioitinh, t.ma_loai_cbql, t.ma_truong, t.ma_nam, t.ma_ky, t.ma_loainsu, t.ma_loaibchd, t.ma_tdchuan, t.ma_caphoc, t.so_cbql
+        FROM emis.nhansu_tongso t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nhanvien_loainv(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loainv integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, sonv_loainv integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($8), 1)) = 'D' THEN
+        DELETE FROM emis.nhanvien_loainv t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $11) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_loainv = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_loaibchd = coalesce(nullif(btrim($7), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.nhanvien_loainv t SET ma_ttdtoc = $9, ma_gioitinh = $10, ma_truong = $11, ma_nam = $12, ma_ky = $13, ma_loainv = $14, ma_loaibchd = $15, sonv_loainv = $16
+            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $11) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_loainv = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_loaibchd = coalesce(nullif(btrim($7), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.nhanvien_loainv (ma_ttdtoc, ma_gioitinh, ma_truong, ma_nam, ma_ky, ma_loainv, ma_loaibchd, sonv_loainv) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_nhanvien_loainv_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_truong::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_ky::varchar AS ko5, t.ma_loainv::varchar AS ko6, t.ma_loaibchd::varchar AS ko7, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_gioitinh, t.ma_truong, t.ma_nam, t.ma_ky, t.ma_loainv, t.ma_loaibchd, t.sonv_loainv
+        FROM emis.nhanvien_loainv t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_phan_ban(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ban smallint DEFAULT NULL, ten_ban varchar DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.phan_ban t WHERE t.ma_ban = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.phan_ban t SET ma_ban = $3, ten_ban = $4, khong_sudung = $5
+            WHERE t.ma_ban = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.phan_ban (ma_ban, ten_ban, khong_sudung) VALUES ($3, $4, $5);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_phan_ban_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_ban::varchar AS ko1, 'U'::varchar AS status, t.ma_ban, t.ten_ban, t.khong_sudung
+        FROM emis.phan_ban t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_td_quanly(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_tdquanly smallint DEFAULT NULL, ten_tdquanly varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.td_quanly t WHERE t.ma_tdquanly = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.td_quanly t SET ma_tdquanly = $3, ten_tdquanly = $4
+            WHERE t.ma_tdquanly = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.td_quanly (ma_tdquanly, ten_tdquanly) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_td_quanly_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_tdquanly::varchar AS ko1, 'U'::varchar AS status, t.ma_tdquanly, t.ten_tdquanly
+        FROM emis.td_quanly t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_thiet_bi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_thietbi smallint DEFAULT NULL, ma_loaithietbi smallint DEFAULT NULL, ten_thietbi varchar DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($3), 1)) = 'D' THEN
+        DELETE FROM emis.thiet_bi t WHERE t.ma_thietbi = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_loaithietbi = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.thiet_bi t SET ma_thietbi = $4, ma_loaithietbi = $5, ten_thietbi = $6, khong_sudung = $7
+            WHERE t.ma_thietbi = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_loaithietbi = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.thiet_bi (ma_thietbi, ma_loaithietbi, ten_thietbi, khong_sudung) VALUES ($4, $5, $6, $7);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_thiet_bi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_thietbi::varchar AS ko1, t.ma_loaithietbi::varchar AS ko2, 'U'::varchar AS status, t.ma_thietbi, t.ma_loaithietbi, t.ten_thietbi, t.khong_sudung
+        FROM emis.thiet_bi t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_thietbi_giaoduc(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_luong integer DEFAULT NULL, so_khongdaydu integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($5), 1)) = 'D' THEN
+        DELETE FROM emis.thietbi_giaoduc t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $6) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_lop = coalesce(nullif(btrim($3), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($4), '')::integer, $9);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.thietbi_giaoduc t SET ma_truong = $6, ma_nam = $7, ma_lop = $8, ma_caphoc = $9, so_luong = $10, so_khongdaydu = $11
+            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $6) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_lop = coalesce(nullif(btrim($3), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($4), '')::integer, $9);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.thietbi_giaoduc (ma_truong, ma_nam, ma_lop, ma_caphoc, so_luong, so_khongdaydu) VALUES ($6, $7, $8, $9, $10, $11);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_thietbi_giaoduc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_lop::varchar AS ko3, t.ma_caphoc::varchar AS ko4, 'U'::varchar AS status, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.so_luong, t.so_khongdaydu
+        FROM emis.thietbi_giaoduc t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_gioi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_capgioi integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sohs_gioi integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($9), 1)) = 'D' THEN
+        DELETE FROM emis.hs_gioi t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_capgioi = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $17);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_gioi t SET ma_ttdtoc = $10, ma_lhinh = $11, ma_capgioi = $12, ma_gioitinh = $13, ma_ky = $14, ma_truong = $15, ma_nam = $16, ma_caphoc = $17, sohs_gioi = $18
+            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_capgioi = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $17);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_gioi (ma_ttdtoc, ma_lhinh, ma_capgioi, ma_gioitinh, ma_ky, ma_truong, ma_nam, ma_caphoc, sohs_gioi) VALUES ($10, $11, $12, $13, $14, $15, $16, $17, $18);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_gioi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_capgioi::varchar AS ko3, t.ma_gioitinh::varchar AS ko4, t.ma_ky::varchar AS ko5, t.ma_truong::varchar AS ko6, t.ma_nam::varchar AS ko7, t.ma_caphoc::varchar AS ko8, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_lhinh, t.ma_capgioi, t.ma_gioitinh, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_caphoc, t.sohs_gioi
+        FROM emis.hs_gioi t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_hocluc(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_dgia_hl integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_capgd integer DEFAULT NULL, sohs_hocluc integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($10), 1)) = 'D' THEN
+        DELETE FROM emis.hs_hocluc t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $11) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_dgia_hl = coalesce(nullif(btrim($3), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $16) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_capgd = coalesce(nullif(btrim($9), '')::integer, $19);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_hocluc t SET ma_ttdtoc = $11, ma_gioitinh = $12, ma_dgia_hl = $13, ma_ky = $14, ma_truong = $15, ma_nam = $16, ma_lop = $17, ma_caphoc = $18, ma_capgd = $19, sohs_hocluc = $20
+            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $11) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_dgia_hl = coalesce(nullif(btrim($3), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $16) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_capgd = coalesce(nullif(btrim($9), '')::integer, $19);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_hocluc (ma_ttdtoc, ma_gioitinh, ma_dgia_hl, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, ma_capgd, sohs_hocluc) VALUES ($11, $12, $13, $14, $15, $16, $17, $18, $19, $20);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_hocluc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_dgia_hl::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_truong::varchar AS ko5, t.ma_nam::varchar AS ko6, t.ma_lop::varchar AS ko7, t.ma_caphoc::varchar AS ko8, t.ma_capgd::varchar AS ko9, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_gioitinh, t.ma_dgia_hl, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.ma_capgd, t.sohs_hocluc
+        FROM emis.hs_hocluc t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_ketquacn(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_kqcn integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_hocsinh integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($7), 1)) = 'D' THEN
+        DELETE FROM emis.hs_ketquacn t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_kqcn = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_lop = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_caphoc = coalesce(nullif(btrim($6), '')::integer, $13);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_ketquacn t SET ma_truong = $8, ma_nam = $9, ma_ky = $10, ma_kqcn = $11, ma_lop = $12, ma_caphoc = $13, so_hocsinh = $14
+            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_kqcn = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_lop = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_caphoc = coalesce(nullif(btrim($6), '')::integer, $13);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_ketquacn (ma_truong, ma_nam, ma_ky, ma_kqcn, ma_lop, ma_caphoc, so_hocsinh) VALUES ($8, $9, $10, $11, $12, $13, $14);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_ketquacn_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_kqcn::varchar AS ko4, t.ma_lop::varchar AS ko5, t.ma_caphoc::varchar AS ko6, 'U'::varchar AS status, t.ma_truong, t.ma_nam, t.ma_ky, t.ma_kqcn, t.ma_lop, t.ma_caphoc, t.so_hocsinh
+        FROM emis.hs_ketquacn t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_monhoc(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_mhoc varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sohs_monhoc integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($8), 1)) = 'D' THEN
+        DELETE FROM emis.hs_monhoc t WHERE t.ma_lhinh = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_mhoc = coalesce(nullif(btrim($2), '')::varchar, $10) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_monhoc t SET ma_lhinh = $9, ma_mhoc = $10, ma_ky = $11, ma_truong = $12, ma_nam = $13, ma_lop = $14, ma_caphoc = $15, sohs_monhoc = $16
+            WHERE t.ma_lhinh = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_mhoc = coalesce(nullif(btrim($2), '')::varchar, $10) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_monhoc (ma_lhinh, ma_mhoc, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, sohs_monhoc) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_monhoc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_lhinh::varchar AS ko1, t.ma_mhoc::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, 'U'::varchar AS status, t.ma_lhinh, t.ma_mhoc, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.sohs_monhoc
+        FROM emis.hs_monhoc t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_phanban(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ban integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, sohs_phanban integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($7), 1)) = 'D' THEN
+        DELETE FROM emis.hs_phanban t WHERE t.ma_lop = coalesce(nullif(btrim($1), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $11) AND t.ma_ban = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($6), '')::integer, $13);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_phanban t SET ma_lop = $8, ma_caphoc = $9, ma_truong = $10, ma_nam = $11, ma_ban = $12, ma_lhinh = $13, sohs_phanban = $14
+            WHERE t.ma_lop = coalesce(nullif(btrim($1), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $11) AND t.ma_ban = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($6), '')::integer, $13);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_phanban (ma_lop, ma_caphoc, ma_truong, ma_nam, ma_ban, ma_lhinh, sohs_phanban) VALUES ($8, $9, $10, $11, $12, $13, $14);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_phanban_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_lop::varchar AS ko1, t.ma_caphoc::varchar AS ko2, t.ma_truong::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_ban::varchar AS ko5, t.ma_lhinh::varchar AS ko6, 'U'::varchar AS status, t.ma_lop, t.ma_caphoc, t.ma_truong, t.ma_nam, t.ma_ban, t.ma_lhinh, t.sohs_phanban
+        FROM emis.hs_phanban t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_tngh_ccap(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ko10 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_loai_tsinh integer DEFAULT NULL, ma_dgia_thi integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, loai integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_totngh_ccap integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($11), 1)) = 'D' THEN
+        DELETE FROM emis.hs_tngh_ccap t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $13) AND t.ma_loai_tsinh = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_dgia_thi = coalesce(nullif(btrim($4), '')::integer, $15) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $16) AND t.ma_lhinh = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $18) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $19) AND t.loai = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $21);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_tngh_ccap t SET ma_ttdtoc = $12, ma_gioitinh = $13, ma_loai_tsinh = $14, ma_dgia_thi = $15, ma_ky = $16, ma_lhinh = $17, ma_truong = $18, ma_nam = $19, loai = $20, ma_caphoc = $21, so_totngh_ccap = $22
+            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $13) AND t.ma_loai_tsinh = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_dgia_thi = coalesce(nullif(btrim($4), '')::integer, $15) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $16) AND t.ma_lhinh = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $18) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $19) AND t.loai = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $21);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_tngh_ccap (ma_ttdtoc, ma_gioitinh, ma_loai_tsinh, ma_dgia_thi, ma_ky, ma_lhinh, ma_truong, ma_nam, loai, ma_caphoc, so_totngh_ccap) VALUES ($12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_tngh_ccap_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_loai_tsinh::varchar AS ko3, t.ma_dgia_thi::varchar AS ko4, t.ma_ky::varchar AS ko5, t.ma_lhinh::varchar AS ko6, t.ma_truong::varchar AS ko7, t.ma_nam::varchar AS ko8, t.loai::varchar AS ko9, t.ma_caphoc::varchar AS ko10, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_gioitinh, t.ma_loai_tsinh, t.ma_dgia_thi, t.ma_ky, t.ma_lhinh, t.ma_truong, t.ma_nam, t.loai, t.ma_caphoc, t.so_totngh_ccap
+        FROM emis.hs_tngh_ccap t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_khu_vuc(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_kv smallint DEFAULT NULL, ten_kv varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.khu_vuc t WHERE t.ma_kv = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.khu_vuc t SET ma_kv = $3, ten_kv = $4
+            WHERE t.ma_kv = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.khu_vuc (ma_kv, ten_kv) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_khu_vuc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_kv::varchar AS ko1, 'U'::varchar AS status, t.ma_kv, t.ten_kv
+        FROM emis.khu_vuc t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_ky_baocao(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ten_ky varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.ky_baocao t WHERE t.ma_ky = coalesce(nullif(btrim($1), '')::integer, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.ky_baocao t SET ma_ky = $3, ten_ky = $4
+            WHERE t.ma_ky = coalesce(nullif(btrim($1), '')::integer, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.ky_baocao (ma_ky, ten_ky) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_ky_baocao_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_ky::varchar AS ko1, 'U'::varchar AS status, t.ma_ky, t.ten_ky
+        FROM emis.ky_baocao t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lh_mn_ctgd(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_ctmamnon integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, solop_mn_ctgd integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($8), 1)) = 'D' THEN
+        DELETE FROM emis.lh_mn_ctgd t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $11) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $12) AND t.ma_ctmamnon = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.lh_mn_ctgd t SET ma_truong = $9, ma_lhinh = $10, ma_nam = $11, ma_ky = $12, ma_ctmamnon = $13, ma_lop = $14, ma_caphoc = $15, solop_mn_ctgd = $16
+            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $11) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $12) AND t.ma_ctmamnon = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.lh_mn_ctgd (ma_truong, ma_lhinh, ma_nam, ma_ky, ma_ctmamnon, ma_lop, ma_caphoc, solop_mn_ctgd) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lh_mn_ctgd_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_ctmamnon::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, 'U'::varchar AS status, t.ma_truong, t.ma_lhinh, t.ma_nam, t.ma_ky, t.ma_ctmamnon, t.ma_lop, t.ma_caphoc, t.solop_mn_ctgd
+        FROM emis.lh_mn_ctgd t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_danso(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loai_ds smallint DEFAULT NULL, ten_loai_ds varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.loai_danso t WHERE t.ma_loai_ds = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.loai_danso t SET ma_loai_ds = $3, ten_loai_ds = $4
+            WHERE t.ma_loai_ds = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.loai_danso (ma_loai_ds, ten_loai_ds) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_danso_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_loai_ds::varchar AS ko1, 'U'::varchar AS status, t.ma_loai_ds, t.ten_loai_ds
+        FROM emis.loai_danso t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_daynghe(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_nghe smallint DEFAULT NULL, ten_nghe varchar DEFAULT NULL, khongsudung boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.loai_daynghe t WHERE t.ma_nghe = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.loai_daynghe t SET ma_nghe = $3, ten_nghe = $4, khongsudung = $5
+            WHERE t.ma_nghe = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.loai_daynghe (ma_nghe, ten_nghe, khongsudung) VALUES ($3, $4, $5);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_daynghe_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_nghe::varchar AS ko1, 'U'::varchar AS status, t.ma_nghe, t.ten_nghe, t.khongsudung
+        FROM emis.loai_daynghe t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_gvvh(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_gvvh smallint DEFAULT NULL, ma_caphoc smallint DEFAULT NULL, ten_gvvh varchar DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($3), 1)) = 'D' THEN
+        DELETE FROM emis.loai_gvvh t WHERE t.ma_gvvh = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.loai_gvvh t SET ma_gvvh = $4, ma_caphoc = $5, ten_gvvh = $6, khong_sudung = $7
+            WHERE t.ma_gvvh = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.loai_gvvh (ma_gvvh, ma_caphoc, ten_gvvh, khong_sudung) VALUES ($4, $5, $6, $7);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_gvvh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_gvvh::varchar AS ko1, t.ma_caphoc::varchar AS ko2, 'U'::varchar AS status, t.ma_gvvh, t.ma_caphoc, t.ten_gvvh, t.khong_sudung
+        FROM emis.loai_gvvh t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_khoiphong(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loaikhoiphong smallint DEFAULT NULL, ten_loaikhoiphong varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.loai_khoiphong t WHERE t.ma_loaikhoiphong = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.loai_khoiphong t SET ma_loaikhoiphong = $3, ten_loaikhoiphong = $4
+            WHERE t.ma_loaikhoiphong = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.loai_khoiphong (ma_loaikhoiphong, ten_loaikhoiphong) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_khoiphong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_loaikhoiphong::varchar AS ko1, 'U'::varchar AS status, t.ma_loaikhoiphong, t.ten_loaikhoiphong
+        FROM emis.loai_khoiphong t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_lop(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loailop smallint DEFAULT NULL, ma_caphoc smallint DEFAULT NULL, ten_loailop varchar DEFAULT NULL, loai_dacbiet boolean DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($3), 1)) = 'D' THEN
+        DELETE FROM emis.loai_lop t WHERE t.ma_loailop = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.loai_lop t SET ma_loailop = $4, ma_caphoc = $5, ten_loailop = $6, loai_dacbiet = $7, khong_sudung = $8
+            WHERE t.ma_loailop = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.loai_lop (ma_loailop, ma_caphoc, ten_loailop, loai_dacbiet, khong_sudung) VALUES ($4, $5, $6, $7, $8);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_lop_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_loailop::varchar AS ko1, t.ma_caphoc::varchar AS ko2, 'U'::varchar AS status, t.ma_loailop, t.ma_caphoc, t.ten_loailop, t.loai_dacbiet, t.khong_sudung
+        FROM emis.loai_lop t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_phong(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loaikhoiphong smallint DEFAULT NULL, ma_loaiphong smallint DEFAULT NULL, ma_caphoc smallint DEFAULT NULL, ten_loaiphong varchar DEFAULT NULL, ma_cha smallint DEFAULT NULL, chia_ra boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($4), 1)) = 'D' THEN
+        DELETE FROM emis.loai_phong t WHERE t.ma_loaikhoiphong = coalesce(nullif(btrim($1), '')::smallint, $5) AND t.ma_loaiphong = coalesce(nullif(btrim($2), '')::smallint, $6) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::smallint, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.loai_phong t SET ma_loaikhoiphong = $5, ma_loaiphong = $6, ma_caphoc = $7, ten_loaiphong = $8, ma_cha = $9, chia_ra = $10
+            WHERE t.ma_loaikhoiphong = coalesce(nullif(btrim($1), '')::smallint, $5) AND t.ma_loaiphong = coalesce(nullif(btrim($2), '')::smallint, $6) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::smallint, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.loai_phong (ma_loaikhoiphong, ma_loaiphong, ma_caphoc, ten_loaiphong, ma_cha, chia_ra) VALUES ($5, $6, $7, $8, $9, $10);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_phong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_loaikhoiphong::varchar AS ko1, t.ma_loaiphong::varchar AS ko2, t.ma_caphoc::varchar AS ko3, 'U'::varchar AS status, t.ma_loaikhoiphong, t.ma_loaiphong, t.ma_caphoc, t.ten_loaiphong, t.ma_cha, t.chia_ra
+        FROM emis.loai_phong t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_pxd(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_lpxd smallint DEFAULT NULL, ten_lpxd varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.loai_pxd t WHERE t.ma_lpxd = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.loai_pxd t SET ma_lpxd = $3, ten_lpxd = $4
+            WHERE t.ma_lpxd = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.loai_pxd (ma_lpxd, ten_lpxd) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_pxd_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_lpxd::varchar AS ko1, 'U'::varchar AS status, t.ma_lpxd, t.ten_lpxd
+        FROM emis.loai_pxd t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_thietbi(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loaithietbi smallint DEFAULT NULL, ten_loaithietbi varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.loai_thietbi t WHERE t.ma_loaithietbi = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.loai_thietbi t SET ma_loaithietbi = $3, ten_loaithietbi = $4
+            WHERE t.ma_loaithietbi = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.loai_thietbi (ma_loaithietbi, ten_loaithietbi) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_thietbi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_loaithietbi::varchar AS ko1, 'U'::varchar AS status, t.ma_loaithietbi, t.ten_loaithietbi
+        FROM emis.loai_thietbi t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_chinhsach(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ma_loaics smallint DEFAULT NULL, ma_capgd smallint DEFAULT NULL, ten_loaics varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.loai_chinhsach t WHERE t.ma_loaics = coalesce(nullif(btrim($2), '')::smallint, $4) AND t.ma_capgd = coalesce(nullif(btrim($3), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.loai_chinhsach t SET ma_loaics = $4, ma_capgd = $5, ten_loaics = $6
+            WHERE t.ma_loaics = coalesce(nullif(btrim($2), '')::smallint, $4) AND t.ma_capgd = coalesce(nullif(btrim($3), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.loai_chinhsach (ma_loaics, ma_capgd, ten_loaics) VALUES ($4, $5, $6);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_loai_chinhsach_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_loaics::varchar AS ko1, t.ma_capgd::varchar AS ko2, t.ma_loaics, t.ma_capgd, t.ten_loaics
+        FROM emis.loai_chinhsach t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_cap_xd(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ma_capxd smallint DEFAULT NULL, ten_capxd varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.cap_xd t WHERE t.ma_capxd = coalesce(nullif(btrim($2), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.cap_xd t SET ma_capxd = $3, ten_capxd = $4
+            WHERE t.ma_capxd = coalesce(nullif(btrim($2), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.cap_xd (ma_capxd, ten_capxd) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_cap_xd_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_capxd::varchar AS ko1, t.ma_capxd, t.ten_capxd
+        FROM emis.cap_xd t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_dotuoi(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_dotuoihs integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sohs_dotuoi integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.hs_dotuoi t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_dotuoihs = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_gioitinh = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $17) AND t.ma_lop = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $19);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_dotuoi t SET ma_ttdtoc = $11, ma_lhinh = $12, ma_dotuoihs = $13, ma_gioitinh = $14, ma_ky = $15, ma_truong = $16, ma_nam = $17, ma_lop = $18, ma_caphoc = $19, sohs_dotuoi = $20
+            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_dotuoihs = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_gioitinh = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $17) AND t.ma_lop = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $19);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_dotuoi (ma_ttdtoc, ma_lhinh, ma_dotuoihs, ma_gioitinh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, sohs_dotuoi) VALUES ($11, $12, $13, $14, $15, $16, $17, $18, $19, $20);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_dotuoi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_ttdtoc::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_dotuoihs::varchar AS ko3, t.ma_gioitinh::varchar AS ko4, t.ma_ky::varchar AS ko5, t.ma_truong::varchar AS ko6, t.ma_nam::varchar AS ko7, t.ma_lop::varchar AS ko8, t.ma_caphoc::varchar AS ko9, t.ma_ttdtoc, t.ma_lhinh, t.ma_dotuoihs, t.ma_gioitinh, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.sohs_dotuoi
+        FROM emis.hs_dotuoi t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_loailop(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_loailop integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, tshs_loailop integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.hs_loailop t WHERE t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_loailop = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $14) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $15) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $17) AND t.ma_ttdtoc = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_gioitinh = coalesce(nullif(btrim($10), '')::integer, $19);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_loailop t SET ma_lhinh = $11, ma_loailop = $12, ma_ky = $13, ma_truong = $14, ma_nam = $15, ma_lop = $16, ma_caphoc = $17, ma_ttdtoc = $18, ma_gioitinh = $19, tshs_loailop = $20
+            WHERE t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_loailop = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $14) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $15) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $17) AND t.ma_ttdtoc = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_gioitinh = coalesce(nullif(btrim($10), '')::integer, $19);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_loailop (ma_lhinh, ma_loailop, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, ma_ttdtoc, ma_gioitinh, tshs_loailop) VALUES ($11, $12, $13, $14, $15, $16, $17, $18, $19, $20);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_loailop_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_lhinh::varchar AS ko1, t.ma_loailop::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_ttdtoc::varchar AS ko8, t.ma_gioitinh::varchar AS ko9, t.ma_lhinh, t.ma_loailop, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.ma_ttdtoc, t.ma_gioitinh, t.tshs_loailop
+        FROM emis.hs_loailop t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_tedgskhoe(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_dgia_sk integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_tedgskhoe integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.hs_tedgskhoe t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_dgia_sk = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $17) AND t.ma_lop = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $19);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_tedgskhoe t SET ma_ttdtoc = $11, ma_lhinh = $12, ma_gioitinh = $13, ma_dgia_sk = $14, ma_ky = $15, ma_truong = $16, ma_nam = $17, ma_lop = $18, ma_caphoc = $19, so_tedgskhoe = $20
+            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_dgia_sk = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $17) AND t.ma_lop = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $19);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_tedgskhoe (ma_ttdtoc, ma_lhinh, ma_gioitinh, ma_dgia_sk, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, so_tedgskhoe) VALUES ($11, $12, $13, $14, $15, $16, $17, $18, $19, $20);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_tedgskhoe_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_ttdtoc::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_gioitinh::varchar AS ko3, t.ma_dgia_sk::varchar AS ko4, t.ma_ky::varchar AS ko5, t.ma_truong::varchar AS ko6, t.ma_nam::varchar AS ko7, t.ma_lop::varchar AS ko8, t.ma_caphoc::varchar AS ko9, t.ma_ttdtoc, t.ma_lhinh, t.ma_gioitinh, t.ma_dgia_sk, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.so_tedgskhoe
+        FROM emis.hs_tedgskhoe t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_theovung(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_vung integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_hocsinh integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.hs_theovung t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_vung = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_theovung t SET ma_truong = $9, ma_nam = $10, ma_lhinh = $11, ma_ky = $12, ma_vung = $13, ma_lop = $14, ma_caphoc = $15, so_hocsinh = $16
+            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_vung = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_theovung (ma_truong, ma_nam, ma_lhinh, ma_ky, ma_vung, ma_lop, ma_caphoc, so_hocsinh) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_theovung_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_lhinh::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_vung::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_truong, t.ma_nam, t.ma_lhinh, t.ma_ky, t.ma_vung, t.ma_lop, t.ma_caphoc, t.so_hocsinh
+        FROM emis.hs_theovung t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lh_cnganh(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_cnganh integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, solop_cnganh integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.lh_cnganh t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $12) AND t.ma_cnganh = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.lh_cnganh t SET ma_truong = $9, ma_lhinh = $10, ma_ky = $11, ma_nam = $12, ma_cnganh = $13, ma_lop = $14, ma_caphoc = $15, solop_cnganh = $16
+            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $12) AND t.ma_cnganh = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.lh_cnganh (ma_truong, ma_lhinh, ma_ky, ma_nam, ma_cnganh, ma_lop, ma_caphoc, solop_cnganh) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lh_cnganh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_cnganh::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_truong, t.ma_lhinh, t.ma_ky, t.ma_nam, t.ma_cnganh, t.ma_lop, t.ma_caphoc, t.solop_cnganh
+        FROM emis.lh_cnganh t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lh_dacbiet(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loailop integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, solop_db integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.lh_dacbiet t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_loailop = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.lh_dacbiet t SET ma_truong = $9, ma_nam = $10, ma_lhinh = $11, ma_ky = $12, ma_loailop = $13, ma_lop = $14, ma_caphoc = $15, solop_db = $16
+            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_loailop = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.lh_dacbiet (ma_truong, ma_nam, ma_lhinh, ma_ky, ma_loailop, ma_lop, ma_caphoc, solop_db) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lh_dacbiet_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_lhinh::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_loailop::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_truong, t.ma_nam, t.ma_lhinh, t.ma_ky, t.ma_loailop, t.ma_lop, t.ma_caphoc, t.solop_db
+        FROM emis.lh_dacbiet t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lh_monhoc(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_mhoc varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, solop_mh integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.lh_monhoc t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_mhoc = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.lh_monhoc t SET ma_truong = $9, ma_lhinh = $10, ma_nam = $11, ma_ky = $12, ma_mhoc = $13, ma_lop = $14, ma_caphoc = $15, solop_mh = $16
+            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_mhoc = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.lh_monhoc (ma_truong, ma_lhinh, ma_nam, ma_ky, ma_mhoc, ma_lop, ma_caphoc, solop_mh) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lh_monhoc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_mhoc::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_truong, t.ma_lhinh, t.ma_nam, t.ma_ky, t.ma_mhoc, t.ma_lop, t.ma_caphoc, t.solop_mh
+        FROM emis.lh_monhoc t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lop_hndn_theolop(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_lop integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.lop_hndn_theolop t WHERE t.ma_lop = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_nghe = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $14) AND t.ma_lhinh = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.lop_hndn_theolop t SET ma_lop = $9, ma_caphoc = $10, ma_nghe = $11, ma_ky = $12, ma_truong = $13, ma_nam = $14, ma_lhinh = $15, so_lop = $16
+            WHERE t.ma_lop = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_nghe = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $14) AND t.ma_lhinh = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.lop_hndn_theolop (ma_lop, ma_caphoc, ma_nghe, ma_ky, ma_truong, ma_nam, ma_lhinh, so_lop) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lop_hndn_theolop_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_lop::varchar AS ko1, t.ma_caphoc::varchar AS ko2, t.ma_nghe::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_truong::varchar AS ko5, t.ma_nam::varchar AS ko6, t.ma_lhinh::varchar AS ko7, t.ma_lop, t.ma_caphoc, t.ma_nghe, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lhinh, t.so_lop
+        FROM emis.lop_hndn_theolop t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lop_phanban(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ban integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_lop integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.lop_phanban t WHERE t.ma_lop = coalesce(nullif(btrim($2), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $10) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $11) AND t.ma_ban = coalesce(nullif(btrim($6), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($7), '')::integer, $13);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.lop_phanban t SET ma_lop = $8, ma_caphoc = $9, ma_truong = $10, ma_nam = $11, ma_ban = $12, ma_lhinh = $13, so_lop = $14
+            WHERE t.ma_lop = coalesce(nullif(btrim($2), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $10) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $11) AND t.ma_ban = coalesce(nullif(btrim($6), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($7), '')::integer, $13);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.lop_phanban (ma_lop, ma_caphoc, ma_truong, ma_nam, ma_ban, ma_lhinh, so_lop) VALUES ($8, $9, $10, $11, $12, $13, $14);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lop_phanban_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_lop::varchar AS ko1, t.ma_caphoc::varchar AS ko2, t.ma_truong::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_ban::varchar AS ko5, t.ma_lhinh::varchar AS ko6, t.ma_lop, t.ma_caphoc, t.ma_truong, t.ma_nam, t.ma_ban, t.ma_lhinh, t.so_lop
+        FROM emis.lop_phanban t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lophoc(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, tslop integer DEFAULT NULL, solop_thtren5b integer DEFAULT NULL, solop_th2b integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.lophoc t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $10) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $11) AND t.ma_caphoc = coalesce(nullif(btrim($6), '')::integer, $12) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $13);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.lophoc t SET ma_truong = $8, ma_lhinh = $9, ma_nam = $10, ma_ky = $11, ma_caphoc = $12, ma_lop = $13, tslop = $14, solop_thtren5b = $15, solop_th2b = $16
+            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $10) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $11) AND t.ma_caphoc = coalesce(nullif(btrim($6), '')::integer, $12) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $13);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.lophoc (ma_truong, ma_lhinh, ma_nam, ma_ky, ma_caphoc, ma_lop, tslop, solop_thtren5b, solop_th2b) VALUES ($8, $9, $10, $11, $12, $13, $14, $15, $16);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_lophoc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_caphoc::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_truong, t.ma_lhinh, t.ma_nam, t.ma_ky, t.ma_caphoc, t.ma_lop, t.tslop, t.solop_thtren5b, t.solop_th2b
+        FROM emis.lophoc t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_xldduc(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, maxldduc varchar DEFAULT NULL, t_xldduc varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.xldduc t WHERE t.maxldduc = coalesce(nullif(btrim($1), '')::varchar, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE pmis.xldduc t SET maxldduc = $3, t_xldduc = $4
+            WHERE t.maxldduc = coalesce(nullif(btrim($1), '')::varchar, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO pmis.xldduc (maxldduc, t_xldduc) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_xldduc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.maxldduc::varchar AS ko1, 'U'::varchar AS status, t.maxldduc, t.t_xldduc
+        FROM pmis.xldduc t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_thongtin_donvi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_donvi varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, nhomtre integer DEFAULT NULL, shsntre integer DEFAULT NULL, maugiao_1 integer DEFAULT NULL, maugiao_2 integer DEFAULT NULL, slmgiao integer DEFAULT NULL, shsmgiao integer DEFAULT NULL, lop1_1 integer DEFAULT NULL, lop1_2 integer DEFAULT NULL, lop2_1 integer DEFAULT NULL, lop2_2 integer DEFAULT NULL, lop3_1 integer DEFAULT NULL, lop3_2 integer DEFAULT NULL, lop4_1 integer DEFAULT NULL, lop4_2 integer DEFAULT NULL, lop5_1 integer DEFAULT NULL, lop5_2 integer DEFAULT NULL, slthoc integer DEFAULT NULL, shsthoc integer DEFAULT NULL, lop6 integer DEFAULT NULL, lop7 integer DEFAULT NULL, lop8 integer DEFAULT NULL, lop9 integer DEFAULT NULL, slthcso integer DEFAULT NULL, shsthcso integer DEFAULT NULL, lop10 integer DEFAULT NULL, lop11 integer DEFAULT NULL, lop12 integer DEFAULT NULL, slthpt integer DEFAULT NULL, shsthpt integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($3), 1)) = 'D' THEN
+        DELETE FROM common.thongtin_donvi t WHERE t.ma_donvi = coalesce(nullif(btrim($1), '')::varchar, $4) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $5) AND t.ma_ky = $6;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE common.thongtin_donvi t SET ma_donvi = $4, ma_nam = $5, ma_ky = $6, nhomtre = $7, shsntre = $8, maugiao_1 = $9, maugiao_2 = $10, slmgiao = $11, shsmgiao = $12, lop1_1 = $13, lop1_2 = $14, lop2_1 = $15, lop2_2 = $16, lop3_1 = $17, lop3_2 = $18, lop4_1 = $19, lop4_2 = $20, lop5_1 = $21, lop5_2 = $22, slthoc = $23, shsthoc = $24, lop6 = $25, lop7 = $26, lop8 = $27, lop9 = $28, slthcso = $29, shsthcso = $30, lop10 = $31, lop11 = $32, lop12 = $33, slthpt = $34, shsthpt = $35
+            WHERE t.ma_donvi = coalesce(nullif(btrim($1), '')::varchar, $4) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $5) AND t.ma_ky = $6;
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO common.thongtin_donvi (ma_donvi, ma_nam, ma_ky, nhomtre, shsntre, maugiao_1, maugiao_2, slmgiao, shsmgiao, lop1_1, lop1_2, lop2_1, lop2_2, lop3_1, lop3_2, lop4_1, lop4_2, lop5_1, lop5_2, slthoc, shsthoc, lop6, lop7, lop8, lop9, slthcso, shsthcso, lop10, lop11, lop12, slthpt, shsthpt) VALUES ($4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, $28, $29, $30, $31, $32, $33, $34, $35);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_thongtin_donvi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_donvi::varchar AS ko1, t.ma_nam::varchar AS ko2, 'U'::varchar AS status, t.ma_donvi, t.ma_nam, t.ma_ky, t.nhomtre, t.shsntre, t.maugiao_1, t.maugiao_2, t.slmgiao, t.shsmgiao, t.lop1_1, t.lop1_2, t.lop2_1, t.lop2_2, t.lop3_1, t.lop3_2, t.lop4_1, t.lop4_2, t.lop5_1, t.lop5_2, t.slthoc, t.shsthoc, t.lop6, t.lop7, t.lop8, t.lop9, t.slthcso, t.shsthcso, t.lop10, t.lop11, t.lop12, t.slthpt, t.shsthpt
+        FROM common.thongtin_donvi t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_dinhmuc_cbql_nhanvien(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_hang integer DEFAULT NULL, hieutruong integer DEFAULT NULL, phohieutruong integer DEFAULT NULL, giaovien numeric DEFAULT NULL, tongpt integer DEFAULT NULL, bithudoan integer DEFAULT NULL, nv_thuvien integer DEFAULT NULL, nv_thietbi integer DEFAULT NULL, nv_vanphong integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($3), 1)) = 'D' THEN
+        DELETE FROM pmis.dinhmuc_cbql_nhanvien t WHERE t.ma_caphoc = coalesce(nullif(btrim($1), '')::integer, $4) AND t.ma_hang = coalesce(nullif(btrim($2), '')::integer, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE pmis.dinhmuc_cbql_nhanvien t SET ma_caphoc = $4, ma_hang = $5, hieutruong = $6, phohieutruong = $7, giaovien = $8, tongpt = $9, bithudoan = $10, nv_thuvien = $11, nv_thietbi = $12, nv_vanphong = $13
+            WHERE t.ma_caphoc = coalesce(nullif(btrim($1), '')::integer, $4) AND t.ma_hang = coalesce(nullif(btrim($2), '')::integer, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO pmis.dinhmuc_cbql_nhanvien (ma_caphoc, ma_hang, hieutruong, phohieutruong, giaovien, tongpt, bithudoan, nv_thuvien, nv_thietbi, nv_vanphong) VALUES ($4, $5, $6, $7, $8, $9, $10, $11, $12, $13);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_dinhmuc_cbql_nhanvien_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_caphoc::varchar AS ko1, t.ma_hang::varchar AS ko2, 'U'::varchar AS status, t.ma_caphoc, t.ma_hang, t.hieutruong, t.phohieutruong, t.giaovien, t.tongpt, t.bithudoan, t.nv_thuvien, t.nv_thietbi, t.nv_vanphong
+        FROM pmis.dinhmuc_cbql_nhanvien t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_dinhmuc_cbql_nhanvien_mamnon(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sltu integer DEFAULT NULL, sltoi integer DEFAULT NULL, hieutruong integer DEFAULT NULL, phohieutruong integer DEFAULT NULL, giaovien numeric DEFAULT NULL, nv_vanphong integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($4), 1)) = 'D' THEN
+        DELETE FROM pmis.dinhmuc_cbql_nhanvien_mamnon t WHERE t.ma_caphoc = coalesce(nullif(btrim($1), '')::integer, $5) AND t.sltu = coalesce(nullif(btrim($2), '')::integer, $6) AND t.sltoi = coalesce(nullif(btrim($3), '')::integer, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE pmis.dinhmuc_cbql_nhanvien_mamnon t SET ma_caphoc = $5, sltu = $6, sltoi = $7, hieutruong = $8, phohieutruong = $9, giaovien = $10, nv_vanphong = $11
+            WHERE t.ma_caphoc = coalesce(nullif(btrim($1), '')::integer, $5) AND t.sltu = coalesce(nullif(btrim($2), '')::integer, $6) AND t.sltoi = coalesce(nullif(btrim($3), '')::integer, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO pmis.dinhmuc_cbql_nhanvien_mamnon (ma_caphoc, sltu, sltoi, hieutruong, phohieutruong, giaovien, nv_vanphong) VALUES ($5, $6, $7, $8, $9, $10, $11);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_dinhmuc_cbql_nhanvien_mamnon_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_caphoc::varchar AS ko1, t.sltu::varchar AS ko2, t.sltoi::varchar AS ko3, 'U'::varchar AS status, t.ma_caphoc, t.sltu, t.sltoi, t.hieutruong, t.phohieutruong, t.giaovien, t.nv_vanphong
+        FROM pmis.dinhmuc_cbql_nhanvien_mamnon t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_dinhmuc_tietday(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_mhoc varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, soluong numeric DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($4), 1)) = 'D' THEN
+        DELETE FROM pmis.dinhmuc_tietday t WHERE t.ma_mhoc = coalesce(nullif(btrim($1), '')::varchar, $5) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::integer, $6) AND t.ma_lop = coalesce(nullif(btrim($3), '')::integer, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE pmis.dinhmuc_tietday t SET ma_mhoc = $5, ma_caphoc = $6, ma_lop = $7, soluong = $8
+            WHERE t.ma_mhoc = coalesce(nullif(btrim($1), '')::varchar, $5) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::integer, $6) AND t.ma_lop = coalesce(nullif(btrim($3), '')::integer, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO pmis.dinhmuc_tietday (ma_mhoc, ma_caphoc, ma_lop, soluong) VALUES ($5, $6, $7, $8);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_dinhmuc_tietday_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_mhoc::varchar AS ko1, t.ma_caphoc::varchar AS ko2, t.ma_lop::varchar AS ko3, 'U'::varchar AS status, t.ma_mhoc, t.ma_caphoc, t.ma_lop, t.soluong
+        FROM pmis.dinhmuc_tietday t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_pccvu(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_pc integer DEFAULT NULL, ma_captruong integer DEFAULT NULL, ma_hang integer DEFAULT NULL, macvcquyen varchar DEFAULT NULL, hspccvu numeric DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.pccvu t WHERE t.ma_pc = coalesce(nullif(btrim($1), '')::integer, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE pmis.pccvu t SET ma_pc = $3, ma_captruong = $4, ma_hang = $5, macvcquyen = $6, hspccvu = $7
+            WHERE t.ma_pc = coalesce(nullif(btrim($1), '')::integer, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO pmis.pccvu (ma_pc, ma_captruong, ma_hang, macvcquyen, hspccvu) VALUES ($3, $4, $5, $6, $7);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_pccvu_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_pc::varchar AS ko1, 'U'::varchar AS status, t.ma_pc, t.ma_captruong, t.ma_hang, t.macvcquyen, t.hspccvu
+        FROM pmis.pccvu t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_baocao_taichinh(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ct integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, so_tien bigint DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($5), 1)) = 'D' THEN
+        DELETE FROM emis.baocao_taichinh t WHERE t.ma_ct = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $9);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.baocao_taichinh t SET ma_ct = $6, ma_truong = $7, ma_nam = $8, ma_ky = $9, so_tien = $10
+            WHERE t.ma_ct = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $9);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.baocao_taichinh (ma_ct, ma_truong, ma_nam, ma_ky, so_tien) VALUES ($6, $7, $8, $9, $10);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_baocao_taichinh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_ct::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_ky::varchar AS ko4, 'U'::varchar AS status, t.ma_ct, t.ma_truong, t.ma_nam, t.ma_ky, t.so_tien
+        FROM emis.baocao_taichinh t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_cbql_duocdtql(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_tdquanly integer DEFAULT NULL, so_nhanvien integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($9), 1)) = 'D' THEN
+        DELETE FROM emis.cbql_duocdtql t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $13) AND t.ma_loaibchd = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_loainsu = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_tdquanly = coalesce(nullif(btrim($8), '')::integer, $17);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.cbql_duocdtql t SET ma_ttdtoc = $10, ma_gioitinh = $11, ma_truong = $12, ma_nam = $13, ma_loaibchd = $14, ma_ky = $15, ma_loainsu = $16, ma_tdquanly = $17, so_nhanvien = $18
+            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $13) AND t.ma_loaibchd = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_loainsu = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_tdquanly = coalesce(nullif(btrim($8), '')::integer, $17);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.cbql_duocdtql (ma_ttdtoc, ma_gioitinh, ma_truong, ma_nam, ma_loaibchd, ma_ky, ma_loainsu, ma_tdquanly, so_nhanvien) VALUES ($10, $11, $12, $13, $14, $15, $16, $17, $18);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_cbql_duocdtql_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_truong::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_loaibchd::varchar AS ko5, t.ma_ky::varchar AS ko6, t.ma_loainsu::varchar AS ko7, t.ma_tdquanly::varchar AS ko8, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_gioitinh, t.ma_truong, t.ma_nam, t.ma_loaibchd, t.ma_ky, t.ma_loainsu, t.ma_tdquanly, t.so_nhanvien
+        FROM emis.cbql_duocdtql t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_chitieu_taichinh(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ct smallint DEFAULT NULL, ten_ct varchar DEFAULT NULL, sott smallint DEFAULT NULL, ma_cha smallint DEFAULT NULL, chia_ra boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.chitieu_taichinh t WHERE t.ma_ct = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.chitieu_taichinh t SET ma_ct = $3, ten_ct = $4, sott = $5, ma_cha = $6, chia_ra = $7
+            WHERE t.ma_ct = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.chitieu_taichinh (ma_ct, ten_ct, sott, ma_cha, chia_ra) VALUES ($3, $4, $5, $6, $7);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_chitieu_taichinh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_ct::varchar AS ko1, 'U'::varchar AS status, t.ma_ct, t.ten_ct, t.sott, t.ma_cha, t.chia_ra
+        FROM emis.chitieu_taichinh t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_chitruong(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_chitruong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ten_chitruong varchar DEFAULT NULL, diachi varchar DEFAULT NULL, dientich_sd double precision DEFAULT NULL, khoang_cach double precision DEFAULT NULL, ma_xa varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($4), 1)) = 'D' THEN
+        DELETE FROM emis.chitruong t WHERE t.ma_chitruong = coalesce(nullif(btrim($1), '')::integer, $5) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $6) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.chitruong t SET ma_chitruong = $5, ma_truong = $6, ma_nam = $7, ten_chitruong = $8, diachi = $9, dientich_sd = $10, khoang_cach = $11, ma_xa = $12
+            WHERE t.ma_chitruong = coalesce(nullif(btrim($1), '')::integer, $5) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $6) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.chitruong (ma_chitruong, ma_truong, ma_nam, ten_chitruong, diachi, dientich_sd, khoang_cach, ma_xa) VALUES ($5, $6, $7, $8, $9, $10, $11, $12);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_chitruong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_chitruong::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, 'U'::varchar AS status, t.ma_chitruong, t.ma_truong, t.ma_nam, t.ten_chitruong, t.diachi, t.dientich_sd, t.khoang_cach, t.ma_xa
+        FROM emis.chitruong t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_chuyen_nganh(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_cnganh smallint DEFAULT NULL, ten_cnganh varchar DEFAULT NULL, ten_vt varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.chuyen_nganh t WHERE t.ma_cnganh = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.chuyen_nganh t SET ma_cnganh = $3, ten_cnganh = $4, ten_vt = $5
+            WHERE t.ma_cnganh = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.chuyen_nganh (ma_cnganh, ten_cnganh, ten_vt) VALUES ($3, $4, $5);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_chuyen_nganh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_cnganh::varchar AS ko1, 'U'::varchar AS status, t.ma_cnganh, t.ten_cnganh, t.ten_vt
+        FROM emis.chuyen_nganh t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_csvc_chongoi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_lpxd integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_chongoi integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($5), 1)) = 'D' THEN
+        DELETE FROM emis.csvc_chongoi t WHERE t.ma_lpxd = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_caphoc = coalesce(nullif(btrim($4), '')::integer, $9);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.csvc_chongoi t SET ma_lpxd = $6, ma_truong = $7, ma_nam = $8, ma_caphoc = $9, so_chongoi = $10
+            WHERE t.ma_lpxd = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_caphoc = coalesce(nullif(btrim($4), '')::integer, $9);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.csvc_chongoi (ma_lpxd, ma_truong, ma_nam, ma_caphoc, so_chongoi) VALUES ($6, $7, $8, $9, $10);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_csvc_chongoi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_lpxd::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_caphoc::varchar AS ko4, 'U'::varchar AS status, t.ma_lpxd, t.ma_truong, t.ma_nam, t.ma_caphoc, t.so_chongoi
+        FROM emis.csvc_chongoi t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_csvc_loaiphong(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loaiphong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lpxd integer DEFAULT NULL, ma_loaikhoiphong integer DEFAULT NULL, ma_capxd integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_ky integer DEFAULT NULL, so_phong integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($9), 1)) = 'D' THEN
+        DELETE FROM emis.csvc_loaiphong t WHERE t.ma_loaiphong = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $11) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $12) AND t.ma_lpxd = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_loaikhoiphong = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_capxd = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_ky = coalesce(nullif(btrim($8), '')::integer, $17);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.csvc_loaiphong t SET ma_loaiphong = $10, ma_truong = $11, ma_nam = $12, ma_lpxd = $13, ma_loaikhoiphong = $14, ma_capxd = $15, ma_caphoc = $16, ma_ky = $17, so_phong = $18
+            WHERE t.ma_loaiphong = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $11) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $12) AND t.ma_lpxd = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_loaikhoiphong = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_capxd = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_ky = coalesce(nullif(btrim($8), '')::integer, $17);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.csvc_loaiphong (ma_loaiphong, ma_truong, ma_nam, ma_lpxd, ma_loaikhoiphong, ma_capxd, ma_caphoc, ma_ky, so_phong) VALUES ($10, $11, $12, $13, $14, $15, $16, $17, $18);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_csvc_loaiphong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_loaiphong::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_lpxd::varchar AS ko4, t.ma_loaikhoiphong::varchar AS ko5, t.ma_capxd::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_ky::varchar AS ko8, 'U'::varchar AS status, t.ma_loaiphong, t.ma_truong, t.ma_nam, t.ma_lpxd, t.ma_loaikhoiphong, t.ma_capxd, t.ma_caphoc, t.ma_ky, t.so_phong
+        FROM emis.csvc_loaiphong t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_csvc_thietbi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_thietbi integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loaithietbi integer DEFAULT NULL, so_thietbi integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($5), 1)) = 'D' THEN
+        DELETE FROM emis.csvc_thietbi t WHERE t.ma_thietbi = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_loaithietbi = coalesce(nullif(btrim($4), '')::integer, $9);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.csvc_thietbi t SET ma_thietbi = $6, ma_truong = $7, ma_nam = $8, ma_loaithietbi = $9, so_thietbi = $10
+            WHERE t.ma_thietbi = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_loaithietbi = coalesce(nullif(btrim($4), '')::integer, $9);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.csvc_thietbi (ma_thietbi, ma_truong, ma_nam, ma_loaithietbi, so_thietbi) VALUES ($6, $7, $8, $9, $10);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_csvc_thietbi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_thietbi::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_loaithietbi::varchar AS ko4, 'U'::varchar AS status, t.ma_thietbi, t.ma_truong, t.ma_nam, t.ma_loaithietbi, t.so_thietbi
+        FROM emis.csvc_thietbi t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_ct_mamnon(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ctmamnon smallint DEFAULT NULL, ten_ctmamnon varchar DEFAULT NULL, loai smallint DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.ct_mamnon t WHERE t.ma_ctmamnon = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.ct_mamnon t SET ma_ctmamnon = $3, ten_ctmamnon = $4, loai = $5, khong_sudung = $6
+            WHERE t.ma_ctmamnon = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.ct_mamnon (ma_ctmamnon, ten_ctmamnon, loai, khong_sudung) VALUES ($3, $4, $5, $6);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_ct_mamnon_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_ctmamnon::varchar AS ko1, 'U'::varchar AS status, t.ma_ctmamnon, t.ten_ctmamnon, t.loai, t.khong_sudung
+        FROM emis.ct_mamnon t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_vung_hs(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_vung smallint DEFAULT NULL, ten_vung varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM emis.vung_hs t WHERE t.ma_vung = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.vung_hs t SET ma_vung = $3, ten_vung = $4
+            WHERE t.ma_vung = coalesce(nullif(btrim($1), '')::smallint, $3);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.vung_hs (ma_vung, ten_vung) VALUES ($3, $4);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_vung_hs_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_vung::varchar AS ko1, 'U'::varchar AS status, t.ma_vung, t.ten_vung
+        FROM emis.vung_hs t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_captruong_caphoc(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_captruong smallint DEFAULT NULL, ma_caphoc smallint DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($3), 1)) = 'D' THEN
+        DELETE FROM common.captruong_caphoc t WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE common.captruong_caphoc t SET ma_captruong = $4, ma_caphoc = $5
+            WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO common.captruong_caphoc (ma_captruong, ma_caphoc) VALUES ($4, $5);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_captruong_caphoc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_captruong::varchar AS ko1, t.ma_caphoc::varchar AS ko2, 'U'::varchar AS status, t.ma_captruong, t.ma_caphoc
+        FROM common.captruong_caphoc t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_captruong_ldacbiet(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_captruong smallint DEFAULT NULL, ma_ldacbiet smallint DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($3), 1)) = 'D' THEN
+        DELETE FROM common.captruong_ldacbiet t WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_ldacbiet = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE common.captruong_ldacbiet t SET ma_captruong = $4, ma_ldacbiet = $5
+            WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_ldacbiet = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO common.captruong_ldacbiet (ma_captruong, ma_ldacbiet) VALUES ($4, $5);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_captruong_ldacbiet_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_captruong::varchar AS ko1, t.ma_ldacbiet::varchar AS ko2, 'U'::varchar AS status, t.ma_captruong, t.ma_ldacbiet
+        FROM common.captruong_ldacbiet t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_captruong_loaihinh(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_captruong smallint DEFAULT NULL, ma_lhinh smallint DEFAULT NULL, ma_lhhs smallint DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($4), 1)) = 'D' THEN
+        DELETE FROM common.captruong_loaihinh t WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $5) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::smallint, $6) AND t.ma_lhhs = coalesce(nullif(btrim($3), '')::smallint, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE common.captruong_loaihinh t SET ma_captruong = $5, ma_lhinh = $6, ma_lhhs = $7
+            WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $5) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::smallint, $6) AND t.ma_lhhs = coalesce(nullif(btrim($3), '')::smallint, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO common.captruong_loaihinh (ma_captruong, ma_lhinh, ma_lhhs) VALUES ($5, $6, $7);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_captruong_loaihinh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_captruong::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_lhhs::varchar AS ko3, 'U'::varchar AS status, t.ma_captruong, t.ma_lhinh, t.ma_lhhs
+        FROM common.captruong_loaihinh t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_captruong_loainho(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_captruong smallint DEFAULT NULL, ma_loainho smallint DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($3), 1)) = 'D' THEN
+        DELETE FROM common.captruong_loainho t WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_loainho = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE common.captruong_loainho t SET ma_captruong = $4, ma_loainho = $5
+            WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_loainho = coalesce(nullif(btrim($2), '')::smallint, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO common.captruong_loainho (ma_captruong, ma_loainho) VALUES ($4, $5);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_captruong_loainho_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.ma_captruong::varchar AS ko1, t.ma_loainho::varchar AS ko2, 'U'::varchar AS status, t.ma_captruong, t.ma_loainho
+        FROM common.captruong_loainho t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_chitieu_tk(chitieuid integer DEFAULT NULL, ten_chitieu varchar DEFAULT NULL, tentat varchar DEFAULT NULL, loaitk bpchar DEFAULT NULL, visibleorder common.tinyint DEFAULT NULL, ghichu varchar DEFAULT NULL, reftable varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    UPDATE pmis.chitieu_tk t SET chitieuid = $1, ten_chitieu = $2, tentat = $3, loaitk = $4, visibleorder = $5, ghichu = $6, reftable = $7
+        WHERE t.chitieuid = $1;
+    GET DIAGNOSTICS n = ROW_COUNT;
+    IF n = 0 THEN
+        INSERT INTO pmis.chitieu_tk (chitieuid, ten_chitieu, tentat, loaitk, visibleorder, ghichu, reftable) VALUES ($1, $2, $3, $4, $5, $6, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_chitieu_tk_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.chitieuid, t.ten_chitieu, t.tentat, t.loaitk, t.visibleorder, t.ghichu, t.reftable
+        FROM pmis.chitieu_tk t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_chitieu_tk_map(chitieuid integer DEFAULT NULL, madanhmuc varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    UPDATE pmis.chitieu_tk_map t SET chitieuid = $1, madanhmuc = $2
+        WHERE t.chitieuid = $1 AND t.madanhmuc = $2;
+    GET DIAGNOSTICS n = ROW_COUNT;
+    IF n = 0 THEN
+        INSERT INTO pmis.chitieu_tk_map (chitieuid, madanhmuc) VALUES ($1, $2);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_chitieu_tk_map_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.chitieuid, t.madanhmuc
+        FROM pmis.chitieu_tk_map t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hoso_truong(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loainho integer DEFAULT NULL, dienthoai varchar DEFAULT NULL, fax varchar DEFAULT NULL, email varchar DEFAULT NULL, web varchar DEFAULT NULL, ten_hieutruong varchar DEFAULT NULL, ma_ldacbiet integer DEFAULT NULL, ma_lhtruong integer DEFAULT NULL, so_chitruong integer DEFAULT NULL, co_day2buoi boolean DEFAULT NULL, co_trongdiem boolean DEFAULT NULL, co_datchuan integer DEFAULT NULL, co_chibo boolean DEFAULT NULL, co_hoanhap boolean DEFAULT NULL, co_daynghe boolean DEFAULT NULL, co_hs_hekhac boolean DEFAULT NULL, co_hs_bantru boolean DEFAULT NULL, co_hs_noitru boolean DEFAULT NULL, co_lop_khongch boolean DEFAULT NULL, co_nauan boolean DEFAULT NULL, truong_biengioi boolean DEFAULT NULL, ma_truc_thuoc varchar DEFAULT NULL, dia_chi varchar DEFAULT NULL, truong_quocte boolean DEFAULT NULL, ma_donvi varchar DEFAULT NULL, ma_tinh varchar DEFAULT NULL, ma_qh varchar DEFAULT NULL, ma_px varchar DEFAULT NULL, dacbiet_khokhan boolean DEFAULT NULL, co_tre_khuyettat boolean DEFAULT NULL, datmuc_chatluong boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.hoso_truong t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $4) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hoso_truong t SET ma_truong = $4, ma_nam = $5, ma_loainho = $6, dienthoai = $7, fax = $8, email = $9, web = $10, ten_hieutruong = $11, ma_ldacbiet = $12, ma_lhtruong = $13, so_chitruong = $14, co_day2buoi = $15, co_trongdiem = $16, co_datchuan = $17, co_chibo = $18, co_hoanhap = $19, co_daynghe = $20, co_hs_hekhac = $21, co_hs_bantru = $22, co_hs_noitru = $23, co_lop_khongch = $24, co_nauan = $25, truong_biengioi = $26, ma_truc_thuoc = $27, dia_chi = $28, truong_quocte = $29, ma_donvi = $30, ma_tinh = $31, ma_qh = $32, ma_px = $33, dacbiet_khokhan = $34, co_tre_khuyettat = $35, datmuc_chatluong = $36
+            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $4) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $5);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hoso_truong (ma_truong, ma_nam, ma_loainho, dienthoai, fax, email, web, ten_hieutruong, ma_ldacbiet, ma_lhtruong, so_chitruong, co_day2buoi, co_trongdiem, co_datchuan, co_chibo, co_hoanhap, co_daynghe, co_hs_hekhac, co_hs_bantru, co_hs_noitru, co_lop_khongch, co_nauan, truong_biengioi, ma_truc_thuoc, dia_chi, truong_quocte, ma_donvi, ma_tinh, ma_qh, ma_px, dacbiet_khokhan, co_tre_khuyettat, datmuc_chatluong) VALUES ($4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, $28, $29, $30, $31, $32, $33, $34, $35, $36);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hoso_truong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_truong, t.ma_nam, t.ma_loainho, t.dienthoai, t.fax, t.email, t.web, t.ten_hieutruong, t.ma_ldacbiet, t.ma_lhtruong, t.so_chitruong, t.co_day2buoi, t.co_trongdiem, t.co_datchuan, t.co_chibo, t.co_hoanhap, t.co_daynghe, t.co_hs_hekhac, t.co_hs_bantru, t.co_hs_noitru, t.co_lop_khongch, t.co_nauan, t.truong_biengioi, t.ma_truc_thuoc, t.dia_chi, t.truong_quocte, t.ma_donvi, t.ma_tinh, t.ma_qh, t.ma_px, t.dacbiet_khokhan, t.co_tre_khuyettat, t.datmuc_chatluong
+        FROM emis.hoso_truong t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_csvc(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, sp_hocnho integer DEFAULT NULL, so_ph3ca integer DEFAULT NULL, co_sanchoi boolean DEFAULT NULL, co_sanchoi_dochoi boolean DEFAULT NULL, co_bep boolean DEFAULT NULL, co_baitap boolean DEFAULT NULL, co_nguondien boolean DEFAULT NULL, co_congtruong boolean DEFAULT NULL, co_internet boolean DEFAULT NULL, co_nuochvs boolean DEFAULT NULL, dientich_dat integer DEFAULT NULL, dientich_duoccap integer DEFAULT NULL, dientich_dithue integer DEFAULT NULL, dt_sanchoibt integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.csvc t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $5) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $6) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.csvc t SET ma_truong = $5, ma_nam = $6, ma_ky = $7, sp_hocnho = $8, so_ph3ca = $9, co_sanchoi = $10, co_sanchoi_dochoi = $11, co_bep = $12, co_baitap = $13, co_nguondien = $14, co_congtruong = $15, co_internet = $16, co_nuochvs = $17, dientich_dat = $18, dientich_duoccap = $19, dientich_dithue = $20, dt_sanchoibt = $21
+            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $5) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $6) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.csvc (ma_truong, ma_nam, ma_ky, sp_hocnho, so_ph3ca, co_sanchoi, co_sanchoi_dochoi, co_bep, co_baitap, co_nguondien, co_congtruong, co_internet, co_nuochvs, dientich_dat, dientich_duoccap, dientich_dithue, dt_sanchoibt) VALUES ($5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_csvc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong, t.ma_nam, t.ma_ky, t.sp_hocnho, t.so_ph3ca, t.co_sanchoi, t.co_sanchoi_dochoi, t.co_bep, t.co_baitap, t.co_nguondien, t.co_congtruong, t.co_internet, t.co_nuochvs, t.dientich_dat, t.dientich_duoccap, t.dientich_dithue, t.dt_sanchoibt
+        FROM emis.csvc t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_caphoc(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, tshs_dmlop integer DEFAULT NULL, so_khuyettat integer DEFAULT NULL, so_conlietsy integer DEFAULT NULL, so_contbinh integer DEFAULT NULL, so_moituyen integer DEFAULT NULL, so_luuban integer DEFAULT NULL, so_bohoc integer DEFAULT NULL, sauden9buoit integer DEFAULT NULL, so_hoctren5bt integer DEFAULT NULL, so_hoc2bn integer DEFAULT NULL, so_doanvien integer DEFAULT NULL, so_doivien integer DEFAULT NULL, so_chuyendi integer DEFAULT NULL, so_chuyenden integer DEFAULT NULL, so_te_khamskdk integer DEFAULT NULL, so_te_tdskbdo integer DEFAULT NULL, so_te_bibenh integer DEFAULT NULL, so_beophi integer DEFAULT NULL, so_btdannuoi integer DEFAULT NULL, so_ntdannuoi integer DEFAULT NULL, so_hocnghept integer DEFAULT NULL, so_hoctiengdt integer DEFAULT NULL, so_hoctinhoc integer DEFAULT NULL, so_hongheo integer DEFAULT NULL, so_dahocmg integer DEFAULT NULL, so_vungdbkk integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.hs_caphoc t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_gioitinh = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $12) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $14) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $15) AND t.ma_lop = coalesce(nullif(btrim($8), '')::integer, $16) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $17);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_caphoc t SET ma_ttdtoc = $10, ma_gioitinh = $11, ma_lhinh = $12, ma_ky = $13, ma_truong = $14, ma_nam = $15, ma_lop = $16, ma_caphoc = $17, tshs_dmlop = $18, so_khuyettat = $19, so_conlietsy = $20, so_contbinh = $21, so_moituyen = $22, so_luuban = $23, so_bohoc = $24, sauden9buoit = $25, so_hoctren5bt = $26, so_hoc2bn = $27, so_doanvien = $28, so_doivien = $29, so_chuyendi = $30, so_chuyenden = $31, so_te_khamskdk = $32, so_te_tdskbdo = $33, so_te_bibenh = $34, so_beophi = $35, so_btdannuoi = $36, so_ntdannuoi = $37, so_hocnghept = $38, so_hoctiengdt = $39, so_hoctinhoc = $40, so_hongheo = $41, so_dahocmg = $42, so_vungdbkk = $43
+            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_gioitinh = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $12) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $14) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $15) AND t.ma_lop = coalesce(nullif(btrim($8), '')::integer, $16) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $17);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_caphoc (ma_ttdtoc, ma_gioitinh, ma_lhinh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, tshs_dmlop, so_khuyettat, so_conlietsy, so_contbinh, so_moituyen, so_luuban, so_bohoc, sauden9buoit, so_hoctren5bt, so_hoc2bn, so_doanvien, so_doivien, so_chuyendi, so_chuyenden, so_te_khamskdk, so_te_tdskbdo, so_te_bibenh, so_beophi, so_btdannuoi, so_ntdannuoi, so_hocnghept, so_hoctiengdt, so_hoctinhoc, so_hongheo, so_dahocmg, so_vungdbkk) VALUES ($10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, $28, $29, $30, $31, $32, $33, $34, $35, $36, $37, $38, $39, $40, $41, $42, $43);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_caphoc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_lhinh::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_truong::varchar AS ko5, t.ma_nam::varchar AS ko6, t.ma_lop::varchar AS ko7, t.ma_caphoc::varchar AS ko8, t.ma_ttdtoc, t.ma_gioitinh, t.ma_lhinh, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.tshs_dmlop, t.so_khuyettat, t.so_conlietsy, t.so_contbinh, t.so_moituyen, t.so_luuban, t.so_bohoc, t.sauden9buoit, t.so_hoctren5bt, t.so_hoc2bn, t.so_doanvien, t.so_doivien, t.so_chuyendi, t.so_chuyenden, t.so_te_khamskdk, t.so_te_tdskbdo, t.so_te_bibenh, t.so_beophi, t.so_btdannuoi, t.so_ntdannuoi, t.so_hocnghept, t.so_hoctiengdt, t.so_hoctinhoc, t.so_hongheo, t.so_dahocmg, t.so_vungdbkk
+        FROM emis.hs_caphoc t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_chinhsach(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, k10 varchar DEFAULT NULL, ma_loaics integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_capgd integer DEFAULT NULL, so_hs integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.hs_chinhsach t WHERE t.ma_loaics = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $16) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_ttdtoc = coalesce(nullif(btrim($9), '')::integer, $19) AND t.ma_gioitinh = coalesce(nullif(btrim($10), '')::integer, $20) AND t.ma_capgd = coalesce(nullif(btrim($11), '')::integer, $21);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_chinhsach t SET ma_loaics = $12, ma_lhinh = $13, ma_ky = $14, ma_truong = $15, ma_nam = $16, ma_lop = $17, ma_caphoc = $18, ma_ttdtoc = $19, ma_gioitinh = $20, ma_capgd = $21, so_hs = $22
+            WHERE t.ma_loaics = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $16) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_ttdtoc = coalesce(nullif(btrim($9), '')::integer, $19) AND t.ma_gioitinh = coalesce(nullif(btrim($10), '')::integer, $20) AND t.ma_capgd = coalesce(nullif(btrim($11), '')::integer, $21);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_chinhsach (ma_loaics, ma_lhinh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, ma_ttdtoc, ma_gioitinh, ma_capgd, so_hs) VALUES ($12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_chinhsach_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_loaics::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_ttdtoc::varchar AS ko8, t.ma_gioitinh::varchar AS ko9, t.ma_capgd::varchar AS k10, t.ma_loaics, t.ma_lhinh, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.ma_ttdtoc, t.ma_gioitinh, t.ma_capgd, t.so_hs
+        FROM emis.hs_chinhsach t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_cnghanh(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_cnganh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sohs_cnganh integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($1), 1)) = 'D' THEN
+        DELETE FROM emis.hs_cnghanh t WHERE t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_cnganh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE emis.hs_cnghanh t SET ma_lhinh = $9, ma_cnganh = $10, ma_ky = $11, ma_truong = $12, ma_nam = $13, ma_lop = $14, ma_caphoc = $15, sohs_cnganh = $16
+            WHERE t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_cnganh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO emis.hs_cnghanh (ma_lhinh, ma_cnganh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, sohs_cnganh) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_hs_cnghanh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_lhinh::varchar AS ko1, t.ma_cnganh::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_lhinh, t.ma_cnganh, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.sohs_cnganh
+        FROM emis.hs_cnghanh t;
+    RETURN NEXT c;
+END $$;
+
 CREATE FUNCTION common.sp_srem_trans_soyeu(names text[] DEFAULT NULL, vals text[] DEFAULT NULL)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE
@@ -1874,456 +3994,6 @@ DECLARE
 BEGIN
     OPEN c FOR SELECT t.maxlcmon::varchar AS ko1, 'U'::varchar AS status, t.maxlcmon, t.t_xlcmon
         FROM pmis.xlcmon t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_xldduc(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, maxldduc varchar DEFAULT NULL, t_xldduc varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.xldduc t WHERE t.maxldduc = coalesce(nullif(btrim($1), '')::varchar, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE pmis.xldduc t SET maxldduc = $3, t_xldduc = $4
-            WHERE t.maxldduc = coalesce(nullif(btrim($1), '')::varchar, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO pmis.xldduc (maxldduc, t_xldduc) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_xldduc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.maxldduc::varchar AS ko1, 'U'::varchar AS status, t.maxldduc, t.t_xldduc
-        FROM pmis.xldduc t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_thongtin_donvi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_donvi varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, nhomtre integer DEFAULT NULL, shsntre integer DEFAULT NULL, maugiao_1 integer DEFAULT NULL, maugiao_2 integer DEFAULT NULL, slmgiao integer DEFAULT NULL, shsmgiao integer DEFAULT NULL, lop1_1 integer DEFAULT NULL, lop1_2 integer DEFAULT NULL, lop2_1 integer DEFAULT NULL, lop2_2 integer DEFAULT NULL, lop3_1 integer DEFAULT NULL, lop3_2 integer DEFAULT NULL, lop4_1 integer DEFAULT NULL, lop4_2 integer DEFAULT NULL, lop5_1 integer DEFAULT NULL, lop5_2 integer DEFAULT NULL, slthoc integer DEFAULT NULL, shsthoc integer DEFAULT NULL, lop6 integer DEFAULT NULL, lop7 integer DEFAULT NULL, lop8 integer DEFAULT NULL, lop9 integer DEFAULT NULL, slthcso integer DEFAULT NULL, shsthcso integer DEFAULT NULL, lop10 integer DEFAULT NULL, lop11 integer DEFAULT NULL, lop12 integer DEFAULT NULL, slthpt integer DEFAULT NULL, shsthpt integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($3), 1)) = 'D' THEN
-        DELETE FROM common.thongtin_donvi t WHERE t.ma_donvi = coalesce(nullif(btrim($1), '')::varchar, $4) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $5) AND t.ma_ky = $6;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE common.thongtin_donvi t SET ma_donvi = $4, ma_nam = $5, ma_ky = $6, nhomtre = $7, shsntre = $8, maugiao_1 = $9, maugiao_2 = $10, slmgiao = $11, shsmgiao = $12, lop1_1 = $13, lop1_2 = $14, lop2_1 = $15, lop2_2 = $16, lop3_1 = $17, lop3_2 = $18, lop4_1 = $19, lop4_2 = $20, lop5_1 = $21, lop5_2 = $22, slthoc = $23, shsthoc = $24, lop6 = $25, lop7 = $26, lop8 = $27, lop9 = $28, slthcso = $29, shsthcso = $30, lop10 = $31, lop11 = $32, lop12 = $33, slthpt = $34, shsthpt = $35
-            WHERE t.ma_donvi = coalesce(nullif(btrim($1), '')::varchar, $4) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $5) AND t.ma_ky = $6;
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO common.thongtin_donvi (ma_donvi, ma_nam, ma_ky, nhomtre, shsntre, maugiao_1, maugiao_2, slmgiao, shsmgiao, lop1_1, lop1_2, lop2_1, lop2_2, lop3_1, lop3_2, lop4_1, lop4_2, lop5_1, lop5_2, slthoc, shsthoc, lop6, lop7, lop8, lop9, slthcso, shsthcso, lop10, lop11, lop12, slthpt, shsthpt) VALUES ($4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, $28, $29, $30, $31, $32, $33, $34, $35);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_thongtin_donvi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_donvi::varchar AS ko1, t.ma_nam::varchar AS ko2, 'U'::varchar AS status, t.ma_donvi, t.ma_nam, t.ma_ky, t.nhomtre, t.shsntre, t.maugiao_1, t.maugiao_2, t.slmgiao, t.shsmgiao, t.lop1_1, t.lop1_2, t.lop2_1, t.lop2_2, t.lop3_1, t.lop3_2, t.lop4_1, t.lop4_2, t.lop5_1, t.lop5_2, t.slthoc, t.shsthoc, t.lop6, t.lop7, t.lop8, t.lop9, t.slthcso, t.shsthcso, t.lop10, t.lop11, t.lop12, t.slthpt, t.shsthpt
-        FROM common.thongtin_donvi t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_dinhmuc_cbql_nhanvien(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_hang integer DEFAULT NULL, hieutruong integer DEFAULT NULL, phohieutruong integer DEFAULT NULL, giaovien numeric DEFAULT NULL, tongpt integer DEFAULT NULL, bithudoan integer DEFAULT NULL, nv_thuvien integer DEFAULT NULL, nv_thietbi integer DEFAULT NULL, nv_vanphong integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($3), 1)) = 'D' THEN
-        DELETE FROM pmis.dinhmuc_cbql_nhanvien t WHERE t.ma_caphoc = coalesce(nullif(btrim($1), '')::integer, $4) AND t.ma_hang = coalesce(nullif(btrim($2), '')::integer, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE pmis.dinhmuc_cbql_nhanvien t SET ma_caphoc = $4, ma_hang = $5, hieutruong = $6, phohieutruong = $7, giaovien = $8, tongpt = $9, bithudoan = $10, nv_thuvien = $11, nv_thietbi = $12, nv_vanphong = $13
-            WHERE t.ma_caphoc = coalesce(nullif(btrim($1), '')::integer, $4) AND t.ma_hang = coalesce(nullif(btrim($2), '')::integer, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO pmis.dinhmuc_cbql_nhanvien (ma_caphoc, ma_hang, hieutruong, phohieutruong, giaovien, tongpt, bithudoan, nv_thuvien, nv_thietbi, nv_vanphong) VALUES ($4, $5, $6, $7, $8, $9, $10, $11, $12, $13);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_dinhmuc_cbql_nhanvien_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_caphoc::varchar AS ko1, t.ma_hang::varchar AS ko2, 'U'::varchar AS status, t.ma_caphoc, t.ma_hang, t.hieutruong, t.phohieutruong, t.giaovien, t.tongpt, t.bithudoan, t.nv_thuvien, t.nv_thietbi, t.nv_vanphong
-        FROM pmis.dinhmuc_cbql_nhanvien t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_dinhmuc_cbql_nhanvien_mamnon(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sltu integer DEFAULT NULL, sltoi integer DEFAULT NULL, hieutruong integer DEFAULT NULL, phohieutruong integer DEFAULT NULL, giaovien numeric DEFAULT NULL, nv_vanphong integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($4), 1)) = 'D' THEN
-        DELETE FROM pmis.dinhmuc_cbql_nhanvien_mamnon t WHERE t.ma_caphoc = coalesce(nullif(btrim($1), '')::integer, $5) AND t.sltu = coalesce(nullif(btrim($2), '')::integer, $6) AND t.sltoi = coalesce(nullif(btrim($3), '')::integer, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE pmis.dinhmuc_cbql_nhanvien_mamnon t SET ma_caphoc = $5, sltu = $6, sltoi = $7, hieutruong = $8, phohieutruong = $9, giaovien = $10, nv_vanphong = $11
-            WHERE t.ma_caphoc = coalesce(nullif(btrim($1), '')::integer, $5) AND t.sltu = coalesce(nullif(btrim($2), '')::integer, $6) AND t.sltoi = coalesce(nullif(btrim($3), '')::integer, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO pmis.dinhmuc_cbql_nhanvien_mamnon (ma_caphoc, sltu, sltoi, hieutruong, phohieutruong, giaovien, nv_vanphong) VALUES ($5, $6, $7, $8, $9, $10, $11);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_dinhmuc_cbql_nhanvien_mamnon_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_caphoc::varchar AS ko1, t.sltu::varchar AS ko2, t.sltoi::varchar AS ko3, 'U'::varchar AS status, t.ma_caphoc, t.sltu, t.sltoi, t.hieutruong, t.phohieutruong, t.giaovien, t.nv_vanphong
-        FROM pmis.dinhmuc_cbql_nhanvien_mamnon t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_dinhmuc_tietday(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_mhoc varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, soluong numeric DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($4), 1)) = 'D' THEN
-        DELETE FROM pmis.dinhmuc_tietday t WHERE t.ma_mhoc = coalesce(nullif(btrim($1), '')::varchar, $5) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::integer, $6) AND t.ma_lop = coalesce(nullif(btrim($3), '')::integer, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE pmis.dinhmuc_tietday t SET ma_mhoc = $5, ma_caphoc = $6, ma_lop = $7, soluong = $8
-            WHERE t.ma_mhoc = coalesce(nullif(btrim($1), '')::varchar, $5) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::integer, $6) AND t.ma_lop = coalesce(nullif(btrim($3), '')::integer, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO pmis.dinhmuc_tietday (ma_mhoc, ma_caphoc, ma_lop, soluong) VALUES ($5, $6, $7, $8);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_dinhmuc_tietday_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_mhoc::varchar AS ko1, t.ma_caphoc::varchar AS ko2, t.ma_lop::varchar AS ko3, 'U'::varchar AS status, t.ma_mhoc, t.ma_caphoc, t.ma_lop, t.soluong
-        FROM pmis.dinhmuc_tietday t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_pccvu(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_pc integer DEFAULT NULL, ma_captruong integer DEFAULT NULL, ma_hang integer DEFAULT NULL, macvcquyen varchar DEFAULT NULL, hspccvu numeric DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.pccvu t WHERE t.ma_pc = coalesce(nullif(btrim($1), '')::integer, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE pmis.pccvu t SET ma_pc = $3, ma_captruong = $4, ma_hang = $5, macvcquyen = $6, hspccvu = $7
-            WHERE t.ma_pc = coalesce(nullif(btrim($1), '')::integer, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO pmis.pccvu (ma_pc, ma_captruong, ma_hang, macvcquyen, hspccvu) VALUES ($3, $4, $5, $6, $7);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_pccvu_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_pc::varchar AS ko1, 'U'::varchar AS status, t.ma_pc, t.ma_captruong, t.ma_hang, t.macvcquyen, t.hspccvu
-        FROM pmis.pccvu t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_baocao_taichinh(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ct integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, so_tien bigint DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($5), 1)) = 'D' THEN
-        DELETE FROM emis.baocao_taichinh t WHERE t.ma_ct = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $9);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.baocao_taichinh t SET ma_ct = $6, ma_truong = $7, ma_nam = $8, ma_ky = $9, so_tien = $10
-            WHERE t.ma_ct = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $9);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.baocao_taichinh (ma_ct, ma_truong, ma_nam, ma_ky, so_tien) VALUES ($6, $7, $8, $9, $10);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_baocao_taichinh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_ct::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_ky::varchar AS ko4, 'U'::varchar AS status, t.ma_ct, t.ma_truong, t.ma_nam, t.ma_ky, t.so_tien
-        FROM emis.baocao_taichinh t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_cbql_duocdtql(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_tdquanly integer DEFAULT NULL, so_nhanvien integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($9), 1)) = 'D' THEN
-        DELETE FROM emis.cbql_duocdtql t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $13) AND t.ma_loaibchd = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_loainsu = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_tdquanly = coalesce(nullif(btrim($8), '')::integer, $17);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.cbql_duocdtql t SET ma_ttdtoc = $10, ma_gioitinh = $11, ma_truong = $12, ma_nam = $13, ma_loaibchd = $14, ma_ky = $15, ma_loainsu = $16, ma_tdquanly = $17, so_nhanvien = $18
-            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $13) AND t.ma_loaibchd = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_loainsu = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_tdquanly = coalesce(nullif(btrim($8), '')::integer, $17);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.cbql_duocdtql (ma_ttdtoc, ma_gioitinh, ma_truong, ma_nam, ma_loaibchd, ma_ky, ma_loainsu, ma_tdquanly, so_nhanvien) VALUES ($10, $11, $12, $13, $14, $15, $16, $17, $18);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_cbql_duocdtql_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_truong::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_loaibchd::varchar AS ko5, t.ma_ky::varchar AS ko6, t.ma_loainsu::varchar AS ko7, t.ma_tdquanly::varchar AS ko8, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_gioitinh, t.ma_truong, t.ma_nam, t.ma_loaibchd, t.ma_ky, t.ma_loainsu, t.ma_tdquanly, t.so_nhanvien
-        FROM emis.cbql_duocdtql t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_chitieu_taichinh(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ct smallint DEFAULT NULL, ten_ct varchar DEFAULT NULL, sott smallint DEFAULT NULL, ma_cha smallint DEFAULT NULL, chia_ra boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.chitieu_taichinh t WHERE t.ma_ct = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.chitieu_taichinh t SET ma_ct = $3, ten_ct = $4, sott = $5, ma_cha = $6, chia_ra = $7
-            WHERE t.ma_ct = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.chitieu_taichinh (ma_ct, ten_ct, sott, ma_cha, chia_ra) VALUES ($3, $4, $5, $6, $7);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_chitieu_taichinh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_ct::varchar AS ko1, 'U'::varchar AS status, t.ma_ct, t.ten_ct, t.sott, t.ma_cha, t.chia_ra
-        FROM emis.chitieu_taichinh t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_chitruong(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_chitruong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ten_chitruong varchar DEFAULT NULL, diachi varchar DEFAULT NULL, dientich_sd double precision DEFAULT NULL, khoang_cach double precision DEFAULT NULL, ma_xa varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($4), 1)) = 'D' THEN
-        DELETE FROM emis.chitruong t WHERE t.ma_chitruong = coalesce(nullif(btrim($1), '')::integer, $5) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $6) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.chitruong t SET ma_chitruong = $5, ma_truong = $6, ma_nam = $7, ten_chitruong = $8, diachi = $9, dientich_sd = $10, khoang_cach = $11, ma_xa = $12
-            WHERE t.ma_chitruong = coalesce(nullif(btrim($1), '')::integer, $5) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $6) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.chitruong (ma_chitruong, ma_truong, ma_nam, ten_chitruong, diachi, dientich_sd, khoang_cach, ma_xa) VALUES ($5, $6, $7, $8, $9, $10, $11, $12);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_chitruong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_chitruong::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, 'U'::varchar AS status, t.ma_chitruong, t.ma_truong, t.ma_nam, t.ten_chitruong, t.diachi, t.dientich_sd, t.khoang_cach, t.ma_xa
-        FROM emis.chitruong t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_chuyen_nganh(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_cnganh smallint DEFAULT NULL, ten_cnganh varchar DEFAULT NULL, ten_vt varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.chuyen_nganh t WHERE t.ma_cnganh = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.chuyen_nganh t SET ma_cnganh = $3, ten_cnganh = $4, ten_vt = $5
-            WHERE t.ma_cnganh = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.chuyen_nganh (ma_cnganh, ten_cnganh, ten_vt) VALUES ($3, $4, $5);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_chuyen_nganh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_cnganh::varchar AS ko1, 'U'::varchar AS status, t.ma_cnganh, t.ten_cnganh, t.ten_vt
-        FROM emis.chuyen_nganh t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_csvc_chongoi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_lpxd integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_chongoi integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($5), 1)) = 'D' THEN
-        DELETE FROM emis.csvc_chongoi t WHERE t.ma_lpxd = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_caphoc = coalesce(nullif(btrim($4), '')::integer, $9);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.csvc_chongoi t SET ma_lpxd = $6, ma_truong = $7, ma_nam = $8, ma_caphoc = $9, so_chongoi = $10
-            WHERE t.ma_lpxd = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_caphoc = coalesce(nullif(btrim($4), '')::integer, $9);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.csvc_chongoi (ma_lpxd, ma_truong, ma_nam, ma_caphoc, so_chongoi) VALUES ($6, $7, $8, $9, $10);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_csvc_chongoi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_lpxd::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_caphoc::varchar AS ko4, 'U'::varchar AS status, t.ma_lpxd, t.ma_truong, t.ma_nam, t.ma_caphoc, t.so_chongoi
-        FROM emis.csvc_chongoi t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_csvc_loaiphong(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loaiphong integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lpxd integer DEFAULT NULL, ma_loaikhoiphong integer DEFAULT NULL, ma_capxd integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_ky integer DEFAULT NULL, so_phong integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($9), 1)) = 'D' THEN
-        DELETE FROM emis.csvc_loaiphong t WHERE t.ma_loaiphong = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $11) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $12) AND t.ma_lpxd = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_loaikhoiphong = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_capxd = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_ky = coalesce(nullif(btrim($8), '')::integer, $17);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.csvc_loaiphong t SET ma_loaiphong = $10, ma_truong = $11, ma_nam = $12, ma_lpxd = $13, ma_loaikhoiphong = $14, ma_capxd = $15, ma_caphoc = $16, ma_ky = $17, so_phong = $18
-            WHERE t.ma_loaiphong = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $11) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $12) AND t.ma_lpxd = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_loaikhoiphong = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_capxd = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_ky = coalesce(nullif(btrim($8), '')::integer, $17);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.csvc_loaiphong (ma_loaiphong, ma_truong, ma_nam, ma_lpxd, ma_loaikhoiphong, ma_capxd, ma_caphoc, ma_ky, so_phong) VALUES ($10, $11, $12, $13, $14, $15, $16, $17, $18);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_csvc_loaiphong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_loaiphong::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_lpxd::varchar AS ko4, t.ma_loaikhoiphong::varchar AS ko5, t.ma_capxd::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_ky::varchar AS ko8, 'U'::varchar AS status, t.ma_loaiphong, t.ma_truong, t.ma_nam, t.ma_lpxd, t.ma_loaikhoiphong, t.ma_capxd, t.ma_caphoc, t.ma_ky, t.so_phong
-        FROM emis.csvc_loaiphong t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_csvc_thietbi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_thietbi integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loaithietbi integer DEFAULT NULL, so_thietbi integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($5), 1)) = 'D' THEN
-        DELETE FROM emis.csvc_thietbi t WHERE t.ma_thietbi = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_loaithietbi = coalesce(nullif(btrim($4), '')::integer, $9);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.csvc_thietbi t SET ma_thietbi = $6, ma_truong = $7, ma_nam = $8, ma_loaithietbi = $9, so_thietbi = $10
-            WHERE t.ma_thietbi = coalesce(nullif(btrim($1), '')::integer, $6) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $8) AND t.ma_loaithietbi = coalesce(nullif(btrim($4), '')::integer, $9);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.csvc_thietbi (ma_thietbi, ma_truong, ma_nam, ma_loaithietbi, so_thietbi) VALUES ($6, $7, $8, $9, $10);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_csvc_thietbi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_thietbi::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_loaithietbi::varchar AS ko4, 'U'::varchar AS status, t.ma_thietbi, t.ma_truong, t.ma_nam, t.ma_loaithietbi, t.so_thietbi
-        FROM emis.csvc_thietbi t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_ct_mamnon(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ctmamnon smallint DEFAULT NULL, ten_ctmamnon varchar DEFAULT NULL, loai smallint DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.ct_mamnon t WHERE t.ma_ctmamnon = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.ct_mamnon t SET ma_ctmamnon = $3, ten_ctmamnon = $4, loai = $5, khong_sudung = $6
-            WHERE t.ma_ctmamnon = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.ct_mamnon (ma_ctmamnon, ten_ctmamnon, loai, khong_sudung) VALUES ($3, $4, $5, $6);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_ct_mamnon_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_ctmamnon::varchar AS ko1, 'U'::varchar AS status, t.ma_ctmamnon, t.ten_ctmamnon, t.loai, t.khong_sudung
-        FROM emis.ct_mamnon t;
     RETURN NEXT c;
 END $$;
 
@@ -3287,866 +4957,6 @@ BEGIN
     RETURN NEXT c;
 END $$;
 
-CREATE FUNCTION common.sp_srem_trans_hs_gioi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_capgioi integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sohs_gioi integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($9), 1)) = 'D' THEN
-        DELETE FROM emis.hs_gioi t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_capgioi = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $17);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_gioi t SET ma_ttdtoc = $10, ma_lhinh = $11, ma_capgioi = $12, ma_gioitinh = $13, ma_ky = $14, ma_truong = $15, ma_nam = $16, ma_caphoc = $17, sohs_gioi = $18
-            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_capgioi = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $17);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_gioi (ma_ttdtoc, ma_lhinh, ma_capgioi, ma_gioitinh, ma_ky, ma_truong, ma_nam, ma_caphoc, sohs_gioi) VALUES ($10, $11, $12, $13, $14, $15, $16, $17, $18);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_gioi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_capgioi::varchar AS ko3, t.ma_gioitinh::varchar AS ko4, t.ma_ky::varchar AS ko5, t.ma_truong::varchar AS ko6, t.ma_nam::varchar AS ko7, t.ma_caphoc::varchar AS ko8, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_lhinh, t.ma_capgioi, t.ma_gioitinh, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_caphoc, t.sohs_gioi
-        FROM emis.hs_gioi t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_hocluc(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_dgia_hl integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_capgd integer DEFAULT NULL, sohs_hocluc integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($10), 1)) = 'D' THEN
-        DELETE FROM emis.hs_hocluc t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $11) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_dgia_hl = coalesce(nullif(btrim($3), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $16) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_capgd = coalesce(nullif(btrim($9), '')::integer, $19);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_hocluc t SET ma_ttdtoc = $11, ma_gioitinh = $12, ma_dgia_hl = $13, ma_ky = $14, ma_truong = $15, ma_nam = $16, ma_lop = $17, ma_caphoc = $18, ma_capgd = $19, sohs_hocluc = $20
-            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $11) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_dgia_hl = coalesce(nullif(btrim($3), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $16) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_capgd = coalesce(nullif(btrim($9), '')::integer, $19);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_hocluc (ma_ttdtoc, ma_gioitinh, ma_dgia_hl, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, ma_capgd, sohs_hocluc) VALUES ($11, $12, $13, $14, $15, $16, $17, $18, $19, $20);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_hocluc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_dgia_hl::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_truong::varchar AS ko5, t.ma_nam::varchar AS ko6, t.ma_lop::varchar AS ko7, t.ma_caphoc::varchar AS ko8, t.ma_capgd::varchar AS ko9, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_gioitinh, t.ma_dgia_hl, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.ma_capgd, t.sohs_hocluc
-        FROM emis.hs_hocluc t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_ketquacn(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_kqcn integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_hocsinh integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($7), 1)) = 'D' THEN
-        DELETE FROM emis.hs_ketquacn t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_kqcn = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_lop = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_caphoc = coalesce(nullif(btrim($6), '')::integer, $13);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_ketquacn t SET ma_truong = $8, ma_nam = $9, ma_ky = $10, ma_kqcn = $11, ma_lop = $12, ma_caphoc = $13, so_hocsinh = $14
-            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_kqcn = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_lop = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_caphoc = coalesce(nullif(btrim($6), '')::integer, $13);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_ketquacn (ma_truong, ma_nam, ma_ky, ma_kqcn, ma_lop, ma_caphoc, so_hocsinh) VALUES ($8, $9, $10, $11, $12, $13, $14);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_ketquacn_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_kqcn::varchar AS ko4, t.ma_lop::varchar AS ko5, t.ma_caphoc::varchar AS ko6, 'U'::varchar AS status, t.ma_truong, t.ma_nam, t.ma_ky, t.ma_kqcn, t.ma_lop, t.ma_caphoc, t.so_hocsinh
-        FROM emis.hs_ketquacn t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_monhoc(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_mhoc varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sohs_monhoc integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($8), 1)) = 'D' THEN
-        DELETE FROM emis.hs_monhoc t WHERE t.ma_lhinh = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_mhoc = coalesce(nullif(btrim($2), '')::varchar, $10) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_monhoc t SET ma_lhinh = $9, ma_mhoc = $10, ma_ky = $11, ma_truong = $12, ma_nam = $13, ma_lop = $14, ma_caphoc = $15, sohs_monhoc = $16
-            WHERE t.ma_lhinh = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_mhoc = coalesce(nullif(btrim($2), '')::varchar, $10) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_monhoc (ma_lhinh, ma_mhoc, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, sohs_monhoc) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_monhoc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_lhinh::varchar AS ko1, t.ma_mhoc::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, 'U'::varchar AS status, t.ma_lhinh, t.ma_mhoc, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.sohs_monhoc
-        FROM emis.hs_monhoc t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_phanban(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ban integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, sohs_phanban integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($7), 1)) = 'D' THEN
-        DELETE FROM emis.hs_phanban t WHERE t.ma_lop = coalesce(nullif(btrim($1), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $11) AND t.ma_ban = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($6), '')::integer, $13);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_phanban t SET ma_lop = $8, ma_caphoc = $9, ma_truong = $10, ma_nam = $11, ma_ban = $12, ma_lhinh = $13, sohs_phanban = $14
-            WHERE t.ma_lop = coalesce(nullif(btrim($1), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $11) AND t.ma_ban = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($6), '')::integer, $13);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_phanban (ma_lop, ma_caphoc, ma_truong, ma_nam, ma_ban, ma_lhinh, sohs_phanban) VALUES ($8, $9, $10, $11, $12, $13, $14);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_phanban_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_lop::varchar AS ko1, t.ma_caphoc::varchar AS ko2, t.ma_truong::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_ban::varchar AS ko5, t.ma_lhinh::varchar AS ko6, 'U'::varchar AS status, t.ma_lop, t.ma_caphoc, t.ma_truong, t.ma_nam, t.ma_ban, t.ma_lhinh, t.sohs_phanban
-        FROM emis.hs_phanban t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_tngh_ccap(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ko10 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_loai_tsinh integer DEFAULT NULL, ma_dgia_thi integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, loai integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_totngh_ccap integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($11), 1)) = 'D' THEN
-        DELETE FROM emis.hs_tngh_ccap t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $13) AND t.ma_loai_tsinh = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_dgia_thi = coalesce(nullif(btrim($4), '')::integer, $15) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $16) AND t.ma_lhinh = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $18) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $19) AND t.loai = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $21);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_tngh_ccap t SET ma_ttdtoc = $12, ma_gioitinh = $13, ma_loai_tsinh = $14, ma_dgia_thi = $15, ma_ky = $16, ma_lhinh = $17, ma_truong = $18, ma_nam = $19, loai = $20, ma_caphoc = $21, so_totngh_ccap = $22
-            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $13) AND t.ma_loai_tsinh = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_dgia_thi = coalesce(nullif(btrim($4), '')::integer, $15) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $16) AND t.ma_lhinh = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $18) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $19) AND t.loai = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $21);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_tngh_ccap (ma_ttdtoc, ma_gioitinh, ma_loai_tsinh, ma_dgia_thi, ma_ky, ma_lhinh, ma_truong, ma_nam, loai, ma_caphoc, so_totngh_ccap) VALUES ($12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_tngh_ccap_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_loai_tsinh::varchar AS ko3, t.ma_dgia_thi::varchar AS ko4, t.ma_ky::varchar AS ko5, t.ma_lhinh::varchar AS ko6, t.ma_truong::varchar AS ko7, t.ma_nam::varchar AS ko8, t.loai::varchar AS ko9, t.ma_caphoc::varchar AS ko10, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_gioitinh, t.ma_loai_tsinh, t.ma_dgia_thi, t.ma_ky, t.ma_lhinh, t.ma_truong, t.ma_nam, t.loai, t.ma_caphoc, t.so_totngh_ccap
-        FROM emis.hs_tngh_ccap t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_khu_vuc(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_kv smallint DEFAULT NULL, ten_kv varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.khu_vuc t WHERE t.ma_kv = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.khu_vuc t SET ma_kv = $3, ten_kv = $4
-            WHERE t.ma_kv = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.khu_vuc (ma_kv, ten_kv) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_khu_vuc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_kv::varchar AS ko1, 'U'::varchar AS status, t.ma_kv, t.ten_kv
-        FROM emis.khu_vuc t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_ky_baocao(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ten_ky varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.ky_baocao t WHERE t.ma_ky = coalesce(nullif(btrim($1), '')::integer, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.ky_baocao t SET ma_ky = $3, ten_ky = $4
-            WHERE t.ma_ky = coalesce(nullif(btrim($1), '')::integer, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.ky_baocao (ma_ky, ten_ky) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_ky_baocao_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_ky::varchar AS ko1, 'U'::varchar AS status, t.ma_ky, t.ten_ky
-        FROM emis.ky_baocao t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lh_mn_ctgd(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_ctmamnon integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, solop_mn_ctgd integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($8), 1)) = 'D' THEN
-        DELETE FROM emis.lh_mn_ctgd t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $11) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $12) AND t.ma_ctmamnon = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.lh_mn_ctgd t SET ma_truong = $9, ma_lhinh = $10, ma_nam = $11, ma_ky = $12, ma_ctmamnon = $13, ma_lop = $14, ma_caphoc = $15, solop_mn_ctgd = $16
-            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $11) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $12) AND t.ma_ctmamnon = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($7), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.lh_mn_ctgd (ma_truong, ma_lhinh, ma_nam, ma_ky, ma_ctmamnon, ma_lop, ma_caphoc, solop_mn_ctgd) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lh_mn_ctgd_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_ctmamnon::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, 'U'::varchar AS status, t.ma_truong, t.ma_lhinh, t.ma_nam, t.ma_ky, t.ma_ctmamnon, t.ma_lop, t.ma_caphoc, t.solop_mn_ctgd
-        FROM emis.lh_mn_ctgd t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_danso(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loai_ds smallint DEFAULT NULL, ten_loai_ds varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.loai_danso t WHERE t.ma_loai_ds = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.loai_danso t SET ma_loai_ds = $3, ten_loai_ds = $4
-            WHERE t.ma_loai_ds = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.loai_danso (ma_loai_ds, ten_loai_ds) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_danso_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_loai_ds::varchar AS ko1, 'U'::varchar AS status, t.ma_loai_ds, t.ten_loai_ds
-        FROM emis.loai_danso t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_daynghe(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_nghe smallint DEFAULT NULL, ten_nghe varchar DEFAULT NULL, khongsudung boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.loai_daynghe t WHERE t.ma_nghe = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.loai_daynghe t SET ma_nghe = $3, ten_nghe = $4, khongsudung = $5
-            WHERE t.ma_nghe = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.loai_daynghe (ma_nghe, ten_nghe, khongsudung) VALUES ($3, $4, $5);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_daynghe_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_nghe::varchar AS ko1, 'U'::varchar AS status, t.ma_nghe, t.ten_nghe, t.khongsudung
-        FROM emis.loai_daynghe t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_gvvh(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_gvvh smallint DEFAULT NULL, ma_caphoc smallint DEFAULT NULL, ten_gvvh varchar DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($3), 1)) = 'D' THEN
-        DELETE FROM emis.loai_gvvh t WHERE t.ma_gvvh = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.loai_gvvh t SET ma_gvvh = $4, ma_caphoc = $5, ten_gvvh = $6, khong_sudung = $7
-            WHERE t.ma_gvvh = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.loai_gvvh (ma_gvvh, ma_caphoc, ten_gvvh, khong_sudung) VALUES ($4, $5, $6, $7);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_gvvh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_gvvh::varchar AS ko1, t.ma_caphoc::varchar AS ko2, 'U'::varchar AS status, t.ma_gvvh, t.ma_caphoc, t.ten_gvvh, t.khong_sudung
-        FROM emis.loai_gvvh t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_khoiphong(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loaikhoiphong smallint DEFAULT NULL, ten_loaikhoiphong varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.loai_khoiphong t WHERE t.ma_loaikhoiphong = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.loai_khoiphong t SET ma_loaikhoiphong = $3, ten_loaikhoiphong = $4
-            WHERE t.ma_loaikhoiphong = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.loai_khoiphong (ma_loaikhoiphong, ten_loaikhoiphong) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_khoiphong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_loaikhoiphong::varchar AS ko1, 'U'::varchar AS status, t.ma_loaikhoiphong, t.ten_loaikhoiphong
-        FROM emis.loai_khoiphong t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_lop(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loailop smallint DEFAULT NULL, ma_caphoc smallint DEFAULT NULL, ten_loailop varchar DEFAULT NULL, loai_dacbiet boolean DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($3), 1)) = 'D' THEN
-        DELETE FROM emis.loai_lop t WHERE t.ma_loailop = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.loai_lop t SET ma_loailop = $4, ma_caphoc = $5, ten_loailop = $6, loai_dacbiet = $7, khong_sudung = $8
-            WHERE t.ma_loailop = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.loai_lop (ma_loailop, ma_caphoc, ten_loailop, loai_dacbiet, khong_sudung) VALUES ($4, $5, $6, $7, $8);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_lop_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_loailop::varchar AS ko1, t.ma_caphoc::varchar AS ko2, 'U'::varchar AS status, t.ma_loailop, t.ma_caphoc, t.ten_loailop, t.loai_dacbiet, t.khong_sudung
-        FROM emis.loai_lop t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_phong(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loaikhoiphong smallint DEFAULT NULL, ma_loaiphong smallint DEFAULT NULL, ma_caphoc smallint DEFAULT NULL, ten_loaiphong varchar DEFAULT NULL, ma_cha smallint DEFAULT NULL, chia_ra boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($4), 1)) = 'D' THEN
-        DELETE FROM emis.loai_phong t WHERE t.ma_loaikhoiphong = coalesce(nullif(btrim($1), '')::smallint, $5) AND t.ma_loaiphong = coalesce(nullif(btrim($2), '')::smallint, $6) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::smallint, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.loai_phong t SET ma_loaikhoiphong = $5, ma_loaiphong = $6, ma_caphoc = $7, ten_loaiphong = $8, ma_cha = $9, chia_ra = $10
-            WHERE t.ma_loaikhoiphong = coalesce(nullif(btrim($1), '')::smallint, $5) AND t.ma_loaiphong = coalesce(nullif(btrim($2), '')::smallint, $6) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::smallint, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.loai_phong (ma_loaikhoiphong, ma_loaiphong, ma_caphoc, ten_loaiphong, ma_cha, chia_ra) VALUES ($5, $6, $7, $8, $9, $10);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_phong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_loaikhoiphong::varchar AS ko1, t.ma_loaiphong::varchar AS ko2, t.ma_caphoc::varchar AS ko3, 'U'::varchar AS status, t.ma_loaikhoiphong, t.ma_loaiphong, t.ma_caphoc, t.ten_loaiphong, t.ma_cha, t.chia_ra
-        FROM emis.loai_phong t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_pxd(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_lpxd smallint DEFAULT NULL, ten_lpxd varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.loai_pxd t WHERE t.ma_lpxd = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.loai_pxd t SET ma_lpxd = $3, ten_lpxd = $4
-            WHERE t.ma_lpxd = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.loai_pxd (ma_lpxd, ten_lpxd) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_pxd_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_lpxd::varchar AS ko1, 'U'::varchar AS status, t.ma_lpxd, t.ten_lpxd
-        FROM emis.loai_pxd t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_thietbi(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loaithietbi smallint DEFAULT NULL, ten_loaithietbi varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.loai_thietbi t WHERE t.ma_loaithietbi = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.loai_thietbi t SET ma_loaithietbi = $3, ten_loaithietbi = $4
-            WHERE t.ma_loaithietbi = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.loai_thietbi (ma_loaithietbi, ten_loaithietbi) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_thietbi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_loaithietbi::varchar AS ko1, 'U'::varchar AS status, t.ma_loaithietbi, t.ten_loaithietbi
-        FROM emis.loai_thietbi t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_vung_hs(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_vung smallint DEFAULT NULL, ten_vung varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.vung_hs t WHERE t.ma_vung = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.vung_hs t SET ma_vung = $3, ten_vung = $4
-            WHERE t.ma_vung = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.vung_hs (ma_vung, ten_vung) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_vung_hs_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_vung::varchar AS ko1, 'U'::varchar AS status, t.ma_vung, t.ten_vung
-        FROM emis.vung_hs t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_captruong_caphoc(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_captruong smallint DEFAULT NULL, ma_caphoc smallint DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($3), 1)) = 'D' THEN
-        DELETE FROM common.captruong_caphoc t WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE common.captruong_caphoc t SET ma_captruong = $4, ma_caphoc = $5
-            WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO common.captruong_caphoc (ma_captruong, ma_caphoc) VALUES ($4, $5);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_captruong_caphoc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_captruong::varchar AS ko1, t.ma_caphoc::varchar AS ko2, 'U'::varchar AS status, t.ma_captruong, t.ma_caphoc
-        FROM common.captruong_caphoc t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_captruong_ldacbiet(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_captruong smallint DEFAULT NULL, ma_ldacbiet smallint DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($3), 1)) = 'D' THEN
-        DELETE FROM common.captruong_ldacbiet t WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_ldacbiet = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE common.captruong_ldacbiet t SET ma_captruong = $4, ma_ldacbiet = $5
-            WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_ldacbiet = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO common.captruong_ldacbiet (ma_captruong, ma_ldacbiet) VALUES ($4, $5);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_captruong_ldacbiet_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_captruong::varchar AS ko1, t.ma_ldacbiet::varchar AS ko2, 'U'::varchar AS status, t.ma_captruong, t.ma_ldacbiet
-        FROM common.captruong_ldacbiet t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_captruong_loaihinh(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_captruong smallint DEFAULT NULL, ma_lhinh smallint DEFAULT NULL, ma_lhhs smallint DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($4), 1)) = 'D' THEN
-        DELETE FROM common.captruong_loaihinh t WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $5) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::smallint, $6) AND t.ma_lhhs = coalesce(nullif(btrim($3), '')::smallint, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE common.captruong_loaihinh t SET ma_captruong = $5, ma_lhinh = $6, ma_lhhs = $7
-            WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $5) AND t.ma_lhinh = coalesce(nullif(btrim($2), '')::smallint, $6) AND t.ma_lhhs = coalesce(nullif(btrim($3), '')::smallint, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO common.captruong_loaihinh (ma_captruong, ma_lhinh, ma_lhhs) VALUES ($5, $6, $7);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_captruong_loaihinh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_captruong::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_lhhs::varchar AS ko3, 'U'::varchar AS status, t.ma_captruong, t.ma_lhinh, t.ma_lhhs
-        FROM common.captruong_loaihinh t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_captruong_loainho(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_captruong smallint DEFAULT NULL, ma_loainho smallint DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($3), 1)) = 'D' THEN
-        DELETE FROM common.captruong_loainho t WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_loainho = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE common.captruong_loainho t SET ma_captruong = $4, ma_loainho = $5
-            WHERE t.ma_captruong = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_loainho = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO common.captruong_loainho (ma_captruong, ma_loainho) VALUES ($4, $5);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_captruong_loainho_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_captruong::varchar AS ko1, t.ma_loainho::varchar AS ko2, 'U'::varchar AS status, t.ma_captruong, t.ma_loainho
-        FROM common.captruong_loainho t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_chitieu_tk(chitieuid integer DEFAULT NULL, ten_chitieu varchar DEFAULT NULL, tentat varchar DEFAULT NULL, loaitk bpchar DEFAULT NULL, visibleorder common.tinyint DEFAULT NULL, ghichu varchar DEFAULT NULL, reftable varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    UPDATE pmis.chitieu_tk t SET chitieuid = $1, ten_chitieu = $2, tentat = $3, loaitk = $4, visibleorder = $5, ghichu = $6, reftable = $7
-        WHERE t.chitieuid = $1;
-    GET DIAGNOSTICS n = ROW_COUNT;
-    IF n = 0 THEN
-        INSERT INTO pmis.chitieu_tk (chitieuid, ten_chitieu, tentat, loaitk, visibleorder, ghichu, reftable) VALUES ($1, $2, $3, $4, $5, $6, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_chitieu_tk_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.chitieuid, t.ten_chitieu, t.tentat, t.loaitk, t.visibleorder, t.ghichu, t.reftable
-        FROM pmis.chitieu_tk t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_chitieu_tk_map(chitieuid integer DEFAULT NULL, madanhmuc varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    UPDATE pmis.chitieu_tk_map t SET chitieuid = $1, madanhmuc = $2
-        WHERE t.chitieuid = $1 AND t.madanhmuc = $2;
-    GET DIAGNOSTICS n = ROW_COUNT;
-    IF n = 0 THEN
-        INSERT INTO pmis.chitieu_tk_map (chitieuid, madanhmuc) VALUES ($1, $2);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_chitieu_tk_map_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.chitieuid, t.madanhmuc
-        FROM pmis.chitieu_tk_map t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hoso_truong(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loainho integer DEFAULT NULL, dienthoai varchar DEFAULT NULL, fax varchar DEFAULT NULL, email varchar DEFAULT NULL, web varchar DEFAULT NULL, ten_hieutruong varchar DEFAULT NULL, ma_ldacbiet integer DEFAULT NULL, ma_lhtruong integer DEFAULT NULL, so_chitruong integer DEFAULT NULL, co_day2buoi boolean DEFAULT NULL, co_trongdiem boolean DEFAULT NULL, co_datchuan integer DEFAULT NULL, co_chibo boolean DEFAULT NULL, co_hoanhap boolean DEFAULT NULL, co_daynghe boolean DEFAULT NULL, co_hs_hekhac boolean DEFAULT NULL, co_hs_bantru boolean DEFAULT NULL, co_hs_noitru boolean DEFAULT NULL, co_lop_khongch boolean DEFAULT NULL, co_nauan boolean DEFAULT NULL, truong_biengioi boolean DEFAULT NULL, ma_truc_thuoc varchar DEFAULT NULL, dia_chi varchar DEFAULT NULL, truong_quocte boolean DEFAULT NULL, ma_donvi varchar DEFAULT NULL, ma_tinh varchar DEFAULT NULL, ma_qh varchar DEFAULT NULL, ma_px varchar DEFAULT NULL, dacbiet_khokhan boolean DEFAULT NULL, co_tre_khuyettat boolean DEFAULT NULL, datmuc_chatluong boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.hoso_truong t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $4) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hoso_truong t SET ma_truong = $4, ma_nam = $5, ma_loainho = $6, dienthoai = $7, fax = $8, email = $9, web = $10, ten_hieutruong = $11, ma_ldacbiet = $12, ma_lhtruong = $13, so_chitruong = $14, co_day2buoi = $15, co_trongdiem = $16, co_datchuan = $17, co_chibo = $18, co_hoanhap = $19, co_daynghe = $20, co_hs_hekhac = $21, co_hs_bantru = $22, co_hs_noitru = $23, co_lop_khongch = $24, co_nauan = $25, truong_biengioi = $26, ma_truc_thuoc = $27, dia_chi = $28, truong_quocte = $29, ma_donvi = $30, ma_tinh = $31, ma_qh = $32, ma_px = $33, dacbiet_khokhan = $34, co_tre_khuyettat = $35, datmuc_chatluong = $36
-            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $4) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hoso_truong (ma_truong, ma_nam, ma_loainho, dienthoai, fax, email, web, ten_hieutruong, ma_ldacbiet, ma_lhtruong, so_chitruong, co_day2buoi, co_trongdiem, co_datchuan, co_chibo, co_hoanhap, co_daynghe, co_hs_hekhac, co_hs_bantru, co_hs_noitru, co_lop_khongch, co_nauan, truong_biengioi, ma_truc_thuoc, dia_chi, truong_quocte, ma_donvi, ma_tinh, ma_qh, ma_px, dacbiet_khokhan, co_tre_khuyettat, datmuc_chatluong) VALUES ($4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, $28, $29, $30, $31, $32, $33, $34, $35, $36);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hoso_truong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_truong, t.ma_nam, t.ma_loainho, t.dienthoai, t.fax, t.email, t.web, t.ten_hieutruong, t.ma_ldacbiet, t.ma_lhtruong, t.so_chitruong, t.co_day2buoi, t.co_trongdiem, t.co_datchuan, t.co_chibo, t.co_hoanhap, t.co_daynghe, t.co_hs_hekhac, t.co_hs_bantru, t.co_hs_noitru, t.co_lop_khongch, t.co_nauan, t.truong_biengioi, t.ma_truc_thuoc, t.dia_chi, t.truong_quocte, t.ma_donvi, t.ma_tinh, t.ma_qh, t.ma_px, t.dacbiet_khokhan, t.co_tre_khuyettat, t.datmuc_chatluong
-        FROM emis.hoso_truong t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_csvc(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, sp_hocnho integer DEFAULT NULL, so_ph3ca integer DEFAULT NULL, co_sanchoi boolean DEFAULT NULL, co_sanchoi_dochoi boolean DEFAULT NULL, co_bep boolean DEFAULT NULL, co_baitap boolean DEFAULT NULL, co_nguondien boolean DEFAULT NULL, co_congtruong boolean DEFAULT NULL, co_internet boolean DEFAULT NULL, co_nuochvs boolean DEFAULT NULL, dientich_dat integer DEFAULT NULL, dientich_duoccap integer DEFAULT NULL, dientich_dithue integer DEFAULT NULL, dt_sanchoibt integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.csvc t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $5) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $6) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.csvc t SET ma_truong = $5, ma_nam = $6, ma_ky = $7, sp_hocnho = $8, so_ph3ca = $9, co_sanchoi = $10, co_sanchoi_dochoi = $11, co_bep = $12, co_baitap = $13, co_nguondien = $14, co_congtruong = $15, co_internet = $16, co_nuochvs = $17, dientich_dat = $18, dientich_duoccap = $19, dientich_dithue = $20, dt_sanchoibt = $21
-            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $5) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $6) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.csvc (ma_truong, ma_nam, ma_ky, sp_hocnho, so_ph3ca, co_sanchoi, co_sanchoi_dochoi, co_bep, co_baitap, co_nguondien, co_congtruong, co_internet, co_nuochvs, dientich_dat, dientich_duoccap, dientich_dithue, dt_sanchoibt) VALUES ($5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_csvc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong, t.ma_nam, t.ma_ky, t.sp_hocnho, t.so_ph3ca, t.co_sanchoi, t.co_sanchoi_dochoi, t.co_bep, t.co_baitap, t.co_nguondien, t.co_congtruong, t.co_internet, t.co_nuochvs, t.dientich_dat, t.dientich_duoccap, t.dientich_dithue, t.dt_sanchoibt
-        FROM emis.csvc t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_caphoc(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, tshs_dmlop integer DEFAULT NULL, so_khuyettat integer DEFAULT NULL, so_conlietsy integer DEFAULT NULL, so_contbinh integer DEFAULT NULL, so_moituyen integer DEFAULT NULL, so_luuban integer DEFAULT NULL, so_bohoc integer DEFAULT NULL, sauden9buoit integer DEFAULT NULL, so_hoctren5bt integer DEFAULT NULL, so_hoc2bn integer DEFAULT NULL, so_doanvien integer DEFAULT NULL, so_doivien integer DEFAULT NULL, so_chuyendi integer DEFAULT NULL, so_chuyenden integer DEFAULT NULL, so_te_khamskdk integer DEFAULT NULL, so_te_tdskbdo integer DEFAULT NULL, so_te_bibenh integer DEFAULT NULL, so_beophi integer DEFAULT NULL, so_btdannuoi integer DEFAULT NULL, so_ntdannuoi integer DEFAULT NULL, so_hocnghept integer DEFAULT NULL, so_hoctiengdt integer DEFAULT NULL, so_hoctinhoc integer DEFAULT NULL, so_hongheo integer DEFAULT NULL, so_dahocmg integer DEFAULT NULL, so_vungdbkk integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.hs_caphoc t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_gioitinh = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $12) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $14) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $15) AND t.ma_lop = coalesce(nullif(btrim($8), '')::integer, $16) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $17);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_caphoc t SET ma_ttdtoc = $10, ma_gioitinh = $11, ma_lhinh = $12, ma_ky = $13, ma_truong = $14, ma_nam = $15, ma_lop = $16, ma_caphoc = $17, tshs_dmlop = $18, so_khuyettat = $19, so_conlietsy = $20, so_contbinh = $21, so_moituyen = $22, so_luuban = $23, so_bohoc = $24, sauden9buoit = $25, so_hoctren5bt = $26, so_hoc2bn = $27, so_doanvien = $28, so_doivien = $29, so_chuyendi = $30, so_chuyenden = $31, so_te_khamskdk = $32, so_te_tdskbdo = $33, so_te_bibenh = $34, so_beophi = $35, so_btdannuoi = $36, so_ntdannuoi = $37, so_hocnghept = $38, so_hoctiengdt = $39, so_hoctinhoc = $40, so_hongheo = $41, so_dahocmg = $42, so_vungdbkk = $43
-            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_gioitinh = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $12) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $14) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $15) AND t.ma_lop = coalesce(nullif(btrim($8), '')::integer, $16) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $17);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_caphoc (ma_ttdtoc, ma_gioitinh, ma_lhinh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, tshs_dmlop, so_khuyettat, so_conlietsy, so_contbinh, so_moituyen, so_luuban, so_bohoc, sauden9buoit, so_hoctren5bt, so_hoc2bn, so_doanvien, so_doivien, so_chuyendi, so_chuyenden, so_te_khamskdk, so_te_tdskbdo, so_te_bibenh, so_beophi, so_btdannuoi, so_ntdannuoi, so_hocnghept, so_hoctiengdt, so_hoctinhoc, so_hongheo, so_dahocmg, so_vungdbkk) VALUES ($10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, $28, $29, $30, $31, $32, $33, $34, $35, $36, $37, $38, $39, $40, $41, $42, $43);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_caphoc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_lhinh::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_truong::varchar AS ko5, t.ma_nam::varchar AS ko6, t.ma_lop::varchar AS ko7, t.ma_caphoc::varchar AS ko8, t.ma_ttdtoc, t.ma_gioitinh, t.ma_lhinh, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.tshs_dmlop, t.so_khuyettat, t.so_conlietsy, t.so_contbinh, t.so_moituyen, t.so_luuban, t.so_bohoc, t.sauden9buoit, t.so_hoctren5bt, t.so_hoc2bn, t.so_doanvien, t.so_doivien, t.so_chuyendi, t.so_chuyenden, t.so_te_khamskdk, t.so_te_tdskbdo, t.so_te_bibenh, t.so_beophi, t.so_btdannuoi, t.so_ntdannuoi, t.so_hocnghept, t.so_hoctiengdt, t.so_hoctinhoc, t.so_hongheo, t.so_dahocmg, t.so_vungdbkk
-        FROM emis.hs_caphoc t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_chinhsach(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, k10 varchar DEFAULT NULL, ma_loaics integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_capgd integer DEFAULT NULL, so_hs integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.hs_chinhsach t WHERE t.ma_loaics = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $16) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_ttdtoc = coalesce(nullif(btrim($9), '')::integer, $19) AND t.ma_gioitinh = coalesce(nullif(btrim($10), '')::integer, $20) AND t.ma_capgd = coalesce(nullif(btrim($11), '')::integer, $21);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_chinhsach t SET ma_loaics = $12, ma_lhinh = $13, ma_ky = $14, ma_truong = $15, ma_nam = $16, ma_lop = $17, ma_caphoc = $18, ma_ttdtoc = $19, ma_gioitinh = $20, ma_capgd = $21, so_hs = $22
-            WHERE t.ma_loaics = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $13) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $16) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_ttdtoc = coalesce(nullif(btrim($9), '')::integer, $19) AND t.ma_gioitinh = coalesce(nullif(btrim($10), '')::integer, $20) AND t.ma_capgd = coalesce(nullif(btrim($11), '')::integer, $21);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_chinhsach (ma_loaics, ma_lhinh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, ma_ttdtoc, ma_gioitinh, ma_capgd, so_hs) VALUES ($12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_chinhsach_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_loaics::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_ttdtoc::varchar AS ko8, t.ma_gioitinh::varchar AS ko9, t.ma_capgd::varchar AS k10, t.ma_loaics, t.ma_lhinh, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.ma_ttdtoc, t.ma_gioitinh, t.ma_capgd, t.so_hs
-        FROM emis.hs_chinhsach t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_cnghanh(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_cnganh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sohs_cnganh integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.hs_cnghanh t WHERE t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_cnganh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_cnghanh t SET ma_lhinh = $9, ma_cnganh = $10, ma_ky = $11, ma_truong = $12, ma_nam = $13, ma_lop = $14, ma_caphoc = $15, sohs_cnganh = $16
-            WHERE t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_cnganh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_cnghanh (ma_lhinh, ma_cnganh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, sohs_cnganh) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_cnghanh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_lhinh::varchar AS ko1, t.ma_cnganh::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_lhinh, t.ma_cnganh, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.sohs_cnganh
-        FROM emis.hs_cnghanh t;
-    RETURN NEXT c;
-END $$;
-
 CREATE FUNCTION common.sp_srem_trans_cap_gd(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_capgd integer DEFAULT NULL, ten_capgd varchar DEFAULT NULL, ten_vt varchar DEFAULT NULL)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE
@@ -4874,816 +5684,6 @@ DECLARE
 BEGIN
     OPEN c FOR SELECT t.ma_tdchuan::varchar AS ko1, 'U'::varchar AS status, t.ma_tdchuan, t.ten_tdchuan, t.ma_cha, t.chia_ra
         FROM common.trinhdo_chuan t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_thisinh(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_loai_tsinh smallint DEFAULT NULL, ma_caphoc smallint DEFAULT NULL, ten_loai_tsinh varchar DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($3), 1)) = 'D' THEN
-        DELETE FROM emis.loai_thisinh t WHERE t.ma_loai_tsinh = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.loai_thisinh t SET ma_loai_tsinh = $4, ma_caphoc = $5, ten_loai_tsinh = $6, khong_sudung = $7
-            WHERE t.ma_loai_tsinh = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_caphoc = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.loai_thisinh (ma_loai_tsinh, ma_caphoc, ten_loai_tsinh, khong_sudung) VALUES ($4, $5, $6, $7);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_thisinh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_loai_tsinh::varchar AS ko1, t.ma_caphoc::varchar AS ko2, 'U'::varchar AS status, t.ma_loai_tsinh, t.ma_caphoc, t.ten_loai_tsinh, t.khong_sudung
-        FROM emis.loai_thisinh t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lop_hn_dn(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_lopthcs integer DEFAULT NULL, so_lopthpt integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($6), 1)) = 'D' THEN
-        DELETE FROM emis.lop_hn_dn t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_nghe = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $11);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.lop_hn_dn t SET ma_truong = $7, ma_nam = $8, ma_nghe = $9, ma_ky = $10, ma_lhinh = $11, so_lopthcs = $12, so_lopthpt = $13
-            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $7) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_nghe = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $11);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.lop_hn_dn (ma_truong, ma_nam, ma_nghe, ma_ky, ma_lhinh, so_lopthcs, so_lopthpt) VALUES ($7, $8, $9, $10, $11, $12, $13);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lop_hn_dn_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_nghe::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_lhinh::varchar AS ko5, 'U'::varchar AS status, t.ma_truong, t.ma_nam, t.ma_nghe, t.ma_ky, t.ma_lhinh, t.so_lopthcs, t.so_lopthpt
-        FROM emis.lop_hn_dn t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lop_hocnghe_nh(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_lopvlvh integer DEFAULT NULL, so_lopthchd integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($6), 1)) = 'D' THEN
-        DELETE FROM emis.lop_hocnghe_nh t WHERE t.ma_nghe = coalesce(nullif(btrim($1), '')::integer, $7) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $9) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $11);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.lop_hocnghe_nh t SET ma_nghe = $7, ma_truong = $8, ma_nam = $9, ma_ky = $10, ma_lhinh = $11, so_lopvlvh = $12, so_lopthchd = $13
-            WHERE t.ma_nghe = coalesce(nullif(btrim($1), '')::integer, $7) AND t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $9) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $10) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $11);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.lop_hocnghe_nh (ma_nghe, ma_truong, ma_nam, ma_ky, ma_lhinh, so_lopvlvh, so_lopthchd) VALUES ($7, $8, $9, $10, $11, $12, $13);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lop_hocnghe_nh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_nghe::varchar AS ko1, t.ma_truong::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_lhinh::varchar AS ko5, 'U'::varchar AS status, t.ma_nghe, t.ma_truong, t.ma_nam, t.ma_ky, t.ma_lhinh, t.so_lopvlvh, t.so_lopthchd
-        FROM emis.lop_hocnghe_nh t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lop_xoa_mu(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_xoamu integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_htdt integer DEFAULT NULL, so_lop integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($7), 1)) = 'D' THEN
-        DELETE FROM emis.lop_xoa_mu t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_xoamu = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_htdt = coalesce(nullif(btrim($6), '')::integer, $13);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.lop_xoa_mu t SET ma_truong = $8, ma_nam = $9, ma_xoamu = $10, ma_ky = $11, ma_lhinh = $12, ma_htdt = $13, so_lop = $14
-            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $8) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_xoamu = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_htdt = coalesce(nullif(btrim($6), '')::integer, $13);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.lop_xoa_mu (ma_truong, ma_nam, ma_xoamu, ma_ky, ma_lhinh, ma_htdt, so_lop) VALUES ($8, $9, $10, $11, $12, $13, $14);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lop_xoa_mu_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_xoamu::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_lhinh::varchar AS ko5, t.ma_htdt::varchar AS ko6, 'U'::varchar AS status, t.ma_truong, t.ma_nam, t.ma_xoamu, t.ma_ky, t.ma_lhinh, t.ma_htdt, t.so_lop
-        FROM emis.lop_xoa_mu t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nam(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ten_nam varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.nam t WHERE t.ma_nam = coalesce(nullif(btrim($1), '')::varchar, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.nam t SET ma_nam = $3, ten_nam = $4
-            WHERE t.ma_nam = coalesce(nullif(btrim($1), '')::varchar, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.nam (ma_nam, ten_nam) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nam_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_nam::varchar AS ko1, 'U'::varchar AS status, t.ma_nam, t.ten_nam
-        FROM emis.nam t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nguon_solieu(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_nguon smallint DEFAULT NULL, ten_nguon varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.nguon_solieu t WHERE t.ma_nguon = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.nguon_solieu t SET ma_nguon = $3, ten_nguon = $4
-            WHERE t.ma_nguon = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.nguon_solieu (ma_nguon, ten_nguon) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nguon_solieu_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_nguon::varchar AS ko1, 'U'::varchar AS status, t.ma_nguon, t.ten_nguon
-        FROM emis.nguon_solieu t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nhansu_dang(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, sons_dang integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($8), 1)) = 'D' THEN
-        DELETE FROM emis.nhansu_dang t WHERE t.ma_gioitinh = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_loainsu = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $13) AND t.ma_loaibchd = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.nhansu_dang t SET ma_gioitinh = $9, ma_loainsu = $10, ma_ky = $11, ma_truong = $12, ma_nam = $13, ma_loaibchd = $14, ma_ttdtoc = $15, sons_dang = $16
-            WHERE t.ma_gioitinh = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_loainsu = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($3), '')::integer, $11) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $13) AND t.ma_loaibchd = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.nhansu_dang (ma_gioitinh, ma_loainsu, ma_ky, ma_truong, ma_nam, ma_loaibchd, ma_ttdtoc, sons_dang) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nhansu_dang_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_gioitinh::varchar AS ko1, t.ma_loainsu::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_loaibchd::varchar AS ko6, t.ma_ttdtoc::varchar AS ko7, 'U'::varchar AS status, t.ma_gioitinh, t.ma_loainsu, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_loaibchd, t.ma_ttdtoc, t.sons_dang
-        FROM emis.nhansu_dang t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nhansu_dotuoi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_dotuoi integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, socb_dotuoi integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($10), 1)) = 'D' THEN
-        DELETE FROM emis.nhansu_dotuoi t WHERE t.ma_gioitinh = coalesce(nullif(btrim($1), '')::integer, $11) AND t.ma_dotuoi = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $13) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $14) AND t.ma_loainsu = coalesce(nullif(btrim($5), '')::integer, $15) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $16) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $19);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.nhansu_dotuoi t SET ma_gioitinh = $11, ma_dotuoi = $12, ma_truong = $13, ma_nam = $14, ma_loainsu = $15, ma_ky = $16, ma_ttdtoc = $17, ma_loaibchd = $18, ma_caphoc = $19, socb_dotuoi = $20
-            WHERE t.ma_gioitinh = coalesce(nullif(btrim($1), '')::integer, $11) AND t.ma_dotuoi = coalesce(nullif(btrim($2), '')::integer, $12) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $13) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $14) AND t.ma_loainsu = coalesce(nullif(btrim($5), '')::integer, $15) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $16) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $17) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $19);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.nhansu_dotuoi (ma_gioitinh, ma_dotuoi, ma_truong, ma_nam, ma_loainsu, ma_ky, ma_ttdtoc, ma_loaibchd, ma_caphoc, socb_dotuoi) VALUES ($11, $12, $13, $14, $15, $16, $17, $18, $19, $20);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nhansu_dotuoi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_gioitinh::varchar AS ko1, t.ma_dotuoi::varchar AS ko2, t.ma_truong::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_loainsu::varchar AS ko5, t.ma_ky::varchar AS ko6, t.ma_ttdtoc::varchar AS ko7, t.ma_loaibchd::varchar AS ko8, t.ma_caphoc::varchar AS ko9, 'U'::varchar AS status, t.ma_gioitinh, t.ma_dotuoi, t.ma_truong, t.ma_nam, t.ma_loainsu, t.ma_ky, t.ma_ttdtoc, t.ma_loaibchd, t.ma_caphoc, t.socb_dotuoi
-        FROM emis.nhansu_dotuoi t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nhansu_tddt(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ko10 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_tddaotao integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_capgd integer DEFAULT NULL, socb_tddtao integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($11), 1)) = 'D' THEN
-        DELETE FROM emis.nhansu_tddt t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $13) AND t.ma_tddaotao = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $15) AND t.ma_loainsu = coalesce(nullif(btrim($5), '')::integer, $16) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $18) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $19) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_capgd = coalesce(nullif(btrim($10), '')::integer, $21);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.nhansu_tddt t SET ma_truong = $12, ma_nam = $13, ma_tddaotao = $14, ma_gioitinh = $15, ma_loainsu = $16, ma_ky = $17, ma_ttdtoc = $18, ma_loaibchd = $19, ma_caphoc = $20, ma_capgd = $21, socb_tddtao = $22
-            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $12) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $13) AND t.ma_tddaotao = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $15) AND t.ma_loainsu = coalesce(nullif(btrim($5), '')::integer, $16) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_ttdtoc = coalesce(nullif(btrim($7), '')::integer, $18) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $19) AND t.ma_caphoc = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_capgd = coalesce(nullif(btrim($10), '')::integer, $21);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.nhansu_tddt (ma_truong, ma_nam, ma_tddaotao, ma_gioitinh, ma_loainsu, ma_ky, ma_ttdtoc, ma_loaibchd, ma_caphoc, ma_capgd, socb_tddtao) VALUES ($12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nhansu_tddt_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_tddaotao::varchar AS ko3, t.ma_gioitinh::varchar AS ko4, t.ma_loainsu::varchar AS ko5, t.ma_ky::varchar AS ko6, t.ma_ttdtoc::varchar AS ko7, t.ma_loaibchd::varchar AS ko8, t.ma_caphoc::varchar AS ko9, t.ma_capgd::varchar AS ko10, 'U'::varchar AS status, t.ma_truong, t.ma_nam, t.ma_tddaotao, t.ma_gioitinh, t.ma_loainsu, t.ma_ky, t.ma_ttdtoc, t.ma_loaibchd, t.ma_caphoc, t.ma_capgd, t.socb_tddtao
-        FROM emis.nhansu_tddt t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nhansu_tongso(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ko10 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_loai_cbql integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loainsu integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, ma_tdchuan integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_cbql integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($11), 1)) = 'D' THEN
-        DELETE FROM emis.nhansu_tongso t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $13) AND t.ma_loai_cbql = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $16) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_loainsu = coalesce(nullif(btrim($7), '')::integer, $18) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $19) AND t.ma_tdchuan = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $21);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.nhansu_tongso t SET ma_ttdtoc = $12, ma_gioitinh = $13, ma_loai_cbql = $14, ma_truong = $15, ma_nam = $16, ma_ky = $17, ma_loainsu = $18, ma_loaibchd = $19, ma_tdchuan = $20, ma_caphoc = $21, so_cbql = $22
-            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $13) AND t.ma_loai_cbql = coalesce(nullif(btrim($3), '')::integer, $14) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $15) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $16) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $17) AND t.ma_loainsu = coalesce(nullif(btrim($7), '')::integer, $18) AND t.ma_loaibchd = coalesce(nullif(btrim($8), '')::integer, $19) AND t.ma_tdchuan = coalesce(nullif(btrim($9), '')::integer, $20) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $21);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.nhansu_tongso (ma_ttdtoc, ma_gioitinh, ma_loai_cbql, ma_truong, ma_nam, ma_ky, ma_loainsu, ma_loaibchd, ma_tdchuan, ma_caphoc, so_cbql) VALUES ($12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nhansu_tongso_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_loai_cbql::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_ky::varchar AS ko6, t.ma_loainsu::varchar AS ko7, t.ma_loaibchd::varchar AS ko8, t.ma_tdchuan::varchar AS ko9, t.ma_caphoc::varchar AS ko10, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_gioitinh, t.ma_loai_cbql, t.ma_truong, t.ma_nam, t.ma_ky, t.ma_loainsu, t.ma_loaibchd, t.ma_tdchuan, t.ma_caphoc, t.so_cbql
-        FROM emis.nhansu_tongso t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nhanvien_loainv(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loainv integer DEFAULT NULL, ma_loaibchd integer DEFAULT NULL, sonv_loainv integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($8), 1)) = 'D' THEN
-        DELETE FROM emis.nhanvien_loainv t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $11) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_loainv = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_loaibchd = coalesce(nullif(btrim($7), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.nhanvien_loainv t SET ma_ttdtoc = $9, ma_gioitinh = $10, ma_truong = $11, ma_nam = $12, ma_ky = $13, ma_loainv = $14, ma_loaibchd = $15, sonv_loainv = $16
-            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($1), '')::integer, $9) AND t.ma_gioitinh = coalesce(nullif(btrim($2), '')::integer, $10) AND t.ma_truong = coalesce(nullif(btrim($3), '')::varchar, $11) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $12) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $13) AND t.ma_loainv = coalesce(nullif(btrim($6), '')::integer, $14) AND t.ma_loaibchd = coalesce(nullif(btrim($7), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.nhanvien_loainv (ma_ttdtoc, ma_gioitinh, ma_truong, ma_nam, ma_ky, ma_loainv, ma_loaibchd, sonv_loainv) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_nhanvien_loainv_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_ttdtoc::varchar AS ko1, t.ma_gioitinh::varchar AS ko2, t.ma_truong::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_ky::varchar AS ko5, t.ma_loainv::varchar AS ko6, t.ma_loaibchd::varchar AS ko7, 'U'::varchar AS status, t.ma_ttdtoc, t.ma_gioitinh, t.ma_truong, t.ma_nam, t.ma_ky, t.ma_loainv, t.ma_loaibchd, t.sonv_loainv
-        FROM emis.nhanvien_loainv t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_phan_ban(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ban smallint DEFAULT NULL, ten_ban varchar DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.phan_ban t WHERE t.ma_ban = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.phan_ban t SET ma_ban = $3, ten_ban = $4, khong_sudung = $5
-            WHERE t.ma_ban = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.phan_ban (ma_ban, ten_ban, khong_sudung) VALUES ($3, $4, $5);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_phan_ban_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_ban::varchar AS ko1, 'U'::varchar AS status, t.ma_ban, t.ten_ban, t.khong_sudung
-        FROM emis.phan_ban t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_td_quanly(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_tdquanly smallint DEFAULT NULL, ten_tdquanly varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM emis.td_quanly t WHERE t.ma_tdquanly = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.td_quanly t SET ma_tdquanly = $3, ten_tdquanly = $4
-            WHERE t.ma_tdquanly = coalesce(nullif(btrim($1), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.td_quanly (ma_tdquanly, ten_tdquanly) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_td_quanly_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_tdquanly::varchar AS ko1, 'U'::varchar AS status, t.ma_tdquanly, t.ten_tdquanly
-        FROM emis.td_quanly t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_thiet_bi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_thietbi smallint DEFAULT NULL, ma_loaithietbi smallint DEFAULT NULL, ten_thietbi varchar DEFAULT NULL, khong_sudung boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($3), 1)) = 'D' THEN
-        DELETE FROM emis.thiet_bi t WHERE t.ma_thietbi = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_loaithietbi = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.thiet_bi t SET ma_thietbi = $4, ma_loaithietbi = $5, ten_thietbi = $6, khong_sudung = $7
-            WHERE t.ma_thietbi = coalesce(nullif(btrim($1), '')::smallint, $4) AND t.ma_loaithietbi = coalesce(nullif(btrim($2), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.thiet_bi (ma_thietbi, ma_loaithietbi, ten_thietbi, khong_sudung) VALUES ($4, $5, $6, $7);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_thiet_bi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_thietbi::varchar AS ko1, t.ma_loaithietbi::varchar AS ko2, 'U'::varchar AS status, t.ma_thietbi, t.ma_loaithietbi, t.ten_thietbi, t.khong_sudung
-        FROM emis.thiet_bi t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_thietbi_giaoduc(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_luong integer DEFAULT NULL, so_khongdaydu integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($5), 1)) = 'D' THEN
-        DELETE FROM emis.thietbi_giaoduc t WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $6) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_lop = coalesce(nullif(btrim($3), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($4), '')::integer, $9);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.thietbi_giaoduc t SET ma_truong = $6, ma_nam = $7, ma_lop = $8, ma_caphoc = $9, so_luong = $10, so_khongdaydu = $11
-            WHERE t.ma_truong = coalesce(nullif(btrim($1), '')::varchar, $6) AND t.ma_nam = coalesce(nullif(btrim($2), '')::varchar, $7) AND t.ma_lop = coalesce(nullif(btrim($3), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($4), '')::integer, $9);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.thietbi_giaoduc (ma_truong, ma_nam, ma_lop, ma_caphoc, so_luong, so_khongdaydu) VALUES ($6, $7, $8, $9, $10, $11);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_thietbi_giaoduc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_lop::varchar AS ko3, t.ma_caphoc::varchar AS ko4, 'U'::varchar AS status, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.so_luong, t.so_khongdaydu
-        FROM emis.thietbi_giaoduc t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_chinhsach(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ma_loaics smallint DEFAULT NULL, ma_capgd smallint DEFAULT NULL, ten_loaics varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.loai_chinhsach t WHERE t.ma_loaics = coalesce(nullif(btrim($2), '')::smallint, $4) AND t.ma_capgd = coalesce(nullif(btrim($3), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.loai_chinhsach t SET ma_loaics = $4, ma_capgd = $5, ten_loaics = $6
-            WHERE t.ma_loaics = coalesce(nullif(btrim($2), '')::smallint, $4) AND t.ma_capgd = coalesce(nullif(btrim($3), '')::smallint, $5);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.loai_chinhsach (ma_loaics, ma_capgd, ten_loaics) VALUES ($4, $5, $6);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_loai_chinhsach_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_loaics::varchar AS ko1, t.ma_capgd::varchar AS ko2, t.ma_loaics, t.ma_capgd, t.ten_loaics
-        FROM emis.loai_chinhsach t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_cap_xd(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ma_capxd smallint DEFAULT NULL, ten_capxd varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.cap_xd t WHERE t.ma_capxd = coalesce(nullif(btrim($2), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.cap_xd t SET ma_capxd = $3, ten_capxd = $4
-            WHERE t.ma_capxd = coalesce(nullif(btrim($2), '')::smallint, $3);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.cap_xd (ma_capxd, ten_capxd) VALUES ($3, $4);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_cap_xd_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_capxd::varchar AS ko1, t.ma_capxd, t.ten_capxd
-        FROM emis.cap_xd t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_dotuoi(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_dotuoihs integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sohs_dotuoi integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.hs_dotuoi t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_dotuoihs = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_gioitinh = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $17) AND t.ma_lop = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $19);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_dotuoi t SET ma_ttdtoc = $11, ma_lhinh = $12, ma_dotuoihs = $13, ma_gioitinh = $14, ma_ky = $15, ma_truong = $16, ma_nam = $17, ma_lop = $18, ma_caphoc = $19, sohs_dotuoi = $20
-            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_dotuoihs = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_gioitinh = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $17) AND t.ma_lop = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $19);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_dotuoi (ma_ttdtoc, ma_lhinh, ma_dotuoihs, ma_gioitinh, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, sohs_dotuoi) VALUES ($11, $12, $13, $14, $15, $16, $17, $18, $19, $20);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_dotuoi_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_ttdtoc::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_dotuoihs::varchar AS ko3, t.ma_gioitinh::varchar AS ko4, t.ma_ky::varchar AS ko5, t.ma_truong::varchar AS ko6, t.ma_nam::varchar AS ko7, t.ma_lop::varchar AS ko8, t.ma_caphoc::varchar AS ko9, t.ma_ttdtoc, t.ma_lhinh, t.ma_dotuoihs, t.ma_gioitinh, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.sohs_dotuoi
-        FROM emis.hs_dotuoi t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_loailop(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_loailop integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, tshs_loailop integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.hs_loailop t WHERE t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_loailop = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $14) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $15) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $17) AND t.ma_ttdtoc = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_gioitinh = coalesce(nullif(btrim($10), '')::integer, $19);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_loailop t SET ma_lhinh = $11, ma_loailop = $12, ma_ky = $13, ma_truong = $14, ma_nam = $15, ma_lop = $16, ma_caphoc = $17, ma_ttdtoc = $18, ma_gioitinh = $19, tshs_loailop = $20
-            WHERE t.ma_lhinh = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_loailop = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_truong = coalesce(nullif(btrim($5), '')::varchar, $14) AND t.ma_nam = coalesce(nullif(btrim($6), '')::varchar, $15) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $16) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $17) AND t.ma_ttdtoc = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_gioitinh = coalesce(nullif(btrim($10), '')::integer, $19);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_loailop (ma_lhinh, ma_loailop, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, ma_ttdtoc, ma_gioitinh, tshs_loailop) VALUES ($11, $12, $13, $14, $15, $16, $17, $18, $19, $20);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_loailop_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_lhinh::varchar AS ko1, t.ma_loailop::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_truong::varchar AS ko4, t.ma_nam::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_ttdtoc::varchar AS ko8, t.ma_gioitinh::varchar AS ko9, t.ma_lhinh, t.ma_loailop, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.ma_ttdtoc, t.ma_gioitinh, t.tshs_loailop
-        FROM emis.hs_loailop t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_tedgskhoe(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, ko9 varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_dgia_sk integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_tedgskhoe integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.hs_tedgskhoe t WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_dgia_sk = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $17) AND t.ma_lop = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $19);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_tedgskhoe t SET ma_ttdtoc = $11, ma_lhinh = $12, ma_gioitinh = $13, ma_dgia_sk = $14, ma_ky = $15, ma_truong = $16, ma_nam = $17, ma_lop = $18, ma_caphoc = $19, so_tedgskhoe = $20
-            WHERE t.ma_ttdtoc = coalesce(nullif(btrim($2), '')::integer, $11) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $12) AND t.ma_gioitinh = coalesce(nullif(btrim($4), '')::integer, $13) AND t.ma_dgia_sk = coalesce(nullif(btrim($5), '')::integer, $14) AND t.ma_ky = coalesce(nullif(btrim($6), '')::integer, $15) AND t.ma_truong = coalesce(nullif(btrim($7), '')::varchar, $16) AND t.ma_nam = coalesce(nullif(btrim($8), '')::varchar, $17) AND t.ma_lop = coalesce(nullif(btrim($9), '')::integer, $18) AND t.ma_caphoc = coalesce(nullif(btrim($10), '')::integer, $19);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_tedgskhoe (ma_ttdtoc, ma_lhinh, ma_gioitinh, ma_dgia_sk, ma_ky, ma_truong, ma_nam, ma_lop, ma_caphoc, so_tedgskhoe) VALUES ($11, $12, $13, $14, $15, $16, $17, $18, $19, $20);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_tedgskhoe_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_ttdtoc::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_gioitinh::varchar AS ko3, t.ma_dgia_sk::varchar AS ko4, t.ma_ky::varchar AS ko5, t.ma_truong::varchar AS ko6, t.ma_nam::varchar AS ko7, t.ma_lop::varchar AS ko8, t.ma_caphoc::varchar AS ko9, t.ma_ttdtoc, t.ma_lhinh, t.ma_gioitinh, t.ma_dgia_sk, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lop, t.ma_caphoc, t.so_tedgskhoe
-        FROM emis.hs_tedgskhoe t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_theovung(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_vung integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, so_hocsinh integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.hs_theovung t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_vung = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.hs_theovung t SET ma_truong = $9, ma_nam = $10, ma_lhinh = $11, ma_ky = $12, ma_vung = $13, ma_lop = $14, ma_caphoc = $15, so_hocsinh = $16
-            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_vung = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.hs_theovung (ma_truong, ma_nam, ma_lhinh, ma_ky, ma_vung, ma_lop, ma_caphoc, so_hocsinh) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_hs_theovung_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_lhinh::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_vung::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_truong, t.ma_nam, t.ma_lhinh, t.ma_ky, t.ma_vung, t.ma_lop, t.ma_caphoc, t.so_hocsinh
-        FROM emis.hs_theovung t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lh_cnganh(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_cnganh integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, solop_cnganh integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.lh_cnganh t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $12) AND t.ma_cnganh = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.lh_cnganh t SET ma_truong = $9, ma_lhinh = $10, ma_ky = $11, ma_nam = $12, ma_cnganh = $13, ma_lop = $14, ma_caphoc = $15, solop_cnganh = $16
-            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_ky = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $12) AND t.ma_cnganh = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.lh_cnganh (ma_truong, ma_lhinh, ma_ky, ma_nam, ma_cnganh, ma_lop, ma_caphoc, solop_cnganh) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lh_cnganh_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_ky::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_cnganh::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_truong, t.ma_lhinh, t.ma_ky, t.ma_nam, t.ma_cnganh, t.ma_lop, t.ma_caphoc, t.solop_cnganh
-        FROM emis.lh_cnganh t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lh_dacbiet(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_loailop integer DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, solop_db integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.lh_dacbiet t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_loailop = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.lh_dacbiet t SET ma_truong = $9, ma_nam = $10, ma_lhinh = $11, ma_ky = $12, ma_loailop = $13, ma_lop = $14, ma_caphoc = $15, solop_db = $16
-            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_nam = coalesce(nullif(btrim($3), '')::varchar, $10) AND t.ma_lhinh = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_loailop = coalesce(nullif(btrim($6), '')::integer, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.lh_dacbiet (ma_truong, ma_nam, ma_lhinh, ma_ky, ma_loailop, ma_lop, ma_caphoc, solop_db) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lh_dacbiet_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_nam::varchar AS ko2, t.ma_lhinh::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_loailop::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_truong, t.ma_nam, t.ma_lhinh, t.ma_ky, t.ma_loailop, t.ma_lop, t.ma_caphoc, t.solop_db
-        FROM emis.lh_dacbiet t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lh_monhoc(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_mhoc varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, solop_mh integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.lh_monhoc t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_mhoc = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.lh_monhoc t SET ma_truong = $9, ma_lhinh = $10, ma_nam = $11, ma_ky = $12, ma_mhoc = $13, ma_lop = $14, ma_caphoc = $15, solop_mh = $16
-            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $9) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_mhoc = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $14) AND t.ma_caphoc = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.lh_monhoc (ma_truong, ma_lhinh, ma_nam, ma_ky, ma_mhoc, ma_lop, ma_caphoc, solop_mh) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lh_monhoc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_mhoc::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_caphoc::varchar AS ko7, t.ma_truong, t.ma_lhinh, t.ma_nam, t.ma_ky, t.ma_mhoc, t.ma_lop, t.ma_caphoc, t.solop_mh
-        FROM emis.lh_monhoc t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lop_hndn_theolop(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_nghe integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_lop integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.lop_hndn_theolop t WHERE t.ma_lop = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_nghe = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $14) AND t.ma_lhinh = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.lop_hndn_theolop t SET ma_lop = $9, ma_caphoc = $10, ma_nghe = $11, ma_ky = $12, ma_truong = $13, ma_nam = $14, ma_lhinh = $15, so_lop = $16
-            WHERE t.ma_lop = coalesce(nullif(btrim($2), '')::integer, $9) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::integer, $10) AND t.ma_nghe = coalesce(nullif(btrim($4), '')::integer, $11) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $12) AND t.ma_truong = coalesce(nullif(btrim($6), '')::varchar, $13) AND t.ma_nam = coalesce(nullif(btrim($7), '')::varchar, $14) AND t.ma_lhinh = coalesce(nullif(btrim($8), '')::integer, $15);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.lop_hndn_theolop (ma_lop, ma_caphoc, ma_nghe, ma_ky, ma_truong, ma_nam, ma_lhinh, so_lop) VALUES ($9, $10, $11, $12, $13, $14, $15, $16);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lop_hndn_theolop_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_lop::varchar AS ko1, t.ma_caphoc::varchar AS ko2, t.ma_nghe::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_truong::varchar AS ko5, t.ma_nam::varchar AS ko6, t.ma_lhinh::varchar AS ko7, t.ma_lop, t.ma_caphoc, t.ma_nghe, t.ma_ky, t.ma_truong, t.ma_nam, t.ma_lhinh, t.so_lop
-        FROM emis.lop_hndn_theolop t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lop_phanban(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ma_lop integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ban integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, so_lop integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.lop_phanban t WHERE t.ma_lop = coalesce(nullif(btrim($2), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $10) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $11) AND t.ma_ban = coalesce(nullif(btrim($6), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($7), '')::integer, $13);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.lop_phanban t SET ma_lop = $8, ma_caphoc = $9, ma_truong = $10, ma_nam = $11, ma_ban = $12, ma_lhinh = $13, so_lop = $14
-            WHERE t.ma_lop = coalesce(nullif(btrim($2), '')::integer, $8) AND t.ma_caphoc = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_truong = coalesce(nullif(btrim($4), '')::varchar, $10) AND t.ma_nam = coalesce(nullif(btrim($5), '')::varchar, $11) AND t.ma_ban = coalesce(nullif(btrim($6), '')::integer, $12) AND t.ma_lhinh = coalesce(nullif(btrim($7), '')::integer, $13);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.lop_phanban (ma_lop, ma_caphoc, ma_truong, ma_nam, ma_ban, ma_lhinh, so_lop) VALUES ($8, $9, $10, $11, $12, $13, $14);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lop_phanban_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_lop::varchar AS ko1, t.ma_caphoc::varchar AS ko2, t.ma_truong::varchar AS ko3, t.ma_nam::varchar AS ko4, t.ma_ban::varchar AS ko5, t.ma_lhinh::varchar AS ko6, t.ma_lop, t.ma_caphoc, t.ma_truong, t.ma_nam, t.ma_ban, t.ma_lhinh, t.so_lop
-        FROM emis.lop_phanban t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lophoc(status varchar DEFAULT NULL, ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_caphoc integer DEFAULT NULL, ma_lop integer DEFAULT NULL, tslop integer DEFAULT NULL, solop_thtren5b integer DEFAULT NULL, solop_th2b integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($1), 1)) = 'D' THEN
-        DELETE FROM emis.lophoc t WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $10) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $11) AND t.ma_caphoc = coalesce(nullif(btrim($6), '')::integer, $12) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $13);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE emis.lophoc t SET ma_truong = $8, ma_lhinh = $9, ma_nam = $10, ma_ky = $11, ma_caphoc = $12, ma_lop = $13, tslop = $14, solop_thtren5b = $15, solop_th2b = $16
-            WHERE t.ma_truong = coalesce(nullif(btrim($2), '')::varchar, $8) AND t.ma_lhinh = coalesce(nullif(btrim($3), '')::integer, $9) AND t.ma_nam = coalesce(nullif(btrim($4), '')::varchar, $10) AND t.ma_ky = coalesce(nullif(btrim($5), '')::integer, $11) AND t.ma_caphoc = coalesce(nullif(btrim($6), '')::integer, $12) AND t.ma_lop = coalesce(nullif(btrim($7), '')::integer, $13);
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO emis.lophoc (ma_truong, ma_lhinh, ma_nam, ma_ky, ma_caphoc, ma_lop, tslop, solop_thtren5b, solop_th2b) VALUES ($8, $9, $10, $11, $12, $13, $14, $15, $16);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_lophoc_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT 'U'::varchar AS status, t.ma_truong::varchar AS ko1, t.ma_lhinh::varchar AS ko2, t.ma_nam::varchar AS ko3, t.ma_ky::varchar AS ko4, t.ma_caphoc::varchar AS ko5, t.ma_lop::varchar AS ko6, t.ma_truong, t.ma_lhinh, t.ma_nam, t.ma_ky, t.ma_caphoc, t.ma_lop, t.tslop, t.solop_thtren5b, t.solop_th2b
-        FROM emis.lophoc t;
     RETURN NEXT c;
 END $$;
 
