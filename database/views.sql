@@ -1,5 +1,5 @@
 -- Views and the unit-tree table function of the PMIS database (PostgreSQL stand-in for SQL Server).
--- Column names and types follow the readers in 002 (V_*ProviderBaseCore.Fill).
+-- Column names and types follow the readers in solletix.Renromex.DataAccessLayer (V_*ProviderBaseCore.Fill).
 
 -- A unit and every unit under it (by ma_cha), as used in SQL text:
 -- "ma_donvi in (Select ma_donvi from Common.get_ma_donvi('…'))".

@@ -1,4 +1,4 @@
--- The lists the report forms of part 005 choose from (Reports/frmReport, Reports/frmBCChuanNNGV).
+-- The lists the report forms of PMIS choose from (Reports/frmReport, Reports/frmBCChuanNNGV).
 -- Loaded before seed.sql: the 'Báo cáo' function made here is granted to the administrator role there,
 -- like the other functions.
 

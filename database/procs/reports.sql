@@ -1,4 +1,4 @@
--- Report procedures (part 005 Reports/frmHienthibaocao*.cs, frmBCChuanNNGV, frmNGTKBo, frmReport, Reports/Utilities.cs)
+-- Report procedures (PMIS Reports/frmHienthibaocao*.cs, frmBCChuanNNGV, frmNGTKBo, frmReport, Reports/Utilities.cs)
 -- and the SQL functions the report code calls inside its SQL text. Each procedure returns the columns of the typed
 -- DataSet2 table its ReportDataSource names (names and types as declared there); the few whose DataSet2 table declares
 -- no columns return the columns their callers read.

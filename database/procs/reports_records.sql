@@ -1,4 +1,4 @@
--- Report procedures of part 005 outside frmHienthibaocao: the staffing plan (Reports/frmReportViewer.ShowReport_KHBC),
+-- Report procedures of PMIS outside frmHienthibaocao: the staffing plan (Reports/frmReportViewer.ShowReport_KHBC),
 -- the statistical yearbook (Reports/frmBC_NiengiamTK) and one person's record print (Reports/frmBC_SoYeu). Each returns
 -- the columns of the DataSet2 table its ReportDataSource names (names and types as declared there).
 -- The yearbook counts the staff of the unit and every unit under it who are still working (pmis.rpt_canbo and the

@@ -1,5 +1,5 @@
 -- System menu (Hệ thống): backup and restore (HeThong/frmSaoLuuVaPhucHoi, frmsaoluudulieu, frmphuchoidulieu,
--- part 001 BUltility.DeleteBackupDevice/DeleteBackupSchedule) and the system parameters they keep.
+-- solletix.renromex.bu BUltility.DeleteBackupDevice/DeleteBackupSchedule) and the system parameters they keep.
 -- A backup is a file the program writes itself: every table of the module's schemas (module P pmis, E emis,
 -- C common, S all three) with its rows; Common.LichSuSaoluu keeps one row per backup (the "device").
 

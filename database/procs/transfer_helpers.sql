@@ -1,5 +1,5 @@
 -- Procedures around the merge (frmGhepNoiThongTin, frmNhanCanBo, frmqdgnn) and the transfer between levels
--- (TransfferDataByLevel, part 007) that do not follow one pattern per table; the per-table ones are generated
+-- (TransfferDataByLevel, solletix.renromex.UpdateTransferDataByLevel) that do not follow one pattern per table; the per-table ones are generated
 -- into ghepnoi.sql and transfer.sql by database/gen_transfer.py.
 
 -- Common.CHECKIDENT (before a merge / taking in staff): as DBCC CHECKIDENT, moves every identity past the

@@ -1,4 +1,4 @@
--- Users, roles and rights (part 008 solletix.renromex.um, and Common.sp_srem_user_getObjectRef of MainPmis.getMenu).
+-- Users, roles and rights (solletix.renromex.um, and Common.sp_srem_user_getObjectRef of MainPmis.getMenu).
 -- Users -> UserRole -> Role -> RoleFunction (five rights) -> Function <- FunctionDetail.ObjectID (a screen's name).
 -- Passwords are stored as Common.Encrypt gives them (Base64 of the UTF-8 text); the program sends them the same way.
 -- Names (user, role, function, screen) compare without regard to case, as under SQL Server's default collation.
@@ -291,7 +291,7 @@ WITH done AS (UPDATE common.functiondetail SET functionid = NULL
 SELECT count(*)::integer FROM done
 $$;
 
--- Departments (008 Department; QuanLyNSD/frmQuanTriNSD) -----------------------------------------------------------
+-- Departments (Department; QuanLyNSD/frmQuanTriNSD) ---------------------------------------------------------------
 
 CREATE FUNCTION common.sp_srem_department_getall() RETURNS SETOF common.department LANGUAGE sql AS $$
 SELECT * FROM common.department ORDER BY departmentname
