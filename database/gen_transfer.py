@@ -48,7 +48,7 @@ PG_TYPES = {'Int16': 'smallint', 'Int32': 'integer', 'Int64': 'bigint', 'Boolean
 WIDER = ['common.tinyint', 'smallint', 'integer', 'bigint']
 
 
-def read_007():
+def read_update_methods():
     """[(procedure name as written, DataSet table, [(param, DbType)])], one per method, in file order."""
     found = []
     for path in sorted(glob.glob(os.path.join(ROOT, 'solletix.renromex.UpdateTransferDataByLevel', 'src', '*.cs'))):
@@ -92,7 +92,7 @@ def plan():
     for full in existing:
         by_name.setdefault(full.split('.')[1], []).append(full)
     procs, uses = [], {}
-    for proc, _, params in read_007():
+    for proc, _, params in read_update_methods():
         schema, name = proc.lower().split('.')
         if proc.lower() in HAND_WRITTEN:
             continue
