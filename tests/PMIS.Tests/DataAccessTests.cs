@@ -5,7 +5,7 @@ using Xunit;
 
 namespace PMIS.Tests
 {
-    /// <summary>The data layer (parts 002/003) through DataRepository, as configured in App.config, on the database of database/setup.sh.</summary>
+    /// <summary>The data layer (solletix.Renromex.DataAccessLayer and its SqlClient) through DataRepository, as configured in App.config, on the database of database/setup.sh.</summary>
     public class DataAccessTests
     {
         private static CAP_HOC NewCapHoc(int key, string name)

@@ -6,7 +6,7 @@ using Xunit;
 namespace PMIS.Tests
 {
     /// <summary>
-    /// The rules of the entity layer (part 004) that saving, grids and lookups rest on.
+    /// The rules of the entity layer (solletix.Renromex.Entities) that saving, grids and lookups rest on.
     /// </summary>
     public class EntitiesTests
     {

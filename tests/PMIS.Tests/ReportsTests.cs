@@ -13,7 +13,7 @@ using static PMIS.Tests.TestSupport;
 namespace PMIS.Tests
 {
     /// <summary>
-    /// The reports menu (Báo cáo, issue 11), one test per report form: the table each hands the report viewer, computed
+    /// The reports menu (Báo cáo), one test per report form: the table each hands the report viewer, computed
     /// from three people of a test school under the Phòng 84844000 (two permanent, one on contract; two women; one of an
     /// ethnic minority; two party members; two teachers rated for 2091; a staffing plan for 2091), on the database of
     /// database/setup.sh.

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace PMIS.Tests
 {
-    /// <summary>The program's start: connection check, login, and the menus a user's role opens (issue 7).</summary>
+    /// <summary>The program's start: connection check, login, and the menus a user's role opens.</summary>
     public class StartTests
     {
         private const string Good = "Server=127.0.0.1;Port=5432;Database=pmis;User ID=pmis;Password=pmis";

@@ -14,7 +14,7 @@ using static PMIS.Tests.TestSupport;
 namespace PMIS.Tests
 {
     /// <summary>
-    /// The system menu's jobs (issue 13): password change, working unit, users and roles, the unit's information; and
+    /// The system menu's jobs: password change, working unit, users and roles, the unit's information; and
     /// the help menu's program state.
     /// </summary>
     public class SystemTests

@@ -20,7 +20,7 @@ namespace PMIS.Tests
     /// <summary>
     /// The tools menu (Công cụ) on the database of database/setup.sh, under Xvfb: the look-up (frmSearch's condition,
     /// frmResultSearch's list), a unit's information extracted to a file (frmTrichChonThongTin), deleted
-    /// (frmXoaThongTin) and merged back (frmGhepNoiThongTin through part 007's Updates), the EMIS figures taken into
+    /// (frmXoaThongTin) and merged back (frmGhepNoiThongTin through Updates), the EMIS figures taken into
     /// the program's own (frmTransferSolieu) and the duty-subject-level table (frmNhiemvuTransfer).
     /// </summary>
     public class ToolsTests : IDisposable

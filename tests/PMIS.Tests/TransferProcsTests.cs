@@ -7,8 +7,8 @@ using Xunit;
 
 namespace PMIS.Tests
 {
-    /// <summary>The merge (Updates) and the transfer between levels (GetTransferData / UpdateTransferData) of part 007
-    /// on an EMIS statistics table, through database/procs/ghepnoi.sql and transfer.sql.</summary>
+    /// <summary>The merge (Updates) and the transfer between levels (GetTransferData / UpdateTransferData) of
+    /// solletix.renromex.UpdateTransferDataByLevel on an EMIS statistics table, through database/procs/ghepnoi.sql and transfer.sql.</summary>
     public class TransferProcsTests
     {
         private static object Scalar(string sql)
