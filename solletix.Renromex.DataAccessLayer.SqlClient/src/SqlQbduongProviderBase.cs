@@ -322,13 +322,13 @@ namespace solletix.Renromex.DataAccessLayer.SqlClient
 
 			// The key is the exact connection string text, so two strings that differ only in
 			// spacing or key order get separate entries.
-			SqlDatabase foo = (SqlDatabase) cache[connectionString];
-			if (foo == null) {
-				  foo = new SqlDatabase(connectionString);
-				  cache[connectionString] = foo;
+			SqlDatabase database = (SqlDatabase) cache[connectionString];
+			if (database == null) {
+				  database = new SqlDatabase(connectionString);
+				  cache[connectionString] = database;
 			}
 			
-			return foo;
+			return database;
 			}
 		}
 		
