@@ -269,12 +269,12 @@ namespace solletix.renromex.bu
         /// </summary>
         public static DataSet GetSoyeu1()
         {
-            string sSP = "SELECT * FROM common.phuong_xa";
+            string sSql = "SELECT * FROM common.phuong_xa";
             DataSet dsResult = new DataSet();
             try
             {
                 Database dataAccess = DatabaseFactory.CreateDatabase();
-                DbCommand comm = dataAccess.GetSqlStringCommand(sSP);
+                DbCommand comm = dataAccess.GetSqlStringCommand(sSql);
                 dsResult = dataAccess.ExecuteDataSet(comm);
             }
             catch (Exception ex)
