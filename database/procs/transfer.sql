@@ -1849,6 +1849,300 @@ BEGIN
     RETURN NEXT c;
 END $$;
 
+CREATE FUNCTION common.sp_srem_trans_qgiangday(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, nam integer DEFAULT NULL, lopday varchar DEFAULT NULL, kqksdaunam varchar DEFAULT NULL, kqcuoinam varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.qgiangday t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.nam IS NOT DISTINCT FROM $4 AND t.lopday IS NOT DISTINCT FROM $5 AND t.kqksdaunam IS NOT DISTINCT FROM $6 AND t.kqcuoinam IS NOT DISTINCT FROM $7;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        INSERT INTO pmis.qgiangday (shcc, nam, lopday, kqksdaunam, kqcuoinam) SELECT $3, $4, $5, $6, $7
+            WHERE NOT EXISTS (SELECT 1 FROM pmis.qgiangday t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.nam IS NOT DISTINCT FROM $4 AND t.lopday IS NOT DISTINCT FROM $5 AND t.kqksdaunam IS NOT DISTINCT FROM $6 AND t.kqcuoinam IS NOT DISTINCT FROM $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qgiangday_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.qgiangdayid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.nam, t.lopday, t.kqksdaunam, t.kqcuoinam
+        FROM pmis.qgiangday t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qhoach_dtao(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, matdcmon varchar DEFAULT NULL, namquyhoach integer DEFAULT NULL, macmdtao varchar DEFAULT NULL, namtrungtuyen integer DEFAULT NULL, mandtao varchar DEFAULT NULL, ma_donvi varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.qhoach_dtao t WHERE t.shcc = coalesce(nullif(btrim($1), '')::varchar, $3) AND t.matdcmon = $4 AND t.namquyhoach = $5;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE pmis.qhoach_dtao t SET shcc = $3, matdcmon = $4, namquyhoach = $5, macmdtao = $6, namtrungtuyen = $7, mandtao = $8, ma_donvi = $9
+            WHERE t.shcc = coalesce(nullif(btrim($1), '')::varchar, $3) AND t.matdcmon = $4 AND t.namquyhoach = $5;
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO pmis.qhoach_dtao (shcc, matdcmon, namquyhoach, macmdtao, namtrungtuyen, mandtao, ma_donvi) VALUES ($3, $4, $5, $6, $7, $8, $9);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qhoach_dtao_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.shcc::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.matdcmon, t.namquyhoach, t.macmdtao, t.namtrungtuyen, t.mandtao, t.ma_donvi
+        FROM pmis.qhoach_dtao t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qkluat(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, namkl integer DEFAULT NULL, makluat varchar DEFAULT NULL, cqkluat varchar DEFAULT NULL, chon boolean DEFAULT NULL, ngaykluat timestamp DEFAULT NULL, lydokluat varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.qkluat t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.namkl IS NOT DISTINCT FROM $4 AND t.makluat IS NOT DISTINCT FROM $5 AND t.cqkluat IS NOT DISTINCT FROM $6 AND t.chon IS NOT DISTINCT FROM $7 AND t.ngaykluat IS NOT DISTINCT FROM $8 AND t.lydokluat IS NOT DISTINCT FROM $9;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        INSERT INTO pmis.qkluat (shcc, namkl, makluat, cqkluat, chon, ngaykluat, lydokluat) SELECT $3, $4, $5, $6, $7, $8, $9
+            WHERE NOT EXISTS (SELECT 1 FROM pmis.qkluat t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.namkl IS NOT DISTINCT FROM $4 AND t.makluat IS NOT DISTINCT FROM $5 AND t.cqkluat IS NOT DISTINCT FROM $6 AND t.chon IS NOT DISTINCT FROM $7 AND t.ngaykluat IS NOT DISTINCT FROM $8 AND t.lydokluat IS NOT DISTINCT FROM $9);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qkluat_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.qkluatid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.namkl, t.makluat, t.cqkluat, t.chon, t.ngaykluat, t.lydokluat
+        FROM pmis.qkluat t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qkthuong(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, namkt integer DEFAULT NULL, makthuong varchar DEFAULT NULL, cqkthuong varchar DEFAULT NULL, chon boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.qkthuong t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.namkt IS NOT DISTINCT FROM $4 AND t.makthuong IS NOT DISTINCT FROM $5 AND t.cqkthuong IS NOT DISTINCT FROM $6 AND t.chon IS NOT DISTINCT FROM $7;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        INSERT INTO pmis.qkthuong (shcc, namkt, makthuong, cqkthuong, chon) SELECT $3, $4, $5, $6, $7
+            WHERE NOT EXISTS (SELECT 1 FROM pmis.qkthuong t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.namkt IS NOT DISTINCT FROM $4 AND t.makthuong IS NOT DISTINCT FROM $5 AND t.cqkthuong IS NOT DISTINCT FROM $6 AND t.chon IS NOT DISTINCT FROM $7);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qkthuong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.qkthuongid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.namkt, t.makthuong, t.cqkthuong, t.chon
+        FROM pmis.qkthuong t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qllvt(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, ngaynn varchar DEFAULT NULL, ngayxn varchar DEFAULT NULL, quanham varchar DEFAULT NULL, chucvu varchar DEFAULT NULL, qhcaonhat boolean DEFAULT NULL, chon boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.qllvt t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaynn IS NOT DISTINCT FROM $4 AND t.ngayxn IS NOT DISTINCT FROM $5 AND t.quanham IS NOT DISTINCT FROM $6 AND t.chucvu IS NOT DISTINCT FROM $7 AND t.qhcaonhat IS NOT DISTINCT FROM $8 AND t.chon IS NOT DISTINCT FROM $9;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        INSERT INTO pmis.qllvt (shcc, ngaynn, ngayxn, quanham, chucvu, qhcaonhat, chon) SELECT $3, $4, $5, $6, $7, $8, $9
+            WHERE NOT EXISTS (SELECT 1 FROM pmis.qllvt t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaynn IS NOT DISTINCT FROM $4 AND t.ngayxn IS NOT DISTINCT FROM $5 AND t.quanham IS NOT DISTINCT FROM $6 AND t.chucvu IS NOT DISTINCT FROM $7 AND t.qhcaonhat IS NOT DISTINCT FROM $8 AND t.chon IS NOT DISTINCT FROM $9);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qllvt_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.qllvtid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.ngaynn, t.ngayxn, t.quanham, t.chucvu, t.qhcaonhat, t.chon
+        FROM pmis.qllvt t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qluong(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, ngaybd timestamp DEFAULT NULL, ngaykt timestamp DEFAULT NULL, bacluong smallint DEFAULT NULL, hsluong numeric DEFAULT NULL, clblhsluong numeric DEFAULT NULL, ptram boolean DEFAULT NULL, hspccvu numeric DEFAULT NULL, hspcudai integer DEFAULT NULL, hspctnhiem numeric DEFAULT NULL, hspcthut integer DEFAULT NULL, hspcdhai numeric DEFAULT NULL, hspckvuc numeric DEFAULT NULL, hspcdthu integer DEFAULT NULL, hspcknhiem integer DEFAULT NULL, hspcdbiet integer DEFAULT NULL, hspcldong numeric DEFAULT NULL, hspckhac numeric DEFAULT NULL, vuotkhung integer DEFAULT NULL, lydoxl varchar DEFAULT NULL, chon boolean DEFAULT NULL, mangcchuc varchar DEFAULT NULL, nangluongsom boolean DEFAULT NULL, totkhung boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.qluong t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaybd IS NOT DISTINCT FROM $4 AND t.ngaykt IS NOT DISTINCT FROM $5 AND t.bacluong IS NOT DISTINCT FROM $6 AND t.hsluong IS NOT DISTINCT FROM $7 AND t.clblhsluong IS NOT DISTINCT FROM $8 AND t.ptram IS NOT DISTINCT FROM $9 AND t.hspccvu IS NOT DISTINCT FROM $10 AND t.hspcudai IS NOT DISTINCT FROM $11 AND t.hspctnhiem IS NOT DISTINCT FROM $12 AND t.hspcthut IS NOT DISTINCT FROM $13 AND t.hspcdhai IS NOT DISTINCT FROM $14 AND t.hspckvuc IS NOT DISTINCT FROM $15 AND t.hspcdthu IS NOT DISTINCT FROM $16 AND t.hspcknhiem IS NOT DISTINCT FROM $17 AND t.hspcdbiet IS NOT DISTINCT FROM $18 AND t.hspcldong IS NOT DISTINCT FROM $19 AND t.hspckhac IS NOT DISTINCT FROM $20 AND t.vuotkhung IS NOT DISTINCT FROM $21 AND t.lydoxl IS NOT DISTINCT FROM $22 AND t.chon IS NOT DISTINCT FROM $23 AND t.mangcchuc IS NOT DISTINCT FROM $24 AND t.nangluongsom IS NOT DISTINCT FROM $25 AND t.totkhung IS NOT DISTINCT FROM $26;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        INSERT INTO pmis.qluong (shcc, ngaybd, ngaykt, bacluong, hsluong, clblhsluong, ptram, hspccvu, hspcudai, hspctnhiem, hspcthut, hspcdhai, hspckvuc, hspcdthu, hspcknhiem, hspcdbiet, hspcldong, hspckhac, vuotkhung, lydoxl, chon, mangcchuc, nangluongsom, totkhung) SELECT $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26
+            WHERE NOT EXISTS (SELECT 1 FROM pmis.qluong t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaybd IS NOT DISTINCT FROM $4 AND t.ngaykt IS NOT DISTINCT FROM $5 AND t.bacluong IS NOT DISTINCT FROM $6 AND t.hsluong IS NOT DISTINCT FROM $7 AND t.clblhsluong IS NOT DISTINCT FROM $8 AND t.ptram IS NOT DISTINCT FROM $9 AND t.hspccvu IS NOT DISTINCT FROM $10 AND t.hspcudai IS NOT DISTINCT FROM $11 AND t.hspctnhiem IS NOT DISTINCT FROM $12 AND t.hspcthut IS NOT DISTINCT FROM $13 AND t.hspcdhai IS NOT DISTINCT FROM $14 AND t.hspckvuc IS NOT DISTINCT FROM $15 AND t.hspcdthu IS NOT DISTINCT FROM $16 AND t.hspcknhiem IS NOT DISTINCT FROM $17 AND t.hspcdbiet IS NOT DISTINCT FROM $18 AND t.hspcldong IS NOT DISTINCT FROM $19 AND t.hspckhac IS NOT DISTINCT FROM $20 AND t.vuotkhung IS NOT DISTINCT FROM $21 AND t.lydoxl IS NOT DISTINCT FROM $22 AND t.chon IS NOT DISTINCT FROM $23 AND t.mangcchuc IS NOT DISTINCT FROM $24 AND t.nangluongsom IS NOT DISTINCT FROM $25 AND t.totkhung IS NOT DISTINCT FROM $26);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qluong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.qluongid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.ngaybd, t.ngaykt, t.bacluong, t.hsluong, t.clblhsluong, t.ptram, t.hspccvu, t.hspcudai, t.hspctnhiem, t.hspcthut, t.hspcdhai, t.hspckvuc, t.hspcdthu, t.hspcknhiem, t.hspcdbiet, t.hspcldong, t.hspckhac, t.vuotkhung, t.lydoxl, t.chon, t.mangcchuc, t.nangluongsom, t.totkhung
+        FROM pmis.qluong t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qnghiviec(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, ngaynghi timestamp DEFAULT NULL, quyetdinh varchar DEFAULT NULL, malidonghiviec bpchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.qnghiviec t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaynghi IS NOT DISTINCT FROM $4 AND t.quyetdinh IS NOT DISTINCT FROM $5 AND t.malidonghiviec IS NOT DISTINCT FROM $6;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        INSERT INTO pmis.qnghiviec (shcc, ngaynghi, quyetdinh, malidonghiviec) SELECT $3, $4, $5, $6
+            WHERE NOT EXISTS (SELECT 1 FROM pmis.qnghiviec t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaynghi IS NOT DISTINCT FROM $4 AND t.quyetdinh IS NOT DISTINCT FROM $5 AND t.malidonghiviec IS NOT DISTINCT FROM $6);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qnghiviec_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.qnghiviecid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.ngaynghi, t.quyetdinh, t.malidonghiviec
+        FROM pmis.qnghiviec t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qnngoai(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, hoten varchar DEFAULT NULL, namsinh numeric DEFAULT NULL, nghenghiep varchar DEFAULT NULL, diengiai varchar DEFAULT NULL, quoctich integer DEFAULT NULL, namdc integer DEFAULT NULL, chon boolean DEFAULT NULL, magdqhe varchar DEFAULT NULL, ma_qg integer DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.qnngoai t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.hoten IS NOT DISTINCT FROM $4 AND t.namsinh IS NOT DISTINCT FROM $5 AND t.nghenghiep IS NOT DISTINCT FROM $6 AND t.diengiai IS NOT DISTINCT FROM $7 AND t.quoctich IS NOT DISTINCT FROM $8 AND t.namdc IS NOT DISTINCT FROM $9 AND t.chon IS NOT DISTINCT FROM $10 AND t.magdqhe IS NOT DISTINCT FROM $11 AND t.ma_qg IS NOT DISTINCT FROM $12;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        INSERT INTO pmis.qnngoai (shcc, hoten, namsinh, nghenghiep, diengiai, quoctich, namdc, chon, magdqhe, ma_qg) SELECT $3, $4, $5, $6, $7, $8, $9, $10, $11, $12
+            WHERE NOT EXISTS (SELECT 1 FROM pmis.qnngoai t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.hoten IS NOT DISTINCT FROM $4 AND t.namsinh IS NOT DISTINCT FROM $5 AND t.nghenghiep IS NOT DISTINCT FROM $6 AND t.diengiai IS NOT DISTINCT FROM $7 AND t.quoctich IS NOT DISTINCT FROM $8 AND t.namdc IS NOT DISTINCT FROM $9 AND t.chon IS NOT DISTINCT FROM $10 AND t.magdqhe IS NOT DISTINCT FROM $11 AND t.ma_qg IS NOT DISTINCT FROM $12);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qnngoai_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.qnngoaiid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.hoten, t.namsinh, t.nghenghiep, t.diengiai, t.quoctich, t.namdc, t.chon, t.magdqhe, t.ma_qg
+        FROM pmis.qnngoai t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qnngu(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, manngu varchar DEFAULT NULL, shcc varchar DEFAULT NULL, matdnngu varchar DEFAULT NULL, diengiai varchar DEFAULT NULL, chinh boolean DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.qnngu t WHERE t.manngu = coalesce(nullif(btrim($1), '')::varchar, $3) AND t.shcc = $4;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        UPDATE pmis.qnngu t SET manngu = $3, shcc = $4, matdnngu = $5, diengiai = $6, chinh = $7
+            WHERE t.manngu = coalesce(nullif(btrim($1), '')::varchar, $3) AND t.shcc = $4;
+        GET DIAGNOSTICS n = ROW_COUNT;
+        IF n = 0 THEN
+            INSERT INTO pmis.qnngu (manngu, shcc, matdnngu, diengiai, chinh) VALUES ($3, $4, $5, $6, $7);
+            GET DIAGNOSTICS n = ROW_COUNT;
+        END IF;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qnngu_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.manngu::varchar AS ko1, 'U'::varchar AS status, t.manngu, t.shcc, t.matdnngu, t.diengiai, t.chinh
+        FROM pmis.qnngu t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qskkn(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, tenskkn varchar DEFAULT NULL, loai boolean DEFAULT NULL, nambd integer DEFAULT NULL, namdat integer DEFAULT NULL, shcc varchar DEFAULT NULL, ma_chucdanh varchar DEFAULT NULL, cqchutri varchar DEFAULT NULL, xeploai integer DEFAULT NULL, cap varchar DEFAULT NULL, cqqlkqua varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.qskkn t WHERE t.tenskkn IS NOT DISTINCT FROM $3 AND t.loai IS NOT DISTINCT FROM $4 AND t.nambd IS NOT DISTINCT FROM $5 AND t.namdat IS NOT DISTINCT FROM $6 AND t.shcc IS NOT DISTINCT FROM $7 AND t.ma_chucdanh IS NOT DISTINCT FROM $8 AND t.cqchutri IS NOT DISTINCT FROM $9 AND t.xeploai IS NOT DISTINCT FROM $10 AND t.cap IS NOT DISTINCT FROM $11 AND t.cqqlkqua IS NOT DISTINCT FROM $12;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        INSERT INTO pmis.qskkn (tenskkn, loai, nambd, namdat, shcc, ma_chucdanh, cqchutri, xeploai, cap, cqqlkqua) SELECT $3, $4, $5, $6, $7, $8, $9, $10, $11, $12
+            WHERE NOT EXISTS (SELECT 1 FROM pmis.qskkn t WHERE t.tenskkn IS NOT DISTINCT FROM $3 AND t.loai IS NOT DISTINCT FROM $4 AND t.nambd IS NOT DISTINCT FROM $5 AND t.namdat IS NOT DISTINCT FROM $6 AND t.shcc IS NOT DISTINCT FROM $7 AND t.ma_chucdanh IS NOT DISTINCT FROM $8 AND t.cqchutri IS NOT DISTINCT FROM $9 AND t.xeploai IS NOT DISTINCT FROM $10 AND t.cap IS NOT DISTINCT FROM $11 AND t.cqqlkqua IS NOT DISTINCT FROM $12);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qskkn_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.qsknnid::varchar AS ko1, 'U'::varchar AS status, t.tenskkn, t.loai, t.nambd, t.namdat, t.shcc, t.ma_chucdanh, t.cqchutri, t.xeploai, t.cap, t.cqqlkqua
+        FROM pmis.qskkn t;
+    RETURN NEXT c;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qthanhtra(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, nam integer DEFAULT NULL, noidung varchar DEFAULT NULL, thtravien varchar DEFAULT NULL, xeploai integer DEFAULT NULL, ketluan varchar DEFAULT NULL, shcc varchar DEFAULT NULL)
+RETURNS integer LANGUAGE plpgsql AS $$
+DECLARE
+    n integer;
+BEGIN
+    IF upper(left(btrim($2), 1)) = 'D' THEN
+        DELETE FROM pmis.qthanhtra t WHERE t.nam IS NOT DISTINCT FROM $3 AND t.noidung IS NOT DISTINCT FROM $4 AND t.thtravien IS NOT DISTINCT FROM $5 AND t.xeploai IS NOT DISTINCT FROM $6 AND t.ketluan IS NOT DISTINCT FROM $7 AND t.shcc IS NOT DISTINCT FROM $8;
+        GET DIAGNOSTICS n = ROW_COUNT;
+    ELSE
+        INSERT INTO pmis.qthanhtra (nam, noidung, thtravien, xeploai, ketluan, shcc) SELECT $3, $4, $5, $6, $7, $8
+            WHERE NOT EXISTS (SELECT 1 FROM pmis.qthanhtra t WHERE t.nam IS NOT DISTINCT FROM $3 AND t.noidung IS NOT DISTINCT FROM $4 AND t.thtravien IS NOT DISTINCT FROM $5 AND t.xeploai IS NOT DISTINCT FROM $6 AND t.ketluan IS NOT DISTINCT FROM $7 AND t.shcc IS NOT DISTINCT FROM $8);
+        GET DIAGNOSTICS n = ROW_COUNT;
+    END IF;
+    RETURN n;
+END $$;
+
+CREATE FUNCTION common.sp_srem_trans_qthanhtra_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT t.qthanhtraid::varchar AS ko1, 'U'::varchar AS status, t.nam, t.noidung, t.thtravien, t.xeploai, t.ketluan, t.shcc
+        FROM pmis.qthanhtra t;
+    RETURN NEXT c;
+END $$;
+
 CREATE FUNCTION common.sp_srem_trans_hs_gioi(ko1 varchar DEFAULT NULL, ko2 varchar DEFAULT NULL, ko3 varchar DEFAULT NULL, ko4 varchar DEFAULT NULL, ko5 varchar DEFAULT NULL, ko6 varchar DEFAULT NULL, ko7 varchar DEFAULT NULL, ko8 varchar DEFAULT NULL, status varchar DEFAULT NULL, ma_ttdtoc integer DEFAULT NULL, ma_lhinh integer DEFAULT NULL, ma_capgioi integer DEFAULT NULL, ma_gioitinh integer DEFAULT NULL, ma_ky integer DEFAULT NULL, ma_truong varchar DEFAULT NULL, ma_nam varchar DEFAULT NULL, ma_caphoc integer DEFAULT NULL, sohs_gioi integer DEFAULT NULL)
 RETURNS integer LANGUAGE plpgsql AS $$
 DECLARE
@@ -5684,299 +5978,5 @@ DECLARE
 BEGIN
     OPEN c FOR SELECT t.ma_tdchuan::varchar AS ko1, 'U'::varchar AS status, t.ma_tdchuan, t.ten_tdchuan, t.ma_cha, t.chia_ra
         FROM common.trinhdo_chuan t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qgiangday(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, nam integer DEFAULT NULL, lopday varchar DEFAULT NULL, kqksdaunam varchar DEFAULT NULL, kqcuoinam varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.qgiangday t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.nam IS NOT DISTINCT FROM $4 AND t.lopday IS NOT DISTINCT FROM $5 AND t.kqksdaunam IS NOT DISTINCT FROM $6 AND t.kqcuoinam IS NOT DISTINCT FROM $7;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        INSERT INTO pmis.qgiangday (shcc, nam, lopday, kqksdaunam, kqcuoinam) SELECT $3, $4, $5, $6, $7
-            WHERE NOT EXISTS (SELECT 1 FROM pmis.qgiangday t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.nam IS NOT DISTINCT FROM $4 AND t.lopday IS NOT DISTINCT FROM $5 AND t.kqksdaunam IS NOT DISTINCT FROM $6 AND t.kqcuoinam IS NOT DISTINCT FROM $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qgiangday_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.qgiangdayid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.nam, t.lopday, t.kqksdaunam, t.kqcuoinam
-        FROM pmis.qgiangday t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qhoach_dtao(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, matdcmon varchar DEFAULT NULL, namquyhoach integer DEFAULT NULL, macmdtao varchar DEFAULT NULL, namtrungtuyen integer DEFAULT NULL, mandtao varchar DEFAULT NULL, ma_donvi varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.qhoach_dtao t WHERE t.shcc = coalesce(nullif(btrim($1), '')::varchar, $3) AND t.matdcmon = $4 AND t.namquyhoach = $5;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE pmis.qhoach_dtao t SET shcc = $3, matdcmon = $4, namquyhoach = $5, macmdtao = $6, namtrungtuyen = $7, mandtao = $8, ma_donvi = $9
-            WHERE t.shcc = coalesce(nullif(btrim($1), '')::varchar, $3) AND t.matdcmon = $4 AND t.namquyhoach = $5;
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO pmis.qhoach_dtao (shcc, matdcmon, namquyhoach, macmdtao, namtrungtuyen, mandtao, ma_donvi) VALUES ($3, $4, $5, $6, $7, $8, $9);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qhoach_dtao_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.shcc::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.matdcmon, t.namquyhoach, t.macmdtao, t.namtrungtuyen, t.mandtao, t.ma_donvi
-        FROM pmis.qhoach_dtao t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qkluat(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, namkl integer DEFAULT NULL, makluat varchar DEFAULT NULL, cqkluat varchar DEFAULT NULL, chon boolean DEFAULT NULL, ngaykluat timestamp DEFAULT NULL, lydokluat varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.qkluat t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.namkl IS NOT DISTINCT FROM $4 AND t.makluat IS NOT DISTINCT FROM $5 AND t.cqkluat IS NOT DISTINCT FROM $6 AND t.chon IS NOT DISTINCT FROM $7 AND t.ngaykluat IS NOT DISTINCT FROM $8 AND t.lydokluat IS NOT DISTINCT FROM $9;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        INSERT INTO pmis.qkluat (shcc, namkl, makluat, cqkluat, chon, ngaykluat, lydokluat) SELECT $3, $4, $5, $6, $7, $8, $9
-            WHERE NOT EXISTS (SELECT 1 FROM pmis.qkluat t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.namkl IS NOT DISTINCT FROM $4 AND t.makluat IS NOT DISTINCT FROM $5 AND t.cqkluat IS NOT DISTINCT FROM $6 AND t.chon IS NOT DISTINCT FROM $7 AND t.ngaykluat IS NOT DISTINCT FROM $8 AND t.lydokluat IS NOT DISTINCT FROM $9);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qkluat_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.qkluatid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.namkl, t.makluat, t.cqkluat, t.chon, t.ngaykluat, t.lydokluat
-        FROM pmis.qkluat t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qkthuong(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, namkt integer DEFAULT NULL, makthuong varchar DEFAULT NULL, cqkthuong varchar DEFAULT NULL, chon boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.qkthuong t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.namkt IS NOT DISTINCT FROM $4 AND t.makthuong IS NOT DISTINCT FROM $5 AND t.cqkthuong IS NOT DISTINCT FROM $6 AND t.chon IS NOT DISTINCT FROM $7;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        INSERT INTO pmis.qkthuong (shcc, namkt, makthuong, cqkthuong, chon) SELECT $3, $4, $5, $6, $7
-            WHERE NOT EXISTS (SELECT 1 FROM pmis.qkthuong t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.namkt IS NOT DISTINCT FROM $4 AND t.makthuong IS NOT DISTINCT FROM $5 AND t.cqkthuong IS NOT DISTINCT FROM $6 AND t.chon IS NOT DISTINCT FROM $7);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qkthuong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.qkthuongid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.namkt, t.makthuong, t.cqkthuong, t.chon
-        FROM pmis.qkthuong t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qllvt(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, ngaynn varchar DEFAULT NULL, ngayxn varchar DEFAULT NULL, quanham varchar DEFAULT NULL, chucvu varchar DEFAULT NULL, qhcaonhat boolean DEFAULT NULL, chon boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.qllvt t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaynn IS NOT DISTINCT FROM $4 AND t.ngayxn IS NOT DISTINCT FROM $5 AND t.quanham IS NOT DISTINCT FROM $6 AND t.chucvu IS NOT DISTINCT FROM $7 AND t.qhcaonhat IS NOT DISTINCT FROM $8 AND t.chon IS NOT DISTINCT FROM $9;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        INSERT INTO pmis.qllvt (shcc, ngaynn, ngayxn, quanham, chucvu, qhcaonhat, chon) SELECT $3, $4, $5, $6, $7, $8, $9
-            WHERE NOT EXISTS (SELECT 1 FROM pmis.qllvt t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaynn IS NOT DISTINCT FROM $4 AND t.ngayxn IS NOT DISTINCT FROM $5 AND t.quanham IS NOT DISTINCT FROM $6 AND t.chucvu IS NOT DISTINCT FROM $7 AND t.qhcaonhat IS NOT DISTINCT FROM $8 AND t.chon IS NOT DISTINCT FROM $9);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qllvt_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.qllvtid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.ngaynn, t.ngayxn, t.quanham, t.chucvu, t.qhcaonhat, t.chon
-        FROM pmis.qllvt t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qluong(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, ngaybd timestamp DEFAULT NULL, ngaykt timestamp DEFAULT NULL, bacluong smallint DEFAULT NULL, hsluong numeric DEFAULT NULL, clblhsluong numeric DEFAULT NULL, ptram boolean DEFAULT NULL, hspccvu numeric DEFAULT NULL, hspcudai integer DEFAULT NULL, hspctnhiem numeric DEFAULT NULL, hspcthut integer DEFAULT NULL, hspcdhai numeric DEFAULT NULL, hspckvuc numeric DEFAULT NULL, hspcdthu integer DEFAULT NULL, hspcknhiem integer DEFAULT NULL, hspcdbiet integer DEFAULT NULL, hspcldong numeric DEFAULT NULL, hspckhac numeric DEFAULT NULL, vuotkhung integer DEFAULT NULL, lydoxl varchar DEFAULT NULL, chon boolean DEFAULT NULL, mangcchuc varchar DEFAULT NULL, nangluongsom boolean DEFAULT NULL, totkhung boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.qluong t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaybd IS NOT DISTINCT FROM $4 AND t.ngaykt IS NOT DISTINCT FROM $5 AND t.bacluong IS NOT DISTINCT FROM $6 AND t.hsluong IS NOT DISTINCT FROM $7 AND t.clblhsluong IS NOT DISTINCT FROM $8 AND t.ptram IS NOT DISTINCT FROM $9 AND t.hspccvu IS NOT DISTINCT FROM $10 AND t.hspcudai IS NOT DISTINCT FROM $11 AND t.hspctnhiem IS NOT DISTINCT FROM $12 AND t.hspcthut IS NOT DISTINCT FROM $13 AND t.hspcdhai IS NOT DISTINCT FROM $14 AND t.hspckvuc IS NOT DISTINCT FROM $15 AND t.hspcdthu IS NOT DISTINCT FROM $16 AND t.hspcknhiem IS NOT DISTINCT FROM $17 AND t.hspcdbiet IS NOT DISTINCT FROM $18 AND t.hspcldong IS NOT DISTINCT FROM $19 AND t.hspckhac IS NOT DISTINCT FROM $20 AND t.vuotkhung IS NOT DISTINCT FROM $21 AND t.lydoxl IS NOT DISTINCT FROM $22 AND t.chon IS NOT DISTINCT FROM $23 AND t.mangcchuc IS NOT DISTINCT FROM $24 AND t.nangluongsom IS NOT DISTINCT FROM $25 AND t.totkhung IS NOT DISTINCT FROM $26;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        INSERT INTO pmis.qluong (shcc, ngaybd, ngaykt, bacluong, hsluong, clblhsluong, ptram, hspccvu, hspcudai, hspctnhiem, hspcthut, hspcdhai, hspckvuc, hspcdthu, hspcknhiem, hspcdbiet, hspcldong, hspckhac, vuotkhung, lydoxl, chon, mangcchuc, nangluongsom, totkhung) SELECT $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26
-            WHERE NOT EXISTS (SELECT 1 FROM pmis.qluong t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaybd IS NOT DISTINCT FROM $4 AND t.ngaykt IS NOT DISTINCT FROM $5 AND t.bacluong IS NOT DISTINCT FROM $6 AND t.hsluong IS NOT DISTINCT FROM $7 AND t.clblhsluong IS NOT DISTINCT FROM $8 AND t.ptram IS NOT DISTINCT FROM $9 AND t.hspccvu IS NOT DISTINCT FROM $10 AND t.hspcudai IS NOT DISTINCT FROM $11 AND t.hspctnhiem IS NOT DISTINCT FROM $12 AND t.hspcthut IS NOT DISTINCT FROM $13 AND t.hspcdhai IS NOT DISTINCT FROM $14 AND t.hspckvuc IS NOT DISTINCT FROM $15 AND t.hspcdthu IS NOT DISTINCT FROM $16 AND t.hspcknhiem IS NOT DISTINCT FROM $17 AND t.hspcdbiet IS NOT DISTINCT FROM $18 AND t.hspcldong IS NOT DISTINCT FROM $19 AND t.hspckhac IS NOT DISTINCT FROM $20 AND t.vuotkhung IS NOT DISTINCT FROM $21 AND t.lydoxl IS NOT DISTINCT FROM $22 AND t.chon IS NOT DISTINCT FROM $23 AND t.mangcchuc IS NOT DISTINCT FROM $24 AND t.nangluongsom IS NOT DISTINCT FROM $25 AND t.totkhung IS NOT DISTINCT FROM $26);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qluong_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.qluongid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.ngaybd, t.ngaykt, t.bacluong, t.hsluong, t.clblhsluong, t.ptram, t.hspccvu, t.hspcudai, t.hspctnhiem, t.hspcthut, t.hspcdhai, t.hspckvuc, t.hspcdthu, t.hspcknhiem, t.hspcdbiet, t.hspcldong, t.hspckhac, t.vuotkhung, t.lydoxl, t.chon, t.mangcchuc, t.nangluongsom, t.totkhung
-        FROM pmis.qluong t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qnghiviec(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, ngaynghi timestamp DEFAULT NULL, quyetdinh varchar DEFAULT NULL, malidonghiviec bpchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.qnghiviec t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaynghi IS NOT DISTINCT FROM $4 AND t.quyetdinh IS NOT DISTINCT FROM $5 AND t.malidonghiviec IS NOT DISTINCT FROM $6;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        INSERT INTO pmis.qnghiviec (shcc, ngaynghi, quyetdinh, malidonghiviec) SELECT $3, $4, $5, $6
-            WHERE NOT EXISTS (SELECT 1 FROM pmis.qnghiviec t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.ngaynghi IS NOT DISTINCT FROM $4 AND t.quyetdinh IS NOT DISTINCT FROM $5 AND t.malidonghiviec IS NOT DISTINCT FROM $6);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qnghiviec_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.qnghiviecid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.ngaynghi, t.quyetdinh, t.malidonghiviec
-        FROM pmis.qnghiviec t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qnngoai(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, shcc varchar DEFAULT NULL, hoten varchar DEFAULT NULL, namsinh numeric DEFAULT NULL, nghenghiep varchar DEFAULT NULL, diengiai varchar DEFAULT NULL, quoctich integer DEFAULT NULL, namdc integer DEFAULT NULL, chon boolean DEFAULT NULL, magdqhe varchar DEFAULT NULL, ma_qg integer DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.qnngoai t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.hoten IS NOT DISTINCT FROM $4 AND t.namsinh IS NOT DISTINCT FROM $5 AND t.nghenghiep IS NOT DISTINCT FROM $6 AND t.diengiai IS NOT DISTINCT FROM $7 AND t.quoctich IS NOT DISTINCT FROM $8 AND t.namdc IS NOT DISTINCT FROM $9 AND t.chon IS NOT DISTINCT FROM $10 AND t.magdqhe IS NOT DISTINCT FROM $11 AND t.ma_qg IS NOT DISTINCT FROM $12;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        INSERT INTO pmis.qnngoai (shcc, hoten, namsinh, nghenghiep, diengiai, quoctich, namdc, chon, magdqhe, ma_qg) SELECT $3, $4, $5, $6, $7, $8, $9, $10, $11, $12
-            WHERE NOT EXISTS (SELECT 1 FROM pmis.qnngoai t WHERE t.shcc IS NOT DISTINCT FROM $3 AND t.hoten IS NOT DISTINCT FROM $4 AND t.namsinh IS NOT DISTINCT FROM $5 AND t.nghenghiep IS NOT DISTINCT FROM $6 AND t.diengiai IS NOT DISTINCT FROM $7 AND t.quoctich IS NOT DISTINCT FROM $8 AND t.namdc IS NOT DISTINCT FROM $9 AND t.chon IS NOT DISTINCT FROM $10 AND t.magdqhe IS NOT DISTINCT FROM $11 AND t.ma_qg IS NOT DISTINCT FROM $12);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qnngoai_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.qnngoaiid::varchar AS ko1, 'U'::varchar AS status, t.shcc, t.hoten, t.namsinh, t.nghenghiep, t.diengiai, t.quoctich, t.namdc, t.chon, t.magdqhe, t.ma_qg
-        FROM pmis.qnngoai t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qnngu(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, manngu varchar DEFAULT NULL, shcc varchar DEFAULT NULL, matdnngu varchar DEFAULT NULL, diengiai varchar DEFAULT NULL, chinh boolean DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.qnngu t WHERE t.manngu = coalesce(nullif(btrim($1), '')::varchar, $3) AND t.shcc = $4;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        UPDATE pmis.qnngu t SET manngu = $3, shcc = $4, matdnngu = $5, diengiai = $6, chinh = $7
-            WHERE t.manngu = coalesce(nullif(btrim($1), '')::varchar, $3) AND t.shcc = $4;
-        GET DIAGNOSTICS n = ROW_COUNT;
-        IF n = 0 THEN
-            INSERT INTO pmis.qnngu (manngu, shcc, matdnngu, diengiai, chinh) VALUES ($3, $4, $5, $6, $7);
-            GET DIAGNOSTICS n = ROW_COUNT;
-        END IF;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qnngu_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.manngu::varchar AS ko1, 'U'::varchar AS status, t.manngu, t.shcc, t.matdnngu, t.diengiai, t.chinh
-        FROM pmis.qnngu t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qskkn(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, tenskkn varchar DEFAULT NULL, loai boolean DEFAULT NULL, nambd integer DEFAULT NULL, namdat integer DEFAULT NULL, shcc varchar DEFAULT NULL, ma_chucdanh varchar DEFAULT NULL, cqchutri varchar DEFAULT NULL, xeploai integer DEFAULT NULL, cap varchar DEFAULT NULL, cqqlkqua varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.qskkn t WHERE t.tenskkn IS NOT DISTINCT FROM $3 AND t.loai IS NOT DISTINCT FROM $4 AND t.nambd IS NOT DISTINCT FROM $5 AND t.namdat IS NOT DISTINCT FROM $6 AND t.shcc IS NOT DISTINCT FROM $7 AND t.ma_chucdanh IS NOT DISTINCT FROM $8 AND t.cqchutri IS NOT DISTINCT FROM $9 AND t.xeploai IS NOT DISTINCT FROM $10 AND t.cap IS NOT DISTINCT FROM $11 AND t.cqqlkqua IS NOT DISTINCT FROM $12;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        INSERT INTO pmis.qskkn (tenskkn, loai, nambd, namdat, shcc, ma_chucdanh, cqchutri, xeploai, cap, cqqlkqua) SELECT $3, $4, $5, $6, $7, $8, $9, $10, $11, $12
-            WHERE NOT EXISTS (SELECT 1 FROM pmis.qskkn t WHERE t.tenskkn IS NOT DISTINCT FROM $3 AND t.loai IS NOT DISTINCT FROM $4 AND t.nambd IS NOT DISTINCT FROM $5 AND t.namdat IS NOT DISTINCT FROM $6 AND t.shcc IS NOT DISTINCT FROM $7 AND t.ma_chucdanh IS NOT DISTINCT FROM $8 AND t.cqchutri IS NOT DISTINCT FROM $9 AND t.xeploai IS NOT DISTINCT FROM $10 AND t.cap IS NOT DISTINCT FROM $11 AND t.cqqlkqua IS NOT DISTINCT FROM $12);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qskkn_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.qsknnid::varchar AS ko1, 'U'::varchar AS status, t.tenskkn, t.loai, t.nambd, t.namdat, t.shcc, t.ma_chucdanh, t.cqchutri, t.xeploai, t.cap, t.cqqlkqua
-        FROM pmis.qskkn t;
-    RETURN NEXT c;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qthanhtra(ko1 varchar DEFAULT NULL, status varchar DEFAULT NULL, nam integer DEFAULT NULL, noidung varchar DEFAULT NULL, thtravien varchar DEFAULT NULL, xeploai integer DEFAULT NULL, ketluan varchar DEFAULT NULL, shcc varchar DEFAULT NULL)
-RETURNS integer LANGUAGE plpgsql AS $$
-DECLARE
-    n integer;
-BEGIN
-    IF upper(left(btrim($2), 1)) = 'D' THEN
-        DELETE FROM pmis.qthanhtra t WHERE t.nam IS NOT DISTINCT FROM $3 AND t.noidung IS NOT DISTINCT FROM $4 AND t.thtravien IS NOT DISTINCT FROM $5 AND t.xeploai IS NOT DISTINCT FROM $6 AND t.ketluan IS NOT DISTINCT FROM $7 AND t.shcc IS NOT DISTINCT FROM $8;
-        GET DIAGNOSTICS n = ROW_COUNT;
-    ELSE
-        INSERT INTO pmis.qthanhtra (nam, noidung, thtravien, xeploai, ketluan, shcc) SELECT $3, $4, $5, $6, $7, $8
-            WHERE NOT EXISTS (SELECT 1 FROM pmis.qthanhtra t WHERE t.nam IS NOT DISTINCT FROM $3 AND t.noidung IS NOT DISTINCT FROM $4 AND t.thtravien IS NOT DISTINCT FROM $5 AND t.xeploai IS NOT DISTINCT FROM $6 AND t.ketluan IS NOT DISTINCT FROM $7 AND t.shcc IS NOT DISTINCT FROM $8);
-        GET DIAGNOSTICS n = ROW_COUNT;
-    END IF;
-    RETURN n;
-END $$;
-
-CREATE FUNCTION common.sp_srem_trans_qthanhtra_get(trans_no integer DEFAULT NULL, transfered boolean DEFAULT NULL)
-RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
-DECLARE
-    c refcursor;
-BEGIN
-    OPEN c FOR SELECT t.qthanhtraid::varchar AS ko1, 'U'::varchar AS status, t.nam, t.noidung, t.thtravien, t.xeploai, t.ketluan, t.shcc
-        FROM pmis.qthanhtra t;
     RETURN NEXT c;
 END $$;
