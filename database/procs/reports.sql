@@ -14,7 +14,7 @@
 --   ethnic minority a DANTOC other than Kinh; party member dvien or a party date; the level of TDCMON / TDLLCTRI /
 --   TDQLNN / TDTHOC / TDNNGU from the catalogue name (tiến sĩ, thạc sĩ, đại học, cao đẳng, trung cấp, cao cấp,
 --   chuyên viên chính, chứng chỉ...); grade class from LOAICVCHUC (A3 ~ chuyên viên cao cấp, A2 ~ chính, A1 ~ chuyên
---   viên, A0/B ~ cán sự); permanent / contract from LCBO.ma_loaibchd 1 / 2 (as frmHienthibaocao.6.cs counts them);
+--   viên, A0/B ~ cán sự); permanent / contract from LCBO.ma_loaibchd 1 / 2 (as frmHienthibaocao.SalaryListAndReports26To28.cs counts them);
 --   managers hold a CVCQUYEN post, teachers work as "giáo viên" or on a duty that teaches a subject
 --   (NHIEMVU_TRANSFER), the rest are employees; ratings tốt / khá / trung bình / yếu-kém from the rating names
 --   (xuất sắc and giỏi count as tốt); standard levels TRINHDO_CHUAN 1 above, 2 meeting, 3 below (sp_srem_pl14_02).
