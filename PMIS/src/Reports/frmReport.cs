@@ -182,7 +182,7 @@ namespace PMIS.Reports
             this.SuspendLayout();
             this.btnClose.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.btnClose.DialogResult = DialogResult.Cancel;
-            this.btnClose.Image = (Image)Resource.exit16;
+            this.btnClose.Image = Resource.exit16;
             this.btnClose.ImageAlign = ContentAlignment.MiddleLeft;
             this.btnClose.Location = new Point(529, 512);
             this.btnClose.Name = "btnClose";
@@ -193,7 +193,7 @@ namespace PMIS.Reports
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.btnExecute.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.btnExecute.Enabled = false;
-            this.btnExecute.Image = (Image)Resource.print;
+            this.btnExecute.Image = Resource.print;
             this.btnExecute.ImageAlign = ContentAlignment.MiddleLeft;
             this.btnExecute.Location = new Point(359, 512);
             this.btnExecute.Name = "btnExecute";
@@ -216,8 +216,8 @@ namespace PMIS.Reports
             this.lblDonvi.Size = new Size(80, 13);
             this.lblDonvi.TabIndex = 1;
             this.lblDonvi.Text = "Đơn vị báo cáo";
-            this.grpLoaihinhDV.Controls.Add((Control)this.rbtnCaphoc);
-            this.grpLoaihinhDV.Controls.Add((Control)this.rbtnDonvi);
+            this.grpLoaihinhDV.Controls.Add(this.rbtnCaphoc);
+            this.grpLoaihinhDV.Controls.Add(this.rbtnDonvi);
             this.grpLoaihinhDV.Location = new Point(12, 12);
             this.grpLoaihinhDV.Name = "grpLoaihinhDV";
             this.grpLoaihinhDV.Size = new Size(175, 59);
@@ -264,9 +264,9 @@ namespace PMIS.Reports
             this.lblDonviChon.TabIndex = 3;
             this.lblDonviChon.Text = "Bấm vào nút bên cạnh để chọn Đơn vị báo cáo";
             this.lblDonviChon.TextAlign = ContentAlignment.MiddleLeft;
-            this.grpMauBC.Controls.Add((Control)this.rbtnBNV);
-            this.grpMauBC.Controls.Add((Control)this.rbtnAll);
-            this.grpMauBC.Controls.Add((Control)this.rbtnNganh1);
+            this.grpMauBC.Controls.Add(this.rbtnBNV);
+            this.grpMauBC.Controls.Add(this.rbtnAll);
+            this.grpMauBC.Controls.Add(this.rbtnNganh1);
             this.grpMauBC.Location = new Point(12, 201);
             this.grpMauBC.Name = "grpMauBC";
             this.grpMauBC.Size = new Size(518, 47);
@@ -299,14 +299,14 @@ namespace PMIS.Reports
             this.rbtnNganh1.Text = "Báo cáo theo mẫu của ngành";
             this.rbtnNganh1.UseVisualStyleBackColor = true;
             this.rbtnNganh1.CheckedChanged += new EventHandler(this.rbtnNganh1_CheckedChanged);
-            this.groupBox1.Controls.Add((Control)this.dpNgayBC);
-            this.groupBox1.Controls.Add((Control)this.label4);
-            this.groupBox1.Controls.Add((Control)this.label3);
-            this.groupBox1.Controls.Add((Control)this.label2);
-            this.groupBox1.Controls.Add((Control)this.txtDonviGui);
-            this.groupBox1.Controls.Add((Control)this.txtDonviChuquan);
-            this.groupBox1.Controls.Add((Control)this.txtDonviNhan);
-            this.groupBox1.Controls.Add((Control)this.lblNgayBC);
+            this.groupBox1.Controls.Add(this.dpNgayBC);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Controls.Add(this.label3);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.txtDonviGui);
+            this.groupBox1.Controls.Add(this.txtDonviChuquan);
+            this.groupBox1.Controls.Add(this.txtDonviNhan);
+            this.groupBox1.Controls.Add(this.lblNgayBC);
             this.groupBox1.Location = new Point(12, 77);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new Size(518, 118);
@@ -379,7 +379,7 @@ namespace PMIS.Reports
             this.groupBox2.TabIndex = 12;
             this.groupBox2.TabStop = false;
             this.btnHelp.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnHelp.Image = (Image)Resource.help5;
+            this.btnHelp.Image = Resource.help5;
             this.btnHelp.ImageAlign = ContentAlignment.MiddleLeft;
             this.btnHelp.Location = new Point(444, 512);
             this.btnHelp.Name = "btnHelp";
@@ -403,20 +403,20 @@ namespace PMIS.Reports
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(613, 547);
-            this.Controls.Add((Control)this.btnLaydlieuEMIS);
-            this.Controls.Add((Control)this.btnHelp);
-            this.Controls.Add((Control)this.groupBox2);
-            this.Controls.Add((Control)this.listView1);
-            this.Controls.Add((Control)this.groupBox1);
-            this.Controls.Add((Control)this.grpMauBC);
-            this.Controls.Add((Control)this.btnChonDonvi);
-            this.Controls.Add((Control)this.label1);
-            this.Controls.Add((Control)this.grpLoaihinhDV);
-            this.Controls.Add((Control)this.cboCap_donvi);
-            this.Controls.Add((Control)this.lblDonviChon);
-            this.Controls.Add((Control)this.lblDonvi);
-            this.Controls.Add((Control)this.btnClose);
-            this.Controls.Add((Control)this.btnExecute);
+            this.Controls.Add(this.btnLaydlieuEMIS);
+            this.Controls.Add(this.btnHelp);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.listView1);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.grpMauBC);
+            this.Controls.Add(this.btnChonDonvi);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.grpLoaihinhDV);
+            this.Controls.Add(this.cboCap_donvi);
+            this.Controls.Add(this.lblDonviChon);
+            this.Controls.Add(this.lblDonvi);
+            this.Controls.Add(this.btnClose);
+            this.Controls.Add(this.btnExecute);
             this.KeyPreview = true;
             this.MaximizeBox = false;
             this.MinimumSize = new Size(529, 568);
@@ -476,10 +476,10 @@ namespace PMIS.Reports
         public frmReport()
         {
             this.InitializeComponent();
-            this.toolTip1.SetToolTip((Control)this.btnChonDonvi, "Chọn đơn vị");
-            this.toolTip1.SetToolTip((Control)this.btnClose, "Thoát (Alt + O)");
-            this.toolTip1.SetToolTip((Control)this.btnExecute, "Thực hiện (Alt + T)");
-            this.toolTip1.SetToolTip((Control)this.btnHelp, "Trợ giúp (Alt + I)");
+            this.toolTip1.SetToolTip(this.btnChonDonvi, "Chọn đơn vị");
+            this.toolTip1.SetToolTip(this.btnClose, "Thoát (Alt + O)");
+            this.toolTip1.SetToolTip(this.btnExecute, "Thực hiện (Alt + T)");
+            this.toolTip1.SetToolTip(this.btnHelp, "Trợ giúp (Alt + I)");
         }
 
         /// <summary>
@@ -492,7 +492,7 @@ namespace PMIS.Reports
                 return;
             // Tag is what the "Phụ lục 12" and "Phụ lục 14" branches pass to Common.obj2Bool. Here
             // it is set to the global unit name string rather than to a flag from the unit dialog.
-            this.txtDonviGui.Tag = (object)Common.glbTenDonVi;
+            this.txtDonviGui.Tag = Common.glbTenDonVi;
             this.txtDonviChuquan.Text = Common.glbDonViChuQuan;
         }
 
@@ -511,7 +511,7 @@ namespace PMIS.Reports
             this.lblDonviChon.Text = this.msten_donvi_chon;
             // Stores the picker's LaTruongHoc value in Tag. The "Phụ lục 12" and "Phụ lục 14"
             // branches later test it with Common.obj2Bool before running.
-            this.txtDonviGui.Tag = (object)frmDsDonVi.LaTruongHoc;
+            this.txtDonviGui.Tag = frmDsDonVi.LaTruongHoc;
             this.txtDonviGui.Text = frmDsDonVi.TenDonVi;
             // When the picked unit differs from the logged-in one, its parent name from the picker
             // becomes the parent organisation text. When the user picks the logged-in unit itself,
@@ -553,7 +553,7 @@ namespace PMIS.Reports
                         listViewItem.Text = dataSet.Tables[0].Rows[index]["Description"].ToString();
                         listViewItem.SubItems.Add(dataSet.Tables[0].Rows[index]["FunctionDetailName"].ToString());
                         // ObjectID is kept as a string in the item's Tag.
-                        listViewItem.Tag = (object)dataSet.Tables[0].Rows[index]["ObjectID"].ToString();
+                        listViewItem.Tag = dataSet.Tables[0].Rows[index]["ObjectID"].ToString();
                         this.listView1.Items.Add(listViewItem);
                     }
                 }
@@ -563,7 +563,7 @@ namespace PMIS.Reports
             {
                 // Any query or read error is shown as a message box instead of being raised, and
                 // the method still returns true.
-                int num = (int)MessageBox.Show(ex.Message, "Báo cáo PMIS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(ex.Message, "Báo cáo PMIS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return true;
             }
         }
@@ -590,48 +590,48 @@ namespace PMIS.Reports
             if ((int)cap <= 2)
             {
                 ++num1;
-                items.Add((object)new frmReport.ComboItem("Khối trực thuộc sở", "____KHOI-1-0"));
+                items.Add(new frmReport.ComboItem("Khối trực thuộc sở", "____KHOI-1-0"));
             }
             if ((int)cap <= 3)
             {
                 ++num1;
-                items.Add((object)new frmReport.ComboItem("Khối các phòng giáo dục", "____KHOI-2-0"));
+                items.Add(new frmReport.ComboItem("Khối các phòng giáo dục", "____KHOI-2-0"));
             }
             if ((int)cap <= 2)
             {
                 ++num1;
-                items.Add((object)new frmReport.ComboItem("Khối văn phòng và các phòng ban trực thuộc sở", "____KHOI-3-0"));
+                items.Add(new frmReport.ComboItem("Khối văn phòng và các phòng ban trực thuộc sở", "____KHOI-3-0"));
             }
             if ((int)cap <= 3)
             {
                 ++num1;
-                items.Add((object)new frmReport.ComboItem("Khối văn phòng các phòng giáo dục", "____KHOI-4-0"));
+                items.Add(new frmReport.ComboItem("Khối văn phòng các phòng giáo dục", "____KHOI-4-0"));
             }
             // When mdsCaptruong is null, the combo holds only the fixed block entries. When it
             // isn't null, Tables[0] must exist.
             if (this.mdsCaptruong != null)
             {
-                foreach (DataRow dataRow in (InternalDataCollectionBase)this.mdsCaptruong.Tables[0].Rows)
+                foreach (DataRow dataRow in this.mdsCaptruong.Tables[0].Rows)
                 {
                     // The code is parsed as an integer, so a value such as "05" becomes 5 in the
                     // combo value. A non-numeric code throws a FormatException, which leaves
                     // frmReport_Load.
                     int num2 = int.Parse(dataRow["ma_captruong"].ToString());
                     ++num1;
-                    items.Add((object)new frmReport.ComboItem("Các trường " + dataRow["ten_captruong"].ToString(), "CacCapTr-" + num2.ToString() + "-0"));
+                    items.Add(new frmReport.ComboItem("Các trường " + dataRow["ten_captruong"].ToString(), "CacCapTr-" + num2.ToString() + "-0"));
                     // The special-type entries are indented in the display with dots and labelled
                     // with the level's ten_vt column. Every qualifying level repeats the whole
                     // special-type list.
                     if (dataSet != null && (long)num2 >= 5L && (long)num2 <= 9L)
                     {
                         string str = dataRow["ten_vt"].ToString();
-                        foreach (DataRow row in (InternalDataCollectionBase)dataSet.Tables[0].Rows)
+                        foreach (DataRow row in dataSet.Tables[0].Rows)
                         {
                             ++num1;
                             // The special-type code goes first and the school level second, so
                             // that one special type under different levels still gives distinct
                             // values.
-                            items.Add((object)new frmReport.ComboItem("......" + str + " - " + row["ten_ldacbiet"].ToString(), "LDacBiet-" + int.Parse(row["ma_ldacbiet"].ToString()).ToString() + "-" + num2.ToString()));
+                            items.Add(new frmReport.ComboItem("......" + str + " - " + row["ten_ldacbiet"].ToString(), "LDacBiet-" + int.Parse(row["ma_ldacbiet"].ToString()).ToString() + "-" + num2.ToString()));
                         }
                     }
                 }
@@ -639,7 +639,7 @@ namespace PMIS.Reports
             // Assigning DataSource raises SelectedIndexChanged. While the combo is hidden, that
             // handler only rechecks the execute button. DisplayMember and ValueMember are set
             // afterwards and name the ComboItem properties.
-            this.cboCap_donvi.DataSource = (object)items;
+            this.cboCap_donvi.DataSource = items;
             this.cboCap_donvi.DisplayMember = "Name";
             this.cboCap_donvi.ValueMember = "Value";
         }
@@ -666,7 +666,7 @@ namespace PMIS.Reports
         {
             // Common.initForm runs first, so the date format and texts set after it take effect
             // whatever it applies to the form.
-            Common.initForm((Form)this);
+            Common.initForm(this);
             this.dpNgayBC.Format = DateTimePickerFormat.Custom;
             this.dpNgayBC.CustomFormat = "dd/MM/yyyy";
             this.btnLaydlieuEMIS.Visible = false;
@@ -695,7 +695,7 @@ namespace PMIS.Reports
             if (this.cboCap_donvi.Visible)
                 this.mskhoi_donvi = this.cboCap_donvi.SelectedValue.ToString();
             else
-                this.mskhoi_donvi = (string)null;
+                this.mskhoi_donvi = null;
             // Dispatches on the item's Description text, as filled in by ShowListReport.
             switch (this.listView1.SelectedItems[0].Text)
             {
@@ -703,7 +703,7 @@ namespace PMIS.Reports
                     frmHienthibaocao frmHienthibaocao1 = new frmHienthibaocao();
                     // As the owner, this form keeps the viewer above it, and the viewer is closed
                     // when this form closes.
-                    frmHienthibaocao1.Owner = (Form)this;
+                    frmHienthibaocao1.Owner = this;
                     frmHienthibaocao1.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao1.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao1.khoi_donvi = this.mskhoi_donvi;
@@ -716,7 +716,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 02":
                     frmHienthibaocao frmHienthibaocao2 = new frmHienthibaocao();
-                    frmHienthibaocao2.Owner = (Form)this;
+                    frmHienthibaocao2.Owner = this;
                     frmHienthibaocao2.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao2.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao2.khoi_donvi = this.mskhoi_donvi;
@@ -735,7 +735,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 03":
                     frmHienthibaocao frmHienthibaocao3 = new frmHienthibaocao();
-                    frmHienthibaocao3.Owner = (Form)this;
+                    frmHienthibaocao3.Owner = this;
                     frmHienthibaocao3.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao3.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao3.khoi_donvi = this.mskhoi_donvi;
@@ -748,7 +748,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 04":
                     frmHienthibaocao frmHienthibaocao4 = new frmHienthibaocao();
-                    frmHienthibaocao4.Owner = (Form)this;
+                    frmHienthibaocao4.Owner = this;
                     frmHienthibaocao4.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao4.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao4.khoi_donvi = this.mskhoi_donvi;
@@ -761,7 +761,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 05":
                     frmHienthibaocao frmHienthibaocao5 = new frmHienthibaocao();
-                    frmHienthibaocao5.Owner = (Form)this;
+                    frmHienthibaocao5.Owner = this;
                     frmHienthibaocao5.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao5.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao5.khoi_donvi = this.mskhoi_donvi;
@@ -774,7 +774,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 06":
                     frmHienthibaocao frmHienthibaocao6 = new frmHienthibaocao();
-                    frmHienthibaocao6.Owner = (Form)this;
+                    frmHienthibaocao6.Owner = this;
                     frmHienthibaocao6.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao6.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao6.khoi_donvi = this.mskhoi_donvi;
@@ -787,7 +787,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 07":
                     frmHienthibaocao frmHienthibaocao7 = new frmHienthibaocao();
-                    frmHienthibaocao7.Owner = (Form)this;
+                    frmHienthibaocao7.Owner = this;
                     frmHienthibaocao7.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao7.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao7.khoi_donvi = this.mskhoi_donvi;
@@ -800,7 +800,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 08":
                     frmHienthibaocao frmHienthibaocao8 = new frmHienthibaocao();
-                    frmHienthibaocao8.Owner = (Form)this;
+                    frmHienthibaocao8.Owner = this;
                     frmHienthibaocao8.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao8.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao8.khoi_donvi = this.mskhoi_donvi;
@@ -813,7 +813,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 09":
                     frmHienthibaocao frmHienthibaocao9 = new frmHienthibaocao();
-                    frmHienthibaocao9.Owner = (Form)this;
+                    frmHienthibaocao9.Owner = this;
                     frmHienthibaocao9.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao9.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao9.khoi_donvi = this.mskhoi_donvi;
@@ -826,7 +826,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 10":
                     frmHienthibaocao frmHienthibaocao10 = new frmHienthibaocao();
-                    frmHienthibaocao10.Owner = (Form)this;
+                    frmHienthibaocao10.Owner = this;
                     frmHienthibaocao10.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao10.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao10.khoi_donvi = this.mskhoi_donvi;
@@ -839,7 +839,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 11":
                     frmHienthibaocao frmHienthibaocao11 = new frmHienthibaocao();
-                    frmHienthibaocao11.Owner = (Form)this;
+                    frmHienthibaocao11.Owner = this;
                     frmHienthibaocao11.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao11.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao11.khoi_donvi = this.mskhoi_donvi;
@@ -857,13 +857,13 @@ namespace PMIS.Reports
                     // opens.
                     if (!Common.obj2Bool(this.txtDonviGui.Tag))
                     {
-                        int num4 = (int)MessageBox.Show("Bạn phải chọn một trường cụ thể!", "Báo cáo PMIS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show("Bạn phải chọn một trường cụ thể!", "Báo cáo PMIS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         break;
                     }
                     if (MessageBox.Show("Bạn nên chạy kế hoạch biên chế trước khi chạy báo cáo này!\n Có tiếp tục không?", "Báo cáo PMIS", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) != DialogResult.Yes)
                         break;
                     frmHienthibaocao frmHienthibaocao12 = new frmHienthibaocao();
-                    frmHienthibaocao12.Owner = (Form)this;
+                    frmHienthibaocao12.Owner = this;
                     frmHienthibaocao12.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao12.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao12.khoi_donvi = this.mskhoi_donvi;
@@ -879,16 +879,16 @@ namespace PMIS.Reports
                     // as report 12.
                     if (this.rbtnCaphoc.Checked)
                     {
-                        int num1 = (int)MessageBox.Show("Báo cáo này không chạy theo cấp học, Bạn phải chọn 1 trường cụ thể cho báo cáo này!", "Báo cáo PMIS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show("Báo cáo này không chạy theo cấp học, Bạn phải chọn 1 trường cụ thể cho báo cáo này!", "Báo cáo PMIS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         break;
                     }
                     if (!Common.obj2Bool(this.txtDonviGui.Tag))
                     {
-                        int num2 = (int)MessageBox.Show("Bạn phải chọn một trường cụ thể!", "Báo cáo PMIS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show("Bạn phải chọn một trường cụ thể!", "Báo cáo PMIS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         break;
                     }
                     frmHienthibaocao frmHienthibaocao13 = new frmHienthibaocao();
-                    frmHienthibaocao13.Owner = (Form)this;
+                    frmHienthibaocao13.Owner = this;
                     frmHienthibaocao13.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao13.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao13.khoi_donvi = this.mskhoi_donvi;
@@ -901,7 +901,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 15a":
                     frmHienthibaocao frmHienthibaocao14 = new frmHienthibaocao();
-                    frmHienthibaocao14.Owner = (Form)this;
+                    frmHienthibaocao14.Owner = this;
                     frmHienthibaocao14.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao14.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao14.khoi_donvi = this.mskhoi_donvi;
@@ -916,7 +916,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 15b":
                     frmHienthibaocao frmHienthibaocao15 = new frmHienthibaocao();
-                    frmHienthibaocao15.Owner = (Form)this;
+                    frmHienthibaocao15.Owner = this;
                     frmHienthibaocao15.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao15.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao15.khoi_donvi = this.mskhoi_donvi;
@@ -929,7 +929,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 16":
                     frmHienthibaocao frmHienthibaocao16 = new frmHienthibaocao();
-                    frmHienthibaocao16.Owner = (Form)this;
+                    frmHienthibaocao16.Owner = this;
                     frmHienthibaocao16.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao16.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao16.khoi_donvi = this.mskhoi_donvi;
@@ -942,7 +942,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 17":
                     frmHienthibaocao frmHienthibaocao17 = new frmHienthibaocao();
-                    frmHienthibaocao17.Owner = (Form)this;
+                    frmHienthibaocao17.Owner = this;
                     frmHienthibaocao17.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao17.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao17.khoi_donvi = this.mskhoi_donvi;
@@ -955,7 +955,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 18":
                     frmHienthibaocao frmHienthibaocao18 = new frmHienthibaocao();
-                    frmHienthibaocao18.Owner = (Form)this;
+                    frmHienthibaocao18.Owner = this;
                     frmHienthibaocao18.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao18.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao18.khoi_donvi = this.mskhoi_donvi;
@@ -970,12 +970,12 @@ namespace PMIS.Reports
                     // Asks for a date range in a modal dialog. The viewer opens only when that
                     // dialog returns OK and gets its Ngay1 and Ngay2.
                     frmDateRange frmDateRange1 = new frmDateRange();
-                    frmDateRange1.Owner = (Form)this;
+                    frmDateRange1.Owner = this;
                     frmDateRange1.ShowDialog();
                     if (frmDateRange1.DialogResult == DialogResult.OK)
                     {
                         frmHienthibaocao frmHienthibaocao19 = new frmHienthibaocao();
-                        frmHienthibaocao19.Owner = (Form)this;
+                        frmHienthibaocao19.Owner = this;
                         frmHienthibaocao19.ma_donvi_chon = this.msma_donvi_chon;
                         frmHienthibaocao19.ten_donvi_chon = this.msten_donvi_chon;
                         frmHienthibaocao19.khoi_donvi = this.mskhoi_donvi;
@@ -992,7 +992,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 28":
                     frmHienthibaocao frmHienthibaocao20 = new frmHienthibaocao();
-                    frmHienthibaocao20.Owner = (Form)this;
+                    frmHienthibaocao20.Owner = this;
                     frmHienthibaocao20.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao20.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao20.khoi_donvi = this.mskhoi_donvi;
@@ -1005,12 +1005,12 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 29":
                     frmDateRange frmDateRange2 = new frmDateRange();
-                    frmDateRange2.Owner = (Form)this;
+                    frmDateRange2.Owner = this;
                     frmDateRange2.ShowDialog();
                     if (frmDateRange2.DialogResult == DialogResult.OK)
                     {
                         frmHienthibaocao frmHienthibaocao19 = new frmHienthibaocao();
-                        frmHienthibaocao19.Owner = (Form)this;
+                        frmHienthibaocao19.Owner = this;
                         frmHienthibaocao19.ma_donvi_chon = this.msma_donvi_chon;
                         frmHienthibaocao19.ten_donvi_chon = this.msten_donvi_chon;
                         frmHienthibaocao19.khoi_donvi = this.mskhoi_donvi;
@@ -1025,7 +1025,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 30":
                     frmHienthibaocao frmHienthibaocao21 = new frmHienthibaocao();
-                    frmHienthibaocao21.Owner = (Form)this;
+                    frmHienthibaocao21.Owner = this;
                     frmHienthibaocao21.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao21.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao21.khoi_donvi = this.mskhoi_donvi;
@@ -1038,7 +1038,7 @@ namespace PMIS.Reports
                     break;
                 case "Phụ lục 31":
                     frmHienthibaocao frmHienthibaocao22 = new frmHienthibaocao();
-                    frmHienthibaocao22.Owner = (Form)this;
+                    frmHienthibaocao22.Owner = this;
                     frmHienthibaocao22.ma_donvi_chon = this.msma_donvi_chon;
                     frmHienthibaocao22.ten_donvi_chon = this.msten_donvi_chon;
                     frmHienthibaocao22.khoi_donvi = this.mskhoi_donvi;
@@ -1051,7 +1051,7 @@ namespace PMIS.Reports
                     break;
                 // Reached for any Description with no matching case label.
                 default:
-                    int num3 = (int)MessageBox.Show("Chưa chọn báo cáo!", "Báo cáo PMIS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("Chưa chọn báo cáo!", "Báo cáo PMIS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
             }
         }
@@ -1076,7 +1076,7 @@ namespace PMIS.Reports
                 this.lblDonviChon.Text = "Bấm vào nút bên cạnh để chọn đơn vị!";
             }
             else
-                this.cboCap_donvi_SelectedIndexChanged((object)null, (EventArgs)null);
+                this.cboCap_donvi_SelectedIndexChanged(null, null);
             // The visibility and the selection fields have both been updated before this recheck.
             this.CheckForReadyExecute();
         }
@@ -1175,12 +1175,12 @@ namespace PMIS.Reports
         /// </summary>
         private void rbtnNganh1_CheckedChanged(object sender, EventArgs e)
         {
-            this.rbtnAll_CheckedChanged((object)null, (EventArgs)null);
+            this.rbtnAll_CheckedChanged(null, null);
         }
 
         private void rbtnBNV_CheckedChanged(object sender, EventArgs e)
         {
-            this.rbtnAll_CheckedChanged((object)null, (EventArgs)null);
+            this.rbtnAll_CheckedChanged(null, null);
         }
 
         /// <summary>
@@ -1191,7 +1191,7 @@ namespace PMIS.Reports
         {
             if (!this.btnExecute.Enabled)
                 return;
-            this.btnExecute_Click((object)null, (EventArgs)null);
+            this.btnExecute_Click(null, null);
         }
 
         private void frmReport_Resize(object sender, EventArgs e)
@@ -1208,12 +1208,12 @@ namespace PMIS.Reports
         {
             if (e.KeyCode != Keys.F1)
                 return;
-            HelpCls.ShowHelp((Form)this);
+            HelpCls.ShowHelp(this);
         }
 
         private void btnHelp_Click(object sender, EventArgs e)
         {
-            HelpCls.ShowHelp((Form)this);
+            HelpCls.ShowHelp(this);
         }
 
         /// <summary>
@@ -1226,7 +1226,7 @@ namespace PMIS.Reports
             try
             {
                 frmHienthibaocao frmHienthibaocao = new frmHienthibaocao();
-                frmHienthibaocao.Owner = (Form)this;
+                frmHienthibaocao.Owner = this;
                 frmHienthibaocao.ma_donvi_chon = this.msma_donvi_chon;
                 frmHienthibaocao.NgayBC = this.dpNgayBC.Value;
                 frmHienthibaocao.LayDlieuTuEMIS();
