@@ -587,22 +587,22 @@ namespace PMIS.Reports
             // The first and third block entries are added only when cap is at most 2. The second
             // and fourth are added when it is at most 3, so a cap of 3 gets only the second and
             // fourth, and a cap above 3 gets none.
-            if ((int)cap <= 2)
+            if ((int)cap <= cstCapSo)
             {
                 ++num1;
                 items.Add(new frmReport.ComboItem("Khối trực thuộc sở", "____KHOI-1-0"));
             }
-            if ((int)cap <= 3)
+            if ((int)cap <= cstCapPhong)
             {
                 ++num1;
                 items.Add(new frmReport.ComboItem("Khối các phòng giáo dục", "____KHOI-2-0"));
             }
-            if ((int)cap <= 2)
+            if ((int)cap <= cstCapSo)
             {
                 ++num1;
                 items.Add(new frmReport.ComboItem("Khối văn phòng và các phòng ban trực thuộc sở", "____KHOI-3-0"));
             }
-            if ((int)cap <= 3)
+            if ((int)cap <= cstCapPhong)
             {
                 ++num1;
                 items.Add(new frmReport.ComboItem("Khối văn phòng các phòng giáo dục", "____KHOI-4-0"));
@@ -622,7 +622,7 @@ namespace PMIS.Reports
                     // The special-type entries are indented in the display with dots and labelled
                     // with the level's ten_vt column. Every qualifying level repeats the whole
                     // special-type list.
-                    if (dataSet != null && (long)num2 >= 5L && (long)num2 <= 9L)
+                    if (dataSet != null && num2 >= cstCap_THCS && num2 <= cstCap_Phongthong123)
                     {
                         string str = dataRow["ten_vt"].ToString();
                         foreach (DataRow row in dataSet.Tables[0].Rows)
