@@ -534,14 +534,14 @@ namespace PMIS.Reports
             // Common.glbUserID with IsRead = 1. DISTINCT collapses duplicates when several of the
             // user's roles grant the same function. The NOT IN list hides those Description values
             // from the list.
-            string str = "" + "SELECT distinct Common.FunctionDetail.ObjectID as ObjectID, Common.FunctionDetail.FunctionDetailName ,Common.FunctionDetail.Description," + " loaibc= case left(Common.FunctionDetail.FunctionType,2) " + " when 'RB' then N'BC Bộ nội vụ'" + " when 'RN' then N'BC ngành'" + " else  ''" + " end" + " FROM         Common.Role INNER JOIN" + " Common.UserRole ON Common.Role.RoleID = Common.UserRole.RoleID INNER JOIN" + " Common.RoleFunction ON Common.Role.RoleID = Common.RoleFunction.RoleID INNER JOIN" + " Common.[Function] ON Common.[Function].FunctionID = Common.RoleFunction.FunctionID RIGHT OUTER JOIN" + " Common.FunctionDetail ON Common.[Function].FunctionID = Common.FunctionDetail.FunctionID" + " WHERE (Common.FunctionDetail.FunctionType like '" + FuncType + "')" + " and  (Common.FunctionDetail.Description not in (N'Mẫu 3a-BNV/2007',N'Phiếu TTNS',N'Mẫu 2a-BNV/2007',N'Mẫu 4a-BNV/2007',N'Nien giam',N'Phụ lục 16',N'Phụ lục 23',N'Phụ lục 24',N'Phụ lục 25',N'Phụ lục 26'))" + " and  (common.userrole.userid = " + Common.glbUserID.ToString() + ")" + " AND (Common.RoleFunction.IsRead = 1)" + " AND (Common.FunctionDetail.ProcessType = 'P')" + " ORDER BY Common.FunctionDetail.Description";
+            string sql = "" + "SELECT distinct Common.FunctionDetail.ObjectID as ObjectID, Common.FunctionDetail.FunctionDetailName ,Common.FunctionDetail.Description," + " loaibc= case left(Common.FunctionDetail.FunctionType,2) " + " when 'RB' then N'BC Bộ nội vụ'" + " when 'RN' then N'BC ngành'" + " else  ''" + " end" + " FROM         Common.Role INNER JOIN" + " Common.UserRole ON Common.Role.RoleID = Common.UserRole.RoleID INNER JOIN" + " Common.RoleFunction ON Common.Role.RoleID = Common.RoleFunction.RoleID INNER JOIN" + " Common.[Function] ON Common.[Function].FunctionID = Common.RoleFunction.FunctionID RIGHT OUTER JOIN" + " Common.FunctionDetail ON Common.[Function].FunctionID = Common.FunctionDetail.FunctionID" + " WHERE (Common.FunctionDetail.FunctionType like '" + FuncType + "')" + " and  (Common.FunctionDetail.Description not in (N'Mẫu 3a-BNV/2007',N'Phiếu TTNS',N'Mẫu 2a-BNV/2007',N'Mẫu 4a-BNV/2007',N'Nien giam',N'Phụ lục 16',N'Phụ lục 23',N'Phụ lục 24',N'Phụ lục 25',N'Phụ lục 26'))" + " and  (common.userrole.userid = " + Common.glbUserID.ToString() + ")" + " AND (Common.RoleFunction.IsRead = 1)" + " AND (Common.FunctionDetail.ProcessType = 'P')" + " ORDER BY Common.FunctionDetail.Description";
             // The list is cleared before the query runs. If the query fails, it stays empty, or
             // holds only the rows added before the error.
             this.listView1.Items.Clear();
             try
             {
                 // Only the first table is read. An empty result leaves the list empty.
-                DataSet dataSet = DataRepository.Provider.ExecuteDataSet(CommandType.Text, str);
+                DataSet dataSet = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 if (dataSet.Tables.Count > 0)
                 {
                     for (int index = 0; index < dataSet.Tables[0].Rows.Count; ++index)
@@ -579,7 +579,7 @@ namespace PMIS.Reports
         /// </summary>
         private void LoadCombo(string ma_donvi, CAP cap)
         {
-            int num1 = 0;
+            int itemCount = 0;
             // The special-type table is read once here and reused for every qualifying school
             // level.
             DataSet dataSet = DataRepository.Provider.ExecuteDataSet(CommandType.Text, "Select * from common.loai_dacbiet");
@@ -589,22 +589,22 @@ namespace PMIS.Reports
             // fourth, and a cap above 3 gets none.
             if ((int)cap <= cstCapSo)
             {
-                ++num1;
+                ++itemCount;
                 items.Add(new frmReport.ComboItem("Khối trực thuộc sở", "____KHOI-1-0"));
             }
             if ((int)cap <= cstCapPhong)
             {
-                ++num1;
+                ++itemCount;
                 items.Add(new frmReport.ComboItem("Khối các phòng giáo dục", "____KHOI-2-0"));
             }
             if ((int)cap <= cstCapSo)
             {
-                ++num1;
+                ++itemCount;
                 items.Add(new frmReport.ComboItem("Khối văn phòng và các phòng ban trực thuộc sở", "____KHOI-3-0"));
             }
             if ((int)cap <= cstCapPhong)
             {
-                ++num1;
+                ++itemCount;
                 items.Add(new frmReport.ComboItem("Khối văn phòng các phòng giáo dục", "____KHOI-4-0"));
             }
             // When mdsCaptruong is null, the combo holds only the fixed block entries. When it
@@ -616,22 +616,22 @@ namespace PMIS.Reports
                     // The code is parsed as an integer, so a value such as "05" becomes 5 in the
                     // combo value. A non-numeric code throws a FormatException, which leaves
                     // frmReport_Load.
-                    int num2 = int.Parse(dataRow["ma_captruong"].ToString());
-                    ++num1;
-                    items.Add(new frmReport.ComboItem("Các trường " + dataRow["ten_captruong"].ToString(), "CacCapTr-" + num2.ToString() + "-0"));
+                    int ma_captruong = int.Parse(dataRow["ma_captruong"].ToString());
+                    ++itemCount;
+                    items.Add(new frmReport.ComboItem("Các trường " + dataRow["ten_captruong"].ToString(), "CacCapTr-" + ma_captruong.ToString() + "-0"));
                     // The special-type entries are indented in the display with dots and labelled
                     // with the level's ten_vt column. Every qualifying level repeats the whole
                     // special-type list.
-                    if (dataSet != null && num2 >= cstCap_THCS && num2 <= cstCap_Phongthong123)
+                    if (dataSet != null && ma_captruong >= cstCap_THCS && ma_captruong <= cstCap_Phongthong123)
                     {
-                        string str = dataRow["ten_vt"].ToString();
+                        string ten_vt = dataRow["ten_vt"].ToString();
                         foreach (DataRow row in dataSet.Tables[0].Rows)
                         {
-                            ++num1;
+                            ++itemCount;
                             // The special-type code goes first and the school level second, so
                             // that one special type under different levels still gives distinct
                             // values.
-                            items.Add(new frmReport.ComboItem("......" + str + " - " + row["ten_ldacbiet"].ToString(), "LDacBiet-" + int.Parse(row["ma_ldacbiet"].ToString()).ToString() + "-" + num2.ToString()));
+                            items.Add(new frmReport.ComboItem("......" + ten_vt + " - " + row["ten_ldacbiet"].ToString(), "LDacBiet-" + int.Parse(row["ma_ldacbiet"].ToString()).ToString() + "-" + ma_captruong.ToString()));
                         }
                     }
                 }
