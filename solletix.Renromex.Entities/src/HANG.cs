@@ -1,67 +1,20 @@
 /*
- * Does for rank records what the evaluation-type code does. HANGEventArgs holds the column named
- * when a change event is raised, and HANGComparer sorts by the column held in whichComparison.
+ * Concrete HANG class. It adds no members and only calls the parameterless constructor of
+ * HANGBase, where all its behaviour lives.
  */
 using System;
-using System.Collections.Generic;
 
 namespace solletix.Renromex.Entities
 {
-#region HANGEventArgs
-	public class HANGEventArgs : System.EventArgs
+	///<summary>
+	/// An object representation of the 'HANG' table.
+	///</summary>
+	[CLSCompliant(true)]
+	[Serializable]
+	public class HANG : HANGBase
 	{
-		public HANGEventArgs(HANGColumn column)
+		public HANG() : base()
 		{
-			this.column = column;
 		}
-		
-		private HANGColumn column;
-		public HANGColumn Column
-		{ get { return column; } }
 	}
-#endregion
-#region HANGComparer
-public class HANGComparer : IComparer<HANG> {
-	
-	HANGColumn whichComparison;
-	
-	/// <summary>
-	/// Pass a member of the HANGColumn enum into the constructor to set
-	/// whichComparison accordingly.
-	/// </summary>
-	public HANGComparer() {}
-	public HANGComparer(HANGColumn column) 
-	{
-		this.whichComparison = column;
-	}
-	
-	/// <summary>
-	/// Equality is whatever Compare returns zero for, so the result changes whenever
-	/// WhichComparison is changed.
-	/// </summary>
-	public bool Equals(HANG a, HANG b ) 
-	{
-		return this.Compare(a, b) == 0;
-	}
-	
-	public int GetHashCode(HANG entity) 
-	{
-		return 0;
-	}
-	
-	public int Compare(HANG a, HANG b) 
-	{
-		// The column is looked up by its enum member name on every call, including the zero-valued
-		// default.
-		EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-		return comparer.Compare(a, b);
-	}
-	
-	public HANGColumn WhichComparison {
-		get { return this.whichComparison; }
-		set { this.whichComparison = value; }
-	}
-}
-
-#endregion
 }
