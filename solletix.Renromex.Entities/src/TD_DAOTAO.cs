@@ -1,33 +1,20 @@
+/*
+ * Concrete TD_DAOTAO class. It adds no members and only calls the parameterless constructor of
+ * TD_DAOTAOBase, where all its behaviour lives.
+ */
 using System;
-using System.Data.OleDb;
-
-using solletix.Renromex.Entities;
-
-
 
 namespace solletix.Renromex.Entities
 {
-	#region Enums
-	/// <summary>
-	/// Column ordinals and names for the training-level table; the values must stay dense from
-	/// zero.
-	/// </summary>
+	///<summary>
+	/// An object representation of the 'TD_DAOTAO' table.
+	///</summary>
+	[CLSCompliant(true)]
 	[Serializable]
-	public enum TD_DAOTAOColumn : int
+	public class TD_DAOTAO : TD_DAOTAOBase
 	{
-		[EnumTextValue("ma_tddaotao")]
-		Ma_tddaotao = 0,
-		[EnumTextValue("ma_capgd")]
-		Ma_capgd = 1,
-		[EnumTextValue("ten_tddaotao")]
-		Ten_tddaotao = 2,
+		public TD_DAOTAO() : base()
+		{
+		}
 	}
-	#endregion
-
-	#region TD_DAOTAOEventHandler
-	/// <summary>
-	/// Change-notification signature for TD_DAOTAO records.
-	/// </summary>
-	public delegate void TD_DAOTAOEventHandler(Object sender, TD_DAOTAOEventArgs e);
-	#endregion
 }

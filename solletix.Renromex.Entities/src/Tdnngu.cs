@@ -1,32 +1,20 @@
+/*
+ * Concrete Tdnngu class. It adds no members and only calls the parameterless constructor of
+ * TdnnguBase, where all its behaviour lives.
+ */
 using System;
-using System.Data.OleDb;
-
-using solletix.Renromex.Entities;
-
-
 
 namespace solletix.Renromex.Entities
 {
-	#region Enums
-	/// <summary>
-	/// Lookup with an extra Thutu column at position 2.
-	/// </summary>
+	///<summary>
+	/// An object representation of the 'tdnngu' table.
+	///</summary>
+	[CLSCompliant(true)]
 	[Serializable]
-	public enum TdnnguColumn : int
+	public class Tdnngu : TdnnguBase
 	{
-		[EnumTextValue("matdnngu")]
-		Matdnngu = 0,
-		[EnumTextValue("t_tdnngu")]
-		T_tdnngu = 1,
-		[EnumTextValue("thutu")]
-		Thutu = 2,
+		public Tdnngu() : base()
+		{
+		}
 	}
-	#endregion
-
-	#region TdnnguEventHandler
-	/// <summary>
-	/// Change-notification signature for Tdnngu records.
-	/// </summary>
-	public delegate void TdnnguEventHandler(Object sender, TdnnguEventArgs e);
-	#endregion
 }

@@ -1,30 +1,20 @@
+/*
+ * Concrete Tdqlgd class. It adds no members and only calls the parameterless constructor of
+ * TdqlgdBase, where all its behaviour lives.
+ */
 using System;
-using System.Data.OleDb;
-
-using solletix.Renromex.Entities;
-
-
 
 namespace solletix.Renromex.Entities
 {
-	#region Enums
-	/// <summary>
-	/// Lookup keyed by the value in SoyeuColumn.Matdqlgd.
-	/// </summary>
+	///<summary>
+	/// An object representation of the 'tdqlgd' table.
+	///</summary>
+	[CLSCompliant(true)]
 	[Serializable]
-	public enum TdqlgdColumn : int
+	public class Tdqlgd : TdqlgdBase
 	{
-		[EnumTextValue("matdqlgd")]
-		Matdqlgd = 0,
-		[EnumTextValue("t_tdqlgd")]
-		T_tdqlgd = 1,
+		public Tdqlgd() : base()
+		{
+		}
 	}
-	#endregion
-
-	#region TdqlgdEventHandler
-	/// <summary>
-	/// Change-notification signature for Tdqlgd records.
-	/// </summary>
-	public delegate void TdqlgdEventHandler(Object sender, TdqlgdEventArgs e);
-	#endregion
 }

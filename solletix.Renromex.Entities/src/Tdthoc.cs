@@ -1,30 +1,20 @@
+/*
+ * Concrete Tdthoc class. It adds no members and only calls the parameterless constructor of
+ * TdthocBase, where all its behaviour lives.
+ */
 using System;
-using System.Data.OleDb;
-
-using solletix.Renromex.Entities;
-
-
 
 namespace solletix.Renromex.Entities
 {
-	#region Enums
-	/// <summary>
-	/// Lookup keyed by the value in SoyeuColumn.Matdthoc.
-	/// </summary>
+	///<summary>
+	/// An object representation of the 'tdthoc' table.
+	///</summary>
+	[CLSCompliant(true)]
 	[Serializable]
-	public enum TdthocColumn : int
+	public class Tdthoc : TdthocBase
 	{
-		[EnumTextValue("matdthoc")]
-		Matdthoc = 0,
-		[EnumTextValue("t_tdthoc")]
-		T_tdthoc = 1,
+		public Tdthoc() : base()
+		{
+		}
 	}
-	#endregion
-
-	#region TdthocEventHandler
-	/// <summary>
-	/// Change-notification signature for Tdthoc records.
-	/// </summary>
-	public delegate void TdthocEventHandler(Object sender, TdthocEventArgs e);
-	#endregion
 }

@@ -1,32 +1,20 @@
+/*
+ * Concrete Thamsoht class. It adds no members and only calls the parameterless constructor of
+ * ThamsohtBase, where all its behaviour lives.
+ */
 using System;
-using System.Data.OleDb;
-
-using solletix.Renromex.Entities;
-
-
 
 namespace solletix.Renromex.Entities
 {
-	#region Enums
-	/// <summary>
-	/// Key-value parameter rows, where Mathamso names the setting and Giatri holds its value.
-	/// </summary>
+	///<summary>
+	/// An object representation of the 'thamsoht' table.
+	///</summary>
+	[CLSCompliant(true)]
 	[Serializable]
-	public enum ThamsohtColumn : int
+	public class Thamsoht : ThamsohtBase
 	{
-		[EnumTextValue("thamsohtID")]
-		ThamsohtID = 0,
-		[EnumTextValue("mathamso")]
-		Mathamso = 1,
-		[EnumTextValue("giatri")]
-		Giatri = 2,
+		public Thamsoht() : base()
+		{
+		}
 	}
-	#endregion
-
-	#region ThamsohtEventHandler
-	/// <summary>
-	/// Change-notification signature for Thamsoht records.
-	/// </summary>
-	public delegate void ThamsohtEventHandler(Object sender, ThamsohtEventArgs e);
-	#endregion
 }

@@ -1,30 +1,20 @@
+/*
+ * Concrete Tpxthan class. It adds no members and only calls the parameterless constructor of
+ * TpxthanBase, where all its behaviour lives.
+ */
 using System;
-using System.Data.OleDb;
-
-using solletix.Renromex.Entities;
-
-
 
 namespace solletix.Renromex.Entities
 {
-	#region Enums
-	/// <summary>
-	/// Lookup keyed by the value in SoyeuColumn.Matpxthan.
-	/// </summary>
+	///<summary>
+	/// An object representation of the 'tpxthan' table.
+	///</summary>
+	[CLSCompliant(true)]
 	[Serializable]
-	public enum TpxthanColumn : int
+	public class Tpxthan : TpxthanBase
 	{
-		[EnumTextValue("matpxthan")]
-		Matpxthan = 0,
-		[EnumTextValue("t_tpxthan")]
-		T_tpxthan = 1,
+		public Tpxthan() : base()
+		{
+		}
 	}
-	#endregion
-
-	#region TpxthanEventHandler
-	/// <summary>
-	/// Change-notification signature for Tpxthan records.
-	/// </summary>
-	public delegate void TpxthanEventHandler(Object sender, TpxthanEventArgs e);
-	#endregion
 }

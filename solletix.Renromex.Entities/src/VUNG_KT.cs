@@ -1,30 +1,20 @@
+/*
+ * Concrete VUNG_KT class. It adds no members and only calls the parameterless constructor of
+ * VUNG_KTBase, where all its behaviour lives.
+ */
 using System;
-using System.Data.OleDb;
-
-using solletix.Renromex.Entities;
-
-
 
 namespace solletix.Renromex.Entities
 {
-	#region Enums
-	/// <summary>
-	/// Region lookup referenced by TINHColumn.Ma_vungkt.
-	/// </summary>
+	///<summary>
+	/// An object representation of the 'VUNG_KT' table.
+	///</summary>
+	[CLSCompliant(true)]
 	[Serializable]
-	public enum VUNG_KTColumn : int
+	public class VUNG_KT : VUNG_KTBase
 	{
-		[EnumTextValue("ma_vungkt")]
-		Ma_vungkt = 0,
-		[EnumTextValue("ten_vungkt")]
-		Ten_vungkt = 1,
+		public VUNG_KT() : base()
+		{
+		}
 	}
-	#endregion
-
-	#region VUNG_KTEventHandler
-	/// <summary>
-	/// Change-notification signature for VUNG_KT records.
-	/// </summary>
-	public delegate void VUNG_KTEventHandler(Object sender, VUNG_KTEventArgs e);
-	#endregion
 }

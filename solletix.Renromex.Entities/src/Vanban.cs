@@ -1,32 +1,20 @@
+/*
+ * Concrete Vanban class. It adds no members and only calls the parameterless constructor of
+ * VanbanBase, where all its behaviour lives.
+ */
 using System;
-using System.Data.OleDb;
-
-using solletix.Renromex.Entities;
-
-
 
 namespace solletix.Renromex.Entities
 {
-	#region Enums
-	/// <summary>
-	/// Document columns, where Duongdan holds the stored path for each Tieude.
-	/// </summary>
+	///<summary>
+	/// An object representation of the 'vanban' table.
+	///</summary>
+	[CLSCompliant(true)]
 	[Serializable]
-	public enum VanbanColumn : int
+	public class Vanban : VanbanBase
 	{
-		[EnumTextValue("vanbanID")]
-		VanbanID = 0,
-		[EnumTextValue("tieude")]
-		Tieude = 1,
-		[EnumTextValue("duongdan")]
-		Duongdan = 2,
+		public Vanban() : base()
+		{
+		}
 	}
-	#endregion
-
-	#region VanbanEventHandler
-	/// <summary>
-	/// Change-notification signature for Vanban records.
-	/// </summary>
-	public delegate void VanbanEventHandler(Object sender, VanbanEventArgs e);
-	#endregion
 }

@@ -1,30 +1,20 @@
+/*
+ * Concrete Xlchung class. It adds no members and only calls the parameterless constructor of
+ * XlchungBase, where all its behaviour lives.
+ */
 using System;
-using System.Data.OleDb;
-
-using solletix.Renromex.Entities;
-
-
 
 namespace solletix.Renromex.Entities
 {
-	#region Enums
-	/// <summary>
-	/// Two-column code and name lookup.
-	/// </summary>
+	///<summary>
+	/// An object representation of the 'xlchung' table.
+	///</summary>
+	[CLSCompliant(true)]
 	[Serializable]
-	public enum XlchungColumn : int
+	public class Xlchung : XlchungBase
 	{
-		[EnumTextValue("maxlchung")]
-		Maxlchung = 0,
-		[EnumTextValue("t_xlchung")]
-		T_xlchung = 1,
+		public Xlchung() : base()
+		{
+		}
 	}
-	#endregion
-
-	#region XlchungEventHandler
-	/// <summary>
-	/// Change-notification signature for Xlchung records.
-	/// </summary>
-	public delegate void XlchungEventHandler(Object sender, XlchungEventArgs e);
-	#endregion
 }

@@ -1,30 +1,20 @@
+/*
+ * Concrete Xldduc class. It adds no members and only calls the parameterless constructor of
+ * XldducBase, where all its behaviour lives.
+ */
 using System;
-using System.Data.OleDb;
-
-using solletix.Renromex.Entities;
-
-
 
 namespace solletix.Renromex.Entities
 {
-	#region Enums
-	/// <summary>
-	/// Two-column code and name lookup.
-	/// </summary>
+	///<summary>
+	/// An object representation of the 'xldduc' table.
+	///</summary>
+	[CLSCompliant(true)]
 	[Serializable]
-	public enum XldducColumn : int
+	public class Xldduc : XldducBase
 	{
-		[EnumTextValue("maxldduc")]
-		Maxldduc = 0,
-		[EnumTextValue("t_xldduc")]
-		T_xldduc = 1,
+		public Xldduc() : base()
+		{
+		}
 	}
-	#endregion
-
-	#region XldducEventHandler
-	/// <summary>
-	/// Change-notification signature for Xldduc records.
-	/// </summary>
-	public delegate void XldducEventHandler(Object sender, XldducEventArgs e);
-	#endregion
 }
