@@ -1,963 +1,602 @@
 /*
- * Holds one record of the LOAI_NHANVIEN table, with Ms, Valuehs, Note and Ngaytao kept in a
- * private LOAI_NHANVIENData holder that the properties read and write. Each setter ignores an
- * unchanged value, trims text, raises ColumnChanging, stores the value, moves EntityState from
- * Unchanged to Changed, raises ColumnChanged with a notice to the parent collection, and finally
- * raises PropertyChanged. The IEditableObject members swap the holder with a cloned snapshot so a
- * bound list can undo or commit a row. Copy, Equals and ToString read back through the properties,
- * and LOAI_NHANVIENEventArgs carries the column named in the column events.
+ * Holds one staff category row in a private data object: an integer code, a name of at most 60
+ * characters, an optional parent code and an optional split flag. Each property setter skips
+ * unchanged values, raises ColumnChanging, stores the value, moves the state from Unchanged to
+ * Changed, and then raises ColumnChanged and PropertyChanged. ColumnChanged also tells the owning
+ * TList about the change, but only outside an edit begun through IEditableObject. BeginEdit
+ * snapshots the data object, CancelEdit swaps the snapshot back in and drops a newly bound row
+ * from its list, and EndEdit settles the state. Copies, equality and the text form all work from
+ * the four column values.
  */
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Globalization;
 using System.Xml.Serialization;
-
+using System.Collections.Generic;
 using solletix.Renromex.Entities;
 using solletix.Renromex.Entities.Validation;
 
+
 namespace solletix.Renromex.Entities
-{	
-	///<summary>
-	/// This class is the base class for any <see cref="LOAI_NHANVIENBase"/> implementation.
-	/// It exists to allow custom functionality inside the 
-	/// final <see cref="LOAI_NHANVIEN"/> class so that any
-	/// change to the generated code is not destructive.
-	/// This object represents the properties and methods of a <c>LOAI_NHANVIEN</c>.
-	///</summary>
+{
+	/// <summary>
+	///		Base class for <see cref="LOAI_NHANVIEN"/>.
+	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public abstract class LOAI_NHANVIENBase : EntityBase, IEditableObject, ICloneable, IComparable
+	public class LOAI_NHANVIENBase : EntityBase, IComparable, ICloneable, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
 		#region Variable Declarations
 		/// <summary>
-		/// Live values; the getters read from here, the setters write here, and CancelEdit can
-		/// replace the whole reference with the snapshot.
+		/// All column values live in this one object rather than in separate fields, so an edit
+		/// snapshot is a single clone and a cancel is a single reference swap.
 		/// </summary>
 		private LOAI_NHANVIENData entityData;
-		/// <summary>
-		/// Snapshot that exists only while an edit transaction is open; both EndEdit and CancelEdit
-		/// set it back to null.
-		/// </summary>
-		private LOAI_NHANVIENData backupData;
 		
+		#endregion Variable Declarations
+		
+		#region Private variables
 		/// <summary>
-		/// Left out of serialization, so after deserialization the record has no parent list and
-		/// OnEntityChanged notifies nobody until ParentCollection is set.
+		/// Set through ParentCollection and used by CancelEdit to remove a new row and by
+		/// OnEntityChanged to report changes; it is not serialized, so a deserialized instance has
+		/// no list until one is assigned.
 		/// </summary>
-		[NonSerialized]
-		private TList<LOAI_NHANVIEN> parentCollection;
+		[NonSerialized]private TList<LOAI_NHANVIEN> parentCollection;
+		// Updatable properties
+		private LOAI_NHANVIENData backupData;
 		/// <summary>
-		/// Set by BeginEdit and cleared by EndEdit or CancelEdit. While it is true, column changes
-		/// are not passed to the parent, and a second BeginEdit takes no new snapshot.
+		/// True between BeginEdit and EndEdit or CancelEdit; while it is true, repeat BeginEdit
+		/// calls are ignored and the owning list is not told about column changes.
 		/// </summary>
 		private bool inTxn = false;
-		private ISite _site;
-		#endregion
-	
-		#region Constructors
-		/// <summary>
-		/// Initializes a new instance of the <see cref="LOAI_NHANVIEN"/> class.
-		/// </summary>
-		public LOAI_NHANVIENBase() 
-		{
-			// The holder is created first because AddValidationRules and every setter use it.
-			entityData = new LOAI_NHANVIENData();
-			backupData = null;
-			
-			AddValidationRules();
-		}
+		#endregion Private variables
+
+		// Events
+		#region Events Region
+		// ColumnChanging event handler
+		[field:NonSerialized]
+		public event LOAI_NHANVIENEventHandler ColumnChanging;
+		
+		// ColumnChanged event handler
+		[field:NonSerialized]
+		public event LOAI_NHANVIENEventHandler ColumnChanged;
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="LOAI_NHANVIENBase"/> class.
 		/// </summary>
-		/// <param name="Value_ms"></param>
-		/// <param name="Value_valuehs"></param>
-		/// <param name="Value_note"></param>
-		/// <param name="Value_ngaytao"></param>
-		public LOAI_NHANVIENBase(System.String Value_ms, System.Int32 Value_valuehs, System.String Value_note, System.DateTime Value_ngaytao)
-		{			
-			entityData = new LOAI_NHANVIENData();
-			backupData = null;
-			
-			AddValidationRules();
-			// Values are set through the properties, so Ms over 50 characters and Note over 200
-			// characters are cut before the object is used.
-			this.Ms = Value_ms;
-
-			this.Valuehs = Value_valuehs;
-
-			this.Note = Value_note;
-
-			this.Ngaytao = Value_ngaytao;
-
-		}
-		
-		/// <summary>
-		/// Creates a new <see cref="LOAI_NHANVIEN"/> instance.
-		/// </summary>
-		/// <param name="Value_ms"></param>
-		/// <param name="Value_valuehs"></param>
-		/// <param name="Value_note"></param>
-		/// <param name="Value_ngaytao"></param>
-		public static LOAI_NHANVIEN CreateLOAI_NHANVIEN(System.String Value_ms, System.Int32 Value_valuehs, System.String Value_note, System.DateTime Value_ngaytao)
+		public LOAI_NHANVIENBase()
 		{
-			// Fills a new LOAI_NHANVIEN through its setters, so the result gets the same trimming
-			// and state changes as one built by hand.
+			this.entityData = new LOAI_NHANVIENData();
+			this.backupData = null;
+			// Rules are registered on every instance at construction, including instances built by
+			// the factory and by Copy.
+			this.AddValidationRules();
+		}
+	
+		/// <summary>
+		/// 	Initializes a new instance of the <see cref="LOAI_NHANVIENBase"/> class.
+		/// </summary>
+		/// <param name="loai_nhanvienMa_loainv">.</param>
+		/// <param name="loai_nhanvienTen_loainv">.</param>
+		/// <param name="loai_nhanvienMa_cha">.</param>
+		/// <param name="loai_nhanvienChia_ra">.</param>
+		public LOAI_NHANVIENBase(int loai_nhanvienMa_loainv, string loai_nhanvienTen_loainv, Nullable<int> loai_nhanvienMa_cha, Nullable<bool> loai_nhanvienChia_ra) : this()
+		{
+			// Assigning through the setters rather than the data object means the name is checked
+			// for null and cut to 60 characters, and the change events and state step fire just as
+			// they do for a later edit.
+			this.Ma_loainv = loai_nhanvienMa_loainv;
+			this.Ten_loainv = loai_nhanvienTen_loainv;
+			this.Ma_cha = loai_nhanvienMa_cha;
+			this.Chia_ra = loai_nhanvienChia_ra;
+		}
+
+		/// <summary>
+		/// Builds the derived LOAI_NHANVIEN type rather than this base class, filling it through
+		/// the same setters so the same null check and 60-character cut apply.
+		/// </summary>
+		public static LOAI_NHANVIEN CreateLOAI_NHANVIEN(int loai_nhanvienMa_loainv, string loai_nhanvienTen_loainv, Nullable<int> loai_nhanvienMa_cha, Nullable<bool> loai_nhanvienChia_ra)
+		{
 			LOAI_NHANVIEN newLOAI_NHANVIEN = new LOAI_NHANVIEN();
-
-			newLOAI_NHANVIEN.Ms = Value_ms;
-
-			newLOAI_NHANVIEN.Valuehs = Value_valuehs;
-
-			newLOAI_NHANVIEN.Note = Value_note;
-
-			newLOAI_NHANVIEN.Ngaytao = Value_ngaytao;
-
+			newLOAI_NHANVIEN.Ma_loainv = loai_nhanvienMa_loainv;
+			newLOAI_NHANVIEN.Ten_loainv = loai_nhanvienTen_loainv;
+			newLOAI_NHANVIEN.Ma_cha = loai_nhanvienMa_cha;
+			newLOAI_NHANVIEN.Chia_ra = loai_nhanvienChia_ra;
 			return newLOAI_NHANVIEN;
 		}
 
-		#endregion Constructors
-
-		#region Events
-			
-		
-		///<summary>
-		/// Fires when the Id property is changed.
-		///</summary>
-		public event LOAI_NHANVIENEventHandler IdChanged;
-		
-		///<summary>
-		/// Fires when the Ms property is changed.
-		///</summary>
-		public event LOAI_NHANVIENEventHandler MsChanged;
-		
-		///<summary>
-		/// Fires when the Valuehs property is changed.
-		///</summary>
-		public event LOAI_NHANVIENEventHandler ValuehsChanged;
-		
-		///<summary>
-		/// Fires when the Note property is changed.
-		///</summary>
-		public event LOAI_NHANVIENEventHandler NoteChanged;
-		
-		///<summary>
-		/// Fires when the Ngaytao property is changed.
-		///</summary>
-		public event LOAI_NHANVIENEventHandler NgaytaoChanged;
-		
-		///<summary>
-		/// Fires when the entity or any child entity changes.
-		/// This event will fire once for a series of changes.
-		/// For example, if a property is changed 30 times,
-		/// the OnEntityChanged event will only fire once. However,
-		/// if the entity is saved, and then changed again, 
-		/// the event will fire again because the entity changed 
-		/// from a clean state to a dirty (changed) state.
-		///</summary>
-		public event LOAI_NHANVIENEventHandler ColumnChanging;
-		
-		///<summary>
-		/// Fires when the entity or any child entity changes.
-		/// This event will fire once for a series of changes.
-		/// For example, if a property is changed 30 times,
-		/// the OnEntityChanged event will only fire once. However,
-		/// if the entity is saved, and then changed again, 
-		/// the event will fire again because the entity changed 
-		/// from a clean state to a dirty (changed) state.
-		///</summary>
-		public event LOAI_NHANVIENEventHandler ColumnChanged;
-
-
 		/// <summary>
-		/// Raises the <see cref="ColumnChanging" /> event.
-		/// It allows for the HandleChange method to also capture and respond to the event.
+		/// Raises the <see cref="ColumnChanging"/> event for the specified column.
 		/// </summary>
-		/// <param name="column">The Column</param>
-		/// <seealso cref="LOAI_NHANVIENColumn"/> 
-		/// <seealso cref="OnColumnChanged"/>
+		/// <param name="column">The column being changed.</param>
 		public void OnColumnChanging(LOAI_NHANVIENColumn column)
 		{
-			// Runs before the value is stored, so a handler reading the property still gets the
-			// old value.
-			if(ColumnChanging != null)
+			if (ColumnChanging != null)
 			{
 				ColumnChanging(this, new LOAI_NHANVIENEventArgs(column));
 			}
 		}
 
 		/// <summary>
-		/// Raises the <see cref="ColumnChanged" /> event
-		/// and sets the EntityState.
+		/// Raises the <see cref="ColumnChanged"/> event for the specified column.
 		/// </summary>
-		/// <param name="column">The Column</param>
-		/// <seealso cref="LOAI_NHANVIENColumn"/>
-		/// <seealso cref="OnColumnChanging"/>
+		/// <param name="column">The column being changed.</param>
 		public void OnColumnChanged(LOAI_NHANVIENColumn column)
 		{
-			// Subscribers run before the parent collection is told through OnEntityChanged.
-			if(ColumnChanged != null)
+			if (ColumnChanged != null)
 			{
 				ColumnChanged(this, new LOAI_NHANVIENEventArgs(column));
 			}
+			// This runs after every column change, so the owning list hears about each one unless
+			// an edit is open.
 			OnEntityChanged();
-		}	
-		
-		#endregion
-		
-		#region Properties 
-
-		#region Id
-
-		///<summary>
-		/// Primary Key - Indexed
-		///<para>
-		/// 
-		///</para>
-		///<para>
-		/// <see cref="System.Int32" /></para>
-		///</summary>
-		[ReadOnlyAttribute(false)]
-		[Bindable(true)]
-		[DescriptionAttribute("")]
-		public virtual System.Int32 Id
-		{
-			get 
-			{
-				return entityData.Id;
-			}
-			
-			set
-			{
-				// Id starts at 0 in a new record, so assigning 0 returns here without events or a
-				// state change.
-				if (entityData.Id == value)
-					return;
-					
-				OnColumnChanging(LOAI_NHANVIENColumn.Id);
-				entityData.Id = value; 
-				
-				// Only Unchanged is moved to Changed; a record already Added or in another state
-				// keeps that state.
-				if (this.EntityState == EntityState.Unchanged)
-					this.EntityState = EntityState.Changed;
-				
-				OnColumnChanged(LOAI_NHANVIENColumn.Id);
-				
-				OnPropertyChanged("Id");
-			}
 		}
-		#endregion
+		#endregion Events Region
 		
-		#region Ms
-
-		///<summary>
-		/// 
-		///<para>
-		/// <see cref="System.String" /></para>
-		///</summary>
-		[Bindable(true)]
-		[DescriptionAttribute("")]
-		public virtual System.String Ms
-		{
-			get 
-			{
-				return entityData.Ms;
-			}
-			
-			set
-			{
-				if (entityData.Ms == value)
-					return;
-					
-				// Ms is cut at 50 characters and Note at 200, matching their rules in
-				// AddValidationRules; for example, a 65-character Ms keeps its first 50
-				// characters.
-				if (value != null && value.Length > 50)
-					value = value.Substring(0, 50);
-				if (entityData.Ms == value)
-					return;
-				OnColumnChanging(LOAI_NHANVIENColumn.Ms);
-				entityData.Ms = value; 
-				
-				if (this.EntityState == EntityState.Unchanged)
-					this.EntityState = EntityState.Changed;
-				
-				OnColumnChanged(LOAI_NHANVIENColumn.Ms);
-				
-				OnPropertyChanged("Ms");
-			}
-		}
-		#endregion
-		
-		#region Valuehs
-
-		///<summary>
-		/// 
-		///<para>
-		/// <see cref="System.Int32" /></para>
-		///</summary>
-		[Bindable(true)]
-		[DescriptionAttribute("")]
-		public virtual System.Int32 Valuehs
-		{
-			get 
-			{
-				return entityData.Valuehs;
-			}
-			
-			set
-			{
-				// Any integer is accepted, including negatives and zero; only a value equal to the
-				// stored one is skipped.
-				if (entityData.Valuehs == value)
-					return;
-					
-				OnColumnChanging(LOAI_NHANVIENColumn.Valuehs);
-				entityData.Valuehs = value; 
-				
-				if (this.EntityState == EntityState.Unchanged)
-					this.EntityState = EntityState.Changed;
-				
-				OnColumnChanged(LOAI_NHANVIENColumn.Valuehs);
-				
-				OnPropertyChanged("Valuehs");
-			}
-		}
-		#endregion
-		
-		#region Note
-
-		///<summary>
-		/// 
-		///<para>
-		/// <see cref="System.String" /></para>
-		///</summary>
-		[Bindable(true)]
-		[DescriptionAttribute("")]
-		public virtual System.String Note
-		{
-			get 
-			{
-				return entityData.Note;
-			}
-			
-			set
-			{
-				if (entityData.Note == value)
-					return;
-					
-				if (value != null && value.Length > 200)
-					value = value.Substring(0, 200);
-				if (entityData.Note == value)
-					return;
-				OnColumnChanging(LOAI_NHANVIENColumn.Note);
-				entityData.Note = value; 
-				
-				if (this.EntityState == EntityState.Unchanged)
-					this.EntityState = EntityState.Changed;
-				
-				OnColumnChanged(LOAI_NHANVIENColumn.Note);
-				
-				OnPropertyChanged("Note");
-			}
-		}
-		#endregion
-		
-		#region Ngaytao
-
-		///<summary>
-		/// 
-		///<para>
-		/// <see cref="System.DateTime" /></para>
-		///</summary>
-		[Bindable(true)]
-		[DescriptionAttribute("")]
-		public virtual System.DateTime Ngaytao
-		{
-			get 
-			{
-				return entityData.Ngaytao;
-			}
-			
-			set
-			{
-				// DateTime comparison looks at ticks only, so a value that differs from the stored
-				// one only in Kind is treated as unchanged and not written.
-				if (entityData.Ngaytao == value)
-					return;
-					
-				OnColumnChanging(LOAI_NHANVIENColumn.Ngaytao);
-				entityData.Ngaytao = value; 
-				
-				if (this.EntityState == EntityState.Unchanged)
-					this.EntityState = EntityState.Changed;
-				
-				OnColumnChanged(LOAI_NHANVIENColumn.Ngaytao);
-				
-				OnPropertyChanged("Ngaytao");
-			}
-		}
-		#endregion
-		#endregion
-
-		#region Source Table Properties	
-		///<summary>
-		/// Returns the simple name of the Source Table
+		#region Column Properties
+					/// <summary>
+		/// 	Gets or sets the Ma_loainv property.
 		/// </summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override string TableName
+		/// <value>This type is int.</value>
+		[Bindable, Description("")]
+		public virtual int Ma_loainv
 		{
-			get { return "LOAI_NHANVIEN"; }
-		}
-
-
-		///<summary>
-		/// Returns the Fields of the source table
-		/// </summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override string[] TableColumns
-		{
-			get 
+			get { return this.entityData.Ma_loainv; }
+			
+			set 
 			{ 
-				// These names are all lower case while the properties start with a capital, so an
-				// exact, case-sensitive match between a column name and a property name finds
-				// none; a new array is returned on each call.
-				return new string[] {
-					"id",
-					"ms",
-					"valuehs",
-					"note",
-					"ngaytao"};
+				// Equal values return before any event, so assigning the current code leaves the
+				// state and the listeners untouched.
+				if (this.entityData.Ma_loainv == value) return;
+				
+				OnColumnChanging(LOAI_NHANVIENColumn.Ma_loainv);
+				this.entityData.Ma_loainv = value;
+				// Only Unchanged moves to Changed; an Added state is kept, so a new row stays new
+				// after further edits.
+				if (this.state == EntityState.Unchanged) this.state = EntityState.Changed;
+				OnColumnChanged(LOAI_NHANVIENColumn.Ma_loainv);
+				OnPropertyChanged("Ma_loainv");
 			}
 		}
-		
-		#endregion 
-		#region Events
-
-		///<summary>
-		/// Fires when the insert of a new entity is cancelled due to a 
-		/// lack of specific information that is normally generated
-		/// by the database (auto-generated).
-		/// This is also normally because of a lack of input validation.
-		///</summary>
-		public event CancelAddNewEventHandler CancelAddNew;
+		/// <summary>
+		/// 	Gets or sets the original value of the Ma_loainv property.
+		/// </summary>
+		[Browsable(false)]
+		public virtual int OriginalMa_loainv
+		{
+			// Neither accessor raises events or touches the state, and the Ma_loainv setter never
+			// updates it, so it keeps whatever value was last assigned here.
+			get { return this.entityData.OriginalMa_loainv; }
+			set { this.entityData.OriginalMa_loainv = value; }
+		}
 
 		/// <summary>
-		/// The OnCancelAddNew event allows the LOAI_NHANVIENCollection 
-		/// to remove the current uncommitted entity. This means that 
-		/// insert cancellations can cascade through an entire 
-		/// collection so that no new records will be stored
-		/// to the database.
+		/// 	Gets or sets the Ten_loainv property.
+		/// </summary>
+		/// <value>This type is nvarchar.</value>
+		[Bindable, Description("")]
+		public virtual string Ten_loainv
+		{
+			get { return this.entityData.Ten_loainv; }
+			
+			set
+			{
+				// The null check comes before the equality test, so null is rejected even though
+				// the stored default is the empty string.
+				if ( value == null)	throw new ArgumentNullException( "value", "Ten_loainv does not allow null values." );
+				if (this.entityData.Ten_loainv == value) return;
+				
+				// Enforce MaxLength, Trim Property
+				if ( value.Length > 60)
+					value = value.Substring(0, 60);
+				if (this.entityData.Ten_loainv == value) return;
+
+				OnColumnChanging(LOAI_NHANVIENColumn.Ten_loainv);
+				this.entityData.Ten_loainv = value;
+				if (this.state == EntityState.Unchanged) this.state = EntityState.Changed;
+				OnColumnChanged(LOAI_NHANVIENColumn.Ten_loainv);
+				OnPropertyChanged("Ten_loainv");
+			}
+		}
+				/// <summary>
+		/// 	Gets or sets the Ma_cha property.
+		/// </summary>
+		/// <value>This type is int.</value>
+		[Bindable, Description("")]
+		public virtual Nullable<int> Ma_cha
+		{
+			get { return this.entityData.Ma_cha; }
+			
+			set 
+			{ 
+				if (this.entityData.Ma_cha == value) return;
+				
+				OnColumnChanging(LOAI_NHANVIENColumn.Ma_cha);
+				this.entityData.Ma_cha = value;
+				if (this.state == EntityState.Unchanged) this.state = EntityState.Changed;
+				OnColumnChanged(LOAI_NHANVIENColumn.Ma_cha);
+				OnPropertyChanged("Ma_cha");
+			}
+		}
+
+		/// <summary>
+		/// 	Gets or sets the Chia_ra property.
+		/// </summary>
+		/// <value>This type is bit.</value>
+		[Bindable, Description("")]
+		public virtual Nullable<bool> Chia_ra
+		{
+			get { return this.entityData.Chia_ra; }
+			
+			set 
+			{ 
+				if (this.entityData.Chia_ra == value) return;
+				
+				OnColumnChanging(LOAI_NHANVIENColumn.Chia_ra);
+				this.entityData.Chia_ra = value;
+				if (this.state == EntityState.Unchanged) this.state = EntityState.Changed;
+				OnColumnChanged(LOAI_NHANVIENColumn.Chia_ra);
+				OnPropertyChanged("Chia_ra");
+			}
+		}
+		#endregion
+		
+		#region Source Table Properties
+
+		[Browsable(false)]
+		[XmlIgnore]
+		public override string TableName { get { return "LOAI_NHANVIEN"; } }
+		#endregion Source Table Properties
+
+		#region Table Column Properties
+		[Browsable(false)]
+		[XmlIgnore]
+		public override string[] TableColumns
+		{
+			get
+			{
+				// A new array is built on each read, so a caller that changes it does not affect
+				// later reads; the order matches the column properties.
+				string[] _tableColumns = new string[]
+				{	
+					"ma_loainv",
+					"ten_loainv",
+					"ma_cha",
+					"chia_ra",
+				};
+				return _tableColumns;
+			}
+		}
+		#endregion
+
+		#region ICloneable Members
+		// Events
+		public delegate void CancelAddNewEventHandler(object sender, EventArgs e);
+		[field:NonSerialized]
+		public event LOAI_NHANVIENBase.CancelAddNewEventHandler CancelAddNew;
+		
+		/// <summary>
+		/// Raises CancelAddNew with empty arguments, but only when a handler is attached.
 		/// </summary>
 		public void OnCancelAddNew()
 		{
-			// Raised only when some caller invokes OnCancelAddNew; the edit methods remove
-			// cancelled new rows themselves and do not use this event.
-			if (CancelAddNew != null)
-			{	
-				CancelAddNew(this, EventArgs.Empty);
+			if(this.CancelAddNew != null)
+			{
+				this.CancelAddNew(this, EventArgs.Empty);
 			}
 		}
+		
 		#endregion
 		
 		#region IEditableObject Members
+
+		void System.ComponentModel.IEditableObject.BeginEdit()
+		{
 		
-		void IEditableObject.BeginEdit()
-		{			
-			// Only the first BeginEdit takes a snapshot, so CancelEdit returns to the values from
-			// before the whole edit, however many times BeginEdit was called.
-			if (!inTxn)
-			{	
-				this.backupData = this.entityData.Clone() as LOAI_NHANVIENData;			
+			if (!inTxn) 
+			{
+				// Only the first BeginEdit takes a snapshot, so nested calls keep the values from
+				// before the outermost edit.
+				this.backupData = this.entityData.Clone() as LOAI_NHANVIENData;
 				inTxn = true;
 			}
 		}
-
-		void IEditableObject.CancelEdit()
+		
+		void System.ComponentModel.IEditableObject.CancelEdit()
 		{
-			if (inTxn)
+			if (inTxn) 
 			{
-				// The snapshot becomes the live holder without the setters, so no property events
-				// report the restored values, and EntityState keeps whatever the undone edits set.
+				// The whole data object is replaced by the snapshot, so no ColumnChanged or
+				// PropertyChanged event reports the restored values.
 				this.entityData = this.backupData;
 				this.backupData = null;
 				inTxn = false;
 
-				// A record added through binding and cancelled before its first EndEdit is removed
-				// from its parent list, when one is set.
-				if (this.bindingIsNew)
+				// delete newly created entites when cancel is called.
+				if (this.bindingIsNew == true
+					&& parentCollection != null)
 				{
-					if (this.parentCollection != null)
-					{
-						this.parentCollection.Remove((LOAI_NHANVIEN)this);
-					}										
+					// A row added through binding and cancelled before EndEdit is taken out of its
+					// list.
+					parentCollection.Remove((LOAI_NHANVIEN)this);
 				}
+				
 			}
 		}
 
-		void IEditableObject.EndEdit()
-		{		
-			if (inTxn)
+		void System.ComponentModel.IEditableObject.EndEdit()
+		{
+			if (inTxn) 
 			{
 				this.backupData = null;
 				
-				// If the record is dirty, a new one becomes Added and an Unchanged existing one
-				// becomes Changed; a record that is not dirty keeps its state.
-				if (this.IsDirty)
+				// Only a dirty row changes state: a newly bound row becomes Added, and an
+				// Unchanged row becomes Changed.
+				if (base.IsDirty)
 				{
-					if (this.bindingIsNew)
-					{					
-						this.EntityState = EntityState.Added;
+					if (this.bindingIsNew == true)
+					{
+						this.state = EntityState.Added;
 						this.bindingIsNew = false;
 					}
-					else 
-					{	
-						if ( this.EntityState == EntityState.Unchanged )
-						this.EntityState = EntityState.Changed;
+					else if (this.EntityState == EntityState.Unchanged)
+					{
+						this.state = EntityState.Changed;
 					}
-				}	
+				}
 				
-				// Cleared even when the record is not dirty, so a later CancelEdit leaves the
-				// record in its list.
+				// The new-binding flag is cleared even when the row was not dirty, so a later
+				// CancelEdit keeps the row in its list.
 				this.bindingIsNew = false;
 				inTxn = false;
 			}
 		}
-		
-		#endregion
-		
-		#region Parent
-		///<summary>
-		/// Returns or sets the current parent of this entity.
-		///</summary>
-		///<value>Will return a null reference if no parent has been set.</value>
-		[XmlIgnore]
 		[Browsable(false)]
+		[XmlIgnore]
 		public override object ParentCollection
 		{
-			get
-			{
-				return this.parentCollection;
-			}
-			set
-			{
-				// Null removes the parent; any object other than a TList<LOAI_NHANVIEN> makes the
-				// cast throw InvalidCastException.
-				this.parentCollection = (TList<LOAI_NHANVIEN>) value;
-			}
+			get {return this.parentCollection;}
+			// The cast throws when a list of another element type is passed; null passes the cast
+			// and detaches the row.
+			set {this.parentCollection = (TList<LOAI_NHANVIEN>)value;}
 		}
 		
-		#endregion
-		
-		#region EntityState Handling
-		/// <summary>
-		/// Notifies the parent collection, if any, that this entity has changed
-		/// while no edit transaction is open.
-		/// </summary>
 		private void OnEntityChanged()
-		{			
-			 // Changes made during an edit transaction are not passed to EntityChanged, and
-			 // EndEdit does not pass them on later either.
-			 if (!inTxn)
-			 {			 
-				if (this.parentCollection != null)
-				{
-					this.parentCollection.EntityChanged(this as LOAI_NHANVIEN);
-				}
-			 }
+		{
+			if (!inTxn && parentCollection != null)
+				parentCollection.EntityChanged(this as LOAI_NHANVIEN);
+
 		}
+		
 		#endregion
 
-		#region Misc Methods
-
+		#region Cancel Changes
 		/// <summary>
-		/// Cancel All Changes
+		/// Resets the Entity.
 		/// </summary>
 		public override void CancelChanges()
 		{
-			throw new NotImplementedException("Method currently not Supported.");			
+			throw new NotImplementedException("Method currently not Supported.");
 		}
-		#region Copy Methods 
+		#endregion Cancel Changes
+
+		#region Copy
 		/// <summary>
-		/// Deep copies the current entity object to a new instance.
+		/// Returns a copy of this object.
 		/// </summary>
-		/// <returns></returns>
+		/// <returns>A shallow copy of the K:solletix.Renromex.Entities.LOAI_NHANVIEN object.</returns>
+		/// <seealso cref="DeepCopy"/>
 		public virtual LOAI_NHANVIEN Copy()
-		{	
-			// The copy starts with no parent, handlers or snapshot. Values pass through the
-			// setters, so defaults such as Id 0 or a null Note leave its fields as they already
-			// are.
+		{
+			// Setters on the copy can mark it changed, so AcceptChanges runs after all of them;
+			// OriginalMa_loainv is copied too, so the copy keeps the source's original code.
 			LOAI_NHANVIEN copy = new LOAI_NHANVIEN();
-			
-			copy.Id = this.Id;
-			copy.Ms = this.Ms;
-			copy.Valuehs = this.Valuehs;
-			copy.Note = this.Note;
-			copy.Ngaytao = this.Ngaytao;
+			copy.Ma_loainv = this.Ma_loainv;
+			copy.OriginalMa_loainv = this.OriginalMa_loainv;
+			copy.Ten_loainv = this.Ten_loainv;
+			copy.Ma_cha = this.Ma_cha;
+			copy.Chia_ra = this.Chia_ra;
 			copy.AcceptChanges();
 			copy.state = this.state;
 			return copy;
 		}
-		#endregion
 		
-		#region ICloneable Members
-		
-		///<summary>
-		/// Supports Cloning, creates a new instance of a class with the same value
-		///</summary>
-		///<remarks> Calls Copy() </remarks>
-		object ICloneable.Clone()
+		/// <summary>
+		/// ICloneable Implementation
+		/// This Calls Copy(), <seealso cref="Copy" />
+		/// </summary>
+		public object Clone()
 		{
-			// Explicit, so it is reached only through an ICloneable reference, as MakeCopyOf uses
-			// it; it returns the same object Copy would.
 			return this.Copy();
 		}
 		
-		///<summary>
-		/// Hides Copy method
-		///</summary>
+		/// <summary>
+		/// Works on any ICloneable, not only this type, and throws NotSupportedException for any
+		/// other object.
+		/// </summary>
 		public static object MakeCopyOf(object x)
-		{	
-			// Null fails the is test and raises NotSupportedException, as does any object that
-			// does not implement ICloneable.
-			if (x is ICloneable)
-				return (x as ICloneable).Clone();
+		{
+			if ( x is ICloneable )
+				return (((ICloneable)x).Clone());
 			else
 				throw new System.NotSupportedException("Object Does Not Implement the ICloneable Interface.");
+
 		}
 		
-		
-		#endregion
-		
-		#region DeepCopy Methods
-		
+		#endregion Copy
+
+		#region DeepCopy
 		/// <summary>
-		/// Creates a Deep Copy of the Current Entity
+		/// 	Creates a deep copy of this object.
 		/// </summary>
+		/// <returns>A deep copy of the K:solletix.Renromex.Entities.LOAI_NHANVIEN object.</returns>
+		/// <seealso cref="Copy"/>
 		public virtual LOAI_NHANVIEN DeepCopy()
 		{
-			// The as cast returns null rather than throwing when EntityHelper.Clone gives back a
-			// different type.
-			return EntityHelper.Clone(this as LOAI_NHANVIEN) as LOAI_NHANVIEN;
+			return EntityHelper.Clone<LOAI_NHANVIEN>(this as LOAI_NHANVIEN);
 		}
 		
-		#endregion
-		
-		#region Equals Methods
-		
-		/// <summary>
-		/// Compares the current instance with another object of the same type.
-		/// </summary>
-		/// <param name="toObject"></param>
-		/// <returns>Boolean</returns>
+		#endregion DeepCopy
+
 		public virtual bool Equals(LOAI_NHANVIENBase toObject)
 		{
 			if (toObject == null)
-			{
 				return false;
-			}
-			
-			// Calls the static two-argument overload below, so field values are compared rather
-			// than references.
-			return Equals(this, toObject);
+			return LOAI_NHANVIENBase.Equals(this, toObject);
 		}
-
-
+		
 		/// <summary>
-		/// Compares the current instance with another object of the same type.
+		/// Equals Method
+		/// "... true if objA and objB evaluate to the same object instance
+		/// or if they are equal to each other. This method performs a shallow
+		/// equality check."
 		/// </summary>
-		///<param name="Object1"></param>
-		///<param name="Object2"></param>
-		/// <returns>Boolean</returns>
+		/// <param name="Object1"></param>
+		/// <param name="Object2"></param>
+		/// <returns></returns>
 		public static bool Equals(LOAI_NHANVIENBase Object1, LOAI_NHANVIENBase Object2)
 		{
-			//Both null
-			if (Object1 == null && Object2 == null)
+			// both are null
+			if ((Object1 == null) && (Object2 == null))
 			{
 				return true;
 			}
-
-			//only one is null
-			if (Object1 == null ^ Object2 == null)
+			
+			// one or the other is null, but not both
+			if ((Object1 == null) ^ (Object2 == null))
 			{
 				return false;
 			}
 
-			// The flag collects the result of all five checks; no comparison ends the method
-			// early.
+			// Every field is compared. Strings compare by value, and the nullable fields treat two
+			// nulls as equal, so Ma_cha null on both sides matches while 3 against null does not.
 			bool equal = true;
-
-			if (Object1.Id != Object2.Id)
+			if (Object1.Ma_loainv != Object2.Ma_loainv)
 			{
 				equal = false;
 			}
-			// Two null values are equal and one null differs; otherwise the ordinal,
-			// case-sensitive comparison applies, so "A1" and "a1" are not equal.
-			if (Object1.Ms != null && Object2.Ms != null)
-			{
-				if (Object1.Ms != Object2.Ms)
-				{
-					equal = false;
-				}
-			}
-			else if (Object1.Ms == null ^ Object2.Ms == null)
+			if (Object1.Ten_loainv != Object2.Ten_loainv)
 			{
 				equal = false;
 			}
-			
-			// Plain integer comparison, so for example 10 against 12 makes the records unequal.
-			if (Object1.Valuehs != Object2.Valuehs)
+			if (Object1.Ma_cha != Object2.Ma_cha)
 			{
 				equal = false;
 			}
-			if (Object1.Note != null && Object2.Note != null)
-			{
-				if (Object1.Note != Object2.Note)
-				{
-					equal = false;
-				}
-			}
-			else if (Object1.Note == null ^ Object2.Note == null)
+			if (Object1.Chia_ra != Object2.Chia_ra)
 			{
 				equal = false;
 			}
-			
-			// DateTime inequality compares ticks only; dates with equal ticks but a different Kind
-			// count as equal.
-			if (Object1.Ngaytao != Object2.Ngaytao)
-			{
-				equal = false;
-			}
-			
 			return equal;
 		}
-		#endregion Equals Methods
-
-		#region IComparable Members
 		
 		/// <summary>
-		/// Compares the current instance with another object of the same type.
+		/// CompareTo Method
 		/// </summary>
 		/// <param name="obj"></param>
-		/// <returns>An integer value..</returns>
+		/// <returns></returns>
 		public virtual int CompareTo(object obj)
 		{
-			throw new NotImplementedException();
+			throw new System.NotImplementedException();
 		}
-		
-		#endregion		
-		
-		#region System.ComponentModel.IComponent Members
-		
+		#region IComponent Members
+
 		/// <summary>
-		/// Gets or sets the site of the component.
+		/// 	<para>Gets or Sets the <see cref="System.ComponentModel.ISite"/> associated with this <see cref="LOAI_NHANVIEN"/></para>.
 		/// </summary>
-		/// <value>The site.</value>
+		private System.ComponentModel.ISite _site;
+		
 		[Browsable(false)]
 		[XmlIgnore]
-		[SoapIgnore]
-		public ISite Site { get { return _site;} set { _site = value;}}
+		[System.Xml.Serialization.SoapIgnore]
+		public System.ComponentModel.ISite Site
+		{
+			get {return _site;}
+			set {_site = value;}
+		}
 		
-		#endregion System.ComponentModel.IComponent Members		
-	
-		#region IDisposable
-
-		/// <summary>
-		/// Raised when the Entity is Disposed
-		/// </summary>
+		#region Disposed
+		[field:NonSerialized]
 		public event System.EventHandler Disposed;
-
-		/// <summary>
-		/// Disposes this instance.
-		/// </summary>
+		
 		public void Dispose()
 		{
-			// Raises Disposed and then suppresses finalization; the record's values and parent
-			// reference stay as they were.
 			Dispose(true);
-			
 			GC.SuppressFinalize(this);
 		}
-
-		/// <summary>
-		/// Get Fired when the Dispose method is called.
-		/// </summary>
-		/// <param name="disposing">Specifies if it is being disposed.</param>
+		
 		protected virtual void Dispose(bool disposing)
 		{
-			if (disposing)
+			// Disposing only raises Disposed; no other state is released here.
+			if(disposing)
 			{
-				// Let anyone who cares know that we have been disposed.
 				if (this.Disposed != null)
 				{
-					this.Disposed(this, System.EventArgs.Empty);
+					this.Disposed(this, EventArgs.Empty);
 				}
 			}
 		}
-		#endregion IDisposable Members
-
-		#region ToString Methods
-		///<summary>
-		/// Prints the contents of the class to string.
-		///<para>
-		/// Ideal for debugging.
-		///</para>
-		///</summary>
+		
+		#endregion
+		#endregion
+		#region ToString Method
+		/// <summary>
+		/// Converts this instance of K:solletix.Renromex.Entities.LOAI_NHANVIEN to it's string representation.
+		/// </summary>
+		/// <returns>The string 'representation' of this K:solletix.Renromex.Entities.LOAI_NHANVIEN object.</returns>
 		public override string ToString()
 		{
-			// Index 6 is the runtime type and index 5 the newline, so the type name comes first,
-			// followed by lines such as "- Valuehs: 3". A null Ms or Note prints as nothing, and
-			// the invariant culture fixes the number and date format.
-			return string.Format(CultureInfo.InvariantCulture, "{6}{5}- Id: {0}{5}- Ms: {1}{5}- Valuehs: {2}{5}- Note: {3}{5}- Ngaytao: {4}{5}", Id, Ms == null ? string.Empty : Ms.ToString(), Valuehs, Note == null ? string.Empty : Note.ToString(), Ngaytao, System.Environment.NewLine, this.GetType());
+			System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.InvariantCulture;
+			// {4} is the line break and {5} the runtime type name. A null Ma_cha or Chia_ra prints
+			// as empty, giving for example a line that reads "- Ma_cha: " with nothing after it.
+			return String.Format(culture, "{5}{4}- Ma_loainv: {0}{4}- Ten_loainv: {1}{4}- Ma_cha: {2}{4}- Chia_ra: {3}{4}", this.Ma_loainv, this.Ten_loainv, this.Ma_cha.HasValue ? this.Ma_cha.ToString() : string.Empty, this.Chia_ra.HasValue ? this.Chia_ra.ToString() : string.Empty, System.Environment.NewLine, this.GetType());
 		}
-		#endregion ToString Methods
-		
+		#endregion
+
 		#region Validation
-		///<summary>
-		/// Called when ValidationRules are initialized in the constructor.
-		///</summary>
+
 		protected override void AddValidationRules()
 		{
-			//Ms: StringMaxLength
-			ValidationRules.AddRule(CommonRules.StringMaxLength, 
-								new solletix.Renromex.Entities.Validation.CommonRules.MaxLengthRuleArgs("Ms", 50)); 
-
-			//Note: StringMaxLength
-			ValidationRules.AddRule(CommonRules.StringMaxLength, 
-								new solletix.Renromex.Entities.Validation.CommonRules.MaxLengthRuleArgs("Note", 200)); 
+			// These validation rules restate the same limits the Ten_loainv setter already
+			// enforces, not null and at most 60 characters.
+			ValidationRules.AddRule(solletix.Renromex.Entities.Validation.CommonRules.NotNull, "Ten_loainv");
+			ValidationRules.AddRule(solletix.Renromex.Entities.Validation.CommonRules.StringMaxLength, new solletix.Renromex.Entities.Validation.CommonRules.MaxLengthRuleArgs("Ten_loainv", 60));
 		}
-		#endregion Validation
-		
-		#region LOAI_NHANVIENData Class
-		/// <summary>
-		/// Serializable, so both the live values and any open snapshot are kept when the record is
-		/// serialized.
-		/// </summary>
+		#endregion
+
+		#region LOAI_NHANVIENData struct
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[Serializable]
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		internal class LOAI_NHANVIENData : ICloneable
 		{
-			public System.Int32 Id;
-			public System.String Ms;
-			public System.Int32 Valuehs;
-			public System.String Note;
-			public System.DateTime Ngaytao;
-			
-			#region ICloneable Members
+			#region Variable Declarations
+						public int Ma_loainv;
+			public int OriginalMa_loainv;
 			/// <summary>
-			/// Copies each field into a new holder, so the snapshot taken in BeginEdit does not
-			/// change while the live values are edited.
+			/// A new row has an empty name rather than null, in line with the setter's rule against
+			/// null; the optional fields start as null.
 			/// </summary>
+			public string Ten_loainv = string.Empty;
+			public Nullable<int> Ma_cha = null;
+			public Nullable<bool> Chia_ra = null;
+			#endregion
+
+			#region ICloneable Members
 			public object Clone()
 			{
-				LOAI_NHANVIENData data = new LOAI_NHANVIENData();
-				data.Id = this.Id;
-				data.Ms = this.Ms;
-				data.Valuehs = this.Valuehs;
-				data.Note = this.Note;
-				data.Ngaytao = this.Ngaytao;
-				return data;
+				// Strings are immutable and the other fields are value types, so this
+				// field-by-field copy keeps the snapshot apart from later edits.
+				LOAI_NHANVIENData _tmp = new LOAI_NHANVIENData();
+				_tmp.Ma_loainv = this.Ma_loainv;
+				_tmp.OriginalMa_loainv = this.OriginalMa_loainv;
+				_tmp.Ten_loainv = this.Ten_loainv;
+				_tmp.Ma_cha = this.Ma_cha;
+				_tmp.Chia_ra = this.Chia_ra;
+				return _tmp;
 			}
 			#endregion
 		}
-		#endregion LOAI_NHANVIENData Class
-		#region Delegates
-
-		/// <summary>
-		/// A strong-typed event handler.
-		/// </summary>
-		public delegate void CancelAddNewEventHandler(object sender, EventArgs e);
-		#endregion Delegates
 		#endregion
-
-		#region Extended Properties
-		#endregion
-	} // End Class
-	
-	 ///<summary>
-	 /// This class represents the object and the records related to it.
-	 ///</summary>
-	 [XmlType(IncludeInSchema = false)]
-	 [Serializable]
-	 [CLSCompliant(true)]
-	 public class LOAI_NHANVIEN : LOAI_NHANVIENBase
-	 {	     
-		#region Constructors	
-		/// <summary>
-		/// Initializes a new instance of the <see cref="LOAI_NHANVIEN"/> class.
-		/// </summary>
-		public LOAI_NHANVIEN() : base(){}
-	
-		
-		/// <summary>
-		/// Initializes a new instance of the <see cref="LOAI_NHANVIEN"/> class.
-		/// </summary>
-		/// <param name="Value_ms"></param>
-		/// <param name="Value_valuehs"></param>
-		/// <param name="Value_note"></param>
-		/// <param name="Value_ngaytao"></param>
-		public LOAI_NHANVIEN(System.String Value_ms, System.Int32 Value_valuehs, System.String Value_note, System.DateTime Value_ngaytao) : base(Value_ms, Value_valuehs, Value_note, Value_ngaytao )
-		{ }
-		#endregion Constructors
-
-		#region Factory Methods		
-		/// <summary>
-		/// Creates a new <see cref="LOAI_NHANVIEN"/> instance.
-		/// </summary>
-		/// <param name="Value_ms"></param>
-		/// <param name="Value_valuehs"></param>
-		/// <param name="Value_note"></param>
-		/// <param name="Value_ngaytao"></param>
-		public static LOAI_NHANVIEN CreateLOAI_NHANVIEN(System.String Value_ms, System.Int32 Value_valuehs, System.String Value_note, System.DateTime Value_ngaytao)
-		{
-			// Same steps as the base class factory of the same signature, which this one hides
-			// when called through LOAI_NHANVIEN.
-			LOAI_NHANVIEN newLOAI_NHANVIEN = new LOAI_NHANVIEN();
-			newLOAI_NHANVIEN.Ms = Value_ms;
-
-			newLOAI_NHANVIEN.Valuehs = Value_valuehs;
-
-			newLOAI_NHANVIEN.Note = Value_note;
-
-			newLOAI_NHANVIEN.Ngaytao = Value_ngaytao;
-
-			return newLOAI_NHANVIEN;
-		}
-		#endregion Factory Methods
-	} // End Class
-
-	///<summary>
-	/// Carries the column of a <see cref="LOAI_NHANVIEN"/> that is changing or has changed.
-	///</summary>
-	public class LOAI_NHANVIENEventArgs : System.EventArgs
-	{
-		/// <summary>
-		/// Set once in the constructor and exposed only through the read-only Column property.
-		/// </summary>
-		private LOAI_NHANVIENColumn column;
-
-		///<summary>
-		/// Initializes a new instance of the <see cref="LOAI_NHANVIENEventArgs"/> class.
-		///</summary>
-		///<param name="column">The column that raised the event.</param>
-		public LOAI_NHANVIENEventArgs(LOAI_NHANVIENColumn column)
-		{
-			this.column = column;
-		}
-
-		///<summary>
-		/// The column that raised the event.
-		///</summary>
-		public LOAI_NHANVIENColumn Column
-		{
-			get { return column; }
-		}
 	}
-
-} // End namespace
+}

@@ -1,875 +1,786 @@
-/*
- * Holds one job position record, with Name, Description and Ngaytao kept in a private PositionData
- * holder. Each setter skips an unchanged value, trims text, raises ColumnChanging, writes the
- * holder, moves the EntityState property from Unchanged to Changed, raises ColumnChanged with its
- * parent-collection notice, and then raises PropertyChanged. BeginEdit, CancelEdit and EndEdit
- * swap in a cloned snapshot so a bound list can undo or commit a row. Copy, Equals and ToString
- * read back through the properties. PositionBase is abstract, so Position is the type that is
- * created, copied and stored in collections.
- */
 using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.Collections.Generic;
+using System.Collections;
 using System.ComponentModel;
 using System.Globalization;
+using System.Runtime;
 using System.Xml.Serialization;
 
-using solletix.Renromex.Entities;
-using solletix.Renromex.Entities.Validation;
-
 namespace solletix.Renromex.Entities
-{	
-	///<summary>
-	/// This class is the base class for any <see cref="PositionBase"/> implementation.
-	/// It exists to allow custom functionality inside the 
-	/// final <see cref="Position"/> class so that any
-	/// change to the generated code is not destructive.
-	/// This object represents the properties and methods of a <c>Position</c>.
-	///</summary>
+{
+	#region PositionBase	
+	/// <summary>
+	///  This class represents the table of <c>Position</c>.	
+	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public abstract class PositionBase : EntityBase, IEditableObject, ICloneable, IComparable
+	public class PositionBase : EntityBase, IComparable, ICloneable, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
-		#region Variable Declarations
+		#region Private Members
+
 		/// <summary>
-		/// Live values, read by every getter and written by every setter; CancelEdit may replace
-		/// this reference with the snapshot.
+		///  The data structure representation of the Position Entity's members.
 		/// </summary>
 		private PositionData entityData;
-		/// <summary>
-		/// Snapshot held only between BeginEdit and the matching EndEdit or CancelEdit; it is null
-		/// the rest of the time.
-		/// </summary>
-		private PositionData backupData;
 		
 		/// <summary>
-		/// Not serialized, so a deserialized position has no parent until ParentCollection is
-		/// assigned again.
+		/// Holds a snapshot of entityData taken by BeginEdit; it is non-null only while an edit is
+		/// open, and CancelEdit swaps it back in.
 		/// </summary>
+		private	PositionData backupData = null;
 		[NonSerialized]
 		private TList<Position> parentCollection;
 		/// <summary>
-		/// Marks an open edit transaction. It silences OnEntityChanged and stops a repeated
-		/// BeginEdit from taking a new snapshot.
+		/// True between BeginEdit and EndEdit or CancelEdit. While it is set, OnEntityChanged does
+		/// not notify the parent collection, and a second BeginEdit keeps the first snapshot.
 		/// </summary>
 		private bool inTxn = false;
 		private ISite _site;
 		#endregion
-	
-		#region Constructors
+
+		#region Events
+
 		/// <summary>
-		/// Initializes a new instance of the <see cref="Position"/> class.
+		///  Fires when a column's value is about to change.
 		/// </summary>
-		public PositionBase() 
-		{
-			// Created before AddValidationRules and before any setter, since all of them depend on
-			// it.
-			entityData = new PositionData();
-			backupData = null;
-			
-			AddValidationRules();
-		}
+		[field: NonSerializedAttribute()]		
+		public event PositionEventHandler ColumnChanging;
+
+		/// <summary>
+		///  Fires after a column's value has changed.
+		/// </summary>
+		[field: NonSerializedAttribute()]		
+		public event PositionEventHandler ColumnChanged;
+
+		#endregion
 		
+		#region Constructors
+
 		/// <summary>
 		/// Initializes a new instance of the <see cref="PositionBase"/> class.
 		/// </summary>
-		/// <param name="Value_name"></param>
-		/// <param name="Value_description"></param>
-		/// <param name="Value_ngaytao"></param>
-		public PositionBase(System.String Value_name, System.String Value_description, System.DateTime Value_ngaytao)
-		{			
-			entityData = new PositionData();
-			backupData = null;
-			
-			AddValidationRules();
-			// Assigned through the setters, so a name over 50 characters is cut and the column
-			// events run, although no handler can be attached at this point.
-			this.Name = Value_name;
-
-			this.Description = Value_description;
-
-			this.Ngaytao = Value_ngaytao;
-
-		}
-		
-		/// <summary>
-		/// Creates a new <see cref="Position"/> instance.
-		/// </summary>
-		/// <param name="Value_name"></param>
-		/// <param name="Value_description"></param>
-		/// <param name="Value_ngaytao"></param>
-		public static Position CreatePosition(System.String Value_name, System.String Value_description, System.DateTime Value_ngaytao)
+		public PositionBase ()
 		{
-			// Builds a Position through its parameterless constructor and setters. Position
-			// declares a factory with the same signature that hides this one when called as
-			// Position.CreatePosition; both build the object the same way.
+		// AddValidationRules runs after entityData exists because the rules name PositionName and
+		// Description, which read from it.
+		entityData = new PositionData();
+		backupData = null;
+		AddValidationRules();
+				}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="PositionBase"/> class.
+		/// </summary>
+		public PositionBase (string positionPositionName, string positionDescription)
+		{
+		entityData = new PositionData();
+		backupData = null;
+		AddValidationRules();
+			// Values go through the property setters, so a name over 100 characters is cut to 100
+			// and a null name throws.
+			this.PositionName = positionPositionName;
+			this.Description = positionDescription;
+		}
+	
+		public static Position CreatePosition(string positionPositionName, string positionDescription)
+		{
+			// The value goes through the property setters, so truncation and the null check on
+			// PositionName apply. The entity's state and tracking flags are left as the Position
+			// constructor sets them.
 			Position newPosition = new Position();
-
-			newPosition.Name = Value_name;
-
-			newPosition.Description = Value_description;
-
-			newPosition.Ngaytao = Value_ngaytao;
-
+			newPosition.PositionName = positionPositionName;
+			newPosition.Description = positionDescription;
+		
 			return newPosition;
 		}
-
-		#endregion Constructors
-
-		#region Events
-			
-		
-		///<summary>
-		/// Fires when the PositionID property is changed.
-		///</summary>
-		public event PositionEventHandler PositionIDChanged;
-		
-		///<summary>
-		/// Fires when the Name property is changed.
-		///</summary>
-		public event PositionEventHandler NameChanged;
-		
-		///<summary>
-		/// Fires when the Description property is changed.
-		///</summary>
-		public event PositionEventHandler DescriptionChanged;
-		
-		///<summary>
-		/// Fires when the Ngaytao property is changed.
-		///</summary>
-		public event PositionEventHandler NgaytaoChanged;
-		
-		///<summary>
-		/// Fires when the entity or any child entity changes.
-		/// This event will fire once for a series of changes.
-		/// For example, if a property is changed 30 times,
-		/// the OnEntityChanged event will only fire once. However,
-		/// if the entity is saved, and then changed again, 
-		/// the event will fire again because the entity changed 
-		/// from a clean state to a dirty (changed) state.
-		///</summary>
-		public event PositionEventHandler ColumnChanging;
-		
-		///<summary>
-		/// Fires when the entity or any child entity changes.
-		/// This event will fire once for a series of changes.
-		/// For example, if a property is changed 30 times,
-		/// the OnEntityChanged event will only fire once. However,
-		/// if the entity is saved, and then changed again, 
-		/// the event will fire again because the entity changed 
-		/// from a clean state to a dirty (changed) state.
-		///</summary>
-		public event PositionEventHandler ColumnChanged;
-
-
-		/// <summary>
-		/// Raises the <see cref="ColumnChanging" /> event.
-		/// It allows for the HandleChange method to also capture and respond to the event.
-		/// </summary>
-		/// <param name="column">The Column</param>
-		/// <seealso cref="PositionColumn"/> 
-		/// <seealso cref="OnColumnChanged"/>
-		public void OnColumnChanging(PositionColumn column)
-		{
-			// Raised before the write, so handlers still read the old value through the getter.
-			if(ColumnChanging != null)
-			{
-				ColumnChanging(this, new PositionEventArgs(column));
-			}
-		}
-
-		/// <summary>
-		/// Raises the <see cref="ColumnChanged" /> event
-		/// and sets the EntityState.
-		/// </summary>
-		/// <param name="column">The Column</param>
-		/// <seealso cref="PositionColumn"/>
-		/// <seealso cref="OnColumnChanging"/>
-		public void OnColumnChanged(PositionColumn column)
-		{
-			// Handlers run first, and the parent collection is told afterwards through
-			// OnEntityChanged.
-			if(ColumnChanged != null)
-			{
-				ColumnChanged(this, new PositionEventArgs(column));
-			}
-			OnEntityChanged();
-		}	
 		
 		#endregion
+
+		#region Event Methods
+
+		/// <summary>
+		///  Allows you to raise the <see cref="ColumnChanging"/> event.
+		/// </summary>
+		public void OnColumnChanging(PositionColumn column)
+		{
+				if(ColumnChanging != null)
+					ColumnChanging(this, new  PositionEventArgs(column));
+		}
 		
-		#region Properties 
+		/// <summary>
+		///  Allows you to raise the <see cref="ColumnChanged"/> event.
+		/// </summary>
+		public void OnColumnChanged(PositionColumn column)
+		{
+			// External ColumnChanged handlers run before the parent collection is told of the
+			// change, and both run before PropertyChanged.
+			if(ColumnChanged != null)
+				ColumnChanged(this, new PositionEventArgs(column));
+			OnEntityChanged();
+		}
+			
+		#endregion
+		
+		#region Public Properties
 
-		#region PositionID
-
-		///<summary>
-		/// Primary Key - Indexed
-		///<para>
-		/// 
-		///</para>
-		///<para>
-		/// <see cref="System.Int32" /></para>
-		///</summary>
+		/// <summary>
+		///		Gets or sets the PositionID property.
+		/// </summary>
 		[ReadOnlyAttribute(false)]
-		[Bindable(true)]
+		[Bindable(true, BindingDirection.TwoWay)]
 		[DescriptionAttribute("")]
 		public virtual System.Int32 PositionID
 		{
-			get 
+			get
 			{
 				return entityData.PositionID;
 			}
-			
+
 			set
 			{
-				// A new position has PositionID 0, so assigning 0 returns here and leaves the
-				// state and events untouched.
+				// An equal value returns early, so no events fire and the state stays Unchanged.
 				if (entityData.PositionID == value)
 					return;
-					
+ 
+				// ColumnChanging fires before the field is written, so handlers still read the old
+				// value.
 				OnColumnChanging(PositionColumn.PositionID);
-				entityData.PositionID = value; 
-				
-				// Goes through the EntityState property rather than a field. Only Unchanged moves
-				// to Changed; Added and other states are left alone.
-				if (this.EntityState == EntityState.Unchanged)
-					this.EntityState = EntityState.Changed;
-				
+				entityData.PositionID = value;
+				// Enable Tracking
+				if (state == EntityState.Unchanged)
+				{									
+				    state = EntityState.Changed;
+				}
 				OnColumnChanged(PositionColumn.PositionID);
-				
-				OnPropertyChanged("PositionID");
+				OnPropertyChanged(PositionColumn.PositionID.ToString());
 			}
 		}
-		#endregion
 		
-		#region Name
-
-		///<summary>
-		/// 
-		///<para>
-		/// <see cref="System.String" /></para>
-		///</summary>
-		[Bindable(true)]
+		/// <summary>
+		///		Gets or sets the PositionName property.
+		/// </summary>
+		[Bindable(true, BindingDirection.TwoWay)]
 		[DescriptionAttribute("")]
-		public virtual System.String Name
+		public virtual System.String PositionName
 		{
-			get 
+			get
 			{
-				return entityData.Name;
+				return entityData.PositionName;
 			}
-			
+
 			set
 			{
-				if (entityData.Name == value)
+				// The null check comes before the equality test, so null throws even though a new
+				// entity starts with an empty string.
+				if( value == null ) throw new  ArgumentNullException( "value", "PositionName does not allow null values." );
+
+				if ( entityData.PositionName == value )
 					return;
-					
-				if (value != null && value.Length > 50)
-					value = value.Substring(0, 50);
-				if (entityData.Name == value)
+ 
+				// Values longer than 100 characters are cut instead of rejected, to match the
+				// StringMaxLength rule. For example, a 130-character name is stored as its first
+				// 100 characters.
+				if ( value.Length > 100)
+					value = value.Substring(0, 100);
+				if ( entityData.PositionName == value )
 					return;
-				OnColumnChanging(PositionColumn.Name);
-				entityData.Name = value; 
-				
-				if (this.EntityState == EntityState.Unchanged)
-					this.EntityState = EntityState.Changed;
-				
-				OnColumnChanged(PositionColumn.Name);
-				
-				OnPropertyChanged("Name");
+                
+				OnColumnChanging(PositionColumn.PositionName);
+				entityData.PositionName = value;
+				// Enable Tracking
+				if (state == EntityState.Unchanged)
+				{									
+				    state = EntityState.Changed;
+				}
+				OnColumnChanged(PositionColumn.PositionName);
+				OnPropertyChanged(PositionColumn.PositionName.ToString());
 			}
 		}
-		#endregion
 		
-		#region Description
-
-		///<summary>
-		/// 
-		///<para>
-		/// <see cref="System.String" /></para>
-		///</summary>
-		[Bindable(true)]
+		/// <summary>
+		///		Gets or sets the Description property.
+		/// </summary>
+		[Bindable(true, BindingDirection.TwoWay)]
 		[DescriptionAttribute("")]
 		public virtual System.String Description
 		{
-			get 
+			get
 			{
 				return entityData.Description;
 			}
-			
+
 			set
 			{
-				if (entityData.Description == value)
+				if ( entityData.Description == value )
 					return;
-					
-				// Description is cut at 200 characters, the same limit its validation rule uses,
-				// so text of 250 characters keeps only its first 200.
-				if (value != null && value.Length > 200)
-					value = value.Substring(0, 200);
-				if (entityData.Description == value)
+ 
+				// Values longer than 255 characters are cut to 255. Null passes through untouched.
+				if ( value != null && value.Length > 255)
+					value = value.Substring(0, 255);
+				if ( entityData.Description == value )
 					return;
+                
 				OnColumnChanging(PositionColumn.Description);
-				entityData.Description = value; 
-				
-				if (this.EntityState == EntityState.Unchanged)
-					this.EntityState = EntityState.Changed;
-				
+				entityData.Description = value;
+				// Enable Tracking
+				if (state == EntityState.Unchanged)
+				{									
+				    state = EntityState.Changed;
+				}
 				OnColumnChanged(PositionColumn.Description);
-				
-				OnPropertyChanged("Description");
+				OnPropertyChanged(PositionColumn.Description.ToString());
 			}
 		}
 		#endregion
-		
-		#region Ngaytao
-
-		///<summary>
-		/// 
-		///<para>
-		/// <see cref="System.DateTime" /></para>
-		///</summary>
-		[Bindable(true)]
-		[DescriptionAttribute("")]
-		public virtual System.DateTime Ngaytao
-		{
-			get 
-			{
-				return entityData.Ngaytao;
-			}
-			
-			set
-			{
-				// DateTime equality compares ticks only, so a value that differs from the stored
-				// one only in Kind counts as unchanged and is not written.
-				if (entityData.Ngaytao == value)
-					return;
-					
-				OnColumnChanging(PositionColumn.Ngaytao);
-				entityData.Ngaytao = value; 
-				
-				if (this.EntityState == EntityState.Unchanged)
-					this.EntityState = EntityState.Changed;
-				
-				OnColumnChanged(PositionColumn.Ngaytao);
-				
-				OnPropertyChanged("Ngaytao");
-			}
-		}
-		#endregion
-		#endregion
-
-		#region Source Table Properties	
-		///<summary>
-		/// Returns the simple name of the Source Table
-		/// </summary>
+		#region Source Based Properties
+	
+		/// <summary>
+		///		Gets the Table name used as the DataSource.
+		/// </summary>			
 		[XmlIgnore]
 		[Browsable(false)]
-		public override string TableName
+		public override System.String TableName
 		{
-			get { return "Position"; }
-		}
-
-
-		///<summary>
-		/// Returns the Fields of the source table
+			get
+			{
+				return "Position";
+			}
+		}		
+		
+		/// <summary>
+		/// Gets an array of all the columns in the database table.
 		/// </summary>
 		[XmlIgnore]
 		[Browsable(false)]
 		public override string[] TableColumns
 		{
-			get 
-			{ 
-				// A new array is built per call, so changes a caller makes to it do not persist;
-				// the entries follow the same order as the properties.
-				return new string[] {
-					"PositionID",
-					"Name",
-					"Description",
-					"Ngaytao"};
+		    get
+		    {
+		        return new string[]{"PositionID", "PositionName", "Description"};
+			    
+		    }
+		}
+		#endregion
+
+		#region Public Properties - Deep Loads
+
+		#region UsersCollection
+
+		/// <summary>
+		///		Gets or sets the UsersCollection property.
+		/// </summary>
+		[Bindable(true, BindingDirection.TwoWay)]
+		public TList<Users> UsersCollection
+		{
+			get
+			{
+				return entityData.UsersCollection;
+			}
+			set
+			{
+				// This replaces the backing list directly, without change events or a state
+				// change. The getter creates an empty list on first read, so it never returns null
+				// unless null was set.
+				entityData.UsersCollection = value;
 			}
 		}
-		
-		#endregion 
-		#region Events
 
-		///<summary>
-		/// Fires when the insert of a new entity is cancelled due to a 
-		/// lack of specific information that is normally generated
-		/// by the database (auto-generated).
-		/// This is also normally because of a lack of input validation.
-		///</summary>
+		#endregion
+
+		#endregion
+
+		#region Utility Functions
+
+		/// <summary>
+		/// Fires when <see cref="OnCancelAddNew()"/> is called
+		/// </summary>
 		public event CancelAddNewEventHandler CancelAddNew;
 
 		/// <summary>
-		/// The OnCancelAddNew event allows the PositionCollection 
-		/// to remove the current uncommitted entity. This means that 
-		/// insert cancellations can cascade through an entire 
-		/// collection so that no new records will be stored
-		/// to the database.
+		/// A delegate used for the CancelAddNewEvent
+		/// </summary>
+		public delegate void CancelAddNewEventHandler(object sender, EventArgs e);
+ 
+		/// <summary>
+		/// Allows you to raise the <see cref="CancelAddNew"/> event. It notifies the object collection
+		/// that the current editable entity is being discarded
 		/// </summary>
 		public void OnCancelAddNew()
 		{
-			// Invoked only by callers of OnCancelAddNew; no setter or edit method in this class
-			// raises it.
-			if (CancelAddNew != null)
-			{	
+			if ( CancelAddNew != null )
 				CancelAddNew(this, EventArgs.Empty);
-			}
 		}
 		#endregion
 		
 		#region IEditableObject Members
-		
+
 		void IEditableObject.BeginEdit()
-		{			
-			// A repeated BeginEdit keeps the first snapshot, so CancelEdit goes back to the values
-			// from before the whole edit.
+		{
 			if (!inTxn)
-			{	
-				this.backupData = this.entityData.Clone() as PositionData;			
+			{
+				// The snapshot is shallow and leaves out UsersCollection, so CancelEdit carries
+				// the current list over before restoring it.
+				backupData = entityData.Clone() as PositionData;
 				inTxn = true;
 			}
 		}
+
+
+
 
 		void IEditableObject.CancelEdit()
 		{
 			if (inTxn)
 			{
-				// Restoring swaps the holder without going through the setters, so no column or
-				// property event announces the old values, and EntityState keeps whatever the
-				// edits set.
-				this.entityData = this.backupData;
-				this.backupData = null;
+				// Fields are restored directly, with no ColumnChanged or PropertyChanged events,
+				// so bound views are not notified of the rollback.
+				backupData.UsersCollection = entityData.UsersCollection;
+				entityData = backupData;
+				backupData = null;
 				inTxn = false;
-
-				// A row created through binding that is cancelled before its first EndEdit is
-				// removed from the parent list, if one is set.
-				if (this.bindingIsNew)
+				
+				// Is New Entity
+				if ( this.bindingIsNew )
+					if ( this.parentCollection != null )
 				{
-					if (this.parentCollection != null)
-					{
-						this.parentCollection.Remove((Position)this);
-					}										
+					// A row added through binding and then cancelled is removed from its owning
+					// list, so the discarded row does not stay in it.
+					this.parentCollection.Remove( (Position) this );
 				}
 			}
 		}
 
 		void IEditableObject.EndEdit()
-		{		
+		{
 			if (inTxn)
 			{
-				this.backupData = null;
-				
-				// A dirty new row becomes Added, and a dirty existing Unchanged row becomes
-				// Changed; a row that is not dirty keeps its state.
+				backupData = null;
+				// A new row that was edited becomes Added. An existing Unchanged row becomes
+				// Changed; other states are kept.
 				if (this.IsDirty)
 				{
-					if (this.bindingIsNew)
-					{					
-						this.EntityState = EntityState.Added;
+					if ( this.bindingIsNew )	
+					{				
+						this.state = Entities.EntityState.Added;
 						this.bindingIsNew = false;
 					}
-					else 
-					{	
-						if ( this.EntityState == EntityState.Unchanged )
-						this.EntityState = EntityState.Changed;
-					}
-				}	
-				
-				// Cleared in every case, so a later CancelEdit no longer removes this row from its
-				// list.
+					else if (EntityState == EntityState.Unchanged)
+					    state = EntityState.Changed;
+				}
+				// This is cleared even when nothing changed, so a later CancelEdit no longer
+				// removes the row from the list.
 				this.bindingIsNew = false;
 				inTxn = false;
+				
 			}
 		}
-		
+	
+
+
 		#endregion
-		
-		#region Parent
-		///<summary>
-		/// Returns or sets the current parent of this entity.
-		///</summary>
-		///<value>Will return a null reference if no parent has been set.</value>
+				
+		#region ICloneable Members
+					
+        /// <summary>
+		/// Gets a reference to the list collection that contains this object.
+		/// The backlink is set up automatically when you use the CollectionLoadType
+		/// is set to either LoadStrategy.RefreshLoad or LoadStrategy.DeferLoad when
+		/// calling DataRepository methods.
+		/// If you are creating the object before the list, it's recommended you 
+		/// reference the object in the list directly.
+		/// </summary>
 		[XmlIgnore]
 		[Browsable(false)]
 		public override object ParentCollection
-		{
-			get
-			{
-				return this.parentCollection;
-			}
-			set
-			{
-				// Null clears the parent; any object other than a TList<Position> throws
-				// InvalidCastException.
-				this.parentCollection = (TList<Position>) value;
-			}
-		}
+        {
+            get { return this.parentCollection; }
+            // The cast throws InvalidCastException for any value that is not a TList<Position>.
+            // Null is accepted.
+            set { this.parentCollection = (TList<Position>) value; }
+        }
 		
-		#endregion
-		
-		#region EntityState Handling
 		/// <summary>
-		/// Notifies the parent collection, if any, that this entity has changed
-		/// while no edit transaction is open.
+		/// Allow for the pushing up of events from various 
+		/// levels in our data deep load hierarchy.
 		/// </summary>
 		private void OnEntityChanged()
-		{			
-			 // Column changes made inside an edit transaction do not reach the parent's
-			 // EntityChanged, and EndEdit does not send them afterwards.
-			 if (!inTxn)
-			 {			 
-				if (this.parentCollection != null)
-				{
-					this.parentCollection.EntityChanged(this as Position);
-				}
-			 }
+		{
+			// This is suppressed during an edit transaction, so the list hears about the change
+			// only through its own edit handling.
+			if (!inTxn && parentCollection != null)
+			{
+				parentCollection.EntityChanged(this as Position);
+			}
 		}
-		#endregion
-
-		#region Misc Methods
-
-		/// <summary>
-		/// Cancel All Changes
-		/// </summary>
+		
 		public override void CancelChanges()
 		{
-			throw new NotImplementedException("Method currently not Supported.");			
+			throw new NotImplementedException("Method currently not Supported.");
 		}
-		#region Copy Methods 
-		/// <summary>
-		/// Deep copies the current entity object to a new instance.
-		/// </summary>
-		/// <returns></returns>
+	
+						
+	    /// <summary>
+	    /// Creates a new <see cref="Position"/> instance that is a copy
+	    /// of the current instance.
+	    /// </summary>
 		public virtual Position Copy()
-		{	
-			// The copy starts with no parent, handlers or snapshot. Values pass through the
-			// setters, so values equal to the defaults, such as PositionID 0, leave its fields as
-			// they already are.
-			Position copy = new Position();
-			
-			copy.PositionID = this.PositionID;
-			copy.Name = this.Name;
-			copy.Description = this.Description;
-			copy.Ngaytao = this.Ngaytao;
-			// Runs after every setter, so the copy ends in the state AcceptChanges leaves, not the
-			// Changed mark the setters may have set.
-			copy.AcceptChanges();
-			copy.state = this.state;
-			return copy;
-		}
-		#endregion
-		
-		#region ICloneable Members
-		
-		///<summary>
-		/// Supports Cloning, creates a new instance of a class with the same value
-		///</summary>
-		///<remarks> Calls Copy() </remarks>
-		object ICloneable.Clone()
 		{
-			// Implemented explicitly, so it is reached only through an ICloneable reference, as
-			// MakeCopyOf does; other callers use Copy.
-			return this.Copy();
+			//shallow copy entity
+			Position newEntity = new Position();
+			newEntity.PositionID = this.PositionID;
+			newEntity.PositionName = this.PositionName;
+			newEntity.Description = this.Description;
+			newEntity.AcceptChanges();
+			newEntity.state = this.state;
+			return newEntity;
 		}
-		
-		///<summary>
-		/// Hides Copy method
-		///</summary>
-		public static object MakeCopyOf(object x)
-		{	
-			// Null fails the is test, so it raises NotSupportedException just as any object
-			// without ICloneable does.
-			if (x is ICloneable)
-				return (x as ICloneable).Clone();
-			else
-				throw new System.NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
-		
-		
-		#endregion
-		
-		#region DeepCopy Methods
-		
+
 		/// <summary>
-		/// Creates a Deep Copy of the Current Entity
+		/// Returns a Typed <see cref="Position"/> Entity which is a copy of the current instance. Performs a deep copy.
+		/// If you only need a shallow copy, use the Copy() method instead.
 		/// </summary>
 		public virtual Position DeepCopy()
 		{
-			// The as cast gives null instead of an exception if EntityHelper.Clone returns
-			// something other than a Position.
-			return EntityHelper.Clone(this as Position) as Position;
-		}
-		
+			// The deep copy comes from EntityHelper.Clone, unlike Copy, which copies only the
+			// three columns.
+			return EntityHelper.Clone<Position>(this as Position);
+		}	
 		#endregion
 		
-		#region Equals Methods
-		
+		#region ICloneable Members
+
+		public object Clone()
+		{
+			// Clone returns the shallow Copy result, so UsersCollection is not carried over.
+			return this.Copy();
+		}
+
 		/// <summary>
-		/// Compares the current instance with another object of the same type.
+		/// Creates a Copy of an Object.
 		/// </summary>
-		/// <param name="toObject"></param>
-		/// <returns>Boolean</returns>
+		public static object MakeCopyOf(object x)
+		{
+			if (x is ICloneable)
+			{
+				return ((x as ICloneable).Clone());
+			}
+			else
+			{
+				throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
+			}
+		}
+		#endregion
+		
+		#region IEquatable<Position> Members
+
+		/// <summary>
+		/// Provides strongly-typed version of <see cref="PositionBase.Equals"/>
+		/// </summary>
 		public virtual bool Equals(PositionBase toObject)
 		{
+
 			if (toObject == null)
 			{
 				return false;
 			}
-			
-			// Resolves to the static two-argument Equals below, so field values are compared, not
-			// references.
+			// This calls the static two-argument overload, which compares by column values rather
+			// than by reference.
 			return Equals(this, toObject);
 		}
-
-
+		
 		/// <summary>
-		/// Compares the current instance with another object of the same type.
+		/// Returns whether two object instances are equal.
 		/// </summary>
-		///<param name="Object1"></param>
-		///<param name="Object2"></param>
-		/// <returns>Boolean</returns>
 		public static bool Equals(PositionBase Object1, PositionBase Object2)
 		{
-			//Both null
-			if (Object1 == null && Object2 == null)
-			{
-				return true;
-			}
-
-			//only one is null
-			if (Object1 == null ^ Object2 == null)
-			{
-				return false;
-			}
-
-			// All four properties are checked before the result is returned; nothing exits early.
-			bool equal = true;
-
-			if (Object1.PositionID != Object2.PositionID)
-			{
+		    // Two null references count as equal. Exactly one null counts as unequal.
+		    if (Object1 == null && Object2 == null)
+		    {
+		        return true;
+		    }
+		    
+		    if (Object1 == null ^ Object2 == null)
+		    { 
+		        return false;
+		    }
+		    
+		    bool equal = true;
+			
+			//iterate through each property
+			if(Object1.PositionID != Object2.PositionID)
 				equal = false;
-			}
-			// Two null names are equal, and one null against text differs; otherwise the ordinal,
-			// case-sensitive string comparison decides.
-			if (Object1.Name != null && Object2.Name != null)
+
+			// String != compares by value in C#, so this is an ordinal content comparison.
+			if(Object1.PositionName != Object2.PositionName)
+				equal = false;
+
+			// The null branches reduce to ordinary string equality: both null counts as equal, and
+			// exactly one null counts as unequal.
+			if(Object1.Description != null && Object2.Description != null)
 			{
-				if (Object1.Name != Object2.Name)
+				if(Object1.Description != Object2.Description)
 				{
 					equal = false;
 				}
 			}
-			else if (Object1.Name == null ^ Object2.Name == null)
-			{
+			else if(Object1.Description == null ^ Object2.Description == null)
 				equal = false;
-			}
-			
-			if (Object1.Description != null && Object2.Description != null)
-			{
-				if (Object1.Description != Object2.Description)
-				{
-					equal = false;
-				}
-			}
-			else if (Object1.Description == null ^ Object2.Description == null)
-			{
-				equal = false;
-			}
-			
-			// Compares ticks only, so two dates with the same ticks but a different Kind count as
-			// equal.
-			if (Object1.Ngaytao != Object2.Ngaytao)
-			{
-				equal = false;
-			}
 			
 			return equal;
 		}
-		#endregion Equals Methods
-
-		#region IComparable Members
+		#endregion
 		
+		#region IComparable Members
+
 		/// <summary>
-		/// Compares the current instance with another object of the same type.
+		/// Support Sorting of a list of <c>Position</c> objects.
 		/// </summary>
-		/// <param name="obj"></param>
-		/// <returns>An integer value..</returns>
 		public virtual int CompareTo(object obj)
 		{
-			throw new NotImplementedException();
+		    throw new NotImplementedException();
 		}
 		
-		#endregion		
-		
-		#region System.ComponentModel.IComponent Members
-		
-		/// <summary>
-		/// Gets or sets the site of the component.
-		/// </summary>
-		/// <value>The site.</value>
-		[Browsable(false)]
-		[XmlIgnore]
-		[SoapIgnore]
-		public ISite Site { get { return _site;} set { _site = value;}}
-		
-		#endregion System.ComponentModel.IComponent Members		
+		#endregion
+
+		#region IComponent Members
 	
-		#region IDisposable
+		[XmlIgnore]
+		[Browsable(false)]
+		[SoapIgnore]
+		public System.ComponentModel.ISite Site
+		{
+			get { return this._site; }
+			set { this._site = value; }
+		}
+		#endregion
 
+		#region IDisposable Members
+	
 		/// <summary>
-		/// Raised when the Entity is Disposed
+		/// Implement Finalize Dispose pattern.
 		/// </summary>
-		public event System.EventHandler Disposed;
-
+		[field: NonSerializedAttribute()]
+		public event EventHandler Disposed;
+	
 		/// <summary>
-		/// Disposes this instance.
+		/// ClientCode calls Dispose when it is done with the object in order to free/release resources
 		/// </summary>
 		public void Dispose()
 		{
-			// Raises Disposed and then suppresses finalization; the values and the parent
-			// reference are kept.
 			Dispose(true);
-			
 			GC.SuppressFinalize(this);
 		}
-
+	
 		/// <summary>
-		/// Get Fired when the Dispose method is called.
-		/// </summary>
-		/// <param name="disposing">Specifies if it is being disposed.</param>
+		/// Perform common tasks for resource cleanup
+		/// <seealso cref="Dispose()"/>
+		/// </summary>		
 		protected virtual void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
-				// Let anyone who cares know that we have been disposed.
-				if (this.Disposed != null)
-				{
-					this.Disposed(this, System.EventArgs.Empty);
-				}
+				if (Disposed != null)
+				Disposed(this, EventArgs.Empty);
 			}
 		}
-		#endregion IDisposable Members
-
+		#endregion
+		
 		#region ToString Methods
-		///<summary>
-		/// Prints the contents of the class to string.
-		///<para>
-		/// Ideal for debugging.
-		///</para>
-		///</summary>
+
+		/// <summary>
+		/// Converts the value of any public properties associated with this <c>Position</c> object
+		/// into one long string, delimited by <c>Environment.NewLine</c>.
+		/// </summary>
+		/// <returns>
+		/// A delimited string containing any public properties of the <c>Position</c> Object.
+		/// </returns>
+		/// <remarks>
+		/// This method is a very bad choice to use with the DataGrid. It can and should only
+		/// be used for logging and debugging purposes.
+		/// </remarks>
 		public override string ToString()
 		{
-			// Index 5 is the runtime type and index 4 is the newline, so the type name heads a
-			// block of lines such as "- Name: Manager". Null text prints as nothing, and Ngaytao
-			// is formatted with the invariant culture.
-			return string.Format(CultureInfo.InvariantCulture, "{5}{4}- PositionID: {0}{4}- Name: {1}{4}- Description: {2}{4}- Ngaytao: {3}{4}", PositionID, Name == null ? string.Empty : Name.ToString(), Description == null ? string.Empty : Description.ToString(), Ngaytao, System.Environment.NewLine, this.GetType());
+			// The type name comes first, then one "- Name: value" line per column. A null
+			// Description prints as empty.
+			return
+				string.Format(
+					CultureInfo.InvariantCulture,
+					@"{4}{3}- PositionID: {0}{3}- PositionName: {1}{3}- Description: {2}{3}",
+					PositionID,
+					PositionName,
+					(Description == null) ? string.Empty : Description.ToString(),
+					Environment.NewLine,
+					GetType()
+					);
 		}
-		#endregion ToString Methods
-		
-		#region Validation
-		///<summary>
-		/// Called when ValidationRules are initialized in the constructor.
-		///</summary>
-		protected override void AddValidationRules()
-		{
-			//Name: StringMaxLength
-			ValidationRules.AddRule(CommonRules.StringMaxLength, 
-								new solletix.Renromex.Entities.Validation.CommonRules.MaxLengthRuleArgs("Name", 50)); 
 
-			//Description: StringMaxLength
-			ValidationRules.AddRule(CommonRules.StringMaxLength, 
-								new solletix.Renromex.Entities.Validation.CommonRules.MaxLengthRuleArgs("Description", 200)); 
-		}
-		#endregion Validation
-		
-		#region PositionData Class
+		#endregion	
+	
+		#region Validation
+	
 		/// <summary>
-		/// Holds the four values; it is serializable, so both the live values and the snapshot
-		/// travel with the entity.
-		/// </summary>
-		[Serializable]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		internal class PositionData : ICloneable
-		{
-			public System.Int32 PositionID;
-			public System.String Name;
-			public System.String Description;
-			public System.DateTime Ngaytao;
+        /// Validates all validation rules set up in the partial PositionBase class
+        /// </summary>
+        protected override void AddValidationRules()
+        {      
+			// Add validation rules for for each property
+ValidationRules.AddRule(solletix.Renromex.Entities.Validation.CommonRules.NotNull, "PositionName");
+// These lengths match the truncation in the PositionName and Description setters (100 and 255).
+ValidationRules.AddRule(solletix.Renromex.Entities.Validation.CommonRules.StringMaxLength, new solletix.Renromex.Entities.Validation.CommonRules.MaxLengthRuleArgs("PositionName", 100));
+ValidationRules.AddRule(solletix.Renromex.Entities.Validation.CommonRules.StringMaxLength, new solletix.Renromex.Entities.Validation.CommonRules.MaxLengthRuleArgs("Description", 255));
+	    }
+		#endregion
 			
+		#region Private Data Structure
+
+		/// <summary>
+		/// This class stores all column data for this object.
+		/// </summary>
+		[Serializable(), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		internal class PositionData  : ICloneable
+		{
+			#region Variable Declarations
+
+			///<summary>
+			///VarDecl
+			///</summary>
+			public int PositionID;
+			///<summary>
+			///VarDecl
+			///</summary>
+			public string PositionName = System.String.Empty;
+			///<summary>
+			///VarDecl
+			///</summary>
+			public string Description;
+			#endregion
+		
 			#region ICloneable Members
+		
 			/// <summary>
-			/// Copies each field into a new holder, so the BeginEdit snapshot stays fixed while the
-			/// live holder is edited.
+			/// Copies only the scalar columns. The users list stays behind, so a restored snapshot
+			/// reads it as empty.
 			/// </summary>
 			public object Clone()
 			{
-				PositionData data = new PositionData();
-				data.PositionID = this.PositionID;
-				data.Name = this.Name;
-				data.Description = this.Description;
-				data.Ngaytao = this.Ngaytao;
-				return data;
+				// shallow copy
+				PositionData _tmp = new PositionData();
+				_tmp.PositionID = this.PositionID;
+				_tmp.PositionName = this.PositionName;
+				_tmp.Description = this.Description;
+				return _tmp;
 			}
 			#endregion
-		}
-		#endregion PositionData Class
-		#region Delegates
+		
+			#region Deep Property Support / Override
+			// deep
+			private TList<Users> users;
 
-		/// <summary>
-		/// A strong-typed event handler.
-		/// </summary>
-		public delegate void CancelAddNewEventHandler(object sender, EventArgs e);
-		#endregion Delegates
-		#endregion
+			
+			/// <summary>
+			/// 	Gets or sets the UsersCollection property.
+			/// </summary>
+			public TList<Users> UsersCollection
+			{
+				get
+				{
+					
+					// Created on first read, so callers can add users without a null check.
+					if (this.users == null)
+					{
+						this.users = new TList<Users>();
+					}
+				
+					return this.users;					
+				}
+				set
+				{
+					this.users = value;
+				}
+			}
+			#endregion
 
-		#region Extended Properties
+		} //End Data
 		#endregion
 	} // End Class
-	
-	 ///<summary>
-	 /// This class represents the object and the records related to it.
-	 ///</summary>
-	 [XmlType(IncludeInSchema = false)]
-	 [Serializable]
-	 [CLSCompliant(true)]
-	 public class Position : PositionBase
-	 {	     
-		#region Constructors	
+	#endregion
+    
+	#region PositionComparer
+	/// <summary>
+	/// IComparer for PositionBase
+	/// </summary>
+	public class PositionComparer : System.Collections.Generic.IComparer<Position>
+    {
+        /// <summary>
+        /// A default-constructed comparer sorts by the enum's zero value.
+        /// </summary>
+        private PositionColumn whichComparison;
+
+        /// <summary>
+        /// PositionComparer Default constructor
+        /// </summary>
+        public PositionComparer()
+        {
+        }
+
+        /// <summary>
+        /// Constructor which takes a Column Enum and indicates what column to compare on.
+        /// </summary>
+        public PositionComparer(PositionColumn column)
+        {
+            this.whichComparison = column;
+        }
+
+        #region IComparer<Position> Members
+
 		/// <summary>
-		/// Initializes a new instance of the <see cref="Position"/> class.
+		/// Tests for equality.
 		/// </summary>
-		public Position() : base(){}
-	
+        public bool Equals(Position a, Position b)
+        {
+            // Equality here means equal on the selected column only, not the whole entity.
+            return (this.Compare(a,b)==0);            
+        }
 		
 		/// <summary>
-		/// Initializes a new instance of the <see cref="Position"/> class.
+		/// Compute a hash code.
 		/// </summary>
-		/// <param name="Value_name"></param>
-		/// <param name="Value_description"></param>
-		/// <param name="Value_ngaytao"></param>
-		public Position(System.String Value_name, System.String Value_description, System.DateTime Value_ngaytao) : base(Value_name, Value_description, Value_ngaytao )
-		{ }
-		#endregion Constructors
-
-		#region Factory Methods		
-		/// <summary>
-		/// Creates a new <see cref="Position"/> instance.
-		/// </summary>
-		/// <param name="Value_name"></param>
-		/// <param name="Value_description"></param>
-		/// <param name="Value_ngaytao"></param>
-		public static Position CreatePosition(System.String Value_name, System.String Value_description, System.DateTime Value_ngaytao)
+		public int GetHashCode(Position entity)
 		{
-			Position newPosition = new Position();
-			newPosition.Name = Value_name;
-
-			newPosition.Description = Value_description;
-
-			newPosition.Ngaytao = Value_ngaytao;
-
-			return newPosition;
+		  // One shared key keeps hashing consistent with Equals, whichever column it compares.
+		  return 0;
 		}
-		#endregion Factory Methods
-	} // End Class
+		
+		/// <summary>
+        /// Primary method of this class that performs the work of comparison
+        /// between two objects
+        /// </summary>
+        public int Compare(Position a, Position b)
+        {
+            // Use a property comparer to do the work for us
+            EntityPropertyComparer epc = new EntityPropertyComparer(this.whichComparison.ToString());
+            // Return the result
+            return epc.Compare(a,b);
+        }
+        #endregion
 
+		#region Public Properties
+	
+        /// <summary>
+        /// Public Property for WhichComparison
+        /// </summary>
+        public PositionColumn  WhichComparison
+        {
+            get
+            {
+                return this.whichComparison;
+            }
+            set
+            {
+                this.whichComparison = value;
+            }
+        }
+		#endregion
+    }
+	#endregion
+  
 } // End namespace
