@@ -29,7 +29,7 @@ namespace PMIS
       // Becomes true only when a provider Delete reports success. A cancelled confirmation returns
       // early, and a refusal breaks with the flag still false, so the refresh block after the
       // switch runs for real deletions only.
-      bool flag = false;		
+      bool isDeleted = false;		
 		// One try spans the switch and the refresh. An exception from a cast, a filter query, an
 		// Update or a Delete skips every later step, including the Remove from the bound list.
 		try
@@ -53,11 +53,11 @@ namespace PMIS
                     return;
                 // Delete returns a bool. A false result leaves the row in the grid, and because
                 // the flag stays false no status message is shown.
-                flag = DataRepository.PccvuProvider.Delete(pccvu_r);
+                isDeleted = DataRepository.PccvuProvider.Delete(pccvu_r);
                 // The item removed is the same instance read from the grid row. It is removed only
                 // after the database delete succeeded, which keeps the grid matched to stored
                 // data.
-                if (flag) { ((TList<Pccvu>)this.grdDanhMuc.DataSource).Remove(pccvu_r); }
+                if (isDeleted) { ((TList<Pccvu>)this.grdDanhMuc.DataSource).Remove(pccvu_r); }
     		    break;
 			#endregion
 			#region CVKNHIEM
@@ -70,8 +70,8 @@ namespace PMIS
                 if (Common.MessageDelete(cvknhiem_t.T_cvknhiem) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.CvknhiemProvider.Delete(cvknhiem_t);
-                if (flag) { ((TList<Cvknhiem>)this.grdDanhMuc.DataSource).Remove(cvknhiem_t); }
+                isDeleted = DataRepository.CvknhiemProvider.Delete(cvknhiem_t);
+                if (isDeleted) { ((TList<Cvknhiem>)this.grdDanhMuc.DataSource).Remove(cvknhiem_t); }
     		    break;
 			#endregion
 			#region CAP_HOC
@@ -80,8 +80,8 @@ namespace PMIS
                 if (Common.MessageDelete(cap_hoc_t.Ten_caphoc) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.CAP_HOCProvider.Delete(cap_hoc_t);
-                if (flag) { ((TList<CAP_HOC>)this.grdDanhMuc.DataSource).Remove(cap_hoc_t); }
+                isDeleted = DataRepository.CAP_HOCProvider.Delete(cap_hoc_t);
+                if (isDeleted) { ((TList<CAP_HOC>)this.grdDanhMuc.DataSource).Remove(cap_hoc_t); }
     		    break;
 			#endregion
 			#region CAP_TRUONG
@@ -90,8 +90,8 @@ namespace PMIS
                 if (Common.MessageDelete(cap_truong_t.Ten_captruong) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.CAP_TRUONGProvider.Delete(cap_truong_t);
-                if (flag) { ((TList<CAP_TRUONG>)this.grdDanhMuc.DataSource).Remove(cap_truong_t); }
+                isDeleted = DataRepository.CAP_TRUONGProvider.Delete(cap_truong_t);
+                if (isDeleted) { ((TList<CAP_TRUONG>)this.grdDanhMuc.DataSource).Remove(cap_truong_t); }
     		    break;
 			#endregion
 			#region CAP_GD
@@ -100,8 +100,8 @@ namespace PMIS
                 if (Common.MessageDelete(cap_gd_t.Ten_capgd) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.CAP_GDProvider.Delete(cap_gd_t);
-                if (flag) { ((TList<CAP_GD>)this.grdDanhMuc.DataSource).Remove(cap_gd_t); }
+                isDeleted = DataRepository.CAP_GDProvider.Delete(cap_gd_t);
+                if (isDeleted) { ((TList<CAP_GD>)this.grdDanhMuc.DataSource).Remove(cap_gd_t); }
     		    break;
 			#endregion
 			#region QUOC_GIA
@@ -110,8 +110,8 @@ namespace PMIS
                 if (Common.MessageDelete(quoc_gia_t.Ten_qg) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.QUOC_GIAProvider.Delete(quoc_gia_t);
-                if (flag) { ((TList<QUOC_GIA>)this.grdDanhMuc.DataSource).Remove(quoc_gia_t); }
+                isDeleted = DataRepository.QUOC_GIAProvider.Delete(quoc_gia_t);
+                if (isDeleted) { ((TList<QUOC_GIA>)this.grdDanhMuc.DataSource).Remove(quoc_gia_t); }
     		    break;
 			#endregion
 			#region KTHUONG
@@ -120,8 +120,8 @@ namespace PMIS
                 if (Common.MessageDelete(kthuong_t.T_kthuong) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.KthuongProvider.Delete(kthuong_t);
-                if (flag) { ((TList<Kthuong>)this.grdDanhMuc.DataSource).Remove(kthuong_t); }
+                isDeleted = DataRepository.KthuongProvider.Delete(kthuong_t);
+                if (isDeleted) { ((TList<Kthuong>)this.grdDanhMuc.DataSource).Remove(kthuong_t); }
     		    break;
 			#endregion
 			#region HANG
@@ -130,8 +130,8 @@ namespace PMIS
                 if (Common.MessageDelete(hang_t.Ten_hang) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.HANGProvider.Delete(hang_t);
-                if (flag) { ((TList<HANG>)this.grdDanhMuc.DataSource).Remove(hang_t); }
+                isDeleted = DataRepository.HANGProvider.Delete(hang_t);
+                if (isDeleted) { ((TList<HANG>)this.grdDanhMuc.DataSource).Remove(hang_t); }
     		    break;
 			#endregion
 			#region CHUCDANH
@@ -140,8 +140,8 @@ namespace PMIS
                 if (Common.MessageDelete(chucdanh_t.T_chucdanh) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.ChucdanhProvider.Delete(chucdanh_t);
-                if (flag) { ((TList<Chucdanh>)this.grdDanhMuc.DataSource).Remove(chucdanh_t); }
+                isDeleted = DataRepository.ChucdanhProvider.Delete(chucdanh_t);
+                if (isDeleted) { ((TList<Chucdanh>)this.grdDanhMuc.DataSource).Remove(chucdanh_t); }
     		    break;
 			#endregion
 			#region LOAI_BCHD
@@ -152,8 +152,8 @@ namespace PMIS
                 if (Common.MessageDelete(loai_bchd_t.Ten_loaibchd) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LOAI_BCHDProvider.Delete(loai_bchd_t);
-                if (flag) { ((TList<LOAI_BCHD>)this.grdDanhMuc.DataSource).Remove(loai_bchd_t); }
+                isDeleted = DataRepository.LOAI_BCHDProvider.Delete(loai_bchd_t);
+                if (isDeleted) { ((TList<LOAI_BCHD>)this.grdDanhMuc.DataSource).Remove(loai_bchd_t); }
     		    break;
 			#endregion
 			#region LOAI_CBQL
@@ -162,8 +162,8 @@ namespace PMIS
                 if (Common.MessageDelete(loai_cbql_t.Ten_loai_cbql) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LOAI_CBQLProvider.Delete(loai_cbql_t);
-                if (flag) { ((TList<LOAI_CBQL>)this.grdDanhMuc.DataSource).Remove(loai_cbql_t); }
+                isDeleted = DataRepository.LOAI_CBQLProvider.Delete(loai_cbql_t);
+                if (isDeleted) { ((TList<LOAI_CBQL>)this.grdDanhMuc.DataSource).Remove(loai_cbql_t); }
     		    break;
 			#endregion
 			#region LOAI_DACBIET
@@ -172,8 +172,8 @@ namespace PMIS
                 if (Common.MessageDelete(loai_dacbiet_t.Ten_ldacbiet) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LOAI_DACBIETProvider.Delete(loai_dacbiet_t);
-                if (flag) { ((TList<LOAI_DACBIET>)this.grdDanhMuc.DataSource).Remove(loai_dacbiet_t); }
+                isDeleted = DataRepository.LOAI_DACBIETProvider.Delete(loai_dacbiet_t);
+                if (isDeleted) { ((TList<LOAI_DACBIET>)this.grdDanhMuc.DataSource).Remove(loai_dacbiet_t); }
     		    break;
 			#endregion
 			#region GIOITINH
@@ -182,8 +182,8 @@ namespace PMIS
                 if (Common.MessageDelete(gioitinh_t.Ten_gioitinh) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.GIOITINHProvider.Delete(gioitinh_t);
-                if (flag) { ((TList<GIOITINH>)this.grdDanhMuc.DataSource).Remove(gioitinh_t); }
+                isDeleted = DataRepository.GIOITINHProvider.Delete(gioitinh_t);
+                if (isDeleted) { ((TList<GIOITINH>)this.grdDanhMuc.DataSource).Remove(gioitinh_t); }
     		    break;
 			#endregion
 			#region LOAI_HINH
@@ -192,8 +192,8 @@ namespace PMIS
                 if (Common.MessageDelete(loai_hinh_t.Ten_lhinh) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LOAI_HINHProvider.Delete(loai_hinh_t);
-                if (flag) { ((TList<LOAI_HINH>)this.grdDanhMuc.DataSource).Remove(loai_hinh_t); }
+                isDeleted = DataRepository.LOAI_HINHProvider.Delete(loai_hinh_t);
+                if (isDeleted) { ((TList<LOAI_HINH>)this.grdDanhMuc.DataSource).Remove(loai_hinh_t); }
     		    break;
 			#endregion
 			#region LOAI_NHANSU
@@ -202,8 +202,8 @@ namespace PMIS
                 if (Common.MessageDelete(loai_nhansu_t.Ten_loainsu) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LOAI_NHANSUProvider.Delete(loai_nhansu_t);
-                if (flag) { ((TList<LOAI_NHANSU>)this.grdDanhMuc.DataSource).Remove(loai_nhansu_t); }
+                isDeleted = DataRepository.LOAI_NHANSUProvider.Delete(loai_nhansu_t);
+                if (isDeleted) { ((TList<LOAI_NHANSU>)this.grdDanhMuc.DataSource).Remove(loai_nhansu_t); }
     		    break;
 			#endregion
 			#region DANTOC
@@ -212,8 +212,8 @@ namespace PMIS
                 if (Common.MessageDelete(dantoc_t.T_dantoc) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.DantocProvider.Delete(dantoc_t);
-                if (flag) { ((TList<Dantoc>)this.grdDanhMuc.DataSource).Remove(dantoc_t); }
+                isDeleted = DataRepository.DantocProvider.Delete(dantoc_t);
+                if (isDeleted) { ((TList<Dantoc>)this.grdDanhMuc.DataSource).Remove(dantoc_t); }
     		    break;
 			#endregion
 			#region TRINHDO_CHUAN
@@ -235,8 +235,8 @@ namespace PMIS
                     break;
                 }
 
-                flag = DataRepository.TRINHDO_CHUANProvider.Delete(trinhdo_chuan_r);
-                if (flag) 
+                isDeleted = DataRepository.TRINHDO_CHUANProvider.Delete(trinhdo_chuan_r);
+                if (isDeleted) 
                 { 
                     ((TList<TRINHDO_CHUAN>)this.grdDanhMuc.DataSource).Remove(trinhdo_chuan_r); 
                 }
@@ -248,8 +248,8 @@ namespace PMIS
                 if (Common.MessageDelete(tt_dantoc_t.Ten_ttdtoc) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TT_DANTOCProvider.Delete(tt_dantoc_t);
-                if (flag) { ((TList<TT_DANTOC>)this.grdDanhMuc.DataSource).Remove(tt_dantoc_t); }
+                isDeleted = DataRepository.TT_DANTOCProvider.Delete(tt_dantoc_t);
+                if (isDeleted) { ((TList<TT_DANTOC>)this.grdDanhMuc.DataSource).Remove(tt_dantoc_t); }
     		    break;
 			#endregion
 			#region NHOM_CHUCDANH
@@ -258,8 +258,8 @@ namespace PMIS
                 if (Common.MessageDelete(nhom_chucdanh_t.T_nhom_chucdanh) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.Nhom_chucdanhProvider.Delete(nhom_chucdanh_t);
-                if (flag) { ((TList<Nhom_chucdanh>)this.grdDanhMuc.DataSource).Remove(nhom_chucdanh_t); }
+                isDeleted = DataRepository.Nhom_chucdanhProvider.Delete(nhom_chucdanh_t);
+                if (isDeleted) { ((TList<Nhom_chucdanh>)this.grdDanhMuc.DataSource).Remove(nhom_chucdanh_t); }
     		    break;
 			#endregion
 			#region NHOM_CMDTAO
@@ -268,8 +268,8 @@ namespace PMIS
                 if (Common.MessageDelete(nhom_cmdtao_t.T_nhom_cmdtao) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.Nhom_cmdtaoProvider.Delete(nhom_cmdtao_t);
-                if (flag) { ((TList<Nhom_cmdtao>)this.grdDanhMuc.DataSource).Remove(nhom_cmdtao_t); }
+                isDeleted = DataRepository.Nhom_cmdtaoProvider.Delete(nhom_cmdtao_t);
+                if (isDeleted) { ((TList<Nhom_cmdtao>)this.grdDanhMuc.DataSource).Remove(nhom_cmdtao_t); }
     		    break;
 			#endregion
 			#region NHOM_CVHNAY
@@ -278,8 +278,8 @@ namespace PMIS
                 if (Common.MessageDelete(nhom_cvhnay_t.T_nhom_cvhnay) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.Nhom_cvhnayProvider.Delete(nhom_cvhnay_t);
-                if (flag) { ((TList<Nhom_cvhnay>)this.grdDanhMuc.DataSource).Remove(nhom_cvhnay_t); }
+                isDeleted = DataRepository.Nhom_cvhnayProvider.Delete(nhom_cvhnay_t);
+                if (isDeleted) { ((TList<Nhom_cvhnay>)this.grdDanhMuc.DataSource).Remove(nhom_cvhnay_t); }
     		    break;
 			#endregion
 			#region NHOM_CVDGIAO
@@ -288,8 +288,8 @@ namespace PMIS
                 if (Common.MessageDelete(nhom_cvdgiao_t.T_nhom_cvdgiao) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.Nhom_cvdgiaoProvider.Delete(nhom_cvdgiao_t);
-                if (flag) { ((TList<Nhom_cvdgiao>)this.grdDanhMuc.DataSource).Remove(nhom_cvdgiao_t); }
+                isDeleted = DataRepository.Nhom_cvdgiaoProvider.Delete(nhom_cvdgiao_t);
+                if (isDeleted) { ((TList<Nhom_cvdgiao>)this.grdDanhMuc.DataSource).Remove(nhom_cvdgiao_t); }
     		    break;
 			#endregion
 			#region TDHVPT
@@ -298,8 +298,8 @@ namespace PMIS
                 if (Common.MessageDelete(tdhvpt_t.T_tdvhoa) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TdhvptProvider.Delete(tdhvpt_t);
-                if (flag) { ((TList<Tdhvpt>)this.grdDanhMuc.DataSource).Remove(tdhvpt_t); }
+                isDeleted = DataRepository.TdhvptProvider.Delete(tdhvpt_t);
+                if (isDeleted) { ((TList<Tdhvpt>)this.grdDanhMuc.DataSource).Remove(tdhvpt_t); }
     		    break;
 			#endregion
 			#region TDLLCTRI
@@ -308,8 +308,8 @@ namespace PMIS
                 if (Common.MessageDelete(tdllctri_t.T_tdllctri) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TdllctriProvider.Delete(tdllctri_t);
-                if (flag) { ((TList<Tdllctri>)this.grdDanhMuc.DataSource).Remove(tdllctri_t); }
+                isDeleted = DataRepository.TdllctriProvider.Delete(tdllctri_t);
+                if (isDeleted) { ((TList<Tdllctri>)this.grdDanhMuc.DataSource).Remove(tdllctri_t); }
     		    break;
 			#endregion
 			#region TDQLNN
@@ -318,8 +318,8 @@ namespace PMIS
                 if (Common.MessageDelete(tdqlnn_t.T_tdqlnn) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TdqlnnProvider.Delete(tdqlnn_t);
-                if (flag) { ((TList<Tdqlnn>)this.grdDanhMuc.DataSource).Remove(tdqlnn_t); }
+                isDeleted = DataRepository.TdqlnnProvider.Delete(tdqlnn_t);
+                if (isDeleted) { ((TList<Tdqlnn>)this.grdDanhMuc.DataSource).Remove(tdqlnn_t); }
     		    break;
 			#endregion
 			#region TDQLGD
@@ -328,8 +328,8 @@ namespace PMIS
                 if (Common.MessageDelete(tdqlgd_t.T_tdqlgd) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TdqlgdProvider.Delete(tdqlgd_t);
-                if (flag) { ((TList<Tdqlgd>)this.grdDanhMuc.DataSource).Remove(tdqlgd_t); }
+                isDeleted = DataRepository.TdqlgdProvider.Delete(tdqlgd_t);
+                if (isDeleted) { ((TList<Tdqlgd>)this.grdDanhMuc.DataSource).Remove(tdqlgd_t); }
     		    break;
 			#endregion
 			#region TDTHOC
@@ -338,8 +338,8 @@ namespace PMIS
                 if (Common.MessageDelete(tdthoc_t.T_tdthoc) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TdthocProvider.Delete(tdthoc_t);
-                if (flag) { ((TList<Tdthoc>)this.grdDanhMuc.DataSource).Remove(tdthoc_t); }
+                isDeleted = DataRepository.TdthocProvider.Delete(tdthoc_t);
+                if (isDeleted) { ((TList<Tdthoc>)this.grdDanhMuc.DataSource).Remove(tdthoc_t); }
     		    break;
 			#endregion
 			#region TGIAO
@@ -348,8 +348,8 @@ namespace PMIS
                 if (Common.MessageDelete(tgiao_t.T_tgiao) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TgiaoProvider.Delete(tgiao_t);
-                if (flag) { ((TList<Tgiao>)this.grdDanhMuc.DataSource).Remove(tgiao_t); }
+                isDeleted = DataRepository.TgiaoProvider.Delete(tgiao_t);
+                if (isDeleted) { ((TList<Tgiao>)this.grdDanhMuc.DataSource).Remove(tgiao_t); }
     		    break;
 			#endregion
 			#region TPXTHAN
@@ -358,8 +358,8 @@ namespace PMIS
                 if (Common.MessageDelete(tpxthan_t.T_tpxthan) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TpxthanProvider.Delete(tpxthan_t);
-                if (flag) { ((TList<Tpxthan>)this.grdDanhMuc.DataSource).Remove(tpxthan_t); }
+                isDeleted = DataRepository.TpxthanProvider.Delete(tpxthan_t);
+                if (isDeleted) { ((TList<Tpxthan>)this.grdDanhMuc.DataSource).Remove(tpxthan_t); }
     		    break;
 			#endregion
 			#region KLUAT
@@ -368,8 +368,8 @@ namespace PMIS
                 if (Common.MessageDelete(kluat_t.T_kluat) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.KluatProvider.Delete(kluat_t);
-                if (flag) { ((TList<Kluat>)this.grdDanhMuc.DataSource).Remove(kluat_t); }
+                isDeleted = DataRepository.KluatProvider.Delete(kluat_t);
+                if (isDeleted) { ((TList<Kluat>)this.grdDanhMuc.DataSource).Remove(kluat_t); }
     		    break;
 			#endregion
 			#region GDQHE
@@ -378,8 +378,8 @@ namespace PMIS
                 if (Common.MessageDelete(gdqhe_t.T_gdqhe) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.GdqheProvider.Delete(gdqhe_t);
-                if (flag) { ((TList<Gdqhe>)this.grdDanhMuc.DataSource).Remove(gdqhe_t); }
+                isDeleted = DataRepository.GdqheProvider.Delete(gdqhe_t);
+                if (isDeleted) { ((TList<Gdqhe>)this.grdDanhMuc.DataSource).Remove(gdqhe_t); }
     		    break;
 			#endregion
 			#region NGDTAO
@@ -388,8 +388,8 @@ namespace PMIS
                 if (Common.MessageDelete(ngdtao_t.T_ngdtao) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.NgdtaoProvider.Delete(ngdtao_t);
-                if (flag) { ((TList<Ngdtao>)this.grdDanhMuc.DataSource).Remove(ngdtao_t); }
+                isDeleted = DataRepository.NgdtaoProvider.Delete(ngdtao_t);
+                if (isDeleted) { ((TList<Ngdtao>)this.grdDanhMuc.DataSource).Remove(ngdtao_t); }
     		    break;
 			#endregion
 			#region HHAM
@@ -398,8 +398,8 @@ namespace PMIS
                 if (Common.MessageDelete(hham_t.T_hham) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.HhamProvider.Delete(hham_t);
-                if (flag) { ((TList<Hham>)this.grdDanhMuc.DataSource).Remove(hham_t); }
+                isDeleted = DataRepository.HhamProvider.Delete(hham_t);
+                if (isDeleted) { ((TList<Hham>)this.grdDanhMuc.DataSource).Remove(hham_t); }
     		    break;
 			#endregion
 			#region CHUNGCHI
@@ -408,8 +408,8 @@ namespace PMIS
                 if (Common.MessageDelete(chungchi_t.T_chungchi) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.ChungchiProvider.Delete(chungchi_t);
-                if (flag) { ((TList<Chungchi>)this.grdDanhMuc.DataSource).Remove(chungchi_t); }
+                isDeleted = DataRepository.ChungchiProvider.Delete(chungchi_t);
+                if (isDeleted) { ((TList<Chungchi>)this.grdDanhMuc.DataSource).Remove(chungchi_t); }
     		    break;
 			#endregion
 			#region NHIEMVU
@@ -418,8 +418,8 @@ namespace PMIS
                 if (Common.MessageDelete(nhiemvu_t.T_nvu) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.NhiemvuProvider.Delete(nhiemvu_t);
-                if (flag) { ((TList<Nhiemvu>)this.grdDanhMuc.DataSource).Remove(nhiemvu_t); }
+                isDeleted = DataRepository.NhiemvuProvider.Delete(nhiemvu_t);
+                if (isDeleted) { ((TList<Nhiemvu>)this.grdDanhMuc.DataSource).Remove(nhiemvu_t); }
     		    break;
 			#endregion
 			#region VBDTAO
@@ -428,8 +428,8 @@ namespace PMIS
                 if (Common.MessageDelete(vbdtao_t.T_vbdtao) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.VbdtaoProvider.Delete(vbdtao_t);
-                if (flag) { ((TList<Vbdtao>)this.grdDanhMuc.DataSource).Remove(vbdtao_t); }
+                isDeleted = DataRepository.VbdtaoProvider.Delete(vbdtao_t);
+                if (isDeleted) { ((TList<Vbdtao>)this.grdDanhMuc.DataSource).Remove(vbdtao_t); }
     		    break;
 			#endregion
 			#region NNGU
@@ -438,8 +438,8 @@ namespace PMIS
                 if (Common.MessageDelete(nngu_t.T_nngu) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.NnguProvider.Delete(nngu_t);
-                if (flag) { ((TList<Nngu>)this.grdDanhMuc.DataSource).Remove(nngu_t); }
+                isDeleted = DataRepository.NnguProvider.Delete(nngu_t);
+                if (isDeleted) { ((TList<Nngu>)this.grdDanhMuc.DataSource).Remove(nngu_t); }
     		    break;
 			#endregion
 			#region XLCMON
@@ -448,8 +448,8 @@ namespace PMIS
                 if (Common.MessageDelete(xlcmon_t.T_xlcmon) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.XlcmonProvider.Delete(xlcmon_t);
-                if (flag) { ((TList<Xlcmon>)this.grdDanhMuc.DataSource).Remove(xlcmon_t); }
+                isDeleted = DataRepository.XlcmonProvider.Delete(xlcmon_t);
+                if (isDeleted) { ((TList<Xlcmon>)this.grdDanhMuc.DataSource).Remove(xlcmon_t); }
     		    break;
 			#endregion
 			#region XLDDUC
@@ -458,8 +458,8 @@ namespace PMIS
                 if (Common.MessageDelete(xldduc_t.T_xldduc) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.XldducProvider.Delete(xldduc_t);
-                if (flag) { ((TList<Xldduc>)this.grdDanhMuc.DataSource).Remove(xldduc_t); }
+                isDeleted = DataRepository.XldducProvider.Delete(xldduc_t);
+                if (isDeleted) { ((TList<Xldduc>)this.grdDanhMuc.DataSource).Remove(xldduc_t); }
     		    break;
 			#endregion
 			#region BTDUTIEN
@@ -468,8 +468,8 @@ namespace PMIS
                 if (Common.MessageDelete(btdutien_t.T_btdutien) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.BtdutienProvider.Delete(btdutien_t);
-                if (flag) { ((TList<Btdutien>)this.grdDanhMuc.DataSource).Remove(btdutien_t); }
+                isDeleted = DataRepository.BtdutienProvider.Delete(btdutien_t);
+                if (isDeleted) { ((TList<Btdutien>)this.grdDanhMuc.DataSource).Remove(btdutien_t); }
     		    break;
 			#endregion
 			#region TTSK
@@ -478,8 +478,8 @@ namespace PMIS
                 if (Common.MessageDelete(ttsk_t.T_ttsk) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TtskProvider.Delete(ttsk_t);
-                if (flag) { ((TList<Ttsk>)this.grdDanhMuc.DataSource).Remove(ttsk_t); }
+                isDeleted = DataRepository.TtskProvider.Delete(ttsk_t);
+                if (isDeleted) { ((TList<Ttsk>)this.grdDanhMuc.DataSource).Remove(ttsk_t); }
     		    break;
 			#endregion
 			#region TTHNHAN
@@ -488,8 +488,8 @@ namespace PMIS
                 if (Common.MessageDelete(tthnhan_t.T_tthnhan) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TthnhanProvider.Delete(tthnhan_t);
-                if (flag) { ((TList<Tthnhan>)this.grdDanhMuc.DataSource).Remove(tthnhan_t); }
+                isDeleted = DataRepository.TthnhanProvider.Delete(tthnhan_t);
+                if (isDeleted) { ((TList<Tthnhan>)this.grdDanhMuc.DataSource).Remove(tthnhan_t); }
     		    break;
 			#endregion
 			#region NHOMTDCM
@@ -498,8 +498,8 @@ namespace PMIS
                 if (Common.MessageDelete(nhomtdcm_t.T_nhomtdcm) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.NhomTDCMProvider.Delete(nhomtdcm_t);
-                if (flag) { ((TList<NhomTDCM>)this.grdDanhMuc.DataSource).Remove(nhomtdcm_t); }
+                isDeleted = DataRepository.NhomTDCMProvider.Delete(nhomtdcm_t);
+                if (isDeleted) { ((TList<NhomTDCM>)this.grdDanhMuc.DataSource).Remove(nhomtdcm_t); }
     		    break;
 			#endregion
 			#region LVUCNGCCHUC
@@ -508,8 +508,8 @@ namespace PMIS
                 if (Common.MessageDelete(lvucngcchuc_t.T_lvucngcchuc) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LVUCNGCCHUCProvider.Delete(lvucngcchuc_t);
-                if (flag) { ((TList<LVUCNGCCHUC>)this.grdDanhMuc.DataSource).Remove(lvucngcchuc_t); }
+                isDeleted = DataRepository.LVUCNGCCHUCProvider.Delete(lvucngcchuc_t);
+                if (isDeleted) { ((TList<LVUCNGCCHUC>)this.grdDanhMuc.DataSource).Remove(lvucngcchuc_t); }
     		    break;
 			#endregion
 			#region HTDTAO
@@ -518,8 +518,8 @@ namespace PMIS
                 if (Common.MessageDelete(htdtao_t.T_htdtao) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.HtdtaoProvider.Delete(htdtao_t);
-                if (flag) { ((TList<Htdtao>)this.grdDanhMuc.DataSource).Remove(htdtao_t); }
+                isDeleted = DataRepository.HtdtaoProvider.Delete(htdtao_t);
+                if (isDeleted) { ((TList<Htdtao>)this.grdDanhMuc.DataSource).Remove(htdtao_t); }
     		    break;
 			#endregion
 			#region DHIEU
@@ -528,8 +528,8 @@ namespace PMIS
                 if (Common.MessageDelete(dhieu_t.T_dhieu) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.DhieuProvider.Delete(dhieu_t);
-                if (flag) { ((TList<Dhieu>)this.grdDanhMuc.DataSource).Remove(dhieu_t); }
+                isDeleted = DataRepository.DhieuProvider.Delete(dhieu_t);
+                if (isDeleted) { ((TList<Dhieu>)this.grdDanhMuc.DataSource).Remove(dhieu_t); }
     		    break;
 			#endregion
 			#region NHOM_NDTAO
@@ -538,8 +538,8 @@ namespace PMIS
                 if (Common.MessageDelete(nhom_ndtao_t.T_nhom_ndtao) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.Nhom_ndtaoProvider.Delete(nhom_ndtao_t);
-                if (flag) { ((TList<Nhom_ndtao>)this.grdDanhMuc.DataSource).Remove(nhom_ndtao_t); }
+                isDeleted = DataRepository.Nhom_ndtaoProvider.Delete(nhom_ndtao_t);
+                if (isDeleted) { ((TList<Nhom_ndtao>)this.grdDanhMuc.DataSource).Remove(nhom_ndtao_t); }
     		    break;
 			#endregion
 			#region NGBHXH
@@ -548,8 +548,8 @@ namespace PMIS
                 if (Common.MessageDelete(ngbhxh_t.T_ngbhxh) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.NgbhxhProvider.Delete(ngbhxh_t);
-                if (flag) { ((TList<Ngbhxh>)this.grdDanhMuc.DataSource).Remove(ngbhxh_t); }
+                isDeleted = DataRepository.NgbhxhProvider.Delete(ngbhxh_t);
+                if (isDeleted) { ((TList<Ngbhxh>)this.grdDanhMuc.DataSource).Remove(ngbhxh_t); }
     		    break;
 			#endregion
 			#region CVDANG
@@ -558,8 +558,8 @@ namespace PMIS
                 if (Common.MessageDelete(cvdang_t.T_cvdang) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.CvdangProvider.Delete(cvdang_t);
-                if (flag) { ((TList<Cvdang>)this.grdDanhMuc.DataSource).Remove(cvdang_t); }
+                isDeleted = DataRepository.CvdangProvider.Delete(cvdang_t);
+                if (isDeleted) { ((TList<Cvdang>)this.grdDanhMuc.DataSource).Remove(cvdang_t); }
     		    break;
 			#endregion
 			#region CVDTHE
@@ -568,8 +568,8 @@ namespace PMIS
                 if (Common.MessageDelete(cvdthe_t.T_cvdthe) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.CvdtheProvider.Delete(cvdthe_t);
-                if (flag) { ((TList<Cvdthe>)this.grdDanhMuc.DataSource).Remove(cvdthe_t); }
+                isDeleted = DataRepository.CvdtheProvider.Delete(cvdthe_t);
+                if (isDeleted) { ((TList<Cvdthe>)this.grdDanhMuc.DataSource).Remove(cvdthe_t); }
     		    break;
 			#endregion
 			#region GDDUTIEN
@@ -578,8 +578,8 @@ namespace PMIS
                 if (Common.MessageDelete(gddutien_t.T_dutien) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.GddutienProvider.Delete(gddutien_t);
-                if (flag) { ((TList<Gddutien>)this.grdDanhMuc.DataSource).Remove(gddutien_t); }
+                isDeleted = DataRepository.GddutienProvider.Delete(gddutien_t);
+                if (isDeleted) { ((TList<Gddutien>)this.grdDanhMuc.DataSource).Remove(gddutien_t); }
     		    break;
 			#endregion
 			#region NAM
@@ -588,8 +588,8 @@ namespace PMIS
                 if (Common.MessageDelete(nam_t.Ten_nam) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.NAMProvider.Delete(nam_t);
-                if (flag) { ((TList<NAM>)this.grdDanhMuc.DataSource).Remove(nam_t); }
+                isDeleted = DataRepository.NAMProvider.Delete(nam_t);
+                if (isDeleted) { ((TList<NAM>)this.grdDanhMuc.DataSource).Remove(nam_t); }
     		    break;
 			#endregion
 			#region CAP_QLY
@@ -598,8 +598,8 @@ namespace PMIS
                 if (Common.MessageDelete(cap_qly_t.Ten_capqly) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.CAP_QLYProvider.Delete(cap_qly_t);
-                if (flag) { ((TList<CAP_QLY>)this.grdDanhMuc.DataSource).Remove(cap_qly_t); }
+                isDeleted = DataRepository.CAP_QLYProvider.Delete(cap_qly_t);
+                if (isDeleted) { ((TList<CAP_QLY>)this.grdDanhMuc.DataSource).Remove(cap_qly_t); }
     		    break;
 			#endregion
 			#region TDNNGU
@@ -608,8 +608,8 @@ namespace PMIS
                 if (Common.MessageDelete(tdnngu_t.T_tdnngu) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TdnnguProvider.Delete(tdnngu_t);
-                if (flag) { ((TList<Tdnngu>)this.grdDanhMuc.DataSource).Remove(tdnngu_t); }
+                isDeleted = DataRepository.TdnnguProvider.Delete(tdnngu_t);
+                if (isDeleted) { ((TList<Tdnngu>)this.grdDanhMuc.DataSource).Remove(tdnngu_t); }
     		    break;
 			#endregion
 			#region LIDONGHIVIEC
@@ -618,8 +618,8 @@ namespace PMIS
                 if (Common.MessageDelete(lidonghiviec_t.T_lidonghiviec) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LidonghiviecProvider.Delete(lidonghiviec_t);
-                if (flag) { ((TList<Lidonghiviec>)this.grdDanhMuc.DataSource).Remove(lidonghiviec_t); }
+                isDeleted = DataRepository.LidonghiviecProvider.Delete(lidonghiviec_t);
+                if (isDeleted) { ((TList<Lidonghiviec>)this.grdDanhMuc.DataSource).Remove(lidonghiviec_t); }
     		    break;
 			#endregion
 			#region MON_HOC
@@ -628,8 +628,8 @@ namespace PMIS
                 if (Common.MessageDelete(mon_hoc_t.Ten_mhoc) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.MON_HOCProvider.Delete(mon_hoc_t);
-                if (flag) { ((TList<MON_HOC>)this.grdDanhMuc.DataSource).Remove(mon_hoc_t); }
+                isDeleted = DataRepository.MON_HOCProvider.Delete(mon_hoc_t);
+                if (isDeleted) { ((TList<MON_HOC>)this.grdDanhMuc.DataSource).Remove(mon_hoc_t); }
     		    break;
 			#endregion
 			#region LOAI_NHO
@@ -638,8 +638,8 @@ namespace PMIS
                 if (Common.MessageDelete(loai_nho_t.Ten_loainho) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LOAI_NHOProvider.Delete(loai_nho_t);
-                if (flag) { ((TList<LOAI_NHO>)this.grdDanhMuc.DataSource).Remove(loai_nho_t); }
+                isDeleted = DataRepository.LOAI_NHOProvider.Delete(loai_nho_t);
+                if (isDeleted) { ((TList<LOAI_NHO>)this.grdDanhMuc.DataSource).Remove(loai_nho_t); }
     		    break;
 			#endregion
 			#region LOAIDONVI
@@ -648,8 +648,8 @@ namespace PMIS
                 if (Common.MessageDelete(loai_don_vi_t.T_ldonvi) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LoaiDonViProvider.Delete(loai_don_vi_t);
-                if (flag) { ((TList<LoaiDonVi>)this.grdDanhMuc.DataSource).Remove(loai_don_vi_t); }
+                isDeleted = DataRepository.LoaiDonViProvider.Delete(loai_don_vi_t);
+                if (isDeleted) { ((TList<LoaiDonVi>)this.grdDanhMuc.DataSource).Remove(loai_don_vi_t); }
     		    break;
 			#endregion
 			#region TD_DAOTAO
@@ -658,8 +658,8 @@ namespace PMIS
                 if (Common.MessageDelete(td_daotao_t.Ten_tddaotao) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TD_DAOTAOProvider.Delete(td_daotao_t);
-                if (flag) { ((TList<TD_DAOTAO>)this.grdDanhMuc.DataSource).Remove(td_daotao_t); }
+                isDeleted = DataRepository.TD_DAOTAOProvider.Delete(td_daotao_t);
+                if (isDeleted) { ((TList<TD_DAOTAO>)this.grdDanhMuc.DataSource).Remove(td_daotao_t); }
     		    break;
 			#endregion
 			#region NDTAO
@@ -668,8 +668,8 @@ namespace PMIS
                 if (Common.MessageDelete(ndtao_t.T_ndtao) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.NdtaoProvider.Delete(ndtao_t);
-                if (flag) { ((TList<Ndtao>)this.grdDanhMuc.DataSource).Remove(ndtao_t); }
+                isDeleted = DataRepository.NdtaoProvider.Delete(ndtao_t);
+                if (isDeleted) { ((TList<Ndtao>)this.grdDanhMuc.DataSource).Remove(ndtao_t); }
     		    break;
 			#endregion
 			#region HOICMHS
@@ -680,8 +680,8 @@ namespace PMIS
                 if (Common.MessageDelete(hoicmhs_t.Hoten) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.HoicmhsProvider.Delete(hoicmhs_t);
-                if (flag) { ((TList<Hoicmhs>)this.grdDanhMuc.DataSource).Remove(hoicmhs_t); }
+                isDeleted = DataRepository.HoicmhsProvider.Delete(hoicmhs_t);
+                if (isDeleted) { ((TList<Hoicmhs>)this.grdDanhMuc.DataSource).Remove(hoicmhs_t); }
     		    break;
 			#endregion
 			#region HDONGGD
@@ -690,8 +690,8 @@ namespace PMIS
                 if (Common.MessageDelete(hdonggd_t.Hoten) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.HdonggdProvider.Delete(hdonggd_t);
-                if (flag) { ((TList<Hdonggd>)this.grdDanhMuc.DataSource).Remove(hdonggd_t); }
+                isDeleted = DataRepository.HdonggdProvider.Delete(hdonggd_t);
+                if (isDeleted) { ((TList<Hdonggd>)this.grdDanhMuc.DataSource).Remove(hdonggd_t); }
     		    break;
 			#endregion
 			#region TDCMON
@@ -700,8 +700,8 @@ namespace PMIS
                 if (Common.MessageDelete(tdcmon_t.T_tdcmon) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TdcmonProvider.Delete(tdcmon_t);
-                if (flag) { ((TList<Tdcmon>)this.grdDanhMuc.DataSource).Remove(tdcmon_t); }
+                isDeleted = DataRepository.TdcmonProvider.Delete(tdcmon_t);
+                if (isDeleted) { ((TList<Tdcmon>)this.grdDanhMuc.DataSource).Remove(tdcmon_t); }
     		    break;
 			#endregion
 			#region CMDTAO
@@ -710,8 +710,8 @@ namespace PMIS
                 if (Common.MessageDelete(cmdtao_t.T_cmdtao) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.CmdtaoProvider.Delete(cmdtao_t);
-                if (flag) { ((TList<Cmdtao>)this.grdDanhMuc.DataSource).Remove(cmdtao_t); }
+                isDeleted = DataRepository.CmdtaoProvider.Delete(cmdtao_t);
+                if (isDeleted) { ((TList<Cmdtao>)this.grdDanhMuc.DataSource).Remove(cmdtao_t); }
     		    break;
 			#endregion
 			#region CVCQUYEN
@@ -720,8 +720,8 @@ namespace PMIS
                 if (Common.MessageDelete(cvcquyen_t.T_cvcquyen) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.CvcquyenProvider.Delete(cvcquyen_t);
-                if (flag) { ((TList<Cvcquyen>)this.grdDanhMuc.DataSource).Remove(cvcquyen_t); }
+                isDeleted = DataRepository.CvcquyenProvider.Delete(cvcquyen_t);
+                if (isDeleted) { ((TList<Cvcquyen>)this.grdDanhMuc.DataSource).Remove(cvcquyen_t); }
     		    break;
 			#endregion
 			#region CVHNAY
@@ -730,8 +730,8 @@ namespace PMIS
                 if (Common.MessageDelete(cvhnay_t.T_cvhnay) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.CvhnayProvider.Delete(cvhnay_t);
-                if (flag) { ((TList<Cvhnay>)this.grdDanhMuc.DataSource).Remove(cvhnay_t); }
+                isDeleted = DataRepository.CvhnayProvider.Delete(cvhnay_t);
+                if (isDeleted) { ((TList<Cvhnay>)this.grdDanhMuc.DataSource).Remove(cvhnay_t); }
     		    break;
 			#endregion
 			#region CVDGIAO
@@ -740,8 +740,8 @@ namespace PMIS
                 if (Common.MessageDelete(cvdgiao_t.T_cvdgiao) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.CvdgiaoProvider.Delete(cvdgiao_t);
-                if (flag) { ((TList<Cvdgiao>)this.grdDanhMuc.DataSource).Remove(cvdgiao_t); }
+                isDeleted = DataRepository.CvdgiaoProvider.Delete(cvdgiao_t);
+                if (isDeleted) { ((TList<Cvdgiao>)this.grdDanhMuc.DataSource).Remove(cvdgiao_t); }
     		    break;
 			#endregion
 			#region DTHOC
@@ -750,8 +750,8 @@ namespace PMIS
                 if (Common.MessageDelete(dthoc_t.T_dthoc) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.DthocProvider.Delete(dthoc_t);
-                if (flag) { ((TList<Dthoc>)this.grdDanhMuc.DataSource).Remove(dthoc_t); }
+                isDeleted = DataRepository.DthocProvider.Delete(dthoc_t);
+                if (isDeleted) { ((TList<Dthoc>)this.grdDanhMuc.DataSource).Remove(dthoc_t); }
     		    break;
 			#endregion
 			#region DSMTQUAN
@@ -760,8 +760,8 @@ namespace PMIS
                 if (Common.MessageDelete(dsmtquan_t.Hoten) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.DsmtquanProvider.Delete(dsmtquan_t);
-                if (flag) { ((TList<Dsmtquan>)this.grdDanhMuc.DataSource).Remove(dsmtquan_t); }
+                isDeleted = DataRepository.DsmtquanProvider.Delete(dsmtquan_t);
+                if (isDeleted) { ((TList<Dsmtquan>)this.grdDanhMuc.DataSource).Remove(dsmtquan_t); }
     		    break;
 			#endregion
 			#region LCBO
@@ -770,8 +770,8 @@ namespace PMIS
                 if (Common.MessageDelete(lcbo_t.T_lcbo) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LcboProvider.Delete(lcbo_t);
-                if (flag) { ((TList<Lcbo>)this.grdDanhMuc.DataSource).Remove(lcbo_t); }
+                isDeleted = DataRepository.LcboProvider.Delete(lcbo_t);
+                if (isDeleted) { ((TList<Lcbo>)this.grdDanhMuc.DataSource).Remove(lcbo_t); }
     		    break;
 			#endregion
 			#region LOAICVCHUC
@@ -780,8 +780,8 @@ namespace PMIS
                 if (Common.MessageDelete(loaiCVCHUC_t.T_loaiCVCHUC) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LoaiCVCHUCProvider.Delete(loaiCVCHUC_t);
-                if (flag) { ((TList<LoaiCVCHUC>)this.grdDanhMuc.DataSource).Remove(loaiCVCHUC_t); }
+                isDeleted = DataRepository.LoaiCVCHUCProvider.Delete(loaiCVCHUC_t);
+                if (isDeleted) { ((TList<LoaiCVCHUC>)this.grdDanhMuc.DataSource).Remove(loaiCVCHUC_t); }
     		    break;
 			#endregion
 			#region TRUONG
@@ -801,8 +801,8 @@ namespace PMIS
                     break;
                 }
                 
-                flag = DataRepository.TRUONGProvider.Delete(truong_t);
-                if (flag) { ((TList<TRUONG>)this.grdDanhMuc.DataSource).Remove(truong_t); }
+                isDeleted = DataRepository.TRUONGProvider.Delete(truong_t);
+                if (isDeleted) { ((TList<TRUONG>)this.grdDanhMuc.DataSource).Remove(truong_t); }
     		    break;
 			#endregion
 			#region NGCCHUC
@@ -811,8 +811,8 @@ namespace PMIS
                 if (Common.MessageDelete(ngcchuc_t.T_ngcchuc) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.NgcchucProvider.Delete(ngcchuc_t);
-                if (flag) { ((TList<Ngcchuc>)this.grdDanhMuc.DataSource).Remove(ngcchuc_t); }
+                isDeleted = DataRepository.NgcchucProvider.Delete(ngcchuc_t);
+                if (isDeleted) { ((TList<Ngcchuc>)this.grdDanhMuc.DataSource).Remove(ngcchuc_t); }
     		    break;
 			#endregion
 			#region DACTHU
@@ -821,8 +821,8 @@ namespace PMIS
                 if (Common.MessageDelete(dacthu_t.T_dthu) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.DacthuProvider.Delete(dacthu_t);
-                if (flag) { ((TList<Dacthu>)this.grdDanhMuc.DataSource).Remove(dacthu_t); }
+                isDeleted = DataRepository.DacthuProvider.Delete(dacthu_t);
+                if (isDeleted) { ((TList<Dacthu>)this.grdDanhMuc.DataSource).Remove(dacthu_t); }
     		    break;
 			#endregion
 			#region LUONGCOBAN
@@ -862,9 +862,9 @@ namespace PMIS
                     // the selected period below succeeds.
                 }
 
-                flag = DataRepository.LuongcobanProvider.Delete(luongcoban_t);
-                if (flag && curRow > 0) { DataRepository.LuongcobanProvider.Update(T_Luongcoban[curRow - 1]); }
-                if (flag) { ((TList<Luongcoban>)this.grdDanhMuc.DataSource).Remove(luongcoban_t); }
+                isDeleted = DataRepository.LuongcobanProvider.Delete(luongcoban_t);
+                if (isDeleted && curRow > 0) { DataRepository.LuongcobanProvider.Update(T_Luongcoban[curRow - 1]); }
+                if (isDeleted) { ((TList<Luongcoban>)this.grdDanhMuc.DataSource).Remove(luongcoban_t); }
     		    break;
 			#endregion
 			#region DOTUOI_GV
@@ -873,8 +873,8 @@ namespace PMIS
                 if (Common.MessageDelete(dotuoi_gv_t.Ten_dotuoi) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.DOTUOI_GVProvider.Delete(dotuoi_gv_t);
-                if (flag) { ((TList<DOTUOI_GV>)this.grdDanhMuc.DataSource).Remove(dotuoi_gv_t); }
+                isDeleted = DataRepository.DOTUOI_GVProvider.Delete(dotuoi_gv_t);
+                if (isDeleted) { ((TList<DOTUOI_GV>)this.grdDanhMuc.DataSource).Remove(dotuoi_gv_t); }
     		    break;
 			#endregion
 			#region XLCHUNG
@@ -883,8 +883,8 @@ namespace PMIS
                 if (Common.MessageDelete(xlchung_t.T_xlchung) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.XlchungProvider.Delete(xlchung_t);
-                if (flag) { ((TList<Xlchung>)this.grdDanhMuc.DataSource).Remove(xlchung_t); }
+                isDeleted = DataRepository.XlchungProvider.Delete(xlchung_t);
+                if (isDeleted) { ((TList<Xlchung>)this.grdDanhMuc.DataSource).Remove(xlchung_t); }
     		    break;
 			#endregion
 			#region LOAI_DANHGIA
@@ -893,8 +893,8 @@ namespace PMIS
                 if (Common.MessageDelete(loai_danhgia_t.Ten_loai_dg) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.LOAI_DANHGIAProvider.Delete(loai_danhgia_t);
-                if (flag) { ((TList<LOAI_DANHGIA>)this.grdDanhMuc.DataSource).Remove(loai_danhgia_t); }
+                isDeleted = DataRepository.LOAI_DANHGIAProvider.Delete(loai_danhgia_t);
+                if (isDeleted) { ((TList<LOAI_DANHGIA>)this.grdDanhMuc.DataSource).Remove(loai_danhgia_t); }
     		    break;
 			#endregion
 			#region TRANGTHAI_TRUONG
@@ -903,8 +903,8 @@ namespace PMIS
                 if (Common.MessageDelete(trangthai_truong_t.Ten_trangthai) != DialogResult.Yes)
                     return;
 
-                flag = DataRepository.TRANGTHAI_TRUONGProvider.Delete(trangthai_truong_t);
-                if (flag) { ((TList<TRANGTHAI_TRUONG>)this.grdDanhMuc.DataSource).Remove(trangthai_truong_t); }
+                isDeleted = DataRepository.TRANGTHAI_TRUONGProvider.Delete(trangthai_truong_t);
+                if (isDeleted) { ((TList<TRANGTHAI_TRUONG>)this.grdDanhMuc.DataSource).Remove(trangthai_truong_t); }
     		    break;
 			#endregion
 			#region LOAI_NHANVIEN
@@ -922,8 +922,8 @@ namespace PMIS
                     break;
                 }
 
-                flag = DataRepository.LOAI_NHANVIENProvider.Delete(loai_nhanvien_t);
-                if (flag) { ((TList<LOAI_NHANVIEN>)this.grdDanhMuc.DataSource).Remove(loai_nhanvien_t); }
+                isDeleted = DataRepository.LOAI_NHANVIENProvider.Delete(loai_nhanvien_t);
+                if (isDeleted) { ((TList<LOAI_NHANVIEN>)this.grdDanhMuc.DataSource).Remove(loai_nhanvien_t); }
     		    break;
 			#endregion
 			#region DON_VI
@@ -959,8 +959,8 @@ namespace PMIS
                     break;
                 }
 
-                flag = DataRepository.DON_VIProvider.Delete(don_vi_r);
-                if (flag) 
+                isDeleted = DataRepository.DON_VIProvider.Delete(don_vi_r);
+                if (isDeleted) 
                 { 
                     ((TList<DON_VI>)this.grdDanhMuc.DataSource).Remove(don_vi_r);
                 }
@@ -985,8 +985,8 @@ namespace PMIS
                         }
                         else
                         {
-                            flag = DataRepository.TINHProvider.Delete(tinh_r);
-                            if (flag) { ((TList<TINH>)this.grdDanhMuc.DataSource).Remove(tinh_r); }
+                            isDeleted = DataRepository.TINHProvider.Delete(tinh_r);
+                            if (isDeleted) { ((TList<TINH>)this.grdDanhMuc.DataSource).Remove(tinh_r); }
                         }
                     }
                 }
@@ -1010,8 +1010,8 @@ namespace PMIS
                         }
                         else
                         {
-                            flag = DataRepository.QUAN_HUYENProvider.Delete(quan_huyen_r);
-                            if (flag) { ((TList<QUAN_HUYEN>)this.grdDanhMuc.DataSource).Remove(quan_huyen_r); }
+                            isDeleted = DataRepository.QUAN_HUYENProvider.Delete(quan_huyen_r);
+                            if (isDeleted) { ((TList<QUAN_HUYEN>)this.grdDanhMuc.DataSource).Remove(quan_huyen_r); }
                         }
                     }
                 }
@@ -1028,8 +1028,8 @@ namespace PMIS
     		      break;
         	    
                 // PHUONG_XA rows are deleted without any child check.
-                flag = DataRepository.PHUONG_XAProvider.Delete(phuong_xa_r);
-                if (flag) 
+                isDeleted = DataRepository.PHUONG_XAProvider.Delete(phuong_xa_r);
+                if (isDeleted) 
                 { 
                     ((TList<PHUONG_XA>)this.grdDanhMuc.DataSource).Remove(phuong_xa_r);
                 }
@@ -1043,7 +1043,7 @@ namespace PMIS
 			}
 			// Runs only after a successful delete. The comparison below treats RowCount as already
 			// reflecting the removal from the bound list.
-			if (flag)
+			if (isDeleted)
 			{
 				// Deleting the last of 5 rows (curRow 4) leaves RowCount 4, so curRow equals
 				// RowCount and steps back to 3. Deleting curRow 2 of 5 keeps curRow at 2, which
