@@ -447,9 +447,9 @@ namespace PMIS.NghiepVu
                 else if (DataRepository.QkthuongProvider.Update(this.objQKthuong))
                 {
                     this.updateGrid(this.objQKthuong);
-                    string[] textArray3 = new string[] { this.objSoYeu.Shcc };
-                    string[] textArray4 = new string[] { this.objSoYeu.Shcc };
-                    TrackChange.WriteTrackChange("PMIS.qkthuong", "PMIS", STATUS.Update, textArray3, textArray4, 1);
+                    string[] masterKey = new string[] { this.objSoYeu.Shcc };
+                    string[] detailKey = new string[] { this.objSoYeu.Shcc };
+                    TrackChange.WriteTrackChange("PMIS.qkthuong", "PMIS", STATUS.Update, masterKey, detailKey, 1);
                 }
                 base.onSave();
                 Common.setReadonly(this.grb, true);
@@ -462,43 +462,43 @@ namespace PMIS.NghiepVu
 
         public override bool validateData()
         {
-            bool flag;
+            bool isValid;
             try
             {
                 if (this.txtNamKT.Text == "")
                 {
                     Common.setError(this.txtNamKT, "Phải nhập năm khen thưởng!");
-                    flag = false;
+                    isValid = false;
                 }
                 else
                 {
                     Common.clearError(this.txtNamKT);
                     // The field is integer-only and at most four digits, so the conversion fits an
                     // int; any exception from it is logged and validation returns false.
-                    int num = Convert.ToInt32(this.txtNamKT.Text);
+                    int namKT = Convert.ToInt32(this.txtNamKT.Text);
                     short? namsinh = this.objSoYeu.Namsinh;
-                    int? nullable = namsinh.HasValue ? new int?(namsinh.GetValueOrDefault()) : null;
+                    int? namsinhInt = namsinh.HasValue ? new int?(namsinh.GetValueOrDefault()) : null;
                     // A blank birth year never blocks the save: the check fires only when Namsinh
                     // has a value, and then the award year must be strictly greater, so birth year
                     // 1970 rejects 1970 and accepts 1971.
-                    if ((num <= nullable.GetValueOrDefault()) && (nullable != null))
+                    if ((namKT <= namsinhInt.GetValueOrDefault()) && (namsinhInt != null))
                     {
                         Common.setError(this.txtNamKT, "Năm khen thưởng phải lớn hơn năm sinh!");
-                        flag = false;
+                        isValid = false;
                     }
                     else
                     {
                         Common.clearError(this.txtNamKT);
-                        flag = true;
+                        isValid = true;
                     }
                 }
             }
             catch (Exception exception)
             {
                 Common.writeLog(exception, base.Name, "validateData");
-                flag = false;
+                isValid = false;
             }
-            return flag;
+            return isValid;
         }
 
         private void viewData(Qkthuong obj)
