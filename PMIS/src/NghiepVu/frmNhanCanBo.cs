@@ -384,13 +384,13 @@ namespace PMIS.NghiepVu
         /// Walks every grid row and writes the ticked ones. It returns the number of people
         /// written, 0 when the user picks skip-all, or -1 on an unexpected error. For each person,
         /// ExistSoyeu classifies the record: 3 goes to refreshData, 1 or 2 to setData in update
-        /// mode, and 0 or less to setData in insert mode. flag remembers a yes-to-all answer, so
+        /// mode, and 0 or less to setData in insert mode. yesToAll remembers a yes-to-all answer, so
         /// later people in the same run are written without a prompt.
         /// </summary>
         private int ImportData()
         {
             ANSWER result;
-            bool flag = false;
+            bool yesToAll = false;
             int count = 0;
             btnGhi.Enabled = true;
             try
@@ -422,7 +422,7 @@ namespace PMIS.NghiepVu
                                 {
                                     // Without yes-to-all, the user is asked first. The prompt
                                     // names the unit whose code ExistSoyeu stored in existMadonvi.
-                                    if (!flag)
+                                    if (!yesToAll)
                                     {
                                         // Indexing [0] throws when the file has no Soyeu row with
                                         // this Shcc. That ends the whole run through the catch
@@ -454,11 +454,11 @@ namespace PMIS.NghiepVu
                                                 { break; }
                                                 count++;
                                                 break;
-                                            // YesToAll also sets flag. Every later person in this
+                                            // YesToAll also sets yesToAll. Every later person in this
                                             // run, in this branch or the update branch below, is
                                             // then written without a prompt.
                                             case ANSWER.YesToAll:
-                                                flag = true;
+                                                yesToAll = true;
                                                 if (!refreshData())
                                                 { break; }
                                                 count++;
@@ -496,7 +496,7 @@ namespace PMIS.NghiepVu
                                 // another unit's code. 1 means a record exists with no Qctac row.
                                 if (ExistSoyeu(shcc) > 0 && ExistSoyeu(shcc) < 3)
                                 {
-                                    if (!flag)
+                                    if (!yesToAll)
                                     {
                                         DataRow drsource = soyeu.Tables["Soyeu"].Select("Shcc = '" + shcc + "'")[0];
                                         // Same unit-name lookup as the 3 branch, issued through
@@ -525,7 +525,7 @@ namespace PMIS.NghiepVu
                                                 count++;
                                                 break;
                                             case ANSWER.YesToAll:
-                                                flag = true;
+                                                yesToAll = true;
                                                 if (!setData(drsource, STATUS.Update))
                                                 { break; }
                                                 count++;
