@@ -295,7 +295,7 @@ namespace  PMIS
         /// </summary>
         private bool ChangePassword(string password)
         {
-            bool flag = true;
+            bool changed = true;
             try
             {
                 this._user.ChangePassword(password);
@@ -303,9 +303,9 @@ namespace  PMIS
             catch (Exception)
             {
                 MessageBox.Show("Mật khẩu chưa thay đổi được!");
-                flag = false;
+                changed = false;
             }
-            return flag;
+            return changed;
         }
 
         private void btnGhi_Click(object sender, EventArgs e)
