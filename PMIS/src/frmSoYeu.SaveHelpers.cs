@@ -188,8 +188,7 @@ namespace PMIS
             try
             {
                 // The database procedure generates the next staff code for the given unit.
-                object str = DataRepository.Provider.ExecuteScalar("PMIS.GetNewSHCC_HT", strMaDonVi);
-                return str.ToString();
+                return DataRepository.Provider.ExecuteScalar("PMIS.GetNewSHCC_HT", strMaDonVi).ToString();
             }
             catch (Exception ex)
             {

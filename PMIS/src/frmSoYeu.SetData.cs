@@ -28,8 +28,7 @@ namespace PMIS
                 {
                     // Skip past the separator itself so it is not part of the result.
                     iStr++;
-                    int hit = strFullName.Length;
-                    return strFullName.Substring(iStr, hit - iStr);
+                    return strFullName.Substring(iStr, strFullName.Length - iStr);
                 }
                 return strFullName;                
             }

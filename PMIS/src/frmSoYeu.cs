@@ -289,7 +289,7 @@ namespace PMIS
                 // The typed rank code selects the matching combo item. If no item has that value
                 // the selection ends up empty, and the text is cleared so the field and the combo
                 // do not disagree.
-                this.cbomangcchuc.SelectedValue = (object)txtmangcchuc.Text;
+                this.cbomangcchuc.SelectedValue = txtmangcchuc.Text;
                 if (Common.obj2StringDB(cbomangcchuc.SelectedValue) == null)
                 {
                     this.txtmangcchuc.Text = String.Empty;
@@ -363,7 +363,7 @@ namespace PMIS
                     }
                     else
                     {
-                        cboMaloaiCVCHUC.SelectedValue = (int)0;
+                        cboMaloaiCVCHUC.SelectedValue = 0;
                     }
                 }
                 else
