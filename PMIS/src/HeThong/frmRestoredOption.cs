@@ -309,8 +309,7 @@ namespace PMIS.HeThong
         /// </summary>
         private void SetErr(int err_num)
         {
-            int inumber = err_num;
-            switch (inumber)
+            switch (err_num)
             {
                 case 1:
                     errChon.SetError(cboQuatrinh, "Chọn mục sao lưu");
