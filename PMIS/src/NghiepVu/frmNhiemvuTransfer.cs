@@ -122,9 +122,9 @@ namespace PMIS.NghiepVu
             fLoad = true;
             Nhiemvu_Transfer obj = Current;
             cboMonHoc.Enabled = cboNhiemVu.Enabled = (obj != null);
-            cboMonHoc.SelectedValue = (obj != null && obj.Ma_monhoc != null) ? (object)obj.Ma_monhoc : string.Empty;
+            cboMonHoc.SelectedValue = (obj != null && obj.Ma_monhoc != null) ? obj.Ma_monhoc : string.Empty;
             if (obj == null || obj.Ma_monhoc == null) cboMonHoc.SelectedIndex = -1;
-            cboNhiemVu.SelectedValue = (obj != null && obj.Manvu != null) ? (object)obj.Manvu : string.Empty;
+            cboNhiemVu.SelectedValue = (obj != null && obj.Manvu != null) ? obj.Manvu : string.Empty;
             if (obj == null || obj.Manvu == null) cboNhiemVu.SelectedIndex = -1;
             fLoad = false;
         }
