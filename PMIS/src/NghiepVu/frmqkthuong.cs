@@ -530,7 +530,7 @@ namespace PMIS.NghiepVu
             {
                 // The year is narrowed through string2int16 before being wrapped as int?, so it
                 // must be parsed from the text box rather than the int from validateData.
-                this.objQKthuong.Namkt = new int?(Common.string2int16(this.txtNamKT.Text));
+                this.objQKthuong.Namkt = Common.string2int16(this.txtNamKT.Text);
                 this.objQKthuong.Makthuong = Common.obj2StringDB(this.cboLoaiKT.SelectedValue);
                 this.objQKthuong.Cqkthuong = this.txtCoquanKhenThuong.Text;
                 // The staff code is reassigned on every save so an edited entry stays tied to the
