@@ -199,7 +199,7 @@ namespace PMIS
             dr["bacluong"] = bac + 1;
             dr["vuotkhung"] = 0;
             dr["totkhung"] = ngach != null && ngach.Totkhung.HasValue && bac + 1 >= ngach.Totkhung.Value;
-            dr["hsluong"] = ngach == null ? dr["hsluongCu"] : (object)heSoLuong(ngach, bac + 1);
+            dr["hsluong"] = ngach == null ? dr["hsluongCu"] : heSoLuong(ngach, bac + 1);
             dr["ngtnluong"] = htu.AddYears(ngach != null && ngach.Namnangluong.HasValue && ngach.Namnangluong.Value > 0 ? ngach.Namnangluong.Value : 3);
         }
 
