@@ -474,8 +474,8 @@ namespace PMIS.NghiepVu
             string ngaybonhiem = string.Empty;
             string ngachvc1 = string.Empty;
             string ngaybonhiem1 = string.Empty;
-            int num = 0;
-            // The first ticked row becomes the reference, and num remembers its index so the
+            int firstTicked = 0;
+            // The first ticked row becomes the reference, and firstTicked remembers its index so the
             // checks below only scan rows after it.
             for (int i = 0; i < dgv.Rows.Count; i++)
             {
@@ -485,13 +485,13 @@ namespace PMIS.NghiepVu
                 {
                     ngachvc = dgv.Rows[i].Cells[cols_dgv.colNgachVChuc].Value.ToString();
                     ngaybonhiem=dgv.Rows[i].Cells[cols_dgv.colNgayHanBoNhiem].Value.ToString();
-                    num = i;
+                    firstTicked = i;
                     break;
                 }
             }
             // For example, if row 1 is ticked with grade A and row 3 is ticked with grade B, this
             // returns with the grade message before any due date is compared.
-            for (int i = num + 1; i < dgv.Rows.Count; i++)
+            for (int i = firstTicked + 1; i < dgv.Rows.Count; i++)
             {
 
 
@@ -509,7 +509,7 @@ namespace PMIS.NghiepVu
 
             // Due dates are compared as display text, so two dates written differently count as a
             // mismatch.
-            for (int i = num + 1; i < dgv.Rows.Count; i++)
+            for (int i = firstTicked + 1; i < dgv.Rows.Count; i++)
             {
 
 
