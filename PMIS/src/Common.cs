@@ -2232,15 +2232,15 @@ namespace PMIS
                                 break;
                             }
                         case "PMIS.RENROMEXCombo":
-                            RENROMEXCombo tmpFafaCombo = new RENROMEXCombo();
-                            tmpFafaCombo = ctr as RENROMEXCombo;
+                            RENROMEXCombo tmpRenromexCombo = new RENROMEXCombo();
+                            tmpRenromexCombo = ctr as RENROMEXCombo;
                            
 
 
-                            if (tmpFafaCombo.SelectedIndex.ToString() == valueCompare)
+                            if (tmpRenromexCombo.SelectedIndex.ToString() == valueCompare)
                             {
                                 errpro.SetError(ctr, msgError);
-                                tmpFafaCombo.SelectedIndex = Convert.ToInt32(valueDefault);
+                                tmpRenromexCombo.SelectedIndex = Convert.ToInt32(valueDefault);
                                 return false;
                             }
                             else
