@@ -204,11 +204,11 @@ namespace PMIS
                         // Tag, which gives it an expand marker.
                         if (dr.Ten_bang == "TINH" || dr.Ten_bang == "DON_VI" || dr.Ten_bang == "TRINHDO_CHUAN" || dr.Ten_bang=="LOAI_NHANVIEN" || dr.Ten_bang=="LOAI_BCHD" || dr.Ten_bang=="TRUONG")
                         {
-                            TreeNode node1 = new TreeNode();
-                            node1.Tag = dr.Ten_bang;
+                            TreeNode placeholder = new TreeNode();
+                            placeholder.Tag = dr.Ten_bang;
                             // Looks up the table node by its key under the root. If several nodes
                             // share that name, the first one found is used.
-                            trvDanhMuc.Nodes[0].Nodes[node.Name].Nodes.Add(node1);
+                            trvDanhMuc.Nodes[0].Nodes[node.Name].Nodes.Add(placeholder);
                         }
                     }
                 }
