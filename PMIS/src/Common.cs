@@ -2219,8 +2219,7 @@ namespace PMIS
                         case "System.Windows.Forms.ComboBox":
                             ComboBox tmpComvo = new ComboBox();
                             tmpComvo = ctr as ComboBox;
-                            int i = tmpComvo.SelectedIndex;
-                            if (i.ToString() == valueCompare)
+                            if (tmpComvo.SelectedIndex.ToString() == valueCompare)
                             {
                                 errpro.SetError(ctr, msgError);
                                 tmpComvo.SelectedIndex = Convert.ToInt32(valueDefault);
