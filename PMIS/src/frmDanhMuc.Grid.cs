@@ -206,9 +206,9 @@ namespace PMIS
                         {
                             // Unlike most cases, this one loads through GetDataSQL with a filter
                             // text and a sort column instead of GetAll. The concatenation turns
-                            // (-99) into text, so the filter reads "ma_caphoc > -99" and the rows
+                            // NA_VALUE (-99) into text, so the filter reads "ma_caphoc > -99" and the rows
                             // are requested in ma_caphoc order.
-                            t_caphoc = DataRepository.CAP_HOCProvider.GetDataSQL("ma_caphoc > " + (-99), "ma_caphoc");
+                            t_caphoc = DataRepository.CAP_HOCProvider.GetDataSQL("ma_caphoc > " + PMISConstant.NA_VALUE, "ma_caphoc");
                             col_id.DataPropertyName = CAP_HOCColumn.Ma_caphoc.ToString();
                             col_name.DataPropertyName = CAP_HOCColumn.Ten_caphoc.ToString();
                             col_name.HeaderText = "Tên cấp học";
@@ -351,7 +351,7 @@ namespace PMIS
                             // and the rows are ordered by ma_loai_cbql. The CVCQUYEN case below
                             // filters this table differently when it loads it as drop-down
                             // choices.
-                            t_LOAI_CBQL = DataRepository.LOAI_CBQLProvider.GetDataSQL("ma_loai_cbql > " + (-99), "ma_loai_cbql");
+                            t_LOAI_CBQL = DataRepository.LOAI_CBQLProvider.GetDataSQL("ma_loai_cbql > " + PMISConstant.NA_VALUE, "ma_loai_cbql");
                             col_id.DataPropertyName = LOAI_CBQLColumn.Ma_loai_cbql.ToString();
                             col_name.DataPropertyName = LOAI_CBQLColumn.Ten_loai_cbql.ToString();
                             col_name.HeaderText = "Tên loại cán bộ quản lý";
@@ -410,7 +410,7 @@ namespace PMIS
                         {
                             // Same filter form again. The text becomes "ma_loainsu > -99" and the
                             // rows are ordered by ma_loainsu.
-                            t_LOAI_NHANSU = DataRepository.LOAI_NHANSUProvider.GetDataSQL("ma_loainsu > " + (-99), "ma_loainsu");
+                            t_LOAI_NHANSU = DataRepository.LOAI_NHANSUProvider.GetDataSQL("ma_loainsu > " + PMISConstant.NA_VALUE, "ma_loainsu");
                             col_id.DataPropertyName = LOAI_NHANSUColumn.Ma_loainsu.ToString();
                             col_name.DataPropertyName = LOAI_NHANSUColumn.Ten_loainsu.ToString();
                             col_name.HeaderText = "Tên loại nhân sự";

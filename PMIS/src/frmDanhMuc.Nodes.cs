@@ -467,7 +467,7 @@ namespace PMIS
                 }
                 // Whenever vlDonVi[0].Ma_captruong has a value, all three buttons end up disabled,
                 // whatever the earlier steps set.
-                if (vlDonVi[0].Ma_captruong != null || vlDonVi[0].Ma_captruong == -99)
+                if (vlDonVi[0].Ma_captruong != null || vlDonVi[0].Ma_captruong == PMISConstant.NA_VALUE)
                 {
                     btnThem.Enabled = false;
                     btnSua.Enabled = false;
@@ -530,7 +530,7 @@ namespace PMIS
                 if ((Common.obj2StringDB(curNode.Tag)=="TRUONG"))
                 {
                     if ((level == 5 && (vlDonVi[0].Ma_captruong != null
-                        && vlDonVi[0].Ma_captruong != -99)) || curNode.Level == 1)
+                        && vlDonVi[0].Ma_captruong != PMISConstant.NA_VALUE)) || curNode.Level == 1)
                     {
                         btnThem.Enabled = false;
                         btnXoa.Enabled = false;
