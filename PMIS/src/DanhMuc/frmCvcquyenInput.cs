@@ -210,7 +210,7 @@ namespace PMIS.DanhMuc
             {
                 TList<LOAI_CBQL> lst = DataRepository.LOAI_CBQLProvider.GetDataSQL("ma_loai_cbql <> -99", "");
                 LOAI_CBQL empty = new LOAI_CBQL();
-                empty.Ma_loai_cbql = -99;
+                empty.Ma_loai_cbql = PMISConstant.NA_VALUE;
                 empty.Ten_loai_cbql = string.Empty;
                 lst.Insert(0, empty);
                 cboNhom.DataSource = lst;
