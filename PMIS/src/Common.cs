@@ -268,12 +268,12 @@ namespace PMIS
 
                 public static DataSet ExecuteDataSet(string storeProcedurename, params object[] parameterValue)
                 {
-                    return DataRepository.Provider.ExecuteDataSet(3600, storeProcedurename, parameterValue);
+                    return DataRepository.Provider.ExecuteDataSet(PMISConstant.COMMANDTIMEOUT, storeProcedurename, parameterValue);
                 }
 
                 public static object ExecuteScalar(System.Data.CommandType commandType, string commandText)
                 {
-                    return DataRepository.Provider.ExecuteScalar(3600, commandType, commandText);
+                    return DataRepository.Provider.ExecuteScalar(PMISConstant.COMMANDTIMEOUT, commandType, commandText);
                 }
 
                 private static string EscapeSql(string value)
@@ -297,7 +297,7 @@ namespace PMIS
                         string sQuery = "IF OBJECT_ID ('pmis.DonViTrichChon','U') IS NULL \r\n                                CREATE TABLE pmis.DonViTrichChon\r\n                                (\r\n                                    [ma_donvi] [nvarchar](8) NULL,\r\n\t                                [SessionID] int\r\n                                )\r\n                                  ;";
                         sQuery += "insert into pmis.DonViTrichChon  Select ma_donvi,@@SPID from Common.get_ma_donvi('" + EscapeSql(sMaDonVi) + "');";
 
-                        ExecuteNonQuery(sQuery, 3600); ;
+                        ExecuteNonQuery(sQuery, PMISConstant.COMMANDTIMEOUT); ;
                     }
                     catch (Exception ex)
                     {
@@ -310,7 +310,7 @@ namespace PMIS
                     try
                     {
                         string sQuery = "delete from pmis.DonViTrichChon  WHERE SessionID = @@SPID;";
-                        ExecuteNonQuery(sQuery, 3600); ;
+                        ExecuteNonQuery(sQuery, PMISConstant.COMMANDTIMEOUT); ;
 
                     }
                     catch (Exception ex)
@@ -324,10 +324,10 @@ namespace PMIS
                     try
                     {
                         var query = "delete from pmis.temp_DonViTimKiem ";
-                        ExecuteNonQuery(query, 3600); ;
+                        ExecuteNonQuery(query, PMISConstant.COMMANDTIMEOUT); ;
 
                         query = "insert into pmis.temp_DonViTimKiem  Select ma_donvi from Common.get_ma_donvi('" + EscapeSql(strMaDonvi) + "')";
-                        ExecuteNonQuery(query, 3600); ;
+                        ExecuteNonQuery(query, PMISConstant.COMMANDTIMEOUT); ;
                     }
                     catch (Exception ex)
                     {
@@ -367,22 +367,22 @@ namespace PMIS
                             case "SHCC":
                                 dtSoyeuTemp = ExecuteDataSet("Select shcc1, shcc, shcc_ht, hoten,ten from Pmis.soyeu s join pmis.DonViTrichChon f  on (s.ma_donvi=f.ma_donvi) " +
                                                              "where f.SessionID = @@SPID and malidonghiviec is null and shcc_ht =N'" + strValue + "' " +
-                                                             "Order by s.ma_donvi, hspccvu desc, ten, hoten",3600);
+                                                             "Order by s.ma_donvi, hspccvu desc, ten, hoten",PMISConstant.COMMANDTIMEOUT);
                                 break;
                             case "TEN":
                                 dtSoyeuTemp = ExecuteDataSet("Select shcc1, shcc, shcc_ht, hoten,ten from Pmis.soyeu s join pmis.DonViTrichChon f  on (s.ma_donvi=f.ma_donvi) " +
                                                              "where f.SessionID = @@SPID and malidonghiviec is null and ten =N'" + strValue + "' " +
-                                                             "Order by s.ma_donvi, hspccvu desc, ten, hoten", 3600);
+                                                             "Order by s.ma_donvi, hspccvu desc, ten, hoten", PMISConstant.COMMANDTIMEOUT);
                                 break;
                             case "HOTEN":
                                 dtSoyeuTemp = ExecuteDataSet("Select shcc1, shcc, shcc_ht, hoten,ten from Pmis.soyeu s join pmis.DonViTrichChon f  on (s.ma_donvi=f.ma_donvi) " +
                                                              "where f.SessionID = @@SPID and malidonghiviec is null and hoten =N'" + strValue + "' " +
-                                                             "Order by s.ma_donvi, hspccvu desc, ten, hoten", 3600);
+                                                             "Order by s.ma_donvi, hspccvu desc, ten, hoten", PMISConstant.COMMANDTIMEOUT);
                                 break;
                             case "SHCC1":
                                 dtSoyeuTemp = ExecuteDataSet("Select shcc1, shcc, shcc_ht, hoten,ten from Pmis.soyeu s join pmis.DonViTrichChon f  on (s.ma_donvi=f.ma_donvi ) " +
                                                              "where  f.SessionID = @@SPID and malidonghiviec is null and shcc1 =N'" + strValue + "' " +
-                                                             "Order by s.ma_donvi, hspccvu desc, ten, hoten", 3600);
+                                                             "Order by s.ma_donvi, hspccvu desc, ten, hoten", PMISConstant.COMMANDTIMEOUT);
                                 break;
                         }
                     }
@@ -3515,7 +3515,7 @@ namespace PMIS
                         
                         DataSet ds = new DataSet();
                         ds.Namespace = ma_donvi;
-                        ds.Tables.Add(ExecuteDataSet("SELECT     shcc, shcc1, mangcchuc, mahham, matdthoc, hoten, ten, ma_gioitinh, ngaysinh, thangsinh, namsinh, sobhxh, scmnd, noisinh, qqxa, dctt,dateadd(dd,0, datediff(dd,0,  nvbche)) as  nvbche, \r\n                          cqtdung,dateadd(dd,0, datediff(dd,0,nvcqhnay)) as  nvcqhnay ,dateadd(dd,0, datediff(dd,0,nvnganh)) as nvnganh, hspccvu,dateadd(dd,0, datediff(dd,0,nbnhiem)) as nbnhiem, cvcndaqua,dateadd(dd,0, datediff(dd,0,nvdang)) as nvdang,dateadd(dd,0, datediff(dd,0, ncthuc)) as ncthuc, dvien, namtn, nphong, tt, bangluong, hsluong, bacluong, clblluong, ptram, \r\n                          dateadd(dd,0, datediff(dd,0, htu)) as htu,dateadd(dd,0, datediff(dd,0, ngtnluong)) as ngtnluong, vuotkhung, totkhung, hspcudai, hspctnhiem, hspcthut, hspcdhai, hspckvuc, hspcdthu, hspcknhiem, hspcdbiet, hspcldong, hspckhac, \r\n                          gchu, chon,dateadd(dd,0, datediff(dd,0, ngaycn)) as ngaycn , macvhnay, madhieu, bidanh, nangkhieu, email, lanbonhiem, dangtgiadtao, matdqlgd, matdqlnn, matdllctri, mahtdtao, mandtao, \r\n                          macvdang, macmdtao, macvdthe, mangdtao, matdcmon, matpxthan, madutien, macvdgiao, mangbhxh, s.ma_donvi, macvcquyen, madthoc, manvu, \r\n                          matdvhoa, mabtdutien, mamonphu, madantoc, matgiao, matthnhan, mattsk, malcbo, tenxeptkb, nohn, quoctich, nhommau, khuyettat, cannang, \r\n                          chieucao, dthoaicq, dthoainr, taikhoan, nganhang,dateadd(dd,0, datediff(dd,0, nhopdong)) as nhopdong,dateadd(dd,0, datediff(dd,0, nvaongach)) as nvaongach, bdnvspham, tocmon, caclopday, ma_tdchuan,dateadd(dd,0, datediff(dd,0, ngaysenghihuu)) as ngaysenghihuu, \r\n                          ma_noisinh_tinh, ma_noisinh_qh,dateadd(dd,0, datediff(dd,0, ngaycapCMND)) as ngaycapCMND, noicapCMND, malidonghiviec,dateadd(dd,0, datediff(dd,0, ngaynghiviec)) as ngaynghiviec,  mahttdung, shcc_ht, macvknhiem, dthoaiDD, \r\n                          dateadd(dd,0, datediff(dd,0, ngaybdBHXH)) as ngaybdBHXH, datotnghiep, pctnnn, pccongvu, TruBHTN, Nhpctnnn\r\n                            FROM  PMIS.soyeu  s JOIN pmis.DonViTrichChon f ON (s.ma_donvi = f.ma_donvi and SessionID = @@SPID)", 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     shcc, shcc1, mangcchuc, mahham, matdthoc, hoten, ten, ma_gioitinh, ngaysinh, thangsinh, namsinh, sobhxh, scmnd, noisinh, qqxa, dctt,dateadd(dd,0, datediff(dd,0,  nvbche)) as  nvbche, \r\n                          cqtdung,dateadd(dd,0, datediff(dd,0,nvcqhnay)) as  nvcqhnay ,dateadd(dd,0, datediff(dd,0,nvnganh)) as nvnganh, hspccvu,dateadd(dd,0, datediff(dd,0,nbnhiem)) as nbnhiem, cvcndaqua,dateadd(dd,0, datediff(dd,0,nvdang)) as nvdang,dateadd(dd,0, datediff(dd,0, ncthuc)) as ncthuc, dvien, namtn, nphong, tt, bangluong, hsluong, bacluong, clblluong, ptram, \r\n                          dateadd(dd,0, datediff(dd,0, htu)) as htu,dateadd(dd,0, datediff(dd,0, ngtnluong)) as ngtnluong, vuotkhung, totkhung, hspcudai, hspctnhiem, hspcthut, hspcdhai, hspckvuc, hspcdthu, hspcknhiem, hspcdbiet, hspcldong, hspckhac, \r\n                          gchu, chon,dateadd(dd,0, datediff(dd,0, ngaycn)) as ngaycn , macvhnay, madhieu, bidanh, nangkhieu, email, lanbonhiem, dangtgiadtao, matdqlgd, matdqlnn, matdllctri, mahtdtao, mandtao, \r\n                          macvdang, macmdtao, macvdthe, mangdtao, matdcmon, matpxthan, madutien, macvdgiao, mangbhxh, s.ma_donvi, macvcquyen, madthoc, manvu, \r\n                          matdvhoa, mabtdutien, mamonphu, madantoc, matgiao, matthnhan, mattsk, malcbo, tenxeptkb, nohn, quoctich, nhommau, khuyettat, cannang, \r\n                          chieucao, dthoaicq, dthoainr, taikhoan, nganhang,dateadd(dd,0, datediff(dd,0, nhopdong)) as nhopdong,dateadd(dd,0, datediff(dd,0, nvaongach)) as nvaongach, bdnvspham, tocmon, caclopday, ma_tdchuan,dateadd(dd,0, datediff(dd,0, ngaysenghihuu)) as ngaysenghihuu, \r\n                          ma_noisinh_tinh, ma_noisinh_qh,dateadd(dd,0, datediff(dd,0, ngaycapCMND)) as ngaycapCMND, noicapCMND, malidonghiviec,dateadd(dd,0, datediff(dd,0, ngaynghiviec)) as ngaynghiviec,  mahttdung, shcc_ht, macvknhiem, dthoaiDD, \r\n                          dateadd(dd,0, datediff(dd,0, ngaybdBHXH)) as ngaybdBHXH, datotnghiep, pctnnn, pccongvu, TruBHTN, Nhpctnnn\r\n                            FROM  PMIS.soyeu  s JOIN pmis.DonViTrichChon f ON (s.ma_donvi = f.ma_donvi and SessionID = @@SPID)", PMISConstant.COMMANDTIMEOUT));
                        
                         ds.Tables[0].TableName = "Soyeu";
                         ds.DataSetName = Type;
@@ -3523,100 +3523,100 @@ namespace PMIS
 
                         #region exceptXXX_Soyeu
                         progressBar1.Value = 5;
-                        ds.Tables.Add(ExecuteDataSet("SELECT   q.qluongID, q.shcc,dateadd(dd,0, datediff(dd,0,  q.ngaybd)) as ngaybd, dateadd(dd,0, datediff(dd,0,  q.ngaykt)) as ngaykt, q.bacluong, q.hsluong, q.clblhsluong, q.ptram, q.hspccvu, q.hspcudai, q.hspctnhiem, q.hspcthut, q.hspcdhai, q.hspckvuc, q.hspcdthu,\r\n                                                    q.hspcknhiem, q.hspcdbiet, q.hspcldong, q.hspckhac, q.vuotkhung, q.lydoxl, q.chon, q.mangcchuc, q.nangluongsom, q.totkhung, q.pctnnn, q.pccongvu, q.Nhpctnnn\r\n                                                    FROM         PMIS.qluong " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT   q.qluongID, q.shcc,dateadd(dd,0, datediff(dd,0,  q.ngaybd)) as ngaybd, dateadd(dd,0, datediff(dd,0,  q.ngaykt)) as ngaykt, q.bacluong, q.hsluong, q.clblhsluong, q.ptram, q.hspccvu, q.hspcudai, q.hspctnhiem, q.hspcthut, q.hspcdhai, q.hspckvuc, q.hspcdthu,\r\n                                                    q.hspcknhiem, q.hspcdbiet, q.hspcldong, q.hspckhac, q.vuotkhung, q.lydoxl, q.chon, q.mangcchuc, q.nangluongsom, q.totkhung, q.pctnnn, q.pccongvu, q.Nhpctnnn\r\n                                                    FROM         PMIS.qluong " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[1].TableName = "qluong";
                         progressBar1.Value = 10;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qgiangdayID, q.shcc, q.nam, q.lopday, q.kqksdaunam, q.kqcuoinam\r\n                                                    FROM         PMIS.qgiangday " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qgiangdayID, q.shcc, q.nam, q.lopday, q.kqksdaunam, q.kqcuoinam\r\n                                                    FROM         PMIS.qgiangday " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[2].TableName = "qgiangday";
 
                         progressBar1.Value = 15;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.manngu, q.shcc, q.matdnngu, q.DienGiai, q.chinh\r\n                                                FROM         PMIS.qnngu " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.manngu, q.shcc, q.matdnngu, q.DienGiai, q.chinh\r\n                                                FROM         PMIS.qnngu " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[3].TableName = "qnngu";
 
                         progressBar1.Value = 20;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qdtao, q.shcc, q.namnh, q.namtn, q.mandtao, q.mahtdtao, q.chon, q.sovbang,dateadd(dd,0, datediff(dd,0,  q.nvbang)) as nvbang, q.macmdtao, q.matdcmon, q.mangdtao\r\n                                                FROM         PMIS.qdtao " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qdtao, q.shcc, q.namnh, q.namtn, q.mandtao, q.mahtdtao, q.chon, q.sovbang,dateadd(dd,0, datediff(dd,0,  q.nvbang)) as nvbang, q.macmdtao, q.matdcmon, q.mangdtao\r\n                                                FROM         PMIS.qdtao " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[4].TableName = "qdtao";
 
                         progressBar1.Value = 25;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qbduongID, q.shcc, q.ngaybd, q.ngaykt, q.noibduong, q.noidbd, q.chon, q.loaihinh, q.machungchi\r\n                                                                        FROM         PMIS.qbduong " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qbduongID, q.shcc, q.ngaybd, q.ngaykt, q.noibduong, q.noidbd, q.chon, q.loaihinh, q.machungchi\r\n                                                                        FROM         PMIS.qbduong " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[5].TableName = "qbduong";
 
                         progressBar1.Value = 30;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qctacID, q.ngaybd, q.ngaykt, q.diengiai, q.chon, q.shcc, q.shcc_cu, q.ma_donvi_cu,dateadd(dd,0, datediff(dd,0,  q.nvcqhnay_cu)) as nvcqhnay_cu\r\n                                                FROM         PMIS.qctac " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qctacID, q.ngaybd, q.ngaykt, q.diengiai, q.chon, q.shcc, q.shcc_cu, q.ma_donvi_cu,dateadd(dd,0, datediff(dd,0,  q.nvcqhnay_cu)) as nvcqhnay_cu\r\n                                                FROM         PMIS.qctac " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[6].TableName = "qctac";
                         progressBar1.Value = 35;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qkthuongID, q.shcc, q.namkt, q.makthuong, q.cqkthuong, q.chon\r\n                                                    FROM         PMIS.qkthuong " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qkthuongID, q.shcc, q.namkt, q.makthuong, q.cqkthuong, q.chon\r\n                                                    FROM         PMIS.qkthuong " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[7].TableName = "qkthuong";
 
                         progressBar1.Value = 40;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qgdinhID, q.shcc, q.magdqhe, q.hoten, q.namsinh, q.diengiai, q.chon\r\n                                                FROM         PMIS.qgdinh " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qgdinhID, q.shcc, q.magdqhe, q.hoten, q.namsinh, q.diengiai, q.chon\r\n                                                FROM         PMIS.qgdinh " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[8].TableName = "qgdinh";
                         progressBar1.Value = 45;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qdnngoaiID, q.shcc, q.ngaybd, q.ngaykt, q.diengiai, q.lydo, q.chon, q.ma_qg\r\n                                                    FROM         PMIS.qdnngoai " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qdnngoaiID, q.shcc, q.ngaybd, q.ngaykt, q.diengiai, q.lydo, q.chon, q.ma_qg\r\n                                                    FROM         PMIS.qdnngoai " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[9].TableName = "qdnngoai";
 
                         progressBar1.Value = 50;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qkluatID, q.shcc, q.namkl, q.makluat, q.cqkluat, q.chon,dateadd(dd,0, datediff(dd,0,  q.ngaykluat)) as ngaykluat, q.lydokluat\r\n                                                FROM         PMIS.qkluat " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qkluatID, q.shcc, q.namkl, q.makluat, q.cqkluat, q.chon,dateadd(dd,0, datediff(dd,0,  q.ngaykluat)) as ngaykluat, q.lydokluat\r\n                                                FROM         PMIS.qkluat " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[10].TableName = "qkluat";
 
                         progressBar1.Value = 55;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qllvtID, q.shcc, q.ngaynn, q.ngayxn, q.quanham, q.chucvu, q.qhcaonhat, q.chon\r\n                                                FROM         PMIS.qllvt " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qllvtID, q.shcc, q.ngaynn, q.ngayxn, q.quanham, q.chucvu, q.qhcaonhat, q.chon\r\n                                                FROM         PMIS.qllvt " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[11].TableName = "qllvt";
 
                         progressBar1.Value = 60;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qnngoaiID, q.shcc, q.hoten, q.namsinh, q.nghenghiep, q.diengiai, q.quoctich, q.namdc, q.chon, q.magdqhe, q.ma_qg\r\n                                                FROM         PMIS.qnngoai " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qnngoaiID, q.shcc, q.hoten, q.namsinh, q.nghenghiep, q.diengiai, q.quoctich, q.namdc, q.chon, q.magdqhe, q.ma_qg\r\n                                                FROM         PMIS.qnngoai " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[12].TableName = "qnngoai";
 
                         progressBar1.Value = 65;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qdgcbccID, q.shcc, q.nam, q.ky, q.ghichu, q.chon, q.maxlcmon, q.mattsk, q.maxldduc, q.maxlchung, dateadd(dd,0, datediff(dd,0,  q.ngaydgia)) as ngaydgia\r\n                                                    FROM         PMIS.qdgcbcc " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qdgcbccID, q.shcc, q.nam, q.ky, q.ghichu, q.chon, q.maxlcmon, q.mattsk, q.maxldduc, q.maxlchung, dateadd(dd,0, datediff(dd,0,  q.ngaydgia)) as ngaydgia\r\n                                                    FROM         PMIS.qdgcbcc " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[13].TableName = "qdgcbcc";
 
                         progressBar1.Value = 70;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qdanghocID, q.shcc, dateadd(dd,0, datediff(dd,0,  q.ngaybd)) as ngaybd, q.noidung, q.mahtdtao, q.mandtao, q.matdcmon, q.loai, q.dahocxong\r\n                                                    FROM         PMIS.qdanghoc " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qdanghocID, q.shcc, dateadd(dd,0, datediff(dd,0,  q.ngaybd)) as ngaybd, q.noidung, q.mahtdtao, q.mandtao, q.matdcmon, q.loai, q.dahocxong\r\n                                                    FROM         PMIS.qdanghoc " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[14].TableName = "qdanghoc";
 
                         progressBar1.Value = 75;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qsknnID, q.tenskkn, q.loai, q.nambd, q.namdat, q.shcc, q.ma_chucdanh, q.cqchutri, q.xeploai, q.cap, q.cqqlkqua\r\n                                                FROM         PMIS.QSKKN " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qsknnID, q.tenskkn, q.loai, q.nambd, q.namdat, q.shcc, q.ma_chucdanh, q.cqchutri, q.xeploai, q.cap, q.cqqlkqua\r\n                                                FROM         PMIS.QSKKN " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[15].TableName = "QSKKN";
 
                         progressBar1.Value = 80;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qthanhtraID, q.nam, q.noidung, q.thtravien, q.xeploai, q.ketluan, q.shcc\r\n                                        FROM         PMIS.qthanhtra " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qthanhtraID, q.nam, q.noidung, q.thtravien, q.xeploai, q.ketluan, q.shcc\r\n                                        FROM         PMIS.qthanhtra " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[16].TableName = "qthanhtra";
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.xahoiID, q.ngaybd, q.ngaykt, q.diengiai, q.shcc\r\n                                            FROM         PMIS.xahoi " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.xahoiID, q.ngaybd, q.ngaykt, q.diengiai, q.shcc\r\n                                            FROM         PMIS.xahoi " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[17].TableName = "xahoi";
 
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.shcc, q.matdcmon, q.namquyhoach, q.macmdtao, q.namtrungtuyen, q.mandtao, q.ma_donvi\r\n                                                    FROM         PMIS.qhoach_dtao " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.shcc, q.matdcmon, q.namquyhoach, q.macmdtao, q.namtrungtuyen, q.mandtao, q.ma_donvi\r\n                                                    FROM         PMIS.qhoach_dtao " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[18].TableName = "qhoach_dtao";
                         progressBar1.Value = 90;
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qlsbthanID, q.shcc, q.tungay, q.denngay, q.noidung\r\n                                        FROM         PMIS.qlichsubanthan " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qlsbthanID, q.shcc, q.tungay, q.denngay, q.noidung\r\n                                        FROM         PMIS.qlichsubanthan " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[19].TableName = "qlichsubanthan";
                         #endregion exceptXXX_Soyeu
 
                         #region for khbc and solieu table
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT * FROM  PMIS.khbc s JOIN pmis.DonViTrichChon f ON (s.madvi = f.ma_donvi and SessionID = @@SPID)", 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT * FROM  PMIS.khbc s JOIN pmis.DonViTrichChon f ON (s.madvi = f.ma_donvi and SessionID = @@SPID)", PMISConstant.COMMANDTIMEOUT));
 
                         ds.Tables[20].TableName = "khbc";
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT * FROM  PMIS.solieu s JOIN pmis.DonViTrichChon f ON (s.madvi = f.ma_donvi and SessionID = @@SPID)", 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT * FROM  PMIS.solieu s JOIN pmis.DonViTrichChon f ON (s.madvi = f.ma_donvi and SessionID = @@SPID)", PMISConstant.COMMANDTIMEOUT));
 
                         ds.Tables[21].TableName = "solieu";
                         #endregion for khbc and solieu table
@@ -3624,15 +3624,15 @@ namespace PMIS
                         progressBar1.Value = 95;
 
                         Application.DoEvents();
-                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qdgnnID,q.shcc,q.nam,q.ngaydgia,q.maxldgia,q.ghichu  FROM PMIS.gdgnn  " + strSQL, 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     q.qdgnnID,q.shcc,q.nam,q.ngaydgia,q.maxldgia,q.ghichu  FROM PMIS.gdgnn  " + strSQL, PMISConstant.COMMANDTIMEOUT));
                         ds.Tables[22].TableName = "gdgnn";
 
                         progressBar1.Value = 100;
-                        ds.Tables.Add(ExecuteDataSet("SELECT     ma_truong, ma_loainho, ma_lhinh_ht, ma_hang, ma_captruong, ma_vungdl, t.ma_donvi, ma_tinh, ma_qh, ma_px, ma_capqly, nam_thanhlap, thanh_thi, \r\n                      ten_truong, dia_chi, dienthoai, Fax, email, chat_luongcao, dacbiet_khokhan, truong_biengioi, ma_truc_thuoc, toa_do_x, toa_do_y, ma_trangthai, \r\n                      ma_ldonvi, ma_dthu, ma_ldacbiet FROM   Common.TRUONG t JOIN pmis.DonViTrichChon f ON (t.ma_truong = f.ma_donvi and SessionID = @@SPID)", 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     ma_truong, ma_loainho, ma_lhinh_ht, ma_hang, ma_captruong, ma_vungdl, t.ma_donvi, ma_tinh, ma_qh, ma_px, ma_capqly, nam_thanhlap, thanh_thi, \r\n                      ten_truong, dia_chi, dienthoai, Fax, email, chat_luongcao, dacbiet_khokhan, truong_biengioi, ma_truc_thuoc, toa_do_x, toa_do_y, ma_trangthai, \r\n                      ma_ldonvi, ma_dthu, ma_ldacbiet FROM   Common.TRUONG t JOIN pmis.DonViTrichChon f ON (t.ma_truong = f.ma_donvi and SessionID = @@SPID)", PMISConstant.COMMANDTIMEOUT));
 
                         ds.Tables[23].TableName = "TRUONG";
 
-                        ds.Tables.Add(ExecuteDataSet("SELECT     dv.ma_donvi, ma_tinh, ma_qh, ma_px, ma_capqly, ten_donvi, diachi, dienthoai, fax, email, ma_cha, cap, loai_donvi, khong_thongke FROM Common.DON_VI dv JOIN pmis.DonViTrichChon f ON (dv.ma_donvi = f.ma_donvi and SessionID = @@SPID)", 3600));
+                        ds.Tables.Add(ExecuteDataSet("SELECT     dv.ma_donvi, ma_tinh, ma_qh, ma_px, ma_capqly, ten_donvi, diachi, dienthoai, fax, email, ma_cha, cap, loai_donvi, khong_thongke FROM Common.DON_VI dv JOIN pmis.DonViTrichChon f ON (dv.ma_donvi = f.ma_donvi and SessionID = @@SPID)", PMISConstant.COMMANDTIMEOUT));
 
                         ds.Tables[24].TableName = "DON_VI";
                         progressBar1.Value = 105;
@@ -3722,7 +3722,7 @@ namespace PMIS
 
                             DataSet ds = new DataSet();
                             ds.Namespace = ma_donvi;
-                            DataTable table = ExecuteDataSet("SELECT     shcc, shcc1, mangcchuc, mahham, matdthoc, hoten, ten, ma_gioitinh, ngaysinh, thangsinh, namsinh, sobhxh, scmnd, noisinh, qqxa, dctt,dateadd(dd,0, datediff(dd,0,  nvbche)) as  nvbche, \r\n                          cqtdung,dateadd(dd,0, datediff(dd,0,nvcqhnay)) as  nvcqhnay ,dateadd(dd,0, datediff(dd,0,nvnganh)) as nvnganh, hspccvu,dateadd(dd,0, datediff(dd,0,nbnhiem)) as nbnhiem, cvcndaqua,dateadd(dd,0, datediff(dd,0,nvdang)) as nvdang,dateadd(dd,0, datediff(dd,0, ncthuc)) as ncthuc, dvien, namtn, nphong, tt, bangluong, hsluong, bacluong, clblluong, ptram, \r\n                          dateadd(dd,0, datediff(dd,0, htu)) as htu,dateadd(dd,0, datediff(dd,0, ngtnluong)) as ngtnluong, vuotkhung, totkhung, hspcudai, hspctnhiem, hspcthut, hspcdhai, hspckvuc, hspcdthu, hspcknhiem, hspcdbiet, hspcldong, hspckhac, \r\n                          gchu, chon,dateadd(dd,0, datediff(dd,0, ngaycn)) as ngaycn , macvhnay, madhieu, bidanh, nangkhieu, email, lanbonhiem, dangtgiadtao, matdqlgd, matdqlnn, matdllctri, mahtdtao, mandtao, \r\n                          macvdang, macmdtao, macvdthe, mangdtao, matdcmon, matpxthan, madutien, macvdgiao, mangbhxh, ma_donvi, macvcquyen, madthoc, manvu, \r\n                          matdvhoa, mabtdutien, mamonphu, madantoc, matgiao, matthnhan, mattsk, malcbo, tenxeptkb, nohn, quoctich, nhommau, khuyettat, cannang, \r\n                          chieucao, dthoaicq, dthoainr, taikhoan, nganhang,dateadd(dd,0, datediff(dd,0, nhopdong)) as nhopdong,dateadd(dd,0, datediff(dd,0, nvaongach)) as nvaongach, bdnvspham, tocmon, caclopday, ma_tdchuan,dateadd(dd,0, datediff(dd,0, ngaysenghihuu)) as ngaysenghihuu, \r\n                          ma_noisinh_tinh, ma_noisinh_qh,dateadd(dd,0, datediff(dd,0, ngaycapCMND)) as ngaycapCMND, noicapCMND, malidonghiviec,dateadd(dd,0, datediff(dd,0, ngaynghiviec)) as ngaynghiviec,  mahttdung, shcc_ht, macvknhiem, dthoaiDD, \r\n                          dateadd(dd,0, datediff(dd,0, ngaybdBHXH)) as ngaybdBHXH, datotnghiep, pctnnn, pccongvu,truBHTN, Nhpctnnn\r\n                            FROM  PMIS.soyeu where " + strSQL + " order by Shcc_ht ", 3600);
+                            DataTable table = ExecuteDataSet("SELECT     shcc, shcc1, mangcchuc, mahham, matdthoc, hoten, ten, ma_gioitinh, ngaysinh, thangsinh, namsinh, sobhxh, scmnd, noisinh, qqxa, dctt,dateadd(dd,0, datediff(dd,0,  nvbche)) as  nvbche, \r\n                          cqtdung,dateadd(dd,0, datediff(dd,0,nvcqhnay)) as  nvcqhnay ,dateadd(dd,0, datediff(dd,0,nvnganh)) as nvnganh, hspccvu,dateadd(dd,0, datediff(dd,0,nbnhiem)) as nbnhiem, cvcndaqua,dateadd(dd,0, datediff(dd,0,nvdang)) as nvdang,dateadd(dd,0, datediff(dd,0, ncthuc)) as ncthuc, dvien, namtn, nphong, tt, bangluong, hsluong, bacluong, clblluong, ptram, \r\n                          dateadd(dd,0, datediff(dd,0, htu)) as htu,dateadd(dd,0, datediff(dd,0, ngtnluong)) as ngtnluong, vuotkhung, totkhung, hspcudai, hspctnhiem, hspcthut, hspcdhai, hspckvuc, hspcdthu, hspcknhiem, hspcdbiet, hspcldong, hspckhac, \r\n                          gchu, chon,dateadd(dd,0, datediff(dd,0, ngaycn)) as ngaycn , macvhnay, madhieu, bidanh, nangkhieu, email, lanbonhiem, dangtgiadtao, matdqlgd, matdqlnn, matdllctri, mahtdtao, mandtao, \r\n                          macvdang, macmdtao, macvdthe, mangdtao, matdcmon, matpxthan, madutien, macvdgiao, mangbhxh, ma_donvi, macvcquyen, madthoc, manvu, \r\n                          matdvhoa, mabtdutien, mamonphu, madantoc, matgiao, matthnhan, mattsk, malcbo, tenxeptkb, nohn, quoctich, nhommau, khuyettat, cannang, \r\n                          chieucao, dthoaicq, dthoainr, taikhoan, nganhang,dateadd(dd,0, datediff(dd,0, nhopdong)) as nhopdong,dateadd(dd,0, datediff(dd,0, nvaongach)) as nvaongach, bdnvspham, tocmon, caclopday, ma_tdchuan,dateadd(dd,0, datediff(dd,0, ngaysenghihuu)) as ngaysenghihuu, \r\n                          ma_noisinh_tinh, ma_noisinh_qh,dateadd(dd,0, datediff(dd,0, ngaycapCMND)) as ngaycapCMND, noicapCMND, malidonghiviec,dateadd(dd,0, datediff(dd,0, ngaynghiviec)) as ngaynghiviec,  mahttdung, shcc_ht, macvknhiem, dthoaiDD, \r\n                          dateadd(dd,0, datediff(dd,0, ngaybdBHXH)) as ngaybdBHXH, datotnghiep, pctnnn, pccongvu,truBHTN, Nhpctnnn\r\n                            FROM  PMIS.soyeu where " + strSQL + " order by Shcc_ht ", PMISConstant.COMMANDTIMEOUT);
 
                             table.TableName = "Soyeu";
                             
@@ -3731,7 +3731,7 @@ namespace PMIS
 
                             if (TrichChonAnh)
                             {
-                                DataTable tblImg = ExecuteDataSet("SELECT shcc, img   FROM  PMIS.Images where " + strSQL, 3600);
+                                DataTable tblImg = ExecuteDataSet("SELECT shcc, img   FROM  PMIS.Images where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                                 foreach (DataRow row in tblImg.Rows)
                                 {
                                     if (row["img"] != System.DBNull.Value)
@@ -3744,114 +3744,114 @@ namespace PMIS
                             #region exceptXXX_Soyeu
                             Application.DoEvents();
                             progressBar1.Value = 5;
-                            table = ExecuteDataSet("SELECT   qluongID, shcc,dateadd(dd,0, datediff(dd,0,  ngaybd)) as ngaybd, dateadd(dd,0, datediff(dd,0,  ngaykt)) as ngaykt, bacluong, hsluong, clblhsluong, ptram, hspccvu, hspcudai, hspctnhiem, hspcthut, hspcdhai, hspckvuc, hspcdthu,\r\n                                                    hspcknhiem, hspcdbiet, hspcldong, hspckhac, vuotkhung, lydoxl, chon, mangcchuc, nangluongsom, totkhung, pctnnn, pccongvu, Nhpctnnn\r\n                                                    FROM         PMIS.qluong  where " + strSQL, 3600);
+                            table = ExecuteDataSet("SELECT   qluongID, shcc,dateadd(dd,0, datediff(dd,0,  ngaybd)) as ngaybd, dateadd(dd,0, datediff(dd,0,  ngaykt)) as ngaykt, bacluong, hsluong, clblhsluong, ptram, hspccvu, hspcudai, hspctnhiem, hspcthut, hspcdhai, hspckvuc, hspcdthu,\r\n                                                    hspcknhiem, hspcdbiet, hspcldong, hspckhac, vuotkhung, lydoxl, chon, mangcchuc, nangluongsom, totkhung, pctnnn, pccongvu, Nhpctnnn\r\n                                                    FROM         PMIS.qluong  where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qluong";
                             ds.Tables.Add(table);
                             
                             progressBar1.Value = 10;
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from PMIS.qgiangday where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from PMIS.qgiangday where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qgiangday";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 15;
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from PMIS.qnngu where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from PMIS.qnngu where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qnngu";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 20;
                             Application.DoEvents();
-                            table = ExecuteDataSet("SELECT     qdtao, shcc, namnh, namtn, mandtao, mahtdtao, chon, sovbang,dateadd(dd,0, datediff(dd,0,  nvbang)) as nvbang, macmdtao, matdcmon, mangdtao\r\n                                                FROM         PMIS.qdtao  where " + strSQL, 3600);
+                            table = ExecuteDataSet("SELECT     qdtao, shcc, namnh, namtn, mandtao, mahtdtao, chon, sovbang,dateadd(dd,0, datediff(dd,0,  nvbang)) as nvbang, macmdtao, matdcmon, mangdtao\r\n                                                FROM         PMIS.qdtao  where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qdtao";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 25;
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from Pmis.Qbduong where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from Pmis.Qbduong where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qbduong";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 30;
                             Application.DoEvents();
-                            table = ExecuteDataSet("SELECT     qctacID, ngaybd, ngaykt, diengiai, chon, shcc, shcc_cu, ma_donvi_cu,dateadd(dd,0, datediff(dd,0,  nvcqhnay_cu)) as nvcqhnay_cu\r\n                                                FROM         PMIS.qctac where " + strSQL, 3600);
+                            table = ExecuteDataSet("SELECT     qctacID, ngaybd, ngaykt, diengiai, chon, shcc, shcc_cu, ma_donvi_cu,dateadd(dd,0, datediff(dd,0,  nvcqhnay_cu)) as nvcqhnay_cu\r\n                                                FROM         PMIS.qctac where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qctac";
                             ds.Tables.Add(table);
                             progressBar1.Value = 35;
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from Pmis.qkthuong where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from Pmis.qkthuong where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qkthuong";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 40;
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from Pmis.qgdinh where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from Pmis.qgdinh where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qgdinh";
                             ds.Tables.Add(table);
                             
                             progressBar1.Value = 45;
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from Pmis.qdnngoai where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from Pmis.qdnngoai where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qdnngoai";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 50;
                             Application.DoEvents();
-                            table = ExecuteDataSet("SELECT     qkluatID, shcc, namkl, makluat, cqkluat, chon,dateadd(dd,0, datediff(dd,0,  ngaykluat)) as ngaykluat, lydokluat\r\n                                                FROM         PMIS.qkluat where " + strSQL, 3600);
+                            table = ExecuteDataSet("SELECT     qkluatID, shcc, namkl, makluat, cqkluat, chon,dateadd(dd,0, datediff(dd,0,  ngaykluat)) as ngaykluat, lydokluat\r\n                                                FROM         PMIS.qkluat where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qkluat";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 55;
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from Pmis.qllvt where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from Pmis.qllvt where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qllvt";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 60;
-                            table = ExecuteDataSet("Select * from Pmis.qnngoai where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from Pmis.qnngoai where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qnngoai";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 65;
                             Application.DoEvents();
-                            table = ExecuteDataSet("SELECT     qdgcbccID, shcc, nam, ky, ghichu, chon, maxlcmon, mattsk, maxldduc, maxlchung, dateadd(dd,0, datediff(dd,0,  ngaydgia)) as ngaydgia\r\n                                                    FROM         PMIS.qdgcbcc  where " + strSQL, 3600);
+                            table = ExecuteDataSet("SELECT     qdgcbccID, shcc, nam, ky, ghichu, chon, maxlcmon, mattsk, maxldduc, maxlchung, dateadd(dd,0, datediff(dd,0,  ngaydgia)) as ngaydgia\r\n                                                    FROM         PMIS.qdgcbcc  where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qdgcbcc";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 70;
                             Application.DoEvents();
-                            table = ExecuteDataSet("SELECT     qdanghocID, shcc, dateadd(dd,0, datediff(dd,0,  ngaybd)) as ngaybd, noidung, mahtdtao, mandtao, matdcmon, loai, dahocxong\r\n                                                    FROM         PMIS.qdanghoc where " + strSQL, 3600);
+                            table = ExecuteDataSet("SELECT     qdanghocID, shcc, dateadd(dd,0, datediff(dd,0,  ngaybd)) as ngaybd, noidung, mahtdtao, mandtao, matdcmon, loai, dahocxong\r\n                                                    FROM         PMIS.qdanghoc where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qdanghoc";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 75;
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from Pmis.QSKKN where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from Pmis.QSKKN where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "QSKKN";
                             ds.Tables.Add(table);
 
                             progressBar1.Value = 80;
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from Pmis.qthanhtra where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from Pmis.qthanhtra where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qthanhtra";
                             ds.Tables.Add(table);
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from Pmis.xahoi where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from Pmis.xahoi where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "xahoi";
                             ds.Tables.Add(table);
 
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from Pmis.qhoach_dtao where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from Pmis.qhoach_dtao where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qhoach_dtao";
                             ds.Tables.Add(table);
                             Application.DoEvents();
-                            table = ExecuteDataSet("Select * from Pmis.qlichsubanthan where " + strSQL, 3600);
+                            table = ExecuteDataSet("Select * from Pmis.qlichsubanthan where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "qlichsubanthan";
                             ds.Tables.Add(table);
                             #endregion exceptXXX_Soyeu
 
                             Application.DoEvents();
-                            table = ExecuteDataSet("SELECT   qdgnnID,shcc,nam,ngaydgia,maxldgia,ghichu  FROM PMIS.gdgnn where " + strSQL, 3600);
+                            table = ExecuteDataSet("SELECT   qdgnnID,shcc,nam,ngaydgia,maxldgia,ghichu  FROM PMIS.gdgnn where " + strSQL, PMISConstant.COMMANDTIMEOUT);
                             table.TableName = "gdgnn";
                             ds.Tables.Add(table);
                             progressBar1.Value = 95;
@@ -3915,7 +3915,7 @@ namespace PMIS
                             sQuery += "delete pmis.Images where shcc in (select s.shcc from pmis.soyeu s join pmis.DonViGhepNoi f ON (s.ma_donvi = f.ma_donvi and SessionID = @@SPID));";
                             sQuery += "delete pmis.soyeu where ma_donvi in (select ma_donvi from pmis.DonViGhepNoi WHERE SessionID = @@SPID);";
                             sQuery += "delete from pmis.DonViGhepNoi  WHERE SessionID = @@SPID;";
-                            ExecuteNonQuery(sQuery, 3600); ;
+                            ExecuteNonQuery(sQuery, PMISConstant.COMMANDTIMEOUT); ;
 
                         }
                         catch (Exception ex)
