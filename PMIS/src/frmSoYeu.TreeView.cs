@@ -84,7 +84,7 @@ namespace PMIS
                 // Only staff with no leaving reason (malidonghiviec is null) are listed. They are
                 // sorted by unit, then by allowance, rank and salary coefficient in descending
                 // order, so senior staff come first within each unit.
-                dt = Common.ExecuteDataSet("Select shcc, shcc_ht, hoten from Pmis.soyeu s join pmis.temp_DonViTimKiem f  on (s.ma_donvi=f.ma_donvi) where malidonghiviec is null Order by s.ma_donvi, hspccvu desc,mangcchuc DESC ,hsluong DESC", 3600);
+                dt = Common.ExecuteDataSet("Select shcc, shcc_ht, hoten from Pmis.soyeu s join pmis.temp_DonViTimKiem f  on (s.ma_donvi=f.ma_donvi) where malidonghiviec is null Order by s.ma_donvi, hspccvu desc,mangcchuc DESC ,hsluong DESC", PMISConstant.COMMANDTIMEOUT);
                 // The total is the full result count, not the number of nodes added. It is the
                 // denominator of the "Hồ sơ thứ" label in selectNode.
                 iTongSoHoSo = dt.Rows.Count;
