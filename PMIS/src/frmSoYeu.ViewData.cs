@@ -35,7 +35,7 @@ namespace PMIS
                     // makes the cast or the Ten_donvi read fail, which the catch below turns into
                     // a status message.
                     if (vl.Count > 0)
-                        lblDonVi.Text = ((V_DON_VI)(vl.Find("ma_donvi", obj.Ma_donvi))).Ten_donvi;
+                        lblDonVi.Text = vl.Find("ma_donvi", obj.Ma_donvi).Ten_donvi;
                     else
                         lblDonVi.Text = string.Empty;
                     // The Tag holds the key compared in the check above, so it must be set on
@@ -83,7 +83,7 @@ namespace PMIS
                 }
 
                 //load hinh cua nhan vien
-                TList<Images> img = (TList<Images>)DataRepository.ImagesProvider.GetDataSQL(" shcc=N'" + sqlText(obj.Shcc) + "'", string.Empty);
+                TList<Images> img = DataRepository.ImagesProvider.GetDataSQL(" shcc=N'" + sqlText(obj.Shcc) + "'", string.Empty);
                 // A fresh Images object is created on every load so the photo state of the
                 // previous employee is not carried over.
                 objImg = new Images();
@@ -158,7 +158,7 @@ namespace PMIS
                                 // The group index is reset before looking up which group the
                                 // assigned job belongs to.
                                 idxNhomcvdgiao = 0;
-                                TList<Cvdgiao> cvdgiao = (TList<Cvdgiao>)DataRepository.CvdgiaoProvider.GetDataSQL("macvdgiao = '" + sqlText(obj.Macvdgiao) + "'", "macvdgiao");
+                                TList<Cvdgiao> cvdgiao = DataRepository.CvdgiaoProvider.GetDataSQL("macvdgiao = '" + sqlText(obj.Macvdgiao) + "'", "macvdgiao");
                                 if (cvdgiao.Count > 0)
                                 {
                                     cbonhomcvdgiao.SelectedValue = Common.obj2String(cvdgiao[0].Manhomcvdgiao);
@@ -181,7 +181,7 @@ namespace PMIS
                             if (obj.Macvhnay != null)
                             {
                                 idxNhomcvhnay = 0;
-                                TList<Cvhnay> cvhnay = (TList<Cvhnay>)DataRepository.CvhnayProvider.GetDataSQL("Macvhnay = '" + sqlText(obj.Macvhnay) + "'", "Macvhnay");
+                                TList<Cvhnay> cvhnay = DataRepository.CvhnayProvider.GetDataSQL("Macvhnay = '" + sqlText(obj.Macvhnay) + "'", "Macvhnay");
                                 if (cvhnay.Count > 0)
                                 {
                                     cbonhomcvhnay.SelectedValue = Common.obj2String(cvhnay[0].Ma_nhomcvhnay);
@@ -225,7 +225,7 @@ namespace PMIS
                             if (obj.Matdcmon != null)
                             {
                                 idxNhomtdcm = 0;
-                                TList<Tdcmon> tdcmon = (TList<Tdcmon>)DataRepository.TdcmonProvider.GetDataSQL("Matdcmon = '" + sqlText(obj.Matdcmon) + "'", "Matdcmon");
+                                TList<Tdcmon> tdcmon = DataRepository.TdcmonProvider.GetDataSQL("Matdcmon = '" + sqlText(obj.Matdcmon) + "'", "Matdcmon");
                                 // A null group code would not select anything, so it is skipped
                                 // and the group box keeps its current value.
                                 if (tdcmon.Count > 0 && tdcmon[0].Manhomtdcm != null)
@@ -250,7 +250,7 @@ namespace PMIS
                             if (obj.Mandtao != null)
                             {
                                 idxNhomndtao = 0;
-                                TList<Ndtao> ndtao = (TList<Ndtao>)DataRepository.NdtaoProvider.GetDataSQL("Mandtao = '" + sqlText(obj.Mandtao) + "'", "Mandtao");
+                                TList<Ndtao> ndtao = DataRepository.NdtaoProvider.GetDataSQL("Mandtao = '" + sqlText(obj.Mandtao) + "'", "Mandtao");
                                 if (ndtao.Count > 0)
                                 {
                                     cbonhomndtao.SelectedValue = ndtao[0].Manhom_ndtao;
@@ -263,7 +263,7 @@ namespace PMIS
                             if (obj.Macmdtao != null)
                             {
                                 idxNhom_cmdtao = 0;
-                                TList<Cmdtao> cmdtao = (TList<Cmdtao>)DataRepository.CmdtaoProvider.GetDataSQL("Macmdtao = '" + sqlText(obj.Macmdtao) + "'", "Macmdtao");
+                                TList<Cmdtao> cmdtao = DataRepository.CmdtaoProvider.GetDataSQL("Macmdtao = '" + sqlText(obj.Macmdtao) + "'", "Macmdtao");
                                 if (cmdtao.Count > 0)
                                 {
                                     cbomanhom_cmdtao.SelectedValue = cmdtao[0].Ma_nhomcmdtao;
@@ -305,7 +305,7 @@ namespace PMIS
                             LoadNNguChinh(obj);
                             // Other languages are the rows whose chinh flag is 0 or null; the main
                             // language (chinh=1) is loaded just above.
-                            LoadNNguKhac((TList<Qnngu>)DataRepository.QnnguProvider.GetDataSQL(" shcc=N'" + sqlText(obj.Shcc) + "' and  ( chinh=0  or chinh is null ) ", string.Empty));
+                            LoadNNguKhac(DataRepository.QnnguProvider.GetDataSQL(" shcc=N'" + sqlText(obj.Shcc) + "' and  ( chinh=0  or chinh is null ) ", string.Empty));
                             cbomanvu.SelectedValue = Common.dB2String(obj.Manvu);
                             txtmamonphu.Text = Common.dB2String(obj.Mamonphu);
                             txtcaclopday.Text = obj.Caclopday;
@@ -411,7 +411,7 @@ namespace PMIS
         {
             try
             {
-                TList<Qnngu> tb = (TList<Qnngu>)DataRepository.QnnguProvider.GetDataSQL(" shcc=N'" + sqlText(obj.Shcc) + "' and  chinh=1 ", string.Empty);
+                TList<Qnngu> tb = DataRepository.QnnguProvider.GetDataSQL(" shcc=N'" + sqlText(obj.Shcc) + "' and  chinh=1 ", string.Empty);
                 if (tb.Count > 0)
                 {
                     Qnngu ql = new Qnngu();
