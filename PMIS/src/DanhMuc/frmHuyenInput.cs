@@ -316,11 +316,11 @@ namespace PMIS.DanhMuc
                 {
                     // The comparison ignores case and edge spaces, so extra spaces alone start no
                     // duplicate lookup.
-                    if (txtMa.Text.Trim().ToUpper() != ((solletix.Renromex.Entities.QUAN_HUYEN)t_Huyen[rowindex]).Ma_qh.ToString().Trim().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != t_Huyen[rowindex].Ma_qh.ToString().Trim().ToUpper())
                     {
                         if (Common.checkExists("Common.QUAN_HUYEN", " ma_qh=N'" + txtMa.Text.Trim().Replace("'", "''") + "' and ma_tinh=N'" + curNode.Name.Replace("'", "''") + "'", txtMa)) return false;
                     }
-                    if (  txtTen.Text.ToUpper() != ((solletix.Renromex.Entities.QUAN_HUYEN)t_Huyen[rowindex]).Ten_qh.ToString().ToUpper())
+                    if (  txtTen.Text.ToUpper() != t_Huyen[rowindex].Ten_qh.ToString().ToUpper())
                     {
                         if (Common.checkExists("Common.QUAN_HUYEN", " ten_qh =N'" + txtTen.Text.Replace("'", "''") + "' and ma_tinh=N'" + curNode.Name.Replace("'", "''") + "'", txtTen)) return false;
                     }
@@ -340,14 +340,14 @@ namespace PMIS.DanhMuc
         {
             try
             {
-                txtMa.Text = ((solletix.Renromex.Entities.QUAN_HUYEN)t_Huyen[rowindex]).Ma_qh;
-                txtTen.Text = ((solletix.Renromex.Entities.QUAN_HUYEN)t_Huyen[rowindex]).Ten_qh;
-                txtTenVT.Text = ((solletix.Renromex.Entities.QUAN_HUYEN)t_Huyen[rowindex]).Ten_qh_vt;
+                txtMa.Text = t_Huyen[rowindex].Ma_qh;
+                txtTen.Text = t_Huyen[rowindex].Ten_qh;
+                txtTenVT.Text = t_Huyen[rowindex].Ten_qh_vt;
 
                 // A null region leaves the combo on its default first item after binding, which is
                 // then saved unless the user changes it.
-                if (((solletix.Renromex.Entities.QUAN_HUYEN)t_Huyen[rowindex]).Ma_vungdl != null)
-                    cboVungdl.SelectedValue = ((solletix.Renromex.Entities.QUAN_HUYEN)t_Huyen[rowindex]).Ma_vungdl;
+                if (t_Huyen[rowindex].Ma_vungdl != null)
+                    cboVungdl.SelectedValue = t_Huyen[rowindex].Ma_vungdl;
                 // Recorded after the fields are filled, so the old code in the change history is
                 // the value as loaded.
                 strMa_old = txtMa.Text;

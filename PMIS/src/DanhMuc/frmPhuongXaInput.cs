@@ -88,7 +88,7 @@ namespace PMIS.DanhMuc
                     // The province code is taken from the first district row whose ma_qh equals
                     // the selected node's Name; if no row matches, indexing [0] throws and the
                     // catch below only logs and sets the status text.
-                    maCha = ((QUAN_HUYENBase)DataRepository.QUAN_HUYENProvider.GetDataSQL("ma_qh=N'" + SqlEscape(curNode.Name) + "'", "")[0]).Ma_tinh;            
+                    maCha = DataRepository.QUAN_HUYENProvider.GetDataSQL("ma_qh=N'" + SqlEscape(curNode.Name) + "'", "")[0].Ma_tinh;            
                 }
                 else
                 {

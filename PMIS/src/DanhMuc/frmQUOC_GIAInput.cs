@@ -214,7 +214,7 @@ namespace PMIS.DanhMuc
                 {
                     numMa.Text = T_QUOC_GIA[rowindex].Ma_qg.ToString();
                     txtTen.Text = T_QUOC_GIA[rowindex].Ten_qg;
-                    txtTenVT.Text = ((solletix.Renromex.Entities.QUOC_GIA)t_QUOC_GIA[rowindex]).Ten_vt;
+                    txtTenVT.Text = t_QUOC_GIA[rowindex].Ten_vt;
                     // This keeps the code as loaded, as text, so the update log can show the code
                     // before the edit.
                     strMa_old = numMa.Text;
@@ -278,8 +278,8 @@ namespace PMIS.DanhMuc
                     // The code is compared as text against the stored int's ToString. The edited
                     // name is compared ignoring case, so a change in case alone is not seen as a
                     // duplicate of itself.
-                    if ((numMa.Text != ((solletix.Renromex.Entities.QUOC_GIA)T_QUOC_GIA[rowindex]).Ma_qg.ToString()) && checkExisted("Ma_qg", numMa.Text)) return false;
-                    if ((txtTen.Text.ToUpper() != ((solletix.Renromex.Entities.QUOC_GIA)T_QUOC_GIA[rowindex]).Ten_qg.ToString().ToUpper()) &&
+                    if ((numMa.Text != T_QUOC_GIA[rowindex].Ma_qg.ToString()) && checkExisted("Ma_qg", numMa.Text)) return false;
+                    if ((txtTen.Text.ToUpper() != T_QUOC_GIA[rowindex].Ten_qg.ToString().ToUpper()) &&
                         checkExisted("Ten_qg", txtTen.Text)) return false;
                 }
                 return true;

@@ -158,9 +158,9 @@ namespace PMIS.DanhMuc
                     // On edit, a value is checked only when it differs from the loaded row,
                     // ignoring case. This lets an unchanged code or name pass without matching its
                     // own record.
-                    if ((txtMa.Text.Trim().ToUpper() != ((solletix.Renromex.Entities.Tdhvpt)t_Tdhvpt[rowindex]).Matdvhoa.ToString().Trim().ToUpper()) &&
+                    if ((txtMa.Text.Trim().ToUpper() != t_Tdhvpt[rowindex].Matdvhoa.ToString().Trim().ToUpper()) &&
                         Common.checkExists("Pmis.tdhvpt", " matdvhoa= N'" + txtMa.Text.Trim().Replace("'", "''") + "'", txtMa)) return false;
-                    if ((txtTen.Text.ToUpper() != ((solletix.Renromex.Entities.Tdhvpt)t_Tdhvpt[rowindex]).T_tdvhoa.ToString().ToUpper()) &&
+                    if ((txtTen.Text.ToUpper() != t_Tdhvpt[rowindex].T_tdvhoa.ToString().ToUpper()) &&
                         Common.checkExists("Pmis.tdhvpt", " T_tdvhoa= N'" + txtTen.Text.Replace("'", "''") + "'", txtTen)) return false;
                 }
                 return true;

@@ -61,7 +61,7 @@ namespace PMIS.DanhMuc
             {
                 if (formStatus == STATUS.Insert)
                 {
-                    MyEntity = (Tdqlnn)(new Tdqlnn());
+                    MyEntity = new Tdqlnn();
                     // The proposed code comes from the grid's current values and is limited to the
                     // box's maximum length.
                     txtMa.Text = Common.getMaxValCell(ObjGrid, txtMa.MaxLength);

@@ -270,11 +270,11 @@ namespace PMIS.DanhMuc
                 }
                 else
                 {
-                    if (txtMa.Text.Trim().ToUpper() != ((solletix.Renromex.Entities.TINH)t_Tinh[rowindex]).Ma_tinh.ToString().ToUpper())
+                    if (txtMa.Text.Trim().ToUpper() != t_Tinh[rowindex].Ma_tinh.ToString().ToUpper())
                     {
                         if (Common.checkExists("Common.TINH", "ma_tinh", txtMa.Text.Trim(), txtMa)) return false;
                     }
-                    if (  txtTen.Text.ToUpper() != ((solletix.Renromex.Entities.TINH)t_Tinh[rowindex]).Ten_tinh.ToString().ToUpper())
+                    if (  txtTen.Text.ToUpper() != t_Tinh[rowindex].Ten_tinh.ToString().ToUpper())
                     {
                         if (Common.checkExists("Common.TINH", "ten_tinh", txtTen.Text, txtTen)) return false;
                     }
@@ -294,12 +294,12 @@ namespace PMIS.DanhMuc
         {
             try
             {
-                txtMa.Text = ((solletix.Renromex.Entities.TINH)t_Tinh[rowindex]).Ma_tinh;
-                txtTen.Text = ((solletix.Renromex.Entities.TINH)t_Tinh[rowindex]).Ten_tinh;
-                txtTenVT.Text = ((solletix.Renromex.Entities.TINH)t_Tinh[rowindex]).Ten_tinh_vt;
+                txtMa.Text = t_Tinh[rowindex].Ma_tinh;
+                txtTen.Text = t_Tinh[rowindex].Ten_tinh;
+                txtTenVT.Text = t_Tinh[rowindex].Ten_tinh_vt;
 
-                if (((solletix.Renromex.Entities.TINH)t_Tinh[rowindex]).Ma_vungdl != null)
-                    cboVungdl.SelectedValue = ((solletix.Renromex.Entities.TINH)t_Tinh[rowindex]).Ma_vungdl;
+                if (t_Tinh[rowindex].Ma_vungdl != null)
+                    cboVungdl.SelectedValue = t_Tinh[rowindex].Ma_vungdl;
                 strMa_old = txtMa.Text;
             }
             catch (Exception exp)
