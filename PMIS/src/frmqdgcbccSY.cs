@@ -520,7 +520,7 @@ namespace PMIS
                 // The row index points into the bound TList, so this depends on the grid not being
                 // re-sorted away from the list order; the sortable combo columns can change that
                 // order.
-                objQdgcbcc = (Qdgcbcc)(((TList<Qdgcbcc>)dgv.DataSource)[e.RowIndex]);
+                objQdgcbcc = ((TList<Qdgcbcc>)dgv.DataSource)[e.RowIndex];
                 viewData(objQdgcbcc);
                 // iCurrRow is set only after viewData returns, so if viewData throws, the row
                 // index from the previous selection remains and the Update duplicate check uses
@@ -849,7 +849,7 @@ namespace PMIS
                 {
                     // On cancel the entity is reloaded from the selected row, so edits already
                     // written into objQdgcbcc are not displayed.
-                    objQdgcbcc = (Qdgcbcc)(((TList<Qdgcbcc>)dgv.DataSource)[dgv.SelectedRows[0].Index]);
+                    objQdgcbcc = ((TList<Qdgcbcc>)dgv.DataSource)[dgv.SelectedRows[0].Index];
                 }
                 viewData(objQdgcbcc);
                 dgv.Enabled = true;
