@@ -384,11 +384,11 @@ namespace PMIS.NghiepVu
                 if (DataRepository.QkthuongProvider.Delete(this.objQKthuong))
                 {
                     this.updateGrid(this.objQKthuong);
-                    // Master and detail keys are both the staff code, one element each, matching
+                    // The new and old keys are both the staff code, one element each, matching
                     // the last argument of 1 passed to WriteTrackChange.
-                    string[] masterKey = new string[] { this.objSoYeu.Shcc };
-                    string[] detailKey = new string[] { this.objSoYeu.Shcc };
-                    TrackChange.WriteTrackChange("PMIS.qkthuong", "PMIS", STATUS.Delete, masterKey, detailKey, 1);
+                    string[] newKey = new string[] { this.objSoYeu.Shcc };
+                    string[] oldKey = new string[] { this.objSoYeu.Shcc };
+                    TrackChange.WriteTrackChange("PMIS.qkthuong", "PMIS", STATUS.Delete, newKey, oldKey, 1);
                 }
                 base.onDelete();
             }
@@ -439,17 +439,17 @@ namespace PMIS.NghiepVu
                         // updateGrid reads base.status as well, so it must be called before
                         // base.onSave.
                         this.updateGrid(this.objQKthuong);
-                        string[] masterKey = new string[] { this.objSoYeu.Shcc };
-                        string[] detailKey = new string[] { this.objSoYeu.Shcc };
-                        TrackChange.WriteTrackChange("PMIS.qkthuong", "PMIS", STATUS.Insert, masterKey, detailKey, 1);
+                        string[] newKey = new string[] { this.objSoYeu.Shcc };
+                        string[] oldKey = new string[] { this.objSoYeu.Shcc };
+                        TrackChange.WriteTrackChange("PMIS.qkthuong", "PMIS", STATUS.Insert, newKey, oldKey, 1);
                     }
                 }
                 else if (DataRepository.QkthuongProvider.Update(this.objQKthuong))
                 {
                     this.updateGrid(this.objQKthuong);
-                    string[] masterKey = new string[] { this.objSoYeu.Shcc };
-                    string[] detailKey = new string[] { this.objSoYeu.Shcc };
-                    TrackChange.WriteTrackChange("PMIS.qkthuong", "PMIS", STATUS.Update, masterKey, detailKey, 1);
+                    string[] newKey = new string[] { this.objSoYeu.Shcc };
+                    string[] oldKey = new string[] { this.objSoYeu.Shcc };
+                    TrackChange.WriteTrackChange("PMIS.qkthuong", "PMIS", STATUS.Update, newKey, oldKey, 1);
                 }
                 base.onSave();
                 Common.setReadonly(this.grb, true);
