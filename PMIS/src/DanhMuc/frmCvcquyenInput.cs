@@ -179,9 +179,9 @@ namespace PMIS.DanhMuc
                         Cursor.Current = Cursors.Default;
                         return false;
                     }
-                    string[] str1 = new string[] { ((Cvcquyen)MyEntity).Macvcquyen };
-                    string[] str2 = new string[] { strMa_old };
-                    TrackChange.WriteTrackChange("PMIS.cvcquyen", "DMUC", STATUS.Update, str1, str2, 1);
+                    string[] newKey = new string[] { ((Cvcquyen)MyEntity).Macvcquyen };
+                    string[] oldKey = new string[] { strMa_old };
+                    TrackChange.WriteTrackChange("PMIS.cvcquyen", "DMUC", STATUS.Update, newKey, oldKey, 1);
                     this.Close();
                     return base.onSave();
                 }

@@ -208,11 +208,11 @@ namespace PMIS.DanhMuc
                         Cursor.Current = Cursors.Default;
                         return false;
                     }
-                    string[] str1 = new string[] { ((Hham)MyEntity).Mahham.ToString() };
+                    string[] newKey = new string[] { ((Hham)MyEntity).Mahham.ToString() };
                     // The pre-edit code is kept in strMa_old so the audit record pairs the new
                     // code with the one it replaced.
-                    string[] str2 = new string[] { strMa_old };
-                    TrackChange.WriteTrackChange("PMIS.hham", "DMUC", PMIS.STATUS.Update, str1, str2, 1);
+                    string[] oldKey = new string[] { strMa_old };
+                    TrackChange.WriteTrackChange("PMIS.hham", "DMUC", PMIS.STATUS.Update, newKey, oldKey, 1);
                     // The form is closed before base.onSave runs, and its result becomes the
                     // return value only for updates.
                     this.Close();

@@ -234,9 +234,9 @@ namespace PMIS.DanhMuc
                         Cursor.Current = Cursors.Default;
                         return false;
                     }
-                    string[] str1 = new string[] { ((Ngcchuc)MyEntity).Mangcchuc };
-                    string[] str2 = new string[] { strMa_old };
-                    TrackChange.WriteTrackChange("PMIS.ngcchuc", "DMUC", STATUS.Update, str1, str2, 1);
+                    string[] newKey = new string[] { ((Ngcchuc)MyEntity).Mangcchuc };
+                    string[] oldKey = new string[] { strMa_old };
+                    TrackChange.WriteTrackChange("PMIS.ngcchuc", "DMUC", STATUS.Update, newKey, oldKey, 1);
                     this.Close();
                     return base.onSave();
                 }

@@ -216,12 +216,12 @@ namespace PMIS.DanhMuc
                         ObjGrid.FirstDisplayedScrollingRowIndex = ObjGrid.RowCount - 1;
                         base.onSave();
                         Cursor.Current = Cursors.Default;
-                        string[] str = new string[1];
-                        string[] str1 = new string[1];
-                        str[0] = ((Nhom_cvhnay)MyEntity).Manhom_cvhnay.ToString();
-                        str1[0] = ((Nhom_cvhnay)MyEntity).Manhom_cvhnay.ToString();
+                        string[] newKey = new string[1];
+                        string[] oldKey = new string[1];
+                        newKey[0] = ((Nhom_cvhnay)MyEntity).Manhom_cvhnay.ToString();
+                        oldKey[0] = ((Nhom_cvhnay)MyEntity).Manhom_cvhnay.ToString();
                         // On insert, the new code is logged as both the new key and the old key.
-                        TrackChange.WriteTrackChange("PMIS.nhom_cvhnay", UpdateTypeEnum.DMUC.ToString(), STATUS.Insert, str, str1, 1);
+                        TrackChange.WriteTrackChange("PMIS.nhom_cvhnay", UpdateTypeEnum.DMUC.ToString(), STATUS.Insert, newKey, oldKey, 1);
                         // Reloading while still in insert mode makes a fresh entity with a new
                         // proposed code and an empty name, so the form stays open for the next
                         // entry.
@@ -239,11 +239,11 @@ namespace PMIS.DanhMuc
                         return false;
                     }
                     //track change
-                    string[] str = new string[1];
-                    string[] str1 = new string[1];
-                    str[0] = ((Nhom_cvhnay)MyEntity).Manhom_cvhnay.ToString();
-                    str1[0] = strMa_old;
-                    TrackChange.WriteTrackChange("PMIS.nhom_cvhnay", UpdateTypeEnum.DMUC.ToString(), STATUS.Update, str, str1, 1);
+                    string[] newKey = new string[1];
+                    string[] oldKey = new string[1];
+                    newKey[0] = ((Nhom_cvhnay)MyEntity).Manhom_cvhnay.ToString();
+                    oldKey[0] = strMa_old;
+                    TrackChange.WriteTrackChange("PMIS.nhom_cvhnay", UpdateTypeEnum.DMUC.ToString(), STATUS.Update, newKey, oldKey, 1);
                     this.Close();
                     return base.onSave();
                 }

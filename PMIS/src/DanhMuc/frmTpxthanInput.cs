@@ -170,9 +170,9 @@ namespace PMIS.DanhMuc
                         Cursor.Current = Cursors.Default;
                         return false;
                     }
-                    string[] str1 = new string[] { ((Tpxthan)MyEntity).Matpxthan };
-                    string[] str2 = new string[] { strMa_old };
-                    TrackChange.WriteTrackChange("PMIS.tpxthan", "DMUC", STATUS.Update, str1, str2, 1);
+                    string[] newKey = new string[] { ((Tpxthan)MyEntity).Matpxthan };
+                    string[] oldKey = new string[] { strMa_old };
+                    TrackChange.WriteTrackChange("PMIS.tpxthan", "DMUC", STATUS.Update, newKey, oldKey, 1);
                     this.Close();
                     return base.onSave();
                 }

@@ -170,9 +170,9 @@ namespace PMIS.DanhMuc
                         Cursor.Current = Cursors.Default;
                         return false;
                     }
-                    string[] str1 = new string[] { ((Ttsk)MyEntity).Mattsk };
-                    string[] str2 = new string[] { strMa_old };
-                    TrackChange.WriteTrackChange("PMIS.ttsk", "DMUC", STATUS.Update, str1, str2, 1);
+                    string[] newKey = new string[] { ((Ttsk)MyEntity).Mattsk };
+                    string[] oldKey = new string[] { strMa_old };
+                    TrackChange.WriteTrackChange("PMIS.ttsk", "DMUC", STATUS.Update, newKey, oldKey, 1);
                     this.Close();
                     return base.onSave();
                 }

@@ -170,9 +170,9 @@ namespace PMIS.DanhMuc
                         Cursor.Current = Cursors.Default;
                         return false;
                     }
-                    string[] str1 = new string[] { ((Xlcmon)MyEntity).Maxlcmon };
-                    string[] str2 = new string[] { strMa_old };
-                    TrackChange.WriteTrackChange("PMIS.xlcmon", "DMUC", STATUS.Update, str1, str2, 1);
+                    string[] newKey = new string[] { ((Xlcmon)MyEntity).Maxlcmon };
+                    string[] oldKey = new string[] { strMa_old };
+                    TrackChange.WriteTrackChange("PMIS.xlcmon", "DMUC", STATUS.Update, newKey, oldKey, 1);
                     this.Close();
                     return base.onSave();
                 }

@@ -183,9 +183,9 @@ namespace PMIS.DanhMuc
                         Cursor.Current = Cursors.Default;
                         return false;
                     }
-                    string[] str1 = new string[] { ((Pccvu)MyEntity).Ma_pc.ToString() };
-                    string[] str2 = new string[] { strMa_old };
-                    TrackChange.WriteTrackChange("PMIS.pccvu", "DMUC", STATUS.Update, str1, str2, 1);
+                    string[] newKey = new string[] { ((Pccvu)MyEntity).Ma_pc.ToString() };
+                    string[] oldKey = new string[] { strMa_old };
+                    TrackChange.WriteTrackChange("PMIS.pccvu", "DMUC", STATUS.Update, newKey, oldKey, 1);
                     this.Close();
                     return base.onSave();
                 }
