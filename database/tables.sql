@@ -1,8 +1,8 @@
 -- Tables of the PMIS database on PostgreSQL 15 (stand-in for SQL Server; see ../shared/DESIGN.md).
 -- Names are unquoted (lower case) so every spelling the code uses resolves. Column types follow the
--- C# casts of the readers (002 Fill/RefreshEntity): Int32 integer, Int64 bigint, Int16 smallint,
+-- C# casts of the readers (DataAccessLayer Fill/RefreshEntity): Int32 integer, Int64 bigint, Int16 smallint,
 -- Decimal numeric, Boolean boolean, DateTime timestamp, Double double precision, Byte common.tinyint.
--- Column order is the order of the 003 Insert parameters; keys are the 003 Delete parameters;
+-- Column order is the order of the SqlClient Insert parameters; keys are the SqlClient Delete parameters;
 -- an identity is the Insert's output parameter. database/gen_crud.py reads this file.
 
 CREATE SCHEMA IF NOT EXISTS common;

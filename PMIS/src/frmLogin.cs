@@ -1,5 +1,5 @@
 /*
- * Login. The name and password (stored encoded by Common.Encrypt, as frmdoimatkhau writes it) go to part 008's
+ * Login. The name and password (stored encoded by Common.Encrypt, as frmdoimatkhau writes it) go to solletix.renromex.um's
  * Users.LogIn; a refusal shows a message and leaves the form open for another try. On success the user's
  * role functions are loaded and the globals the rest of the program reads are set: Common.User, glbUserID,
  * glbUserName, and the working unit glbMaDonVi/glbTenDonVi from the system parameters "Mã ĐVI"/"Tên ĐVI".

@@ -1,7 +1,7 @@
 /*
  * "Ghép nối hồ sơ": merges the personnel records (hồ sơ) of a unit, exported to an XML file by another copy
  * of the program (Common.ExportXML: the unit's code is the file's namespace), into this database through
- * part 007 (Updates.Updatesoyeu first, then every history table the file holds). Each merge is written to the
+ * UpdateTransferDataByLevel (Updates.Updatesoyeu first, then every history table the file holds). Each merge is written to the
  * merge log (Common.NhatKyGhepNoi) that "Nhật ký ghép nối" lists, and the database is tidied afterwards
  * (Common.TruncateDatabase), as frmGhepNoiThongTin does.
  */

@@ -1,5 +1,5 @@
 /*
- * "Quản trị người sử dụng": the users, roles and departments of part 008 (solletix.renromex.um), one tab each
+ * "Quản trị người sử dụng": the users, roles and departments of solletix.renromex.um, one tab each
  * (objType user, role, department). A user has a log-in name, password (kept encoded by Common.Encrypt, as
  * frmLogin and frmdoimatkhau read it), personal data, a department, a position and the roles ticked for him;
  * a role has a name and, per function, the rights read/create/update/delete/execute that Users.CheckPermission

@@ -1,7 +1,7 @@
 /*
  * "Quản lý truyền dữ liệu": data handed between levels (Bộ → Sở → Phòng → Trường) as an XML file.
  * "Kết xuất" (at the upper level): opens a transfer in Common.Trans_History, gathers the catalogue tables of
- * the chosen module that are handed down (part 007 GetTransferData: GetTableChange, GetDataChange into
+ * the chosen module that are handed down (UpdateTransferDataByLevel GetTransferData: GetTableChange, GetDataChange into
  * "trans<Table>"), writes them to the file (TransfferDataByLevel.SaveXMLDocument) and marks the transfer done
  * (UpdateTransffer). "Nhận dữ liệu" (at the lower level): reads such a file and writes every table into this
  * database (TransfferDataByLevel.ImportTableChange); the rows refused are listed from the transfer log
