@@ -2217,8 +2217,7 @@ namespace PMIS
                             clearError(ctr);
                             break; ;
                         case "System.Windows.Forms.ComboBox":
-                            ComboBox tmpComvo = new ComboBox();
-                            tmpComvo = ctr as ComboBox;
+                            ComboBox tmpComvo = ctr as ComboBox;
                             if (tmpComvo.SelectedIndex.ToString() == valueCompare)
                             {
                                 errpro.SetError(ctr, msgError);
@@ -2231,8 +2230,7 @@ namespace PMIS
                                 break;
                             }
                         case "PMIS.RENROMEXCombo":
-                            RENROMEXCombo tmpRenromexCombo = new RENROMEXCombo();
-                            tmpRenromexCombo = ctr as RENROMEXCombo;
+                            RENROMEXCombo tmpRenromexCombo = ctr as RENROMEXCombo;
                            
 
 
