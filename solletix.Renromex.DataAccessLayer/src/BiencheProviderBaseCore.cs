@@ -644,13 +644,13 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The entity collection.</param>
 		public void Save(TransactionManager transactionManager, TList<Bienche> entityCollection)
 		{
-			// Live items are saved first, then the items removed from the list, which are held
-			// apart in DeletedItems. Those removed items would otherwise never reach the data
-			// source.
-			foreach(Bienche entity in entityCollection)
-				Save(transactionManager, entity);
 			foreach (Bienche entity in entityCollection.DeletedItems)
 				Delete(transactionManager, entity);
+			// Live items are saved after the items removed from the list, which are held apart in
+			// DeletedItems and deleted above, so a removed row is gone before a new row with the
+			// same key is inserted. Those removed items would otherwise never reach the data source.
+			foreach(Bienche entity in entityCollection)
+				Save(transactionManager, entity);
 			// Emptied after the deletes so that a second Save does not try to delete the same rows
 			// again. This runs even if some deletes returned false.
 			entityCollection.DeletedItems.Clear();

@@ -549,19 +549,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The collection of <see cref="Btdutien"/> object to persist.</param>
 		public void Save(TransactionManager transactionManager, TList<Btdutien> entityCollection)
 		{
-		    // Apply Insert operation first before performing deletion
+			// Apply deletion
+			foreach(Btdutien entity in entityCollection.DeletedItems)
+			{
+				// Removed entities sit in DeletedItems and are deleted before the remaining items
+				// are saved.
+				this.Delete(transactionManager, entity);
+			}
+			
+		    // Apply Insert operation after performing deletion
 		    foreach(Btdutien entity in entityCollection)            
 		    {
 		        // Each remaining item is dispatched by its own state.
 		        this.Save(transactionManager, entity);
-			}
-			
-			// Apply deletion
-			foreach(Btdutien entity in entityCollection.DeletedItems)
-			{
-				// Removed entities sit in DeletedItems and are deleted after the remaining items
-				// have been saved.
-				this.Delete(transactionManager, entity);
 			}
 			
 			// when finished saving, then remove the DeletedItems list

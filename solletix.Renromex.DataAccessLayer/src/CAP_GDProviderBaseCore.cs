@@ -748,16 +748,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"><see cref="TList{CAP_GD}"/> to Save</param>
 		public void Save(TransactionManager transactionManager, TList<CAP_GD> entityCollection)
 		{
-			foreach(CAP_GD entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
 			// DeletedItems holds entities taken out of the list. They are no longer in the main
 			// enumeration, so they need this separate pass.
 			foreach(CAP_GD entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			foreach(CAP_GD entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			
 			// The clear runs only after every delete has finished. If a delete throws, the removed

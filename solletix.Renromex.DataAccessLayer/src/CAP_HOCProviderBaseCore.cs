@@ -666,19 +666,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<CAP_HOC> entityCollection)
 		{
-		    // Writes each live entity according to its own state.
-		    foreach ( CAP_HOC entity in entityCollection )
-		    {
-		        this.Save(transactionManager, entity);
-		    }
-            
-            // Entities removed from the list are held in DeletedItems and are deleted after the
+            // Entities removed from the list are held in DeletedItems and are deleted before the
             // live entities are saved.
             foreach ( CAP_HOC entity in entityCollection.DeletedItems )
             {               
                 // DeletedItems are deleted regardless of their EntityState.
                 this.Delete(transactionManager, entity);
             }
+            
+		    // Writes each live entity according to its own state.
+		    foreach ( CAP_HOC entity in entityCollection )
+		    {
+		        this.Save(transactionManager, entity);
+		    }
 		    
 		    // Cleared so that a later Save does not repeat these deletes. If an exception is
 		    // thrown earlier, this line is skipped and the list keeps its items.

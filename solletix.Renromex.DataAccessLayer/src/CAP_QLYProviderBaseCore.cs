@@ -641,24 +641,24 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         /// Saves a list of <see cref="solletix.Renromex.Entities.CAP_QLY"/> objects.
         /// </summary>
         /// <remarks>
-        ///		Saves each entity, then deletes the collection's deleted items and clears them.
+        ///		Deletes the collection's deleted items, saves each entity, then clears the deleted items.
         /// </remarks>
         /// <param name="transactionManager">A <see cref="TransactionManager">TransactionManager</see> object.</param>
         /// <param name="entityCollection">A collection of <see cref="solletix.Renromex.Entities.CAP_QLY"/> objects.</param>
         public void Save(TransactionManager transactionManager,
                          solletix.Renromex.Entities.TList<solletix.Renromex.Entities.CAP_QLY> entityCollection)
         {
-            // First pass: the entities still in the collection are written according to their
+            // First pass: the removed entities are deleted before the second pass starts.
+            foreach (solletix.Renromex.Entities.CAP_QLY entity in entityCollection.DeletedItems)
+            {
+                this.Delete(transactionManager, entity);
+            }
+
+            // Second pass: the entities still in the collection are written according to their
             // state.
             foreach (solletix.Renromex.Entities.CAP_QLY entity in entityCollection)
             {
                 this.Save(transactionManager, entity);
-            }
-
-            // Second pass: the removed entities are deleted after the first pass has finished.
-            foreach (solletix.Renromex.Entities.CAP_QLY entity in entityCollection.DeletedItems)
-            {
-                this.Delete(transactionManager, entity);
             }
             // The list is cleared only once every delete has succeeded. If a delete throws, the
             // entries stay for a retry.

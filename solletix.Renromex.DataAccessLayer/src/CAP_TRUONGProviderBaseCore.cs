@@ -676,26 +676,26 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         /// Saves a list of <see cref="solletix.Renromex.Entities.CAP_TRUONG"/> objects.
         /// </summary>
 		/// <remarks>
-		///		Saves each entity, then deletes the collection's deleted items and clears them.
+		///		Deletes the collection's deleted items, saves each entity, then clears the deleted items.
 		/// </remarks>
         /// <param name="transactionManager">A <see cref="TransactionManager">TransactionManager</see> object.</param>
         /// <param name="entityCollection">A collection of <see cref="solletix.Renromex.Entities.CAP_TRUONG"/> objects.</param>
         public void Save(TransactionManager transactionManager,
                          solletix.Renromex.Entities.TList<solletix.Renromex.Entities.CAP_TRUONG> entityCollection)
         {
-            // First pass: each entity still in the collection is inserted, updated or deleted
+            // First pass: entities already removed from the collection are deleted by their
+            // original key. This pass runs before the second one, so a removed row is gone
+            // before a new row with the same key is inserted.
+            foreach (solletix.Renromex.Entities.CAP_TRUONG entity in entityCollection.DeletedItems)
+            {
+                this.Delete(transactionManager, entity);
+            }
+
+            // Second pass: each entity still in the collection is inserted, updated or deleted
             // according to its state.
             foreach (solletix.Renromex.Entities.CAP_TRUONG entity in entityCollection)
             {
                 this.Save(transactionManager, entity);
-            }
-
-            // Second pass: entities already removed from the collection are deleted by their
-            // original key. This pass runs after the first one, so inserts and updates happen
-            // before these deletes.
-            foreach (solletix.Renromex.Entities.CAP_TRUONG entity in entityCollection.DeletedItems)
-            {
-                this.Delete(transactionManager, entity);
             }
             // DeletedItems is cleared only after every delete has run. If a delete throws, the
             // list keeps all its entries, so a retry deletes the same rows again.

@@ -785,19 +785,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <remarks>Use the <see cref="EntityState"/> property to determine the state of the Entity.</remarks>
 		public void Save(TransactionManager transactionManager, TList<CHITIEU_TK> entityCollection)
 		{
+			// Entities removed from the list are no longer enumerated by the loop below, so their
+			// deletes happen here, before any inserts and updates for the remaining items are
+			// issued.
+			foreach (CHITIEU_TK entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+
 			// Each entity is dispatched by its own tracked state, so an unchanged entity in the
 			// list causes no database call.
 			foreach (CHITIEU_TK entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-
-			// Entities removed from the list are no longer enumerated by the loop above, so their
-			// deletes happen here, after all inserts and updates for the remaining items have been
-			// issued.
-			foreach (CHITIEU_TK entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 
 			// DeletedItems is emptied only after every entity has been deleted, so an exception

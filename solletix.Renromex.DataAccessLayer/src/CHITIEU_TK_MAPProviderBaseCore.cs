@@ -636,16 +636,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<CHITIEU_TK_MAP> entityCollection)
 		{
-			// First saves every entity still in the collection according to its own state.
-			foreach(CHITIEU_TK_MAP entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			// Then deletes the entities removed from the collection, which are held in
-			// DeletedItems and not visited by the first loop.
+			// First deletes the entities removed from the collection, which are held in
+			// DeletedItems and not visited by the second loop.
 			foreach(CHITIEU_TK_MAP entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			// Then saves every entity still in the collection according to its own state.
+			foreach(CHITIEU_TK_MAP entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// The list is cleared so that a later Save does not delete the same rows again. If a
 			// delete throws, this line is not reached and the items stay in the list.

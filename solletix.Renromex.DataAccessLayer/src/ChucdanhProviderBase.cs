@@ -682,17 +682,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		
 		public void Save(TransactionManager transactionManager, TList<Chucdanh> entityCollection)
 		{
-			// Entities still in the list are saved first. Those already removed from the list are
-			// deleted afterwards from DeletedItems.
-			foreach (solletix.Renromex.Entities.Chucdanh entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
 			// Items in DeletedItems are deleted whatever their EntityState, because Delete is
 			// called directly rather than through Save.
 			foreach (solletix.Renromex.Entities.Chucdanh key in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, key);
+			}
+			// Entities still in the list are saved last. Those already removed from the list are
+			// deleted before them from DeletedItems.
+			foreach (solletix.Renromex.Entities.Chucdanh entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// DeletedItems is cleared only after every delete has been attempted. If a delete
 			// throws, the list keeps its pending deletes, and rows already removed would be tried

@@ -584,18 +584,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// </remarks>
 		public void Save(TransactionManager transactionManager, TList<Chungchi> entityCollection)
 		{
+			// Save runs in two passes: first entities removed from the collection are deleted from
+			// DeletedItems, then each entity still in the collection is saved by its own state.
+			// Entities taken out of the list are not visited by the second loop, so this first
+			// pass is the only place their rows are deleted.
+			foreach(Chungchi entity in entityCollection.DeletedItems)
+				Delete(transactionManager, entity);
+			
 			// Each entity is dispatched by its EntityState through the single-entity Save, so an
 			// entity in the Unchanged state, or any state other than Added, Deleted or Changed,
 			// causes no database call.
 			foreach(Chungchi entity in entityCollection)
 				Save(transactionManager, entity);
-			
-			// Save runs in two passes: first each entity still in the collection is saved by its
-			// own state, then entities removed from the collection are deleted from DeletedItems.
-			// Entities taken out of the list are not visited by the first loop, so this second
-			// pass is the only place their rows are deleted.
-			foreach(Chungchi entity in entityCollection.DeletedItems)
-				Delete(transactionManager, entity);
 			
 			// DeletedItems is cleared only after every delete has been issued, so a second Save on
 			// the same collection does not delete the same rows again. If a delete throws, this

@@ -487,12 +487,6 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///</summary>
 		public void Save(TransactionManager transactionManager, TList<Cmdtao> entityCollection)
 		{
-			// Items still in the list are saved first. Items removed from the list are deleted
-			// afterwards, in the loop below.
-			foreach(Cmdtao entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
 			if (entityCollection.DeletedItems != null)
 			{
 				// Removed entities are deleted by their original key, whatever their own state is.
@@ -500,6 +494,12 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 				{
 					this.Delete(transactionManager, entity);
 				}
+			}
+			// Items still in the list are saved last. Items removed from the list are deleted
+			// before them, in the loop above.
+			foreach(Cmdtao entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// Clearing the removed items stops a repeated Save from deleting them a second time.
 			entityCollection.DeletedItems.Clear();

@@ -593,17 +593,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<solletix.Renromex.Entities.ConvertLog> entityCollection)
 		{
-			// Saves every entity still in the collection by its own state first.
-			foreach (solletix.Renromex.Entities.ConvertLog entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
-			// Then deletes the entities already removed from the collection, which the first loop
+			// First deletes the entities already removed from the collection, which the second loop
 			// never sees.
 			foreach (solletix.Renromex.Entities.ConvertLog entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			// Then saves every entity still in the collection by its own state.
+			foreach (solletix.Renromex.Entities.ConvertLog entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			
 			// Cleared only after all deletes have run. If a delete throws, the list is kept, and a

@@ -504,7 +504,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A <see cref="TList&lt;Cvdang&gt;"/> collection of Cvdang objects.</param>
 		public void Save(TList<Cvdang> entityCollection)
 		{
-			// Saves the list and then its removed items, with no transaction.
+			// Deletes the removed items and then saves the list, with no transaction.
 			Save(null, entityCollection);
 		}
 
@@ -515,16 +515,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A <see cref="TList&lt;Cvdang&gt;"/> collection of Cvdang objects.</param>
 		public void Save(TransactionManager transactionManager, TList<Cvdang> entityCollection)
 		{
-			// Saves come before deletes; with no transaction a failure can leave the list half
-			// saved.
-			foreach(Cvdang entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
 			// Removed items are not in the list itself, so they are handled separately here.
 			foreach(Cvdang entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			// Deletes come before saves; with no transaction a failure can leave the list half
+			// saved.
+			foreach(Cvdang entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// Cleared even when deletes returned false, so those are not retried; an exception
 			// skips the clear.

@@ -571,20 +571,20 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">Cvdgiao List.</param>
 		public void Save(TransactionManager transactionManager, TList<Cvdgiao> entityCollection)
 		{
-			// Each entity is saved by its own EntityState: Deleted rows are deleted, Changed rows
-			// are updated, Added rows are inserted, and any other state is skipped. The entities
-			// still in the list are saved first, then the entries in DeletedItems are deleted.
-			foreach (Cvdgiao entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
 			// Items removed from the list sit in DeletedItems, not in the enumerated list, so they
 			// need this separate pass. An indexed loop is used here. If Delete ever changed
 			// DeletedItems, the indices would shift while the loop runs.
 			for (int i = 0; i < entityCollection.DeletedItems.Count; i++)
 			{
 				this.Delete(transactionManager, entityCollection.DeletedItems[i]);
+			}
+			
+			// Each entity is saved by its own EntityState: Deleted rows are deleted, Changed rows
+			// are updated, Added rows are inserted, and any other state is skipped. The entries
+			// in DeletedItems are deleted first, then the entities still in the list are saved.
+			foreach (Cvdgiao entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// DeletedItems is cleared only after every delete call has returned. If a delete

@@ -677,19 +677,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<Cvdthe> entityCollection)
 		{
-		    // Writes each live entity according to its own state.
-		    foreach ( Cvdthe entity in entityCollection )
-		    {
-		        this.Save(transactionManager, entity);
-		    }
-            
             // Entities removed from the list are kept in DeletedItems and are deleted in this
-            // second pass, after the live entities have been saved.
+            // first pass, before the live entities are saved.
             foreach ( Cvdthe entity in entityCollection.DeletedItems )
             {               
                 // DeletedItems are deleted without checking their EntityState.
                 this.Delete(transactionManager, entity);
             }
+            
+		    // Writes each live entity according to its own state.
+		    foreach ( Cvdthe entity in entityCollection )
+		    {
+		        this.Save(transactionManager, entity);
+		    }
 		    
 		    // Cleared so that a later Save does not delete the same rows again. If an exception is
 		    // thrown earlier, this line is not reached and the list keeps its items.

@@ -596,20 +596,20 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"></param>
 		public void Save(TransactionManager transactionManager, TList<Cvhnay> entityCollection)
 		{			
-			// Save.
-			foreach (Cvhnay entity in entityCollection)
-			{	
-				// Each entity in the list is saved according to its own state. Entities removed
-				// from the list are not enumerated here, so they are handled by the DeletedItems
-				// loop below.
-				Save(transactionManager, entity);
-			}
-			
 			// Delete.
 			foreach (Cvhnay entity in entityCollection.DeletedItems)
 			{		
 				// Entities removed from the collection are deleted by their original key.
 				Delete(transactionManager, entity);
+			}
+			
+			// Save.
+			foreach (Cvhnay entity in entityCollection)
+			{	
+				// Each entity in the list is saved according to its own state. Entities removed
+				// from the list are not enumerated here, so they are handled by the DeletedItems
+				// loop above.
+				Save(transactionManager, entity);
 			}
 			// DeletedItems is cleared even when a delete returned false, so a failed delete is not
 			// retried by a later Save.

@@ -504,12 +504,6 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///</summary>
 		public void Save(TransactionManager transactionManager, TList<Cvknhiem> entityCollection)
 		{
-			// Items that are still in the list are saved first. Items removed from the list are
-			// deleted after them, in the loop below.
-			foreach(Cvknhiem entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
 			if (entityCollection.DeletedItems != null)
 			{
 				// DeletedItems holds entities removed from the list. They are deleted whatever
@@ -518,6 +512,12 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 				{
 					this.Delete(transactionManager, entity);
 				}
+			}
+			// Items that are still in the list are saved last. Items removed from the list are
+			// deleted before them, in the loop above.
+			foreach(Cvknhiem entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// The removed items are cleared after they are deleted, so a second Save on the same
 			// list does not delete them again.

@@ -632,19 +632,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">DINHMUC_CBQL_NHANVIEN entity list to update</param>
 		public void Save(TransactionManager transactionManager, TList<DINHMUC_CBQL_NHANVIEN> entityCollection)
 		{
+			// Entities removed from the collection are tracked in DeletedItems rather than in the
+			// list itself, so the second loop never sees them. They are deleted here, before any
+			// inserts and updates.
+			foreach (DINHMUC_CBQL_NHANVIEN entity in entityCollection.DeletedItems)
+			{
+				this.Delete(transactionManager, entity);
+			}
 			// Each entity is routed by its own state, so an entity still in the list but marked
 			// Deleted is also deleted here.
 			foreach (DINHMUC_CBQL_NHANVIEN entity in entityCollection)
 			{
 				this.Save(transactionManager, entity);
 			}			
-			// Entities removed from the collection are tracked in DeletedItems rather than in the
-			// list itself, so the first loop never sees them. They are deleted here, after all
-			// inserts and updates.
-			foreach (DINHMUC_CBQL_NHANVIEN entity in entityCollection.DeletedItems)
-			{
-				this.Delete(transactionManager, entity);
-			}
 			// Clearing afterwards keeps a second Save from deleting the same rows again. If a
 			// delete throws, this line is not reached and the remaining items stay queued.
 			entityCollection.DeletedItems.Clear();

@@ -584,18 +584,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///  Finally it will clear the collection referenced in the <see cref="TList{Entity}.DeletedItems"/> property.</remarks>
 		public void Save(TransactionManager transactionManager, TList<DINHMUC_CBQL_NHANVIEN_MAMNON> entityCollection)
 		{
-			// Items still in the list are saved by their own state first. Then the items removed
-			// from the list are deleted.
-			foreach (DINHMUC_CBQL_NHANVIEN_MAMNON entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-
 			// DeletedItems holds entities taken out of the list. They are deleted by their
 			// Original keys even though they no longer appear in entityCollection.
 			foreach (DINHMUC_CBQL_NHANVIEN_MAMNON entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+
+			// The items removed from the list are deleted first. Then the items still in the list
+			// are saved by their own state.
+			foreach (DINHMUC_CBQL_NHANVIEN_MAMNON entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// The removed items are cleared only after every delete has been issued. If a delete

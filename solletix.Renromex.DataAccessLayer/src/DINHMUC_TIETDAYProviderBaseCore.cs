@@ -608,18 +608,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">DINHMUC_TIETDAY Collection.</param>
 		public void Save(TransactionManager transactionManager, TList<DINHMUC_TIETDAY> entityCollection)
 		{
+			// persist any deleted items
+			foreach(DINHMUC_TIETDAY entity in entityCollection.DeletedItems)
+			{
+				this.Delete(transactionManager, entity);
+			}
+			
 			// persist each item in the collection
 			foreach(DINHMUC_TIETDAY entity in entityCollection)
 			{
 				// Each record is saved according to its own state, so one collection can mix
 				// inserts, updates and deletes in a single pass.
 				this.Save(transactionManager, entity);
-			}
-			
-			// persist any deleted items
-			foreach(DINHMUC_TIETDAY entity in entityCollection.DeletedItems)
-			{
-				this.Delete(transactionManager, entity);
 			}
 
 			// DeletedItems is cleared only after every delete has run, so calling Save again does

@@ -571,17 +571,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 			/// <param name="entityCollection">A Pending Changed <see cref="DM_BANG"/> Object List.</param>
 			public 	void Save(TransactionManager transactionManager, TList<DM_BANG> entityCollection)
 			{
-				// Entities still in the list are saved first, by their own state. Rows removed
-				// from the list are deleted after that.
-				foreach (DM_BANG entity in entityCollection)
-				{
-					this.Save(transactionManager, entity);
-				}
 				// DeletedItems holds entities taken out of the list. They are not in the main
 				// loop, so they need this separate pass.
 				foreach (DM_BANG entity in entityCollection.DeletedItems)
 				{
 					this.Delete(transactionManager, entity);
+				}
+				// Entities still in the list are saved last, by their own state. Rows removed
+				// from the list are deleted before that.
+				foreach (DM_BANG entity in entityCollection)
+				{
+					this.Save(transactionManager, entity);
 				}
 				// The removed items are cleared only after every delete has run, so a second Save
 				// does not delete them again. If a delete throws, the clear is skipped and the

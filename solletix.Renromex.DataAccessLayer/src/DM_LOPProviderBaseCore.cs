@@ -580,17 +580,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">An Collection of Project.Business.DO.DM.DM_LOP objects.</param>
 		public void Save(TransactionManager transactionManager, TList<DM_LOP> entityCollection)
 		{
-			// Saves the entities still in the list first, each by its own state.
-			foreach(DM_LOP entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
 			// Entities removed from the list are kept in DeletedItems, and are deleted by their
-			// original two-part key after the rest are saved.
+			// original two-part key before the rest are saved.
 			foreach(DM_LOP entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			// Then saves the entities still in the list, each by its own state.
+			foreach(DM_LOP entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// Clearing DeletedItems keeps a second Save on the same list from deleting them again.

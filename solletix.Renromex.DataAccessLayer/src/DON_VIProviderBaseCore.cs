@@ -527,16 +527,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object</param>
 		public void Save(TransactionManager transactionManager, TList<DON_VI> entityCollection)
 		{  
-			foreach(DON_VI entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			// Deleted items are held apart from the main list, so they are removed in a second
+			// Deleted items are held apart from the main list, so they are removed in a first
 			// pass; the list is cleared afterwards so a later Save does not try to delete the same
 			// rows again.
 			foreach(DON_VI entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			foreach(DON_VI entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// If any Save or Delete above throws, this line is not reached and the deleted items
 			// stay pending for the next Save.

@@ -592,7 +592,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"><c>TList</c> collection instance to save.</param>
 		public void Save(TList<DOTUOI_GV> entityCollection)
 		{
-			// Without a transaction, the saves and the following deletes are not atomic as a
+			// Without a transaction, the deletes and the following saves are not atomic as a
 			// group.
 			Save(null, entityCollection);
 		}
@@ -605,17 +605,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <remarks>The transactionManager must be explicitly committed for changes to be saved.</remarks>
 		public void Save(TransactionManager transactionManager, TList<DOTUOI_GV> entityCollection)
 		{
+			// Items removed from the collection are no longer in the main loop below, so they have
+			// to be deleted in this first pass. This loop calls Delete directly rather than going
+			// by each item's state.
+			foreach(DOTUOI_GV entity in entityCollection.DeletedItems)
+				this.Delete(transactionManager, entity);
+			
+			
 			// Each entity is routed by its own state. Entities that are unchanged match no case in
 			// Save and are skipped.
 			foreach(DOTUOI_GV entity in entityCollection)
 				this.Save(transactionManager, entity);
-			
-			
-			// Items removed from the collection are no longer in the main loop above, so they have
-			// to be deleted in this second pass. This loop calls Delete directly rather than going
-			// by each item's state.
-			foreach(DOTUOI_GV entity in entityCollection.DeletedItems)
-				this.Delete(transactionManager, entity);
 			// DeletedItems is cleared only after every delete call has returned. If a delete
 			// throws, the list is kept and a later Save will try those items again.
 			entityCollection.DeletedItems.Clear();

@@ -552,15 +552,15 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///<param name="entityCollection"><see cref="Dacthu"/> List</param>
 		public void Save(TransactionManager transactionManager, TList<Dacthu> entityCollection)
 		{
-			// List items are saved before removed items are deleted.
-			foreach (Dacthu entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
 			foreach (Dacthu entity in entityCollection.DeletedItems)
 			{
 				// Each removed item is deleted by its original key no matter its EntityState.
 				Delete(transactionManager, entity);
+			}
+			// List items are saved after removed items are deleted.
+			foreach (Dacthu entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// Cleared so the next Save does not resend the deletes; an exception in the loop
 			// leaves the list as it was.

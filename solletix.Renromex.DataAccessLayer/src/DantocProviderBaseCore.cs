@@ -499,18 +499,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">Dantoc collection.</param>
 		public void Save(TransactionManager transactionManager, TList<Dantoc> entityCollection)
 		{
-			foreach(Dantoc entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}	
-			
-			// Entities removed from the collection are no longer enumerated by the first loop, so
+			// Entities removed from the collection are no longer enumerated by the second loop, so
 			// they are deleted here from the DeletedItems list. Clearing it afterwards stops a
 			// second Save from deleting them again.
 			foreach(Dantoc entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
 			}
+			
+			foreach(Dantoc entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
+			}	
 			
 			// The list is cleared even though the Delete return values are ignored, so a delete
 			// that returned false is not retried by a later Save.

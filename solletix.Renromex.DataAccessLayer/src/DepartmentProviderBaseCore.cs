@@ -612,18 +612,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		public void Save(TransactionManager transactionManager, TList<Department> entityCollection)
 		{
 		    
-			// Items still in the list are saved first, each by its own state, before the removed
+			// DeletedItems holds entities taken out of the list, so they are not reached by the
+			// loop below and must be deleted here.
+			foreach(Department entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+			
+			// Items still in the list are saved last, each by its own state, after the removed
 			// items in DeletedItems are deleted.
 			foreach(Department entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-			
-			// DeletedItems holds entities taken out of the list, so they are not reached by the
-			// loop above and must be deleted here.
-			foreach(Department entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			
 			// Cleared only after every delete has run without throwing, so an exception leaves

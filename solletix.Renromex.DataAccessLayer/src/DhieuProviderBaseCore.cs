@@ -566,13 +566,13 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">Dhieu instance List</param>
 		public void Save(TransactionManager transactionManager, TList<Dhieu> entityCollection)
 		{
-			// First pass handles entities still in the list.
-			foreach (Dhieu entity in entityCollection)
-				Save(transactionManager, entity);
-				
-			// Then removed items are deleted by their original key.
+			// First removed items are deleted by their original key.
 			foreach (Dhieu entity in entityCollection.DeletedItems)
 				Delete(transactionManager, entity);
+				
+			// Second pass handles entities still in the list.
+			foreach (Dhieu entity in entityCollection)
+				Save(transactionManager, entity);
 				
 			// Cleared only after all deletes succeed, so a failed Save can be retried with the
 			// same list.

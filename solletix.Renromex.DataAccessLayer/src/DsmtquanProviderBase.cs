@@ -574,20 +574,20 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The collection of <see cref="Dsmtquan"/> object to persist.</param>
 		public void Save(TransactionManager transactionManager, TList<Dsmtquan> entityCollection)
 		{
-		    // Apply Insert operation first before performing deletion
+			// Apply deletion
+			foreach(Dsmtquan entity in entityCollection.DeletedItems)
+			{
+				// Entities removed from the list are held in DeletedItems and are deleted only in
+				// this first pass, before the remaining items are saved.
+				this.Delete(transactionManager, entity);
+			}
+			
+		    // Apply Insert operation after performing deletion
 		    foreach(Dsmtquan entity in entityCollection)            
 		    {
 		        // Each item is dispatched by its own state, so Added, Changed and Deleted items
 		        // still in the list are all handled here.
 		        this.Save(transactionManager, entity);
-			}
-			
-			// Apply deletion
-			foreach(Dsmtquan entity in entityCollection.DeletedItems)
-			{
-				// Entities removed from the list are held in DeletedItems and are deleted only in
-				// this second pass, after the remaining items have been saved.
-				this.Delete(transactionManager, entity);
 			}
 			
 			// when finished saving, then remove the DeletedItems list

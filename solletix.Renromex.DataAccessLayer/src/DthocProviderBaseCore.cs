@@ -584,14 +584,14 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">List of <c>Dthoc</c> to save.</param> 
 		public void Save(TransactionManager transactionManager, TList<Dthoc> entityCollection)
 		{
-			foreach(Dthoc entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
 			foreach(Dthoc entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			foreach(Dthoc entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			entityCollection.DeletedItems.Clear();

@@ -602,17 +602,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A <see cref="TList&lt;FunctionDetail&gt;"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<FunctionDetail> entityCollection)
 		{
-			// Each entity goes through Save by its own state before the removed items are deleted.
-			foreach (FunctionDetail entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
-			// Items removed from the collection are no longer enumerated above, so they are
+			// Items removed from the collection are no longer enumerated below, so they are
 			// deleted here from DeletedItems.
 			foreach (FunctionDetail entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Each entity goes through Save by its own state after the removed items are deleted.
+			foreach (FunctionDetail entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// This is reached only if every delete returns without throwing; after an exception
 			// DeletedItems still holds the items.

@@ -686,18 +686,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entity">Function collection to save.</param>
 		public void Save(TransactionManager transactionManager, TList<Function> entityCollection)
 		{
-			// Items still in the collection are handled first, then those already taken out of it
-			// through DeletedItems.
-			foreach (Function entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
-			// Removed items sit in DeletedItems, not in the main list, so they need this second
+			// Removed items sit in DeletedItems, not in the main list, so they need this first
 			// pass to reach the database.
 			foreach (Function entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Items still in the collection are handled last, after those already taken out of it
+			// through DeletedItems.
+			foreach (Function entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// Clearing DeletedItems after the deletes stops a later Save on the same collection
 			// from deleting them again.

@@ -507,19 +507,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// </remarks>
 		public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<solletix.Renromex.Entities.GIOITINH> entityCollection)
 		{
+			// Removed items are deleted before the live items are saved, and they are deleted
+			// whatever their EntityState, because items taken out of the list are kept in
+			// DeletedItems rather than in the enumeration below.
+			foreach (solletix.Renromex.Entities.GIOITINH entity in entityCollection.DeletedItems)
+			{
+				this.Delete(transactionManager, entity);
+			}
+            
 			foreach (solletix.Renromex.Entities.GIOITINH entity in entityCollection)
 			{
 				// Each item goes through the single-entity Save, so insert, update and delete are
 				// chosen one by one from EntityState, in list order.
 				this.Save(transactionManager, entity);
-			}
-            
-			// Removed items are deleted only after the live items are saved, and they are deleted
-			// whatever their EntityState, because items taken out of the list are kept in
-			// DeletedItems rather than in the enumeration above.
-			foreach (solletix.Renromex.Entities.GIOITINH entity in entityCollection.DeletedItems)
-			{
-				this.Delete(transactionManager, entity);
 			}
 			// Clearing DeletedItems stops a later Save on the same collection from deleting these
 			// rows a second time. If a Delete above throws, the list is not cleared and every

@@ -587,20 +587,20 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The entities.</param>
 		public void Save(TransactionManager transactionManager, TList<Gddutien> entityCollection)
 		{
+			// Items in DeletedItems are deleted before any item still in the list is
+			// saved. Each one is deleted unconditionally, whatever its EntityState, and through
+			// its OriginalMadutien key.
+			foreach(Gddutien entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+			
 			// Each entity goes through Save, which picks Insert, Update or Delete from its
 			// EntityState. Unchanged entities are skipped. The same transaction manager, or null,
 			// is passed to every call.
 			foreach(Gddutien entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-			
-			// Items in DeletedItems are deleted only after every item still in the list has been
-			// saved. Each one is deleted unconditionally, whatever its EntityState, and through
-			// its OriginalMadutien key.
-			foreach(Gddutien entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			
 			// Clearing DeletedItems stops a second Save from deleting the same keys again. It runs

@@ -561,16 +561,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///<param name="entityCollection"><see cref="Gdqhe"/> List</param>
 		public void Save(TransactionManager transactionManager, TList<Gdqhe> entityCollection)
 		{
-			// Items still in the list are saved first, then the removed items in DeletedItems are
-			// deleted.
-			foreach (Gdqhe entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
 			foreach (Gdqhe entity in entityCollection.DeletedItems)
 			{
 				// Deletes by each removed item's original key whatever its EntityState.
 				Delete(transactionManager, entity);
+			}
+			// The removed items in DeletedItems are deleted first, then the items still in the list
+			// are saved.
+			foreach (Gdqhe entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// Cleared after the loop so the same removals are not sent again on a later Save; if a
 			// Delete throws, the list is not cleared.

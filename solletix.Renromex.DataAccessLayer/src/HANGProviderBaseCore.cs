@@ -607,16 +607,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///<remarks>Just calls Update(entity) or Insert(entity) depending on the EntityState property of the entity</remarks>
 		public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<solletix.Renromex.Entities.HANG> entityCollection)
 		{
-			// Each entity is routed by its own EntityState first, so added, changed and
+			// Items held in DeletedItems are first deleted by their original key. This runs
+			// before the live items are saved.
+			foreach(solletix.Renromex.Entities.HANG entity in entityCollection.DeletedItems)
+				Delete(transactionManager, entity);
+			
+			// Each entity is then routed by its own EntityState, so added, changed and
 			// deleted-state items in the list are all handled here. Unchanged items are left
 			// alone.
 			foreach(solletix.Renromex.Entities.HANG entity in entityCollection)
 				Save(transactionManager, entity);
-			
-			// Items held in DeletedItems are then deleted by their original key. This runs only
-			// after the live items have been saved.
-			foreach(solletix.Renromex.Entities.HANG entity in entityCollection.DeletedItems)
-				Delete(transactionManager, entity);
 				
 			// Clearing after the loop keeps a second Save from deleting the same items again. The
 			// clear is done outside the foreach because changing a collection while it is being

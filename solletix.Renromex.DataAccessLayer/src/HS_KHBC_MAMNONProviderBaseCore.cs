@@ -694,19 +694,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The list of <see cref="HS_KHBC_MAMNON"/> objects to Save.</param>
 		public void Save(TransactionManager transactionManager, TList<HS_KHBC_MAMNON> entityCollection)
 		{
-			// Entities still in the collection are saved first, then the removed ones are deleted.
+            // DeletedItems holds entities taken out of the collection. They no longer appear in
+            // the second loop, so they have to be deleted here.
+            foreach (HS_KHBC_MAMNON entity in entityCollection.DeletedItems)
+            {
+                this.Delete(transactionManager, entity);
+            }
+			// The removed entities are deleted first, then the ones still in the collection are saved.
 			// Both passes use the same transaction manager, so they commit or roll back together
 			// when one is given.
 			foreach(HS_KHBC_MAMNON entity in entityCollection)
 			{
 				this.Save(transactionManager, entity);
 			}
-            // DeletedItems holds entities taken out of the collection. They no longer appear in
-            // the first loop, so they have to be deleted here.
-            foreach (HS_KHBC_MAMNON entity in entityCollection.DeletedItems)
-            {
-                this.Delete(transactionManager, entity);
-            }
 
             // Clearing the list after deleting stops a second Save from sending the same deletes
             // again. If a delete throws, this line is never reached and the items stay queued.

@@ -581,17 +581,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">TList of HS_KHBC_TIEUHOC.</param>
 		public void Save(TransactionManager transactionManager, TList<HS_KHBC_TIEUHOC> entityCollection)
 		{							
-			// Each entity is saved by its own EntityState first, then the collection's
-			// DeletedItems are deleted, so rows removed from the list still reach the database. An
-			// entity whose state is Deleted but which is still in the list is deleted in the first
+			foreach (HS_KHBC_TIEUHOC entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+			// The collection's DeletedItems are deleted first, so rows removed from the list still
+			// reach the database, then each entity is saved by its own EntityState. An entity
+			// whose state is Deleted but which is still in the list is deleted in the second
 			// loop.
 			foreach (HS_KHBC_TIEUHOC entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-			foreach (HS_KHBC_TIEUHOC entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			// DeletedItems is cleared only after every delete call has returned; if one throws,
 			// the list keeps its pending deletions and a later Save will try them again.

@@ -578,14 +578,14 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">Hdonggd instance List</param>
 		public void Save(TransactionManager transactionManager, TList<Hdonggd> entityCollection)
 		{
-			// First pass writes each entity still in the list according to its own state.
-			foreach (Hdonggd entity in entityCollection)
-				Save(transactionManager, entity);
-				
-			// Second pass deletes items removed from the list. They are not reached by the first
+			// First pass deletes items removed from the list. They are not reached by the second
 			// pass because they are no longer enumerated there.
 			foreach (Hdonggd entity in entityCollection.DeletedItems)
 				Delete(transactionManager, entity);
+				
+			// Second pass writes each entity still in the list according to its own state.
+			foreach (Hdonggd entity in entityCollection)
+				Save(transactionManager, entity);
 				
 			// Cleared only after every delete has run. If a delete throws, the list keeps its
 			// deleted items and a later Save retries them.

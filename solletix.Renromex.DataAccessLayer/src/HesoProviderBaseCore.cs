@@ -437,18 +437,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name=" transactionManager"><see cref="TransactionManager"/> instance.</param>
 		public void Save(TransactionManager transactionManager, TList<Heso> entityCollection)
 		{
+			// Records removed from the list are held in DeletedItems rather than in the list
+			// itself. They are deleted here, before the live items are saved.
+			foreach ( Heso entity in entityCollection.DeletedItems )
+			{	
+				this.Delete(transactionManager, entity);
+			}
+
 			// Each live item goes through Save(entity), which picks Delete, Update or Insert from
 			// its EntityState. Items in any other state are skipped.
 			foreach ( Heso entity in entityCollection )
 			{	
 				this.Save(transactionManager, entity);
-			}
-
-			// Records removed from the list are held in DeletedItems rather than in the list
-			// itself. They are deleted here, after the live items have been saved.
-			foreach ( Heso entity in entityCollection.DeletedItems )
-			{	
-				this.Delete(transactionManager, entity);
 			}
 			// after batch processing, clear deleted items
 			entityCollection.DeletedItems.Clear();

@@ -610,17 +610,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <seealso cref="Renromex.Entities.Hham"/>
 		public void Save(TransactionManager transactionManager, TList<Hham> entityCollection)
 		{
-			// The live items are saved first, each by its own state.
-			foreach(Hham entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-
 			// Items removed from the collection sit only in DeletedItems, so they must be deleted
 			// here.
 			foreach(Hham entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+
+			// Then the live items are saved, each by its own state.
+			foreach(Hham entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 
 			// line below will reset the collection's deleted items. Don't remove.

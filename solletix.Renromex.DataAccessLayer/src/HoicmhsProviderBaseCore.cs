@@ -614,18 +614,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <seealso cref="Renromex.Entities.Hoicmhs"/>
 		public void Save(TransactionManager transactionManager, TList<Hoicmhs> entityCollection)
 		{
-			// The live items are saved first, each by its own state.
+			// Items removed from the collection are held in DeletedItems and must be deleted
+			// separately, because the second loop never sees them.
+			foreach(Hoicmhs entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+
+			// Then the live items are saved, each by its own state.
 			foreach(Hoicmhs entity in entityCollection)
 			{
 				// An entity marked Deleted but still in the list is deleted here too.
 				Save(transactionManager, entity);
-			}
-
-			// Items removed from the collection are held in DeletedItems and must be deleted
-			// separately, because the first loop never sees them.
-			foreach(Hoicmhs entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 
 			// line below will reset the collection's deleted items. Don't remove.

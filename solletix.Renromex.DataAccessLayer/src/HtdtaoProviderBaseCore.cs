@@ -526,7 +526,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A <see cref="TList&lt;Htdtao&gt;"/> collection of Htdtao objects.</param>
 		public void Save(TList<Htdtao> entityCollection)
 		{
-			// Saves the whole list and then its removed items, with no transaction.
+			// Deletes the removed items and then saves the whole list, with no transaction.
 			Save(null, entityCollection);
 		}
 
@@ -537,17 +537,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A <see cref="TList&lt;Htdtao&gt;"/> collection of Htdtao objects.</param>
 		public void Save(TransactionManager transactionManager, TList<Htdtao> entityCollection)
 		{
-			// Live entities are saved first and removed items deleted after; with no transaction
-			// each write commits on its own, so a failure can leave the list half saved.
-			foreach(Htdtao entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			// DeletedItems holds entities removed from the list, which the first loop never
+			// DeletedItems holds entities removed from the list, which the second loop never
 			// visits; they are deleted here whatever state they carry.
 			foreach(Htdtao entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			// Removed items are deleted first and live entities saved after; with no transaction
+			// each write commits on its own, so a failure can leave the list half saved.
+			foreach(Htdtao entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// Cleared after every delete is attempted, even ones that returned false, so a failed
 			// delete is not retried on the next Save. If a delete throws, the clear is skipped and

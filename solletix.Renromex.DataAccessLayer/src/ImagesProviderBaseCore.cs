@@ -563,17 +563,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         /// </summary>
 		public void Save(TransactionManager transactionManager, TList<Images> entityCollection)
 		{
-			// Live items are saved by state before the removed items are deleted.
-			foreach (Images entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
 			// Items removed from the list are deleted by their original code, then dropped from
 			// DeletedItems below.
 			foreach (Images entity in entityCollection.DeletedItems)
 			{
     			Delete(transactionManager, entity);
+			}
+			
+			// Live items are saved by state after the removed items are deleted, so a removed row
+			// is gone before a new row with the same code is inserted.
+			foreach (Images entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// Cleared after all deletes return; if one throws, the list keeps the rest for another
 			// Save.

@@ -590,17 +590,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">An Collection of Project.Business.DO.SYS.KY_BAOCAO objects.</param>
 		public void Save(TransactionManager transactionManager, TList<KY_BAOCAO> entityCollection)
 		{
-			// The entities still in the list are saved first, each by its own state.
-			foreach(KY_BAOCAO entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
-			// Entities that were removed from the list sit in DeletedItems, and are deleted only
-			// after the remaining entities have been saved.
+			// Entities that were removed from the list sit in DeletedItems, and are deleted
+			// before the remaining entities are saved.
 			foreach(KY_BAOCAO entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			// The entities still in the list are then saved, each by its own state.
+			foreach(KY_BAOCAO entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// Clearing DeletedItems stops a later Save on the same list from issuing those deletes

@@ -654,19 +654,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A valid <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<Khbc> entityCollection)
 		{
-			// Live items are saved first, then items removed from the collection are deleted.
-			// Items are saved one at a time through the shared transaction manager, and a null
-			// manager gives no shared transaction.
-			foreach(Khbc entity in entityCollection)
-			{			
-				this.Save(transactionManager, entity);
-			}
-			
 			// support for deleted items that are not a part of the collection any longer
 			foreach(Khbc entity in entityCollection.DeletedItems)
 			{
 				// These items are deleted by key whatever their change state.
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Items removed from the collection are deleted first, then live items are saved.
+			// Items are saved one at a time through the shared transaction manager, and a null
+			// manager gives no shared transaction.
+			foreach(Khbc entity in entityCollection)
+			{			
+				this.Save(transactionManager, entity);
 			}
 			
 			// The list of removed items is cleared even if some deletes returned false. If a

@@ -680,19 +680,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A collection of RenroMex.Entities.Kluat objects.</param>
 		public void Save(TransactionManager transactionManager, TList<Kluat> entityCollection)
 		{
+			// Entities removed from the collection are no longer enumerated by the second loop, so
+			// they are deleted here from DeletedItems, before the live entities are inserted
+			// or updated.
+			foreach(Kluat entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+			
 			foreach(Kluat entity in entityCollection)
 			{
 			    // Each live entity is dispatched by its own state, so one call can mix inserts,
 			    // updates and deletes in the order the collection holds them.
 			    Save(transactionManager, entity);
-			}
-			
-			// Entities removed from the collection are no longer enumerated by the first loop, so
-			// they are deleted here from DeletedItems, after the live entities have been inserted
-			// or updated.
-			foreach(Kluat entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			
 			// Clearing the removed entities afterwards means a second Save of the same collection

@@ -695,18 +695,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The entity collection.</param>
 		public void Save(TransactionManager transactionManager, TList<LOAI_BCHD> entityCollection) 
 		{
-			// Each record is saved by its own EntityState first; records taken out of the list sit
-			// only in DeletedItems and are deleted in the loop below. Clearing DeletedItems
-			// afterwards means a second Save on the same list does not delete them again.
-			foreach (LOAI_BCHD entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-
 			//delete collection marked for deletion
 			foreach(LOAI_BCHD entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+
+			// Each record is saved by its own EntityState last; records taken out of the list sit
+			// only in DeletedItems and are deleted in the loop above. Clearing DeletedItems
+			// afterwards means a second Save on the same list does not delete them again.
+			foreach (LOAI_BCHD entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// If any delete above throws, DeletedItems is not cleared and a retry will try every

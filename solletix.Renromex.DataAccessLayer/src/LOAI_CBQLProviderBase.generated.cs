@@ -684,14 +684,14 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <returns>Returns nothing.</returns>
 		public void Save(TransactionManager transactionManager, TList<LOAI_CBQL> entityCollection)
 		{
-			foreach (LOAI_CBQL entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
 			foreach (LOAI_CBQL entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			foreach (LOAI_CBQL entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			
 			entityCollection.DeletedItems.Clear();

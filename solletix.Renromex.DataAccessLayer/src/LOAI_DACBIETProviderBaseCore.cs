@@ -610,17 +610,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entity">The <see cref="LOAI_DACBIET"/> object to Save.</param>
 		public void Save(TransactionManager transactionManager, TList<LOAI_DACBIET> entityCollection)
 		{
-			// Entities still in the list are saved first, each by its own state; rows removed from
-			// the list are handled afterwards from DeletedItems.
-			foreach (LOAI_DACBIET entity in entityCollection)
-			{
-				this.Save(transactionManager, entity as LOAI_DACBIET);
-			}
 			// DeletedItems holds entities taken out of the list, so they are not reached by the
-			// first loop; they are deleted here by their original keys whatever their own state.
+			// second loop; they are deleted here by their original keys whatever their own state.
 			foreach (LOAI_DACBIET entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			// Entities still in the list are saved last, each by its own state; rows removed from
+			// the list are handled before them from DeletedItems.
+			foreach (LOAI_DACBIET entity in entityCollection)
+			{
+				this.Save(transactionManager, entity as LOAI_DACBIET);
 			}
 			// Clearing after the deletes stops a later Save from deleting the same rows again. The
 			// list is cleared even if some deletes returned false.

@@ -614,17 +614,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="LOAI_DANHGIA"/> collection to be saved.</param>
 		public void Save(TransactionManager transactionManager, TList<LOAI_DANHGIA> entityCollection)
 		{
-			// First writes each item still in the list according to its own state.
-			foreach(LOAI_DANHGIA entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
 			// Items removed from the list are tracked in DeletedItems and are deleted from the
 			// database only here.
 			foreach(LOAI_DANHGIA entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Then writes each item still in the list according to its own state.
+			foreach(LOAI_DANHGIA entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 
 			// Cleared last so that repeating Save does not delete them again. If a delete throws

@@ -588,20 +588,20 @@ public int Delete(TList<LOAI_HINH> entityCollection)
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<LOAI_HINH> entityCollection)
 		{	
+			// Runs before any tracked entity is saved, so rows removed from the list are
+			// deleted first. Each goes through the entity overload, which deletes by
+			// OriginalMa_lhinh.
+			foreach ( solletix.Renromex.Entities.LOAI_HINH entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);				
+			}
+			
 			// Entities whose state is Added, Changed or Deleted are sent to Insert, Update or
 			// Delete in list order. Any other state is skipped.
 			foreach (solletix.Renromex.Entities.LOAI_HINH entity in entityCollection)
 			{
 				Save(transactionManager, entity);
 			}	
-			
-			// Runs after every tracked entity has been saved, so rows removed from the list are
-			// deleted last. Each goes through the entity overload, which deletes by
-			// OriginalMa_lhinh.
-			foreach ( solletix.Renromex.Entities.LOAI_HINH entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);				
-			}
 			// Clearing the list means a second Save call does not try to delete the same rows
 			// again. If a delete throws first, the list is left as it was.
 			entityCollection.DeletedItems.Clear();		

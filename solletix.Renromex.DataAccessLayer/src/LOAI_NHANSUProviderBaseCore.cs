@@ -609,19 +609,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A collection containing all the <see cref="LOAI_NHANSU"/> objects to save</param>
 		public void Save(TransactionManager transactionManager, TList<LOAI_NHANSU> entityCollection)
 		{
-			foreach (LOAI_NHANSU entity in entityCollection)
-			{
-				// Live items are saved first, each by its own state.
-				this.Save(transactionManager, entity);
-			}
-			
-			// Items removed from the list wait in DeletedItems and are deleted only after the live
+			// Items removed from the list wait in DeletedItems and are deleted before the live
 			// items are saved.
 			foreach(LOAI_NHANSU entity in entityCollection.DeletedItems)
 			{
 				// Delete results are ignored; the list below is cleared whether or not each row
 				// went away.
 				this.Delete(transactionManager, entity);
+			}
+			
+			foreach (LOAI_NHANSU entity in entityCollection)
+			{
+				// Live items are saved after the deletes, each by its own state.
+				this.Save(transactionManager, entity);
 			}
 			
             // Clear all DeleteList

@@ -698,19 +698,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///	<param name="entityCollection">An TList of <see cref="Entities.LOAI_NHANVIEN"/> objects.</param>	
 		public void Save(TransactionManager transactionManager, TList<Entities.LOAI_NHANVIEN> entityCollection)
 		{
-			// Save each item in the collection depending on its entity state..
-			foreach (Entities.LOAI_NHANVIEN entity in entityCollection)
-			{
-				// Inserts, updates and in-list Deleted entities are all handled here, one at a
-				// time and in list order, before anything in DeletedItems is touched.
-				this.Save(transactionManager, entity);
-			}
 			// Now delete each item that have been marked for deletion..
 			foreach (Entities.LOAI_NHANVIEN entity in entityCollection.DeletedItems)
 			{
 				// Every entity the TList holds in DeletedItems is deleted under the same manager,
 				// whatever its EntityState.
 				this.Delete(transactionManager, entity);
+			}
+			// Save each item in the collection depending on its entity state..
+			foreach (Entities.LOAI_NHANVIEN entity in entityCollection)
+			{
+				// Inserts, updates and in-list Deleted entities are all handled here, one at a
+				// time and in list order, after everything in DeletedItems has been deleted.
+				this.Save(transactionManager, entity);
 			}
 			// Clearing DeletedItems after the loop means a second Save of the same list does not
 			// send those deletes again. It also means a removed entity whose delete returned false

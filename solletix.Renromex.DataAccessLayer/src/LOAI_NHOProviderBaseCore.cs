@@ -638,17 +638,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases {
         /// </summary>
 		public void Save(TransactionManager transactionManager, TList<LOAI_NHO> entityCollection)
 		{
-			//call save on each TEntityBase object in the collection.
-			foreach(LOAI_NHO entity in entityCollection)
-			{
-				// Live items are saved first; removed entities live only in DeletedItems and are
-				// deleted in the next loop.
-				Save(transactionManager, entity);
-			}
 			foreach (LOAI_NHO entity in entityCollection.DeletedItems)
 			{
 				// Every removed entity is deleted by its original key, whatever its state.
 				Delete(transactionManager, entity);
+			}
+			//call save on each TEntityBase object in the collection.
+			foreach(LOAI_NHO entity in entityCollection)
+			{
+				// Live items are saved last; removed entities live only in DeletedItems and are
+				// deleted in the loop above.
+				Save(transactionManager, entity);
 			}
 			// Cleared only after all deletes finish; an exception leaves the pending deletes in
 			// place for a retry.

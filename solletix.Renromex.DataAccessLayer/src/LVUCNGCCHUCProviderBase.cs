@@ -684,21 +684,21 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		///<param name="entityCollection">System.Collections.List of <see cref="solletix.Renromex.Entities.LVUCNGCCHUC"/> objects to update.</param>
 		/// <remarks>
-		/// Save deletes, updates or inserts each <see cref="solletix.Renromex.Entities.LVUCNGCCHUC"/> item
-		/// depending on its entity state, then deletes the items removed from the collection.
+		/// Save deletes the items removed from the collection, then deletes, updates or inserts
+		/// each <see cref="solletix.Renromex.Entities.LVUCNGCCHUC"/> item depending on its entity state.
 		/// </remarks>
 		public void Save(TransactionManager transactionManager, TList<LVUCNGCCHUC> entityCollection)
 		{
-			foreach(LVUCNGCCHUC entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			// Entities removed from the collection are no longer enumerated by the loop above, so
-			// they are deleted here from DeletedItems. This pass runs after the per-entity saves,
-			// so inserts and updates in the collection are issued before these deletes.
+			// Entities removed from the collection are no longer enumerated by the loop below, so
+			// they are deleted here from DeletedItems. This pass runs before the per-entity saves,
+			// so a removed row is gone before a new row with the same key is inserted.
 			foreach(LVUCNGCCHUC entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			foreach(LVUCNGCCHUC entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// Clearing the list keeps a second Save on the same collection from issuing the same
 			// deletes again. It is cleared even if some Delete calls returned false, so those

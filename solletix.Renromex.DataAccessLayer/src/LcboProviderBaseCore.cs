@@ -648,15 +648,15 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///whether the object should be added, updated, or deleted.</remarks>
         public void Save(TransactionManager transactionManager, TList<Lcbo> entityCollection)
         {
-			// Entities still in the list are saved by their state first; entities removed from the
-			// list are held in DeletedItems and are deleted afterwards.
-			foreach(Lcbo entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
 			foreach(Lcbo entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			// Entities still in the list are saved by their state last; entities removed from the
+			// list are held in DeletedItems and are deleted before them.
+			foreach(Lcbo entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// Clearing DeletedItems afterwards keeps a second Save from deleting the same rows
 			// again. It is reached only when no delete throws, so after an exception the pending

@@ -639,17 +639,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<solletix.Renromex.Entities.LichSuSaoluu> entityCollection)
 		{
-			// Entities still in the list are saved first, each by its own state.
-			foreach (solletix.Renromex.Entities.LichSuSaoluu entity in entityCollection)
-			{
-			    this.Save(transactionManager, entity);
-			}
-		
 			// (delete) Any item left in the deleteList will be removed from the collection
 			foreach( solletix.Renromex.Entities.LichSuSaoluu entity in entityCollection.DeletedItems )
 			{
 				// Items taken out of the list are kept in DeletedItems and are deleted only here.
 				this.Delete(transactionManager, entity);
+			}
+		
+			// Entities still in the list are then saved, each by its own state.
+			foreach (solletix.Renromex.Entities.LichSuSaoluu entity in entityCollection)
+			{
+			    this.Save(transactionManager, entity);
 			}
 			// Clearing stops a later Save from deleting the same rows again, and it runs even if a
 			// delete failed.

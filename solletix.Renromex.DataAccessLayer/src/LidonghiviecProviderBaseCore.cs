@@ -591,24 +591,24 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// Save all collection of Lidonghiviec to the datasource using a transaction.
 		/// </summary>
 		/// <remarks>
-		/// 	Items removed from the collection are deleted afterwards.
+		/// 	Items removed from the collection are deleted first.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entityCollection"><see cref="Lidonghiviec"/> collection to save</param>
 		public void Save(TransactionManager transactionManager, TList<Lidonghiviec> entityCollection)
 		{
-			// Entities still in the list are saved first by their own state; the removed ones held
-			// in DeletedItems follow.
-			foreach (Lidonghiviec entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-
 			// Rows removed from the collection are not in the main list, so they are deleted from
 			// the store here.
 			foreach(Lidonghiviec entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+
+			// Entities still in the list are saved last by their own state; the removed ones held
+			// in DeletedItems come before.
+			foreach (Lidonghiviec entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// Clearing stops the same rows from being deleted again on a later Save of this
 			// collection.

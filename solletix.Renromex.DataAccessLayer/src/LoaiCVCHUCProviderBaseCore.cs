@@ -623,8 +623,8 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="LoaiCVCHUC"/> object.</param>
 		public void Save(TList<LoaiCVCHUC> entityCollection)
 		{
-			// A null transactionManager routes to the same per-item Save and then the queued
-			// deletes.
+			// A null transactionManager routes to the queued deletes and then the same per-item
+			// Save.
 			Save(null, entityCollection);
 		}
 		
@@ -635,18 +635,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="LoaiCVCHUC"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<LoaiCVCHUC> entityCollection)
 		{
+			// Items removed from the list are deleted before any item still in the list is
+			// saved by its own state.
+			foreach (LoaiCVCHUC entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+			
 			// Each item goes through the single-entity Save, so items in a state other than Added,
 			// Changed or Deleted are left alone.
 			foreach (LoaiCVCHUC entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-			
-			// Items removed from the list are deleted only after every item still in the list has
-			// been saved by its own state.
-			foreach (LoaiCVCHUC entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			// The removed items are forgotten only after all their deletes have run, so a second
 			// Save does not delete them again. If a delete throws, this line is not reached and

@@ -625,17 +625,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="LoaiDonVi"/> collection to be saved.</param>
 		public void Save(TransactionManager transactionManager, TList<LoaiDonVi> entityCollection)
 		{
-			// Items still in the list are inserted, updated or deleted by their own state first.
-			foreach(LoaiDonVi entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
 			// Items removed from the list are kept in DeletedItems and are only removed from the
 			// database here.
 			foreach(LoaiDonVi entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Items still in the list are then inserted, updated or deleted by their own state.
+			foreach(LoaiDonVi entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 
 			// Cleared afterwards so a second Save does not send the same deletes again. If a

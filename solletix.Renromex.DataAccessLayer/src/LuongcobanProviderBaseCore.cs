@@ -701,20 +701,20 @@ return this.Delete(transactionManager, entity.LuongcobanID);
 		/// <param name="entityCollection"> A collection of Luongcoban</param>	
 		public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<solletix.Renromex.Entities.Luongcoban> entityCollection)
 		{
-			// Live items are saved first, by their own state, and the removed items are deleted
-			// only after that.
-			foreach(solletix.Renromex.Entities.Luongcoban entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-
             // Entities removed from the collection sit in DeletedItems, not in the enumeration
-            // above, so they need this second pass. Whether each delete found a row is not
+            // below, so they need this first pass. Whether each delete found a row is not
             // checked.
             foreach (solletix.Renromex.Entities.Luongcoban entity in entityCollection.DeletedItems)
             {
                 Delete(transactionManager, entity);
             }
+
+			// Live items are saved last, by their own state, and the removed items are deleted
+			// before that.
+			foreach(solletix.Renromex.Entities.Luongcoban entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
+			}
             // Clearing the list keeps a second Save on the same collection from issuing the same
             // deletes again.
             entityCollection.DeletedItems.Clear();

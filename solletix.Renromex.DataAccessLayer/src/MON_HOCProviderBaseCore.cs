@@ -613,17 +613,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// </remarks>
 		public void Save(TransactionManager transactionManager, TList<MON_HOC> entityCollection)
 		{
+			// Entities removed from the collection are no longer visited by the second loop. They
+			// are held in DeletedItems, so a first pass is needed to delete their rows.
+			foreach(MON_HOC entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
 			// Each item goes through Save, so its EntityState decides whether it is inserted,
 			// updated, deleted or skipped.
 			foreach (MON_HOC entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-			// Entities removed from the collection are no longer visited by the first loop. They
-			// are held in DeletedItems, so a second pass is needed to delete their rows.
-			foreach(MON_HOC entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			// DeletedItems is cleared so a later Save on the same collection does not issue these
 			// deletes again. If a delete above throws, this line is not reached and the list keeps

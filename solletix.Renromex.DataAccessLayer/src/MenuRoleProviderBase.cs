@@ -599,20 +599,20 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entity">The <see cref="TList{T}"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<MenuRole> entityCollection)
 		{	
+			// delete all marked for deleting
+			foreach(MenuRole entity in entityCollection.DeletedItems)
+			{
+				// Entities removed from the list are no longer enumerated below. They are kept in
+				// DeletedItems and must be deleted here.
+				Delete(transactionManager, entity);
+			}
+			
 			// save all dirty collections
 			foreach(MenuRole entity in entityCollection)
 			{
 				// Each live entity is dispatched by its own state, so one list can mix inserts,
 				// updates and deletes.
 				Save(transactionManager, entity);
-			}
-			
-			// delete all marked for deleting
-			foreach(MenuRole entity in entityCollection.DeletedItems)
-			{
-				// Entities removed from the list are no longer enumerated above. They are kept in
-				// DeletedItems and must be deleted here.
-				Delete(transactionManager, entity);
 			}
 			
 			// Cleared only after every delete call has returned. This keeps a later Save from

@@ -600,20 +600,20 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance.</param>
 		public void Save(TransactionManager transactionManager, TList<Menus> entityCollection)
 		{
+			// Delete all marked for deletion records
+		    foreach(solletix.Renromex.Entities.Menus entity in entityCollection.DeletedItems)
+			    Delete(transactionManager, entity);
+		    
             // loop through each entity and perform appropriate action.
             foreach(Menus entity in entityCollection)
             {
-				// The first pass handles each entity by its own state. Entities removed from the
-				// list live in DeletedItems, not in the enumerated items, so they need the second
-				// pass that follows. DeletedItems is cleared afterwards so that a second Save does
+				// The second pass handles each entity by its own state. Entities removed from the
+				// list live in DeletedItems, not in the enumerated items, so they need the first
+				// pass above. DeletedItems is cleared afterwards so that a second Save does
 				// not issue the same deletes again. If a delete throws, the clear is never reached
 				// and the items stay pending.
 				Save(transactionManager, entity);                
             }
-		    
-			// Delete all marked for deletion records
-		    foreach(solletix.Renromex.Entities.Menus entity in entityCollection.DeletedItems)
-			    Delete(transactionManager, entity);
 
 			// clear the deleted items collection
 			entityCollection.DeletedItems.Clear();

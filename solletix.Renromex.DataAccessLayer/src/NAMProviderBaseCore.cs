@@ -644,18 +644,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases {
         /// </summary>
 		public void Save(TransactionManager transactionManager, TList<NAM> entityCollection)
 		{
-			//call save on each TEntityBase object in the collection.
-			foreach(NAM entity in entityCollection)
-			{
-				// Live items go first; entities removed from the list are kept in DeletedItems and
-				// are handled only by the loop below.
-				Save(transactionManager, entity);
-			}
 			foreach (NAM entity in entityCollection.DeletedItems)
 			{
 				// DeletedItems are deleted whatever their state, because removal from the list is
 				// itself the signal to delete.
 				Delete(transactionManager, entity);
+			}
+			//call save on each TEntityBase object in the collection.
+			foreach(NAM entity in entityCollection)
+			{
+				// Live items go last; entities removed from the list are kept in DeletedItems and
+				// are handled only by the loop above.
+				Save(transactionManager, entity);
 			}
 			// Cleared only after every delete has run, so an exception partway through leaves the
 			// list intact for a retry.

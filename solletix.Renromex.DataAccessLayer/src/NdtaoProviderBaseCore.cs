@@ -639,19 +639,20 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"><see cref="TList&lt;Ndtao&gt;"/> instance of entities to delete.</param>
 		public void Save(TransactionManager transactionManager, TList<Ndtao> entityCollection)
 		{
-			// Entities still in the collection are handled by their own state first. Unchanged
+			// Runs before the state-based pass, so a removed row is gone before a new row with the
+			// same key is inserted. Removed entities are no longer enumerated by the collection
+			// itself, so this is the only place their rows are deleted. Each is deleted
+			// unconditionally, whatever its EntityState.
+			foreach(Ndtao entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+			
+			// Entities still in the collection are then handled by their own state. Unchanged
 			// ones are skipped, so saving a collection that was just filled issues no statements.
 			foreach(Ndtao entity in entityCollection)	
 			{
 				Save(transactionManager, entity);
-			}
-			
-			// Runs after the state-based pass because removed entities are no longer enumerated by
-			// the collection itself, so this is the only place their rows are deleted. Each is
-			// deleted unconditionally, whatever its EntityState.
-			foreach(Ndtao entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			// Clearing after the loop means a second Save on the same collection does not delete
 			// these rows again. If a Delete throws, the list is left intact and the remaining

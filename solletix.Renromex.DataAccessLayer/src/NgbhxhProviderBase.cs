@@ -587,24 +587,24 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// Save all collection of Ngbhxh to the datasource using a transaction.
 		/// </summary>
 		/// <remarks>
-		/// 	Items removed from the collection are deleted afterwards.
+		/// 	Items removed from the collection are deleted first.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entityCollection"><see cref="Ngbhxh"/> collection to save</param>
 		public void Save(TransactionManager transactionManager, TList<Ngbhxh> entityCollection)
 		{
-			// Entities still in the list are saved first by their own state; the removed ones held
-			// in DeletedItems follow.
-			foreach (Ngbhxh entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-
 			// Rows removed from the collection are not in the main list, so they are deleted from
 			// the store here.
 			foreach(Ngbhxh entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+
+			// Entities still in the list are saved last by their own state; the removed ones held
+			// in DeletedItems come before.
+			foreach (Ngbhxh entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// Clearing stops the same rows from being deleted again on a later Save of this
 			// collection.

@@ -525,15 +525,15 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A list of <see cref="Ngcchuc"/> objects.</param>
 		public void Save(TransactionManager transactionManager, TList<Ngcchuc> entityCollection)
 		{
+			// Items removed from the list are kept in DeletedItems rather than in the list itself,
+			// so they need this first pass to be deleted from the data source.
+			foreach(Ngcchuc entity in entityCollection.DeletedItems)
+				Delete(transactionManager, entity);
+
 			// Each entity is saved according to its own EntityState: Added rows are inserted,
 			// Changed rows are updated, Deleted rows are deleted, and any other state is skipped.
 			foreach(Ngcchuc entity in entityCollection)
 				Save(transactionManager, entity);
-
-			// Items removed from the list are kept in DeletedItems rather than in the list itself,
-			// so they need this second pass to be deleted from the data source.
-			foreach(Ngcchuc entity in entityCollection.DeletedItems)
-				Delete(transactionManager, entity);
 
 			// Clearing afterwards means a second Save of the same list does not try to delete
 			// these rows again. The list is cleared even when a delete returned false.

@@ -558,14 +558,14 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="solletix.Renromex.Entities.Ngdtao"/> entity collection.</param>		
 		public void Save(TransactionManager transactionManager, TList<solletix.Renromex.Entities.Ngdtao> entityCollection)
 		{
-			foreach (solletix.Renromex.Entities.Ngdtao entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			// Items removed from the collection are deleted after the live items have been saved.
+			// Items removed from the collection are deleted before the live items are saved.
 			foreach (solletix.Renromex.Entities.Ngdtao entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			foreach (solletix.Renromex.Entities.Ngdtao entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// Cleared only if every delete completed; an exception leaves the items in place to be
 			// deleted again.

@@ -755,18 +755,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <remarks>Only the changes in each <see cref="TList{Nhiemvu}"/> are persisted.</remarks>	
 		public void Save(TransactionManager transactionManager, TList<Nhiemvu> entityCollection)
 		{
-			// The first pass handles the entities still in the list, each by its own state.
+			// Entities removed from the list sit in DeletedItems and are not visited by the loop
+			// below. They are deleted here regardless of their state.
+			foreach(Nhiemvu entity in entityCollection.DeletedItems)
+			    Delete(transactionManager, entity);
+
+			// The second pass handles the entities still in the list, each by its own state.
 			foreach(Nhiemvu entity in entityCollection)
 			{
 				// The cast is redundant for this element type. Each entity goes through the
 				// single-entity Save switch.
 				Save(transactionManager, entity as Nhiemvu);
 			}
-
-			// Entities removed from the list sit in DeletedItems and are not visited by the loop
-			// above. They are deleted here regardless of their state.
-			foreach(Nhiemvu entity in entityCollection.DeletedItems)
-			    Delete(transactionManager, entity);
 				
     		// Cleared only after all deletes have run, so a second save does not repeat them. If a
     		// delete throws first, the list is kept and a retry tries all of them again.

@@ -469,15 +469,15 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// </summary>
 		public void Save(TransactionManager transactionManager, TList<Nhiemvu_Transfer> entityCollection)
 		{
-			foreach (Nhiemvu_Transfer entity in entityCollection)
-			{
-				// Entities still in the collection are saved first, each by its own state. Rows
-				// removed from the collection sit in DeletedItems and are deleted after that loop.
-				Save(transactionManager, entity);
-			}
 			foreach (Nhiemvu_Transfer entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			foreach (Nhiemvu_Transfer entity in entityCollection)
+			{
+				// Entities still in the collection are saved last, each by its own state. Rows
+				// removed from the collection sit in DeletedItems and are deleted before this loop.
+				Save(transactionManager, entity);
 			}
 			// DeletedItems is cleared only after every delete call has returned. If a delete
 			// throws, the list keeps its items, so a later Save tries those deletes again.

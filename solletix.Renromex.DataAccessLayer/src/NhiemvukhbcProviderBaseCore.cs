@@ -566,22 +566,22 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         }
 
         /// <summary>
-        /// Saves every entity in the collection and then deletes the ones removed from it, all
+        /// Deletes the ones removed from the collection and then saves every entity in it, all
         /// through the same transactionManager so they can share one transaction.
         /// </summary>
         public void Save(TransactionManager transactionManager, TList<Nhiemvukhbc> entityCollection)
         {
-            foreach (Nhiemvukhbc entity in entityCollection)
-            {
-                this.Save(transactionManager, entity);
-            }
-
-            // Entities removed from the collection are no longer enumerated by the loop above, so
-            // they are deleted here from DeletedItems. This pass runs after the inserts and
+            // Entities removed from the collection are no longer enumerated by the loop below, so
+            // they are deleted here from DeletedItems. This pass runs before the inserts and
             // updates of the remaining entities.
             foreach (Nhiemvukhbc entity in entityCollection.DeletedItems)
             {
                 this.Delete(transactionManager, entity);
+            }
+
+            foreach (Nhiemvukhbc entity in entityCollection)
+            {
+                this.Save(transactionManager, entity);
             }
             // Clearing the list after the deletes keeps a second Save on the same collection from
             // issuing the same deletes again. If a delete throws, this line is never reached and

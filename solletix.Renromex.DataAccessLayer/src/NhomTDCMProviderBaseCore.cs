@@ -766,18 +766,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <remarks>Only the changes in each <see cref="TList{NhomTDCM}"/> are persisted.</remarks>	
 		public void Save(TransactionManager transactionManager, TList<NhomTDCM> entityCollection)
 		{
-			// The first pass handles entities still in the list according to their own state.
+			// Entities removed from the list are held in DeletedItems and are not visited by the
+			// loop below. They are deleted here by their original key, whatever their state.
+			foreach(NhomTDCM entity in entityCollection.DeletedItems)
+			    Delete(transactionManager, entity);
+
+			// The second pass handles entities still in the list according to their own state.
 			foreach(NhomTDCM entity in entityCollection)
 			{
 				// The cast is redundant for this element type. Each entity goes through the
 				// single-entity Save switch.
 				Save(transactionManager, entity as NhomTDCM);
 			}
-
-			// Entities removed from the list are held in DeletedItems and are not visited by the
-			// loop above. They are deleted here by their original key, whatever their state.
-			foreach(NhomTDCM entity in entityCollection.DeletedItems)
-			    Delete(transactionManager, entity);
 				
     		// Cleared only after every delete has run, so saving the same list again does not
     		// repeat the deletes. If a delete throws first, the list is left as it was and a retry

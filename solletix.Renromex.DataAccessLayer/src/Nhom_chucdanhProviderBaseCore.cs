@@ -581,15 +581,15 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="solletix.Renromex.Entities.Nhom_chucdanh"/> entity collection.</param>		
 		public void Save(TransactionManager transactionManager, TList<solletix.Renromex.Entities.Nhom_chucdanh> entityCollection)
 		{
-			foreach (solletix.Renromex.Entities.Nhom_chucdanh entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			// DeletedItems holds entities removed from the list, which the loop above never
-			// visits; they are deleted here after the live items are saved.
+			// DeletedItems holds entities removed from the list, which the loop below never
+			// visits; they are deleted here before the live items are saved.
 			foreach (solletix.Renromex.Entities.Nhom_chucdanh entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			foreach (solletix.Renromex.Entities.Nhom_chucdanh entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// Cleared only after every delete has been issued; if a delete throws, the list is
 			// left as it was, so a retry deletes those items again.

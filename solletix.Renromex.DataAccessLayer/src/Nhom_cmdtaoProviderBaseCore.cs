@@ -656,18 +656,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The collection of Nhom_cmdtao objects  to save.</param>
 		public void Save(TransactionManager transactionManager, TList<Nhom_cmdtao> entityCollection)
 		{
-			// Entities still in the list are saved by their own state first.
+			// save any deleted items (only if Entity is not New)
+			foreach (Nhom_cmdtao entity in entityCollection.DeletedItems) 
+			{
+				// Entities removed from the list are held in DeletedItems and deleted before the
+				// remaining items are saved.
+				Delete(transactionManager, entity);
+			} 
+			// Entities still in the list are then saved by their own state.
 			foreach(Nhom_cmdtao entity in entityCollection)
 			{
 				Save(transactionManager, entity);
 			}
-			// save any deleted items (only if Entity is not New)
-			foreach (Nhom_cmdtao entity in entityCollection.DeletedItems) 
-			{
-				// Entities removed from the list are held in DeletedItems and deleted after the
-				// remaining items are saved.
-				Delete(transactionManager, entity);
-			} 
 			// Cleared only after every delete returns, so a repeated Save does not delete them
 			// again. If a delete throws, the list is kept.
 			entityCollection.DeletedItems.Clear();

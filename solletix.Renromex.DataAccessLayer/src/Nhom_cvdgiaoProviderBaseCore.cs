@@ -715,24 +715,24 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 
 		/// <summary>
 		/// 	Saves a list of solletix.Renromex.Entities.Nhom_cvdgiao objects to the datasource using a transaction.
-		///		<para>Each object is saved according to its state,</para>
-		///		<para>then the items removed from the list are deleted.</para>
+		///		<para>The items removed from the list are deleted first,</para>
+		///		<para>then each object is saved according to its state.</para>
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance</param>
 		/// <param name="entityCollection">The Nhom_cvdgiao List to save.</param>
 		public void Save(TransactionManager transactionManager, TList<Nhom_cvdgiao> entityCollection)
 		{
-			// Items still in the list are saved first, each by its own state.
-			foreach(solletix.Renromex.Entities.Nhom_cvdgiao entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
 			// Items removed from the list are kept in DeletedItems and are only deleted from the
-			// store here, after the remaining items are saved.
+			// store here, before the remaining items are saved.
 			foreach(solletix.Renromex.Entities.Nhom_cvdgiao entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Items still in the list are then saved, each by its own state.
+			foreach(solletix.Renromex.Entities.Nhom_cvdgiao entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 
 			// The deleted-items list is cleared even if some deletes returned false, so a later

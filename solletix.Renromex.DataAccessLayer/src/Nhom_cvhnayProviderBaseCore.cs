@@ -666,18 +666,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The collection of Nhom_cvhnay objects  to save.</param>
 		public void Save(TransactionManager transactionManager, TList<Nhom_cvhnay> entityCollection)
 		{
-			// Entities still in the list are saved by their own state first.
+			// save any deleted items (only if Entity is not New)
+			foreach (Nhom_cvhnay entity in entityCollection.DeletedItems) 
+			{
+				// Entities removed from the list are kept in DeletedItems and deleted here, before
+				// the remaining items are saved.
+				Delete(transactionManager, entity);
+			} 
+			// Entities still in the list are then saved by their own state.
 			foreach(Nhom_cvhnay entity in entityCollection)
 			{
 				Save(transactionManager, entity);
 			}
-			// save any deleted items (only if Entity is not New)
-			foreach (Nhom_cvhnay entity in entityCollection.DeletedItems) 
-			{
-				// Entities removed from the list are kept in DeletedItems and deleted here, after
-				// the remaining items are saved.
-				Delete(transactionManager, entity);
-			} 
 			// Cleared only after every delete returns, so a later Save does not repeat them. If a
 			// delete throws, the list is kept.
 			entityCollection.DeletedItems.Clear();

@@ -747,17 +747,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"><see cref="TList{Nhom_ndtao}"/> to Save</param>
 		public void Save(TransactionManager transactionManager, TList<Nhom_ndtao> entityCollection)
 		{
-			// Items still in the list are saved first, each according to its own EntityState.
-			foreach(Nhom_ndtao entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
 			// DeletedItems holds entities taken out of the list. They are no longer in the main
 			// enumeration, so they need this separate pass.
 			foreach(Nhom_ndtao entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			// Items still in the list are then saved, each according to its own EntityState.
+			foreach(Nhom_ndtao entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			
 			// The clear runs only after every delete has finished. If a delete throws, the removed

@@ -599,19 +599,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"><c>Nngu</c> collection.</param>
 		public void Save(TransactionManager transactionManager, TList<Nngu> entityCollection)
 		{	
-			// Entities still in the collection are saved first, each according to its own
-			// EntityState. Items already removed from the collection are handled in the next loop
-			// through DeletedItems.
-			foreach (Nngu entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-		
-			// Items removed from the list are not visited by the first loop, so this loop is the
+			// Items removed from the list are not visited by the second loop, so this loop is the
 			// only place they reach the datasource.
 			foreach (Nngu deletedEntity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, deletedEntity);
+			}
+		
+			// Entities still in the collection are saved last, each according to its own
+			// EntityState. Items already removed from the collection are handled in the loop above
+			// through DeletedItems.
+			foreach (Nngu entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// The deleted items are cleared only after every delete has been attempted, so calling
 			// Save again on the same collection does not send the same deletes twice. If this line

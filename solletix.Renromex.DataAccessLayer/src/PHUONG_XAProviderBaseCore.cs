@@ -599,18 +599,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entity">PHUONG_XA objects to save.</param>
 		public void Save(TransactionManager transactionManager, TList<PHUONG_XA> entityCollection)
 		{
-			// Live items go first, each by its own state. Items already removed from the list are
-			// held in DeletedItems and are handled in the next loop.
-			foreach(PHUONG_XA entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
 			// Entities taken out of the collection are deleted by their Original key values, using
-			// the same transaction manager as the saves above.
+			// the same transaction manager as the saves below.
 			foreach(PHUONG_XA entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			// Live items go last, each by its own state. Items already removed from the list are
+			// held in DeletedItems and are handled in the loop above.
+			foreach(PHUONG_XA entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			
 			// The list is cleared after the deletes so that a second Save on the same collection

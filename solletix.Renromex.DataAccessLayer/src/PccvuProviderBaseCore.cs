@@ -451,18 +451,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"><see cref="Pccvu"/> objects to Save.</param>
 		public void Save(TransactionManager transactionManager, TList<Pccvu> entityCollection)
 		{
-			// save all
-			foreach(Pccvu entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
 			// delete ones marked as deleted
 			foreach (Pccvu entity in entityCollection.DeletedItems)
 			{
 				// These deletes use OriginalMa_pc, so the row that was stored is removed even if
 				// the key was edited before removal.
 				this.Delete(transactionManager, entity);
+			}
+			
+			// save all
+			foreach(Pccvu entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// accept all changes after the save

@@ -648,19 +648,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<solletix.Renromex.Entities.Position> entityCollection)
 		{
-			// Every entity still in the list is saved first, each going to insert, update or
-			// delete according to its own state.
-			foreach (solletix.Renromex.Entities.Position entity in entityCollection)
-			{
-			    this.Save(transactionManager, entity);
-			}
-		
 			// (delete) Any item left in the deleteList will be removed from the collection
 			foreach( solletix.Renromex.Entities.Position entity in entityCollection.DeletedItems )
 			{
 				// Items already taken out of the list are kept in DeletedItems, so they are
-				// deleted here because the first loop can't see them.
+				// deleted here because the second loop can't see them.
 				this.Delete(transactionManager, entity);
+			}
+		
+			// Every entity still in the list is then saved, each going to insert, update or
+			// delete according to its own state.
+			foreach (solletix.Renromex.Entities.Position entity in entityCollection)
+			{
+			    this.Save(transactionManager, entity);
 			}
 			// Clearing after the loop stops a second Save from deleting the same rows again. It
 			// also runs with no check, so failed deletes are not retried.

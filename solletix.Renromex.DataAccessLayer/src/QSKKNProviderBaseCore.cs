@@ -551,18 +551,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">Collection of QSKKN instances.</param>
 		public void Save(TransactionManager transactionManager, TList<QSKKN> entityCollection)
 		{
-			// First pass handles the entities still in the list, each according to its own
+			// First pass deletes entities that were taken out of the list and kept in
+			// DeletedItems, which the second loop does not visit.
+			foreach (QSKKN entity in entityCollection.DeletedItems)
+			{
+				this.Delete(transactionManager, entity);
+			}
+
+			// Second pass handles the entities still in the list, each according to its own
 			// EntityState.
 			foreach (QSKKN entity in entityCollection)
 			{
 				this.Save(transactionManager, entity);
-			}
-
-			// Second pass deletes entities that were taken out of the list and kept in
-			// DeletedItems, which the first loop does not visit.
-			foreach (QSKKN entity in entityCollection.DeletedItems)
-			{
-				this.Delete(transactionManager, entity);
 			}
 			
 			// Emptying DeletedItems after the deletes means a later Save on the same collection

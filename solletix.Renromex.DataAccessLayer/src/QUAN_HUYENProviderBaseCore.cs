@@ -558,16 +558,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A <see cref="TList&lt;QUAN_HUYEN&gt;"/> instance.</param>
 		public void Save(TransactionManager transactionManager, TList<QUAN_HUYEN> entityCollection)
 		{
-			// Each live entity is first saved by its own state, and only then are the entities
-			// removed from the collection deleted, so a removed entity is deleted even though it
-			// no longer appears in the enumeration.
-			foreach (QUAN_HUYEN entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
 			foreach (QUAN_HUYEN entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			// The entities removed from the collection are deleted first, so a removed entity is
+			// deleted even though it no longer appears in the enumeration, and only then is each
+			// live entity saved by its own state.
+			foreach (QUAN_HUYEN entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// Clearing the removed items after deleting them stops a second Save on the same
 			// collection from deleting them again; if a Delete above throws, this line is not

@@ -697,14 +697,14 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A TList&lt;QUOC_GIA&gt; object.</param>
 		public void Save(TransactionManager transactionManager, TList<QUOC_GIA> entityCollection)
 		{			
-			// Items still in the list are saved first, each by its own EntityState. Items removed
-			// from the list live only in DeletedItems and are deleted afterwards.
+			foreach ( QUOC_GIA entity in entityCollection.DeletedItems )
+				Delete(transactionManager, entity);
+			// Items still in the list are saved last, each by its own EntityState. Items removed
+			// from the list live only in DeletedItems and are deleted before them.
 			foreach (QUOC_GIA entity in entityCollection)
 			{
 				Save(transactionManager, entity);
 			}
-			foreach ( QUOC_GIA entity in entityCollection.DeletedItems )
-				Delete(transactionManager, entity);
 				
 			// DeletedItems is cleared only after every delete above has returned. If a delete
 			// throws, the list keeps its removed items, and a later Save tries them all again.

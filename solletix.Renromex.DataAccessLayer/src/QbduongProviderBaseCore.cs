@@ -631,20 +631,20 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="TList{Qbduong}"/> object to save.</param>
 		public void Save(TransactionManager transactionManager, TList<Qbduong> entityCollection)
 		{
+			// delete 'deleted' Qbduong items
+			foreach(Qbduong entity in entityCollection.DeletedItems)
+			{
+				// The deleted items are removed before the inserts and updates, all through the
+				// same transaction manager when one is given.
+				Delete(transactionManager, entity);
+			}
+
 			//  save non deleted Qbduong items
 			foreach(Qbduong entity in entityCollection)
 			{
 				// Items removed from the collection sit in DeletedItems and not in the main list,
-				// so they are handled by the second loop.
+				// so they are handled by the first loop.
 				Save(transactionManager, entity);
-			}
-
-			// delete 'deleted' Qbduong items
-			foreach(Qbduong entity in entityCollection.DeletedItems)
-			{
-				// The deleted items are removed after the inserts and updates, all through the
-				// same transaction manager when one is given.
-				Delete(transactionManager, entity);
 			}
 			
 			// Clearing the list stops a second Save from deleting the same rows again; if a delete

@@ -658,19 +658,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"></param>
 		public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<Qctac> entityCollection)
 		{
-			// Each entity still in the collection is routed by its own state. Unchanged or unknown
-			// states fall through and cause no database call.
-			foreach (Qctac entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
-			// Entities removed from the collection are no longer enumerated by the loop above, so
+			// Entities removed from the collection are no longer enumerated by the loop below, so
 			// they are reached only through DeletedItems. This pass deletes them by key whatever
 			// their EntityState is.
 			foreach (Qctac entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Each entity still in the collection is routed by its own state. Unchanged or unknown
+			// states fall through and cause no database call.
+			foreach (Qctac entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// Clearing DeletedItems last means a second Save on the same collection will not

@@ -559,18 +559,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         /// </summary>
 		public void Save(TransactionManager transactionManager, TList<Qd24349> entityCollection)
 		{
-			// Handles the live items first, then the items that were taken out of the list and
-			// kept in DeletedItems.
-			foreach (Qd24349 entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
-			// Items removed from the list are no longer reached by the loop above, so they are
+			// Items removed from the list are no longer reached by the loop below, so they are
 			// deleted here by key.
 			foreach (Qd24349 entity in entityCollection.DeletedItems)
 			{
     			Delete(transactionManager, entity);
+			}
+			
+			// Handles the live items last, after the items that were taken out of the list and
+			// kept in DeletedItems.
+			foreach (Qd24349 entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// Cleared only after every delete call has returned, so an exception part-way leaves
 			// the remaining items in DeletedItems for a retry.

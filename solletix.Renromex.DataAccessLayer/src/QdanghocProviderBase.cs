@@ -599,17 +599,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="Qdanghoc"/> objects to save.</param>
 		public void Save(TransactionManager transactionManager, TList<Qdanghoc> entityCollection)
 		{
-			foreach (Qdanghoc entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-
 			// Items taken out of the collection are held in DeletedItems, not in the main list, so
-			// the first loop never sees them. They are deleted here, after the remaining items
-			// have been saved.
+			// the second loop never sees them. They are deleted here, before the remaining items
+			// are saved.
 			foreach (Qdanghoc entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+
+			foreach (Qdanghoc entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 
 			// Clearing the list once the deletes are done means a second Save does not issue the

@@ -616,18 +616,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         /// </remarks>
         public void Save(TransactionManager transactionManager, TList<Qdgcbcc> entityCollection)
 		{
-			foreach (Qdgcbcc entity in entityCollection)
-			{
-				// Items still in the list are saved first, then entities taken out of the list are
-				// deleted, all under the same transaction manager.
-				Save(transactionManager, entity);
-			}
-			
 			foreach (Qdgcbcc entity in entityCollection.DeletedItems)
 			{
 				// DeletedItems holds entities removed from the collection; they are no longer in
-				// the main list, so this second loop is their only path to a delete.
+				// the main list, so this first loop is their only path to a delete.
 				Delete(transactionManager, entity);
+			}
+			
+			foreach (Qdgcbcc entity in entityCollection)
+			{
+				// Items still in the list are saved last, after entities taken out of the list are
+				// deleted, all under the same transaction manager.
+				Save(transactionManager, entity);
 			}
 			
 			// Clearing DeletedItems after the deletes stops a later Save from deleting the same

@@ -651,18 +651,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"></param>
 		public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<Qdnngoai> entityCollection)
 		{
-			// First saves each entity still in the collection by its own state. Then the rows
-			// removed from the collection, kept in DeletedItems, are deleted.
-			foreach(Qdnngoai entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
 			// These items are deleted whatever their EntityState is, because they are taken from
 			// DeletedItems rather than checked through Save.
 			foreach(Qdnngoai entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			// Then saves each entity still in the collection by its own state, after the rows
+			// removed from the collection, kept in DeletedItems, are deleted.
+			foreach(Qdnngoai entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			
 			// DeletedItems is cleared only after every delete has run. If a delete throws, the

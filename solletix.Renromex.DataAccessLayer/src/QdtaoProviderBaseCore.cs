@@ -701,18 +701,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         /// <param name="entityCollection">The <see cref="Qdtao"/> List to Save.</param>
 		public void Save(TransactionManager transactionManager, TList<Qdtao> entityCollection)
 		{
+			// Entities removed from the collection are no longer enumerated by the second loop, so
+			// they are only reached through DeletedItems.
+			foreach (Qdtao entity in entityCollection.DeletedItems)
+			{
+                Delete(transactionManager, entity);
+			}
+			
 		    // Each remaining entity is dispatched by its own state, so unchanged entities cost no
 		    // database call.
 		    foreach (Qdtao entity in entityCollection)
 			{
                 Save(transactionManager, entity);
-			}
-			
-			// Entities removed from the collection are no longer enumerated by the first loop, so
-			// they are only reached through DeletedItems.
-			foreach (Qdtao entity in entityCollection.DeletedItems)
-			{
-                Delete(transactionManager, entity);
 			}
 			// The deleted items are cleared only after every delete has run, so a second Save on
 			// the same collection does not delete them again; if a delete throws, the list keeps

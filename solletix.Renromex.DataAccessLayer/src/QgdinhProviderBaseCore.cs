@@ -628,17 +628,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="TList"/> of <see cref="solletix.Renromex.Entities.Qgdinh"/> objects to save.</param>
 		public void Save(TransactionManager transactionManager, TList<Qgdinh> entityCollection)
 		{
-			// Entities still in the collection are saved first, and the ones removed from it are
-			// deleted in the pass below.
-			foreach(Qgdinh entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
 			// Remove deleted items
 			foreach(Qgdinh entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Entities still in the collection are saved last, and the ones removed from it are
+			// deleted in the pass above.
+			foreach(Qgdinh entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// Clearing the list after the deletes means a second Save does not issue the same
 			// deletes again.

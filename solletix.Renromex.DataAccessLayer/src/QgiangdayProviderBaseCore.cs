@@ -630,19 +630,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"><see cref="Qgiangday"/> to Save.</param>
 		public void Save(TransactionManager transactionManager, TList<Qgiangday> entityCollection)
 		{
+			// Rows removed from the collection are deleted before the live rows are saved. A
+			// removed row is no longer enumerated by the loop below, so this first loop is the
+			// only place it is deleted.
+			foreach(Qgiangday entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+			
 			// Each live row is routed by its own EntityState. Unchanged rows fall through the
 			// switch and cost no database call.
 			foreach(Qgiangday entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-			
-			// Rows removed from the collection are deleted after the live rows have been saved. A
-			// removed row is no longer enumerated by the loop above, so this second loop is the
-			// only place it is deleted.
-			foreach(Qgiangday entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			
 			// Empty the pending-delete list only after every row in it has been passed to Delete,

@@ -526,16 +526,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// </summary>
 		public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<solletix.Renromex.Entities.Qhoach_dtao> entityCollection)
 		{
-			foreach (solletix.Renromex.Entities.Qhoach_dtao entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			// Removed items are deleted only after every remaining item has been saved, and
+			// Removed items are deleted before any remaining item is saved, and
 			// DeletedItems is cleared afterwards so that saving the same list again does not try
 			// to delete those rows a second time.
 			foreach (solletix.Renromex.Entities.Qhoach_dtao entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			foreach (solletix.Renromex.Entities.Qhoach_dtao entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// If a delete above throws, this line is never reached and the removed items stay in
 			// DeletedItems.

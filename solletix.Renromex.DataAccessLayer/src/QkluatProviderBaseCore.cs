@@ -616,19 +616,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">Collection of <see cref="Qkluat"/> object to insert.</param>	
 		public void Save(TransactionManager transactionManager, TList<Qkluat> entityCollection)
 		{
+			// Entities that were removed from the collection no longer appear in the main
+			// enumeration, so they are reached only through DeletedItems. The loop below runs
+			// the inserts and updates for entities still in the list, so those happen
+			// after these removals.
+			foreach(Qkluat entity in entityCollection.DeletedItems)
+			{
+				this.Delete(transactionManager, entity);
+			}
 			// Each entity goes through the single-entity Save, so its own EntityState decides
 			// whether it is deleted, updated, inserted or left alone.
 			foreach(Qkluat entity in entityCollection)
 			{
 				this.Save(transactionManager, entity);
-			}
-			// Entities that were removed from the collection no longer appear in the main
-			// enumeration, so they are reached only through DeletedItems. The loop above has
-			// already run the inserts and updates for entities still in the list, so those happen
-			// before these removals.
-			foreach(Qkluat entity in entityCollection.DeletedItems)
-			{
-				this.Delete(transactionManager, entity);
 			}
 			
 			// Clearing the list after the deletes means a second Save on the same collection does

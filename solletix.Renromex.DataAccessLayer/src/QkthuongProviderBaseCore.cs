@@ -612,18 +612,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A list of <see cref="Qkthuong"/> objects.</param>
 		public void Save(TransactionManager transactionManager, TList<Qkthuong> entityCollection)
 		{
+			// DeletedItems holds entries removed from the list, which are no longer reached by the
+			// second loop. Their rows are deleted here before the remaining items are written.
+			foreach(Qkthuong entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+
 			// Each item goes through Save, which acts only on the Deleted, Changed and Added
 			// states. Items in any other state are passed over.
 			foreach(Qkthuong entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-
-			// DeletedItems holds entries removed from the list, which are no longer reached by the
-			// first loop. Their rows are deleted here after the remaining items are written.
-			foreach(Qkthuong entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 
 			// The deleted items are cleared only after every delete has run. If a delete throws,

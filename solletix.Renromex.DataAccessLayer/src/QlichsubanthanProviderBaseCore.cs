@@ -462,19 +462,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///<param name="entityCollection">List of Qlichsubanthan instances</param>
 		public void Save(TransactionManager transactionManager, TList<Qlichsubanthan> entityCollection)
 		{
-			// Each entity is routed by its own EntityState, so unchanged entities cost no database
-			// call and the order of the list is the order of the writes.
-			foreach(Qlichsubanthan entity in entityCollection)
-			{
-				Save(transactionManager, entity);				
-			}
-			
-			// Removed entities are no longer enumerated by the first loop, so they are deleted
+			// Removed entities are no longer enumerated by the second loop, so they are deleted
 			// here from DeletedItems; without this pass, items removed from the list would stay in
 			// the database.
 			foreach(Qlichsubanthan entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);			
+			}
+			
+			// Each entity is routed by its own EntityState, so unchanged entities cost no database
+			// call and the order of the list is the order of the writes.
+			foreach(Qlichsubanthan entity in entityCollection)
+			{
+				Save(transactionManager, entity);				
 			}
 			// Clearing DeletedItems after the deletes keeps a second Save of the same list from
 			// deleting the same rows again.

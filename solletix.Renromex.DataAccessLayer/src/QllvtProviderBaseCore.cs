@@ -676,18 +676,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">Qllvt rows to save. The Identity property on each row is updated.</param>
 		public void Save(TransactionManager transactionManager,TList<Qllvt> entityCollection)
 		{
-			// Each entity is saved by its own state first; items removed from the collection are
-			// held in DeletedItems rather than enumerated here, so they are deleted in a second
-			// pass.
-			foreach(Qllvt entity in entityCollection)
-			{
-				Save(transactionManager,entity);
-			}
-			
 			//DeleteItems
 			foreach(Qllvt entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager,entity);
+			}
+			
+			// Each entity is saved by its own state last; items removed from the collection are
+			// held in DeletedItems rather than enumerated here, so they are deleted in the first
+			// pass.
+			foreach(Qllvt entity in entityCollection)
+			{
+				Save(transactionManager,entity);
 			}
 			
 			// Clearing after the deletes keeps a later Save on the same collection from deleting

@@ -826,17 +826,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"><see cref="Qluong"/> objects to persist.</param>
 		public void Save(TransactionManager transactionManager, TList<Qluong> entityCollection)
 		{
-			// Entities still in the collection are saved first, according to each one's state.
-			foreach (Qluong entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
 			// DeletedItems holds entities already removed from the collection. They are deleted
-			// after the saves, regardless of their own EntityState.
+			// before the saves, regardless of their own EntityState.
 			foreach (Qluong entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			// Entities still in the collection are then saved, according to each one's state.
+			foreach (Qluong entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			
 			// Clearing DeletedItems keeps a later Save from deleting the same keys again. It runs

@@ -610,17 +610,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">List of <c>Qnghiviec</c> instances to save to the database.</param>
 		public void Save(TransactionManager transactionManager, TList<Qnghiviec> entityCollection)
 		{
-			// Items still in the list are handled by their own state first; removed items are held
-			// in DeletedItems and handled in the next loop.
-			foreach(Qnghiviec entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-
 			foreach(Qnghiviec entity in entityCollection.DeletedItems)
 			{
 				// Removed items are deleted by their current ID whatever their EntityState is.
 				this.Delete(transactionManager, entity);
+			}
+
+			// Items still in the list are handled by their own state last; removed items are held
+			// in DeletedItems and handled in the loop above.
+			foreach(Qnghiviec entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// Clearing happens only after every delete has run; an exception leaves DeletedItems

@@ -666,17 +666,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"><c>Qnngoai</c> object to Save.</param>
 		public void Save(TransactionManager transactionManager, TList<Qnngoai> entityCollection)
 		{
-			// Each entity is dispatched on its own state first. Items already taken out of the
-			// list are kept in DeletedItems and removed in the second loop.
-			foreach (solletix.Renromex.Entities.Qnngoai entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
 			//handle deletions.
 			foreach(Qnngoai entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Each entity is then dispatched on its own state. Items already taken out of the
+			// list are kept in DeletedItems and removed in the first loop.
+			foreach (solletix.Renromex.Entities.Qnngoai entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// The list is cleared only after every delete call returns. If a delete throws, the

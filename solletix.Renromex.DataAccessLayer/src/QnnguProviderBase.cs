@@ -630,18 +630,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"> A <see cref="solletix.Renromex.Entities.TList`solletix.Renromex.Entities.Qnngu`"/> instance.</param>
 		public void Save(TransactionManager transactionManager, TList<Qnngu> entityCollection)
 		{
+			// Entities removed from the collection are no longer enumerated below, so they are
+			// deleted here from DeletedItems. This runs before the per-entity saves.
+			foreach(solletix.Renromex.Entities.Qnngu entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+			
 			// Each remaining entity is routed by its own EntityState. Entities that are not Added,
 			// Changed or Deleted are left untouched.
 			foreach (solletix.Renromex.Entities.Qnngu entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-			
-			// Entities removed from the collection are no longer enumerated above, so they are
-			// deleted here from DeletedItems. This runs after the per-entity saves.
-			foreach(solletix.Renromex.Entities.Qnngu entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			
 			// The list is cleared whatever the Delete calls returned. An entity whose delete

@@ -705,19 +705,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">Qthanhtra List</param>
 		public void Save(TransactionManager transactionManager, TList<Qthanhtra> entityCollection)
 		{
+			// Removed entities are no longer enumerated by the collection itself, so they are
+			// reached only through DeletedItems. The second loop never deletes them, and this
+			// first pass is the only place their rows are removed.
+			foreach (Qthanhtra entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
 			// Each entity is dispatched on its own EntityState. Entities in any state other than
 			// Deleted, Changed or Added are skipped. Any bool results from Insert, Update or
 			// Delete are discarded, so a failed row is not reported to the caller.
 			foreach (Qthanhtra entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-			// Removed entities are no longer enumerated by the collection itself, so they are
-			// reached only through DeletedItems. The first loop never deletes them, and this
-			// second pass is the only place their rows are removed.
-			foreach (Qthanhtra entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			// DeletedItems is cleared only after both loops finish, so if any Save or Delete
 			// throws, the removed entities stay queued and a later Save retries them. Clearing it

@@ -621,15 +621,15 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The entities to save.</param>
 		public void Save(TransactionManager transactionManager, TList<RoleFunction> entityCollection)
 		{
-			// Items still in the list are handled first, by their own state. Items removed from
-			// the list sit in DeletedItems and are deleted afterwards.
-			foreach (RoleFunction entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
 			foreach (RoleFunction entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			// Items still in the list are handled last, by their own state. Items removed from
+			// the list sit in DeletedItems and are deleted before them.
+			foreach (RoleFunction entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// Clearing DeletedItems stops a second Save from deleting the same rows again.
 			// Failures from single Delete calls go unchecked, because their results are ignored.

@@ -594,18 +594,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		public void Save(TransactionManager transactionManager, TList<Role> entityCollection)
 		{
 		    
-			// Items in the list are saved first, then the removed items held in DeletedItems are
-			// deleted.
-			foreach(Role entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
 			// Items removed from the list are reached only through DeletedItems, not by the loop
-			// above.
+			// below.
 			foreach(Role entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			// The removed items held in DeletedItems are deleted first, then the items in the list
+			// are saved.
+			foreach(Role entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			
 			// Cleared only after every delete succeeds, so an exception keeps the pending deletes

@@ -559,17 +559,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         /// <param name="entityCollection">A List of <see cref="RoleReport"/> to save.</param>
         public void Save(TransactionManager transactionManager, TList<RoleReport> entityCollection)
         {
-            // Live entities are saved first, then the items removed from the list, which the
+            foreach (RoleReport entity in entityCollection.DeletedItems)
+            {
+                Delete(transactionManager, entity);
+            }
+            // Live entities are saved after the items removed from the list, which the
             // collection keeps in DeletedItems, are deleted. Clearing DeletedItems afterwards
             // stops a second Save from issuing the same deletes again. If a write throws partway
             // through, the clear is never reached and the deletions stay pending.
             foreach (RoleReport entity in entityCollection)
             {
                 Save(transactionManager, entity);
-            }
-            foreach (RoleReport entity in entityCollection.DeletedItems)
-            {
-                Delete(transactionManager, entity);
             }
             entityCollection.DeletedItems.Clear();
         }

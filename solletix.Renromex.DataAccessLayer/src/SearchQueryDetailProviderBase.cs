@@ -631,19 +631,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"><see cref="TList &lt; SearchQueryDetail &gt;"/> instance to be saved.</param>
 		public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<SearchQueryDetail> entityCollection)
 		{
+			// Deleted items are processed before the main loop, so a removed row is gone before a
+			// new row with the same key is inserted. DeletedItems is cleared afterwards so that a
+			// second Save does not issue the same deletes again.
+			foreach (SearchQueryDetail deletedItem in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, deletedItem);
+			}
+
 			// Each entity is handled according to its own state, so Unchanged entries cause no
 			// database call.
 			foreach (SearchQueryDetail entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-
-			// Deleted items are only processed after the main loop, so the entities still in the
-			// collection are saved first. DeletedItems is cleared afterwards so that a second Save
-			// does not issue the same deletes again.
-			foreach (SearchQueryDetail deletedItem in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, deletedItem);
 			}
 			// Clear runs even when a delete returns false, so a failed delete is not retried by a
 			// later Save.

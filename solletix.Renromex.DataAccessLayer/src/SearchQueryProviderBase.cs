@@ -703,18 +703,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A list of entities to be saved.</param>		
 		public void Save(TransactionManager transactionManager, TList<SearchQuery> entityCollection)
 		{		
-			// Entities in the list are saved before removed ones are deleted; those marked Deleted
-			// but still listed are deleted here.
-			foreach(SearchQuery entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
-			// DeletedItems are entities taken out of the list, which the first loop does not
+			// DeletedItems are entities taken out of the list, which the second loop does not
 			// reach.
 			foreach(SearchQuery entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Entities in the list are saved after removed ones are deleted; those marked Deleted
+			// but still listed are deleted here.
+			foreach(SearchQuery entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// Cleared only after all deletes return, so an exception leaves them for a retry.
 			entityCollection.DeletedItems.Clear();

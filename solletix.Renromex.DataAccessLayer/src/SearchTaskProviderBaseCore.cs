@@ -614,7 +614,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// </summary>
 		public void Save(TList<SearchTask> entityCollection)
 		{
-			// Saves each entity by its state, then deletes the items removed from the collection.
+			// Deletes the items removed from the collection, then saves each entity by its state.
 			Save(null, entityCollection);
 		}
 
@@ -623,20 +623,20 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// </summary>
 		public void Save(TransactionManager transactionManager, TList<SearchTask> entityCollection)
 		{
-			//Loop through the collection and save each item
-			foreach(SearchTask entity in entityCollection)
-			{
-				// Entities still in the list are saved first. Entities removed from the list are
-				// handled after, from DeletedItems.
-				Save(transactionManager, entity);
-			}
-			
 			//Loop through the removed items and delete them
 			foreach(SearchTask entity in entityCollection.DeletedItems)
 			{
 				// Items removed from the collection are deleted regardless of their own
 				// EntityState.
 				this.Delete(transactionManager, entity);
+			}
+			
+			//Loop through the collection and save each item
+			foreach(SearchTask entity in entityCollection)
+			{
+				// Entities still in the list are saved last. Entities removed from the list are
+				// handled before, from DeletedItems.
+				Save(transactionManager, entity);
 			}
 			
 			// Clearing after the loop stops the same rows from being deleted again on a later Save

@@ -662,16 +662,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<Solieu> entityCollection)
 		{
-			// Live items are saved first and removed items are deleted afterwards. Items in
+			foreach (Solieu entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+			
+			// Removed items are deleted first and live items are saved afterwards. Items in
 			// DeletedItems are deleted whatever their EntityState.
 			foreach (Solieu entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-			
-			foreach (Solieu entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			
 			// Clearing DeletedItems afterwards keeps a second Save from deleting the same rows

@@ -654,21 +654,21 @@ public abstract class SolieutuEMISProviderBaseCore
 		/// <remarks></remarks>
 		public void Save(TransactionManager transactionManager, TList<SolieutuEMIS> entityCollection)
 		{		
-			// Loop through the entityCollection to update each Save
-			foreach (SolieutuEMIS entity in entityCollection)
-			{
-				// Entities still held in the collection are saved first, each according to its own
-				// EntityState.
-				Save(transactionManager, entity);
-			}
-			
 			// Save Deleted Items
 			foreach (SolieutuEMIS entity in entityCollection.DeletedItems)
 			{
 				// Items removed from the collection are kept in DeletedItems and are no longer
-				// seen by the loop above. So they are deleted here, after the remaining entities
+				// seen by the loop below. So they are deleted here, before the remaining entities
 				// are saved.
 				Delete(transactionManager, entity);
+			}
+			
+			// Loop through the entityCollection to update each Save
+			foreach (SolieutuEMIS entity in entityCollection)
+			{
+				// Entities still held in the collection are then saved, each according to its own
+				// EntityState.
+				Save(transactionManager, entity);
 			}
 			// DeletedItems is cleared only after every deletion has been attempted. This keeps a
 			// later Save of the same collection from deleting them again. If a Delete throws, this

@@ -603,19 +603,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The collection of entities to save.</param>
 		public void Save(TransactionManager transactionManager, TList<TD_DAOTAO> entityCollection)
 		{
+			// Items removed from the collection are no longer enumerated by the loop below, so
+			// they are deleted here from DeletedItems, before the remaining entities are
+			// saved.
+			foreach (TD_DAOTAO entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
 			// Each entity is saved through its own state, so a mixed collection can insert, update
 			// and delete in one pass; with no transaction manager each write stands on its own and
 			// earlier writes are not undone if a later one fails.
 			foreach (TD_DAOTAO entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-			// Items removed from the collection are no longer enumerated by the loop above, so
-			// they are deleted here from DeletedItems, after the remaining entities have been
-			// saved.
-			foreach (TD_DAOTAO entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			// Cleared only after every delete has run; if a delete throws, the list keeps its
 			// items and a later Save will try them again.

@@ -585,18 +585,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		public void Save(TransactionManager transactionManager, TList<TINH> entityCollection)
 		{
 			
-			// Entities still in the list are saved first, each by its own state. Those removed
-			// from the list are held in DeletedItems and are deleted in the next loop.
-			foreach(TINH entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
-			// Items removed from the collection are no longer enumerated by the first loop. They
+			// Items removed from the collection are no longer enumerated by the second loop. They
 			// can only reach the database through DeletedItems.
 			foreach(TINH deletedEntity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, deletedEntity);
+			}
+			
+			// Entities still in the list are saved last, each by its own state. Those removed
+			// from the list are held in DeletedItems and are deleted in the loop above.
+			foreach(TINH entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 
 			// Clearing the list after the deletes means a second Save of the same collection does

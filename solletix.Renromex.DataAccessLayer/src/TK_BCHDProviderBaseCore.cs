@@ -685,7 +685,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="TList{TK_BCHD}"/> instance to be inserted or updated in the database.</param>
 		public void Save(solletix.Renromex.Entities.TList<TK_BCHD> entityCollection)
 		{
-			// This saves the listed entities and then deletes the collection's deleted items.
+			// This deletes the collection's deleted items and then saves the listed entities.
 			Save(null, entityCollection);
 		}
 		
@@ -696,15 +696,15 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="TList{TK_BCHD}"/> instance to be inserted or updated in the database.</param>
 		public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<TK_BCHD> entityCollection)
 		{
-			// Entities still in the list are saved first. Entities already removed from the list
-			// are handled separately below, because this loop never sees them.
-			foreach (solletix.Renromex.Entities.TK_BCHD entity in entityCollection)
-				Save(transactionManager, entity);
-				
 			// DeletedItems holds entities removed from the collection. They are deleted by their
 			// original keys whatever their own state is.
 			foreach (solletix.Renromex.Entities.TK_BCHD entity in entityCollection.DeletedItems)
 				Delete(transactionManager, entity);	
+				
+			// Entities still in the list are saved last. Entities already removed from the list
+			// are handled separately above, because this loop never sees them.
+			foreach (solletix.Renromex.Entities.TK_BCHD entity in entityCollection)
+				Save(transactionManager, entity);
 			// The deleted items are cleared only after every delete has run, so calling Save again
 			// does not repeat those deletes. If a delete throws, this line is not reached and the
 			// remaining items stay queued.

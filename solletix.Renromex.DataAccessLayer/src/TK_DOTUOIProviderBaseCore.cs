@@ -636,18 +636,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">TK_DOTUOI to save. May not be null.</param>
 		public void Save(TransactionManager transactionManager, TList<TK_DOTUOI> entityCollection)
 		{
-		    //Check and Save changed, Update records
-		    foreach (TK_DOTUOI entity in entityCollection)
-		    {
-                // Handles every entity still in the collection, including any marked Deleted in
-                // place, before the separately held removed items.
-                Save(transactionManager, entity);
-            }
-			
 			//Check and Delete deleted records
             foreach(TK_DOTUOI entity in entityCollection.DeletedItems)
             {
                 this.Delete(transactionManager, entity);
+            }
+			
+		    //Check and Save changed, Update records
+		    foreach (TK_DOTUOI entity in entityCollection)
+		    {
+                // Handles every entity still in the collection, including any marked Deleted in
+                // place, after the separately held removed items.
+                Save(transactionManager, entity);
             }
 			
 			// Cleared whether or not each delete reported success, so a later Save does not repeat

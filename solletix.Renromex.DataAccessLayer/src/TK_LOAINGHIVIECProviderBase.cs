@@ -639,20 +639,20 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <remarks>Uses a specified Transaction.</remarks>
 		public void Save(TransactionManager transactionManager, TList<TK_LOAINGHIVIEC> entityCollection)
 		{			
+			// Entities removed from the list are held in DeletedItems and are deleted in this
+			// first pass, before all adds and changes, so the deletes reach the data
+			// source before inserts and updates do.
+			foreach (TK_LOAINGHIVIEC entity in entityCollection.DeletedItems)
+			{
+				this.Delete(transactionManager, entity); 
+			}
+			
 			// Each entity is routed by its own state; entities in any other state are passed over.
 			// Deleted entities still held in the list are removed here through that per-entity
 			// switch.
 			foreach (TK_LOAINGHIVIEC entity in entityCollection)
 			{
 				this.Save(transactionManager, entity); 
-			}
-			
-			// Entities removed from the list are held in DeletedItems and are deleted in this
-			// second pass, after all adds and changes, so inserts and updates reach the data
-			// source before the deletes do.
-			foreach (TK_LOAINGHIVIEC entity in entityCollection.DeletedItems)
-			{
-				this.Delete(transactionManager, entity); 
 			}
 			
 			// Clearing after the deletes keeps the same items from being deleted again on the next

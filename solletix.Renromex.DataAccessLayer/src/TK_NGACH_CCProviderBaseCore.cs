@@ -601,14 +601,6 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A <see cref="TList{TK_NGACH_CC}"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<TK_NGACH_CC> entityCollection)
 		{
-			// Each entity is dispatched by its own EntityState; Unchanged or any other state falls
-			// through the switch and is skipped, so calling Save on a freshly filled list writes
-			// nothing.
-			foreach(TK_NGACH_CC entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
 			// Deleted entities are not in the enumerated list, only in DeletedItems, so the loop
 			// over the list never reaches them and they are removed here. Clearing DeletedItems
 			// afterwards means a second Save with the same collection does not issue these deletes
@@ -616,6 +608,14 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 			foreach(TK_NGACH_CC entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			// Each entity is dispatched by its own EntityState; Unchanged or any other state falls
+			// through the switch and is skipped, so calling Save on a freshly filled list writes
+			// nothing.
+			foreach(TK_NGACH_CC entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			
 			// Clearing runs only after every delete call above returns; if one throws, the list

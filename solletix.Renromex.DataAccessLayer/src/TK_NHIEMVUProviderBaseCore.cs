@@ -597,18 +597,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<TK_NHIEMVU> entityCollection)
 		{
+			// The items in DeletedItems are deleted first, then the live items are saved. Entities
+			// removed from the list are therefore handled even though the second loop no longer
+			// sees them.
+			foreach (TK_NHIEMVU entity in entityCollection.DeletedItems)
+			{ 
+				this.Delete(transactionManager, entity);
+			}
 			foreach (TK_NHIEMVU entity in entityCollection)
 			{ 
 				// Each entity is inserted, updated, deleted or left alone according to its own
 				// state.
 				this.Save(transactionManager, entity);
-			}
-			// The live items are saved first, then the items in DeletedItems are deleted. Entities
-			// removed from the list are therefore handled even though the first loop no longer
-			// sees them.
-			foreach (TK_NHIEMVU entity in entityCollection.DeletedItems)
-			{ 
-				this.Delete(transactionManager, entity);
 			}
 			// Clearing DeletedItems keeps a second Save on the same list from deleting those rows
 			// again. If a delete throws, this line is not reached and the list keeps its pending

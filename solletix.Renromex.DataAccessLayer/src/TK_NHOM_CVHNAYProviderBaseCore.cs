@@ -643,8 +643,11 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The list of entities.</param>
 		public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<TK_NHOM_CVHNAY> entityCollection)
 		{
-			// Entities still in the collection are handled first; items removed from the
-			// collection and kept in DeletedItems are handled after the loop. The switch on
+				// delete all items in the delete list
+				foreach (TK_NHOM_CVHNAY entity in entityCollection.DeletedItems)
+						this.Delete(transactionManager, entity);
+			// Entities still in the collection are handled last; items removed from the
+			// collection and kept in DeletedItems are handled before the loop. The switch on
 			// EntityState picks the operation, and unchanged entities fall to the default branch
 			// and cost no database call.
 			foreach (TK_NHOM_CVHNAY entity in entityCollection)
@@ -664,9 +667,6 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 							break;
 				}
 			}
-				// delete all items in the delete list
-				foreach (TK_NHOM_CVHNAY entity in entityCollection.DeletedItems)
-						this.Delete(transactionManager, entity);
 				// The deleted-items list is cleared only after every delete in it has been issued,
 				// so a later Save does not issue them a second time. If one of those deletes
 				// throws, this line is never reached and the whole list stays in place for a

@@ -553,7 +553,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///	Saves changes in the collection into the datasource.
 		///</summary>
 		///<remarks>
-		///		Deletes, inserts or updates each entity depending on its EntityState, then deletes the removed items.
+		///		Deletes the removed items, then deletes, inserts or updates each entity depending on its EntityState.
 		///</remarks>
 		///<param name="entityCollection">collection of <see cref="TRANGTHAI_TRUONG"/> instances to update in the datasource.</param>
 	    public void Save(TList<TRANGTHAI_TRUONG> entityCollection)
@@ -565,13 +565,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///	Saves changes in the collection datasource using a transaction.
 		///</summary>
 		///<remarks>
-		///		Deletes, inserts or updates each entity depending on its EntityState, then deletes the removed items.
+		///		Deletes the removed items, then deletes, inserts or updates each entity depending on its EntityState.
 		///</remarks>
 		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		///<param name="entityCollection">collection of <see cref="TRANGTHAI_TRUONG"/> instances to update in the datasource.</param>
 	    public void Save(TransactionManager transactionManager, TList<TRANGTHAI_TRUONG> entityCollection)
 	    {
-            // Entities still in the list are processed first, each by its own state.
+            // Items removed from the collection are first deleted.
+            foreach (TRANGTHAI_TRUONG entity in entityCollection.DeletedItems)
+            {
+                Delete(transactionManager, entity);
+            }
+
+            // Entities still in the list are then processed, each by its own state.
             foreach (TRANGTHAI_TRUONG entity in entityCollection)
             {
                 switch (entity.EntityState)
@@ -586,12 +592,6 @@ namespace solletix.Renromex.DataAccessLayer.Bases
                         Delete(transactionManager, entity);
                         break;
                 }
-            }
-
-            // Items removed from the collection are then deleted.
-            foreach (TRANGTHAI_TRUONG entity in entityCollection.DeletedItems)
-            {
-                Delete(transactionManager, entity);
             }
             // DeletedItems is cleared only after every delete has been issued, so calling Save
             // twice does not delete them again. If a delete throws, the list is left intact.

@@ -645,17 +645,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The entity collection.</param>
 		public void Save(TransactionManager transactionManager, TList<TRINHDO_CHUAN> entityCollection)
 		{		
+				// Items removed from the list are no longer enumerated below, so they are deleted
+				// here through their own DeletedItems list.
+				foreach(TRINHDO_CHUAN key in entityCollection.DeletedItems)
+				{
+					this.Delete(transactionManager, key);
+				}
 				// Every item is saved according to its own EntityState. Items in any other state
 				// are passed over without error.
 				foreach (TRINHDO_CHUAN entity in entityCollection)
 				{
 					this.Save(transactionManager, entity);						
-				}
-				// Items removed from the list are no longer enumerated above, so they are deleted
-				// here through their own DeletedItems list.
-				foreach(TRINHDO_CHUAN key in entityCollection.DeletedItems)
-				{
-					this.Delete(transactionManager, key);
 				}
 				// Clearing the list stops the same rows from being deleted again on the next Save.
 				// It runs only if every delete above returned without throwing.

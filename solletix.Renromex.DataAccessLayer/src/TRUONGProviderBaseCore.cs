@@ -596,16 +596,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="TList{TRUONG}"/> collection with Entities that need to be updated in the database.</param>
 		public void Save(TransactionManager transactionManager, TList<TRUONG> entityCollection)
 		{
-			foreach (TRUONG entity in entityCollection)
-			{	
-				this.Save(transactionManager, entity);
-			}
-			 
 			// anything deleted must be removed from the entity collection, otherwise 
 			// subsequent saves would result in ForeignKeyNotFound or other unexpected errors
 			foreach (TRUONG entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			 
+			foreach (TRUONG entity in entityCollection)
+			{	
+				this.Save(transactionManager, entity);
 			}
 			
 			// Clearing happens after every delete has run, so if one delete throws, the remaining

@@ -592,17 +592,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///<remarks></remarks>
 		public void Save(TransactionManager transactionManager, TList<TT_DANTOC> entityCollection)
 		{
-			// Every entity in the list is saved by its own state first, so Added, Changed and
-			// Deleted items still in the list are each routed to Insert, Update or Delete.
-			foreach (TT_DANTOC entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);	
-			}
-			// Items removed from the list are held in DeletedItems and are deleted only after the
+			// Items removed from the list are held in DeletedItems and are deleted before the
 			// live items are saved.
 			foreach (TT_DANTOC entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			// Every entity in the list is then saved by its own state, so Added, Changed and
+			// Deleted items still in the list are each routed to Insert, Update or Delete.
+			foreach (TT_DANTOC entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);	
 			}
 			// Clearing the removed items means a second Save on the same list does not try to
 			// delete them again.

@@ -732,17 +732,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A list of entities to be saved.</param>		
 		public void Save(TransactionManager transactionManager, TList<Tdcmon> entityCollection)
 		{		
-			// Live entities are saved first, then those removed from the list; an entity still in
-			// the list but marked Deleted is deleted by the first loop.
-			foreach(Tdcmon entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
-			// DeletedItems holds entities removed from the list, which the first loop never sees.
+			// DeletedItems holds entities removed from the list, which the second loop never sees.
 			foreach(Tdcmon entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Live entities are saved after those removed from the list; an entity still in
+			// the list but marked Deleted is deleted by the second loop.
+			foreach(Tdcmon entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// Cleared only after every delete returns; if a delete throws, the items stay so a
 			// later Save can retry them.

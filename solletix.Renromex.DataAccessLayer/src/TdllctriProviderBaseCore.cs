@@ -602,18 +602,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <remarks>Handles updating the database via the provider.</remarks>
 		public void Save(TransactionManager transactionManager, TList<Tdllctri> entityCollection)
 		{
+			// Items removed from the list are no longer enumerated below, so they are deleted here
+			// from DeletedItems. Each entity is passed to Delete whatever its EntityState.
+			foreach (Tdllctri entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+			
 			// Each live item is routed by its own EntityState. Added items are inserted, Changed
 			// ones updated, Deleted ones deleted, and Unchanged ones skipped.
 			foreach (Tdllctri entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-			
-			// Items removed from the list are no longer enumerated above, so they are deleted here
-			// from DeletedItems. Each entity is passed to Delete whatever its EntityState.
-			foreach (Tdllctri entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			
 			// Clearing DeletedItems after the loop stops a second Save of the same list from

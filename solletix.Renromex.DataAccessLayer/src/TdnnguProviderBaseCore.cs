@@ -656,13 +656,13 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"><see cref="TList`Tdnngu`"/> instance to save in the dataSource.</param>
 		public void Save(TransactionManager transactionManager, TList<Tdnngu> entityCollection)
 		{
-			// Call Save on each item
-			foreach(Tdnngu entity in entityCollection)
-				Save(transactionManager, entity);	
-	
 			// Call delete on the deleted items
 			foreach(Tdnngu entity in entityCollection.DeletedItems)
 				Delete(transactionManager, entity);
+	
+			// Call Save on each item
+			foreach(Tdnngu entity in entityCollection)
+				Save(transactionManager, entity);	
 			
 			
 			// Clear list of deleted items		

@@ -642,17 +642,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"></param>
 		public void Save(TransactionManager transactionManager, TList<Tdqlgd> entityCollection)
 		{
-			// Live items are saved first, each according to its own state.
-			foreach (Tdqlgd entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
-			// Removed items sit only in DeletedItems and would be missed by the loop above.
+			// Removed items sit only in DeletedItems and would be missed by the loop below.
 			foreach (Tdqlgd entity in entityCollection.DeletedItems)
 			{
 				// Every removed item is deleted, whatever its state.
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Live items are saved last, each according to its own state.
+			foreach (Tdqlgd entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// clear deleted list

@@ -580,8 +580,8 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		}
 			
 		/// <summary>
-		///		Saves all <see cref="Tdqlnn"/> rows from the TList to the database
-		///		according to their entity state, then deletes the list's deleted items.
+		///		Deletes the list's deleted items, then saves all <see cref="Tdqlnn"/> rows
+		///		from the TList to the database according to their entity state.
 		/// </summary>
 		/// <param name="entityCollection">The TList to save</param>
 		public void Save(TList<Tdqlnn> entityCollection)
@@ -591,19 +591,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		}
 
 		/// <summary>
-		///		Saves all <see cref="Tdqlnn"/> rows from the TList to the database
-		///		according to their entity state, then deletes the list's deleted items.
+		///		Deletes the list's deleted items, then saves all <see cref="Tdqlnn"/> rows
+		///		from the TList to the database according to their entity state.
 		/// </summary>
 		/// <param name="entityCollection">The TList to save</param>
 		public void Save(TransactionManager transactionManager, TList<Tdqlnn> entityCollection)
 		{
-			// Items still in the list are saved first by their own state. Then the entities held
-			// in DeletedItems are deleted by their original key, all with the same transaction
+			foreach(Tdqlnn entity in entityCollection.DeletedItems)
+				Delete(transactionManager, entity);
+			// Items still in the list are saved last by their own state. Before that, the entities
+			// held in DeletedItems are deleted by their original key, all with the same transaction
 			// manager.
 			foreach(Tdqlnn entity in entityCollection)
 				Save(transactionManager, entity);
-			foreach(Tdqlnn entity in entityCollection.DeletedItems)
-				Delete(transactionManager, entity);
 			// Clearing DeletedItems after deleting means a second Save on the same list does not
 			// try to delete those rows again.
 			entityCollection.DeletedItems.Clear();

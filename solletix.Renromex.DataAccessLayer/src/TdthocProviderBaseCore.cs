@@ -556,16 +556,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		public void Save(TransactionManager transactionManager,TList<Tdthoc> entityCollection)
 		{
 			
-			foreach (Tdthoc entity in entityCollection) 
-			{
-				Save(transactionManager, entity);
-			}
-			// Deleted items are kept outside the enumerated list, so the first loop never sees
-			// them. They are deleted after the live items are saved, and the list is then cleared
+			// Deleted items are kept outside the enumerated list, so the second loop never sees
+			// them. They are deleted before the live items are saved, and the list is then cleared
 			// so that a second Save does not issue the same deletes again.
 			foreach (Tdthoc entity in entityCollection.DeletedItems) 
 			{
 				Delete(transactionManager, entity);
+			}
+			foreach (Tdthoc entity in entityCollection) 
+			{
+				Save(transactionManager, entity);
 			}
 			// Cleared even if some deletes returned false, so those rows are not retried by a
 			// later Save.

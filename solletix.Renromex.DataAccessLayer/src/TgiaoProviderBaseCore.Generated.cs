@@ -541,18 +541,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="solletix.Renromex.DataAccessLayer.TransactionManager"/> object.</param>
         public void Save(TransactionManager transactionManager, solletix.Renromex.Entities.TList<solletix.Renromex.Entities.Tgiao> entityCollection)
         {
-            // Live items go first by their own state; rows removed from the list are then handled
-            // from DeletedItems.
-            foreach (solletix.Renromex.Entities.Tgiao entity in entityCollection)
-            {
-                this.Save(transactionManager, entity);
-            }
-            
-            // Items removed from the list are no longer enumerated above, so they are only deleted
+            // Items removed from the list are no longer enumerated below, so they are only deleted
             // through DeletedItems.
             foreach (solletix.Renromex.Entities.Tgiao entity in entityCollection.DeletedItems)
             {
                 this.Delete(transactionManager, entity);
+            }
+            
+            // Live items go last by their own state; rows removed from the list are handled before,
+            // from DeletedItems.
+            foreach (solletix.Renromex.Entities.Tgiao entity in entityCollection)
+            {
+                this.Save(transactionManager, entity);
             }
             // Clearing after the loop stops a second Save from deleting the same rows again; if a
             // delete throws first, the list is left as it was.

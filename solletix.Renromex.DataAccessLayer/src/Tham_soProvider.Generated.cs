@@ -578,17 +578,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<solletix.Renromex.Entities.Tham_so> entityCollection)
 		{
-			// Saves the entities still in the collection first.
-			foreach (solletix.Renromex.Entities.Tham_so entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
-			
-			// Then deletes the entities removed from the collection, which the first loop never
+			// First deletes the entities removed from the collection, which the second loop never
 			// sees.
 			foreach (solletix.Renromex.Entities.Tham_so entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			
+			// Then saves the entities still in the collection.
+			foreach (solletix.Renromex.Entities.Tham_so entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			
 			// Cleared only after every delete has run. If one throws, the list is kept for a later

@@ -616,19 +616,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">A collection containing all the <see cref="Thamsoht"/> objects to save</param>
 		public void Save(TransactionManager transactionManager, TList<Thamsoht> entityCollection)
 		{
-			foreach (Thamsoht entity in entityCollection)
-			{
-				// Entities still in the collection are saved first, each by its own state.
-				this.Save(transactionManager, entity);
-			}
-			
-			// Items removed from the list are kept in DeletedItems and deleted only here, after
-			// the live items have been saved.
+			// Items removed from the list are kept in DeletedItems and deleted only here, before
+			// the live items are saved.
 			foreach(Thamsoht entity in entityCollection.DeletedItems)
 			{
 				// The result of each delete is ignored; the item is dropped from DeletedItems
 				// below whether or not the row went away.
 				this.Delete(transactionManager, entity);
+			}
+			
+			foreach (Thamsoht entity in entityCollection)
+			{
+				// Entities still in the collection are then saved, each by its own state.
+				this.Save(transactionManager, entity);
 			}
 			
             // Clear all DeleteList

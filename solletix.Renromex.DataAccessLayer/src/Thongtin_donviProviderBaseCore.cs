@@ -666,18 +666,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">List&lt;solletix.Renromex.Entities.Thongtin_donvi&gt;</param>
 		public void Save(TransactionManager transactionManager, TList<solletix.Renromex.Entities.Thongtin_donvi> entityCollection)
 		{
-			// Items still in the list are saved first, each according to its own state. Items
-			// removed from the TList are not among them and are handled by the DeletedItems loop
-			// that follows.
-			foreach(solletix.Renromex.Entities.Thongtin_donvi entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
 			// Removed items are deleted whatever their EntityState, because Delete is called
 			// directly rather than through Save.
 			foreach(solletix.Renromex.Entities.Thongtin_donvi entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			// Items still in the list are saved last, each according to its own state. Items
+			// removed from the TList are not among them and are handled by the DeletedItems loop
+			// above.
+			foreach(solletix.Renromex.Entities.Thongtin_donvi entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// Clearing DeletedItems after deleting them stops a second Save of the same list from
 			// trying the same deletes again. Clear runs even if some Delete calls returned false.

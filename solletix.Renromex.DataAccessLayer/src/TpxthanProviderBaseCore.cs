@@ -610,18 +610,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">Item to save.</param>
 		public void Save(TransactionManager transactionManager, TList<Tpxthan> entityCollection)
 		{
-			// Each item in the list is saved according to its own state before any removed items
-			// are processed.
-			foreach (Tpxthan e in entityCollection)
-			{
-				this.Save(transactionManager, e);
-			}
-
-			// Entities already taken out of the list are deleted afterwards using their original
+			// Entities already taken out of the list are deleted first using their original
 			// keys.
 			foreach (Tpxthan entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+
+			// Each item in the list is saved according to its own state after the removed items
+			// are processed.
+			foreach (Tpxthan e in entityCollection)
+			{
+				this.Save(transactionManager, e);
 			}
 			//once entityCollection items are added to database they should be removed from deletedItems collection.
 			entityCollection.DeletedItems.Clear();

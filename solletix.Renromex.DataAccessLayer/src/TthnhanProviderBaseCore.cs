@@ -614,17 +614,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">List of <c>Tthnhan</c> instances to save to the database.</param>
 		public void Save(TransactionManager transactionManager, TList<Tthnhan> entityCollection)
 		{
-			// Each item is handled by its own EntityState first; removed items sit in
-			// DeletedItems, not in the main list, so they need the second loop.
-			foreach(Tthnhan entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-
 			foreach(Tthnhan entity in entityCollection.DeletedItems)
 			{
 				// Removed items are deleted by original key whatever their EntityState says.
 				this.Delete(transactionManager, entity);
+			}
+
+			// Each item is handled by its own EntityState last; removed items sit in
+			// DeletedItems, not in the main list, so they need the first loop.
+			foreach(Tthnhan entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// DeletedItems is cleared only after every delete has been attempted; if one throws,

@@ -613,16 +613,16 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		public void Save(TransactionManager transactionManager, TList<UserRole> entityCollection)
 		{
-			// First saves every entity still in the collection by its state.
-			foreach(UserRole entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			// Then deletes the removed entities held in DeletedItems, which the first loop does
+			// First deletes the removed entities held in DeletedItems, which the second loop does
 			// not see.
 			foreach(UserRole entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			// Then saves every entity still in the collection by its state.
+			foreach(UserRole entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			// The list is cleared so that a later Save does not delete the same rows again. If a
 			// delete throws, the list is left as it was.

@@ -5,8 +5,8 @@
  * The defaults are a null TransactionManager, null or empty where and order clauses, start 0, a
  * page length of int.MaxValue, and a discarded count that starts at -1. Collection methods loop
  * over a TList and count successes: Insert acts only on entities in the Added state and Update
- * only on those in the Changed state, while Save dispatches on EntityState and then deletes the
- * list's DeletedItems. Static helpers copy query columns onto Users objects, either paging an
+ * only on those in the Changed state, while Save deletes the list's DeletedItems and then
+ * dispatches on EntityState. Static helpers copy query columns onto Users objects, either paging an
  * IDataReader into a list or copying one reader or DataSet row into an existing entity, and then
  * call AcceptChanges.
  */
@@ -652,18 +652,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// </summary> 
 		public void Save(TransactionManager transactionManager, TList<Users> entityCollection)
         {
-            // First pass: saves every entity still in the list according to its own state, so
-            // Added, Changed and Deleted items each get the matching call.
-            foreach (Users entity in entityCollection)
-			{
-                this.Save(transactionManager, entity);
-			}
-			
-			// Second pass: deletes, by UserID, the items held in DeletedItems, which the first
+			// First pass: deletes, by UserID, the items held in DeletedItems, which the second
 			// pass never visits.
 			foreach (Users entity in entityCollection.DeletedItems)
 			{
                 this.Delete(transactionManager, entity);
+			}
+			
+            // Second pass: saves every entity still in the list according to its own state, so
+            // Added, Changed and Deleted items each get the matching call.
+            foreach (Users entity in entityCollection)
+			{
+                this.Save(transactionManager, entity);
 			}
 			// Clearing after the loop keeps a later Save from deleting the same rows again. If any
 			// Delete throws, this line is not reached and DeletedItems keeps its items.

@@ -543,15 +543,15 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">Collection of VUNG to save.</param>
 		public void Save(TransactionManager transactionManager, TList<VUNG> entityCollection)
 		{
-			foreach (VUNG entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-
             // deleted entities collection
             foreach (VUNG entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+
+			foreach (VUNG entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			entityCollection.DeletedItems.Clear();

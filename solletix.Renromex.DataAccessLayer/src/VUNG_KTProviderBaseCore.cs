@@ -611,19 +611,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// </summary>
 		public void Save(TransactionManager transactionManager, TList<VUNG_KT> entityCollection)
 		{
+            // Rows removed from the list are held in DeletedItems, not in the list itself, so the
+            // second loop never sees them. This first pass is what sends their deletes to the
+            // datasource.
+            foreach (VUNG_KT entity in entityCollection.DeletedItems)
+            {
+                this.Delete(transactionManager, entity);
+            }
             // Each item is routed by its own EntityState, so one call can mix inserts, updates and
             // deletes. They are sent in list order, and items whose state is not matched are
             // skipped.
             foreach (VUNG_KT entity in entityCollection)
 		    {
 				this.Save(transactionManager, entity);
-            }
-            // Rows removed from the list are held in DeletedItems, not in the list itself, so the
-            // first loop never sees them. This second pass is what sends their deletes to the
-            // datasource.
-            foreach (VUNG_KT entity in entityCollection.DeletedItems)
-            {
-                this.Delete(transactionManager, entity);
             }
             // DeletedItems is cleared only after every delete has run. Calling Save again on the
             // same list will therefore not repeat those deletes. If a delete throws, the list is

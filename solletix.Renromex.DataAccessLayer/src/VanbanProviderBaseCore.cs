@@ -619,18 +619,18 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">Item to save.</param>
 		public void Save(TransactionManager transactionManager, TList<Vanban> entityCollection)
 		{
-			// Live items are saved first, each dispatched on its own EntityState. The entities
-			// already removed from the list, held in DeletedItems, are deleted afterwards.
-			foreach (Vanban e in entityCollection)
-			{
-				this.Save(transactionManager, e);
-			}
-
 			// Each removed entity is deleted by its VanbanID through the same manager as the live
 			// items.
 			foreach (Vanban entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+
+			// Live items are saved last, each dispatched on its own EntityState. The entities
+			// already removed from the list, held in DeletedItems, are deleted before them.
+			foreach (Vanban e in entityCollection)
+			{
+				this.Save(transactionManager, e);
 			}
 			//once entityCollection items are added to database they should be removed from deletedItems collection.
 			entityCollection.DeletedItems.Clear();

@@ -654,19 +654,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection"></param>
 		public void Save(TransactionManager transactionManager, TList<Vbdtao> entityCollection)
 		{
-			// Live items are saved first, then the removed ones. Each item is handled by its own
-			// state through the single-entity Save.
-			foreach (Vbdtao entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
 			// Items removed from the list are kept in DeletedItems, not in the list itself, so
 			// they must be deleted here separately.
 			foreach (Vbdtao entity in entityCollection.DeletedItems)
 			{
 				// Every removed item is deleted whatever its state, using its key as loaded.
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Live items are saved after the removed ones. Each item is handled by its own
+			// state through the single-entity Save.
+			foreach (Vbdtao entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			// clear deleted list

@@ -611,7 +611,7 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         /// <param name="entityCollection">The List of Xahoi instance used for this operation.</param>
         public void Save(TList<Xahoi> entityCollection)
         {
-            // Saves the list and then deletes its removed items, all without a shared transaction.
+            // Deletes its removed items and then saves the list, all without a shared transaction.
             this.Save(null, entityCollection);
 		}
 
@@ -622,17 +622,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
         /// <param name="entityCollection">The List of Xahoi instance used for this operation.</param>
         public void Save(TransactionManager transactionManager, TList<Xahoi> entityCollection)
         {
+            // Entities removed from the list are tracked separately in DeletedItems, so they are
+            // deleted in a first pass before the entities still in the list are saved.
+            foreach(Xahoi entity in entityCollection.DeletedItems)
+            {
+                this.Delete(transactionManager, entity);
+            }
             // Each entity is saved according to its own state: deleted, changed and added entities
             // are deleted, updated or inserted, and any other state is left alone.
             foreach(Xahoi entity in entityCollection)
             {
                 this.Save(transactionManager, entity);
-            }
-            // Entities removed from the list are tracked separately in DeletedItems, so they are
-            // deleted in a second pass after the entities still in the list have been saved.
-            foreach(Xahoi entity in entityCollection.DeletedItems)
-            {
-                this.Delete(transactionManager, entity);
             }
             // Cleared only after every delete has run, so a second Save does not delete them
             // again. If a delete throws, the list is kept and the same deletes are tried on the

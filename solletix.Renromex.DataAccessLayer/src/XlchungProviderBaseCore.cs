@@ -609,19 +609,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">TList&lt;Xlchung&gt; to save.</param>
 		public void Save(TransactionManager transactionManager, TList<Xlchung> entityCollection)
 		{
+			// Items removed from the collection no longer appear in the main enumeration, so they
+			// are deleted in this first pass from DeletedItems. Entities still in the list but
+			// marked Deleted are handled by the second pass.
+			foreach (Xlchung entity in entityCollection.DeletedItems)
+			{
+				Delete(transactionManager, entity);
+			}
+
 			// Each entity is routed by its EntityState. Added rows are inserted, Changed rows
 			// updated, Deleted rows deleted, and any other state is left alone.
 			foreach (Xlchung entity in entityCollection)
 			{
 				Save(transactionManager, entity);
-			}
-
-			// Items removed from the collection no longer appear in the main enumeration, so they
-			// are deleted in this second pass from DeletedItems. Entities still in the list but
-			// marked Deleted were already handled by the first pass.
-			foreach (Xlchung entity in entityCollection.DeletedItems)
-			{
-				Delete(transactionManager, entity);
 			}
 			
 			// DeletedItems is cleared only after every delete has been issued. If a delete throws,

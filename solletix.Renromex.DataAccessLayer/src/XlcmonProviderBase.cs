@@ -624,17 +624,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		///	</remarks>
 		public void Save(TransactionManager transactionManager, TList<Xlcmon> entityCollection)
 		{
-			// Live items are saved first. Each one goes through the single-entity Save, so
+			// Items removed from the collection are tracked in DeletedItems and deleted here,
+			// before the live items.
+			foreach(Xlcmon entity in entityCollection.DeletedItems)
+			{
+				this.Delete(transactionManager, entity);
+			}
+			// Live items are saved last. Each one goes through the single-entity Save, so
 			// unchanged items cost nothing.
 			foreach (Xlcmon entity in entityCollection)
 			{
 				this.Save(transactionManager, entity);
-			}
-			// Items removed from the collection are tracked in DeletedItems and deleted here,
-			// after the live items.
-			foreach(Xlcmon entity in entityCollection.DeletedItems)
-			{
-				this.Delete(transactionManager, entity);
 			}
 			// Clearing afterwards stops a second Save from deleting the same rows again. If a
 			// delete throws, this line is never reached and the list keeps every removed item.

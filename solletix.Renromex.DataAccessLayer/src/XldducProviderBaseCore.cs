@@ -541,19 +541,19 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <remarks>Use this instead of calling Update, Insert, Delete methods yourself.</remarks>
 		public void Save(TransactionManager transactionManager, TList<Xldduc> entityCollection)
 		{		
-			// Live items are saved first. Items removed from the collection sit in DeletedItems
-			// and are not visited by this loop.
-			foreach (Xldduc entity in entityCollection)
-			{
-				this.Save(transactionManager, entity);
-			}
-			
-			// Removed items are deleted in a second pass, then the list is cleared at the end, so
+			// Removed items are deleted in a first pass, then the list is cleared at the end, so
 			// a second Save does not delete them again. If a delete throws, the clear is skipped
 			// and the remaining items stay pending.
 			foreach (Xldduc entity in entityCollection.DeletedItems)
 			{
 				this.Delete(transactionManager, entity);
+			}
+			
+			// Live items are saved last. Items removed from the collection sit in DeletedItems
+			// and are not visited by this loop.
+			foreach (Xldduc entity in entityCollection)
+			{
+				this.Save(transactionManager, entity);
 			}
 			
 			entityCollection.DeletedItems.Clear();

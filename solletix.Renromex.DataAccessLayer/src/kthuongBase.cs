@@ -470,17 +470,17 @@ namespace solletix.Renromex.DataAccessLayer.Bases
 		/// <param name="entityCollection">The <see cref="TList{Kthuong}"/> instance.</param>
 		public void Save(TransactionManager transactionManager, TList<Kthuong> entityCollection)
 		{
-			// Entities still in the list are handled first, each according to its own EntityState.
-			// Entities removed from the list are then deleted from DeletedItems.
-			foreach(Kthuong entity in entityCollection)
-			{
-				Save(transactionManager, entity);
-			}
 			// DeletedItems holds entities taken out of the collection. They are no longer
-			// enumerated above, so without this loop their rows would stay in the table.
+			// enumerated below, so without this loop their rows would stay in the table.
 			foreach(Kthuong entity in entityCollection.DeletedItems)
 			{
 				Delete(transactionManager, entity);
+			}
+			// Entities still in the list are handled last, each according to its own EntityState.
+			// Entities removed from the list are deleted before them from DeletedItems.
+			foreach(Kthuong entity in entityCollection)
+			{
+				Save(transactionManager, entity);
 			}
 			// The deleted items are cleared only after every delete has been issued. A second Save
 			// on the same collection therefore does not repeat those deletes. If a delete throws,
