@@ -1,4 +1,5 @@
 using System.Configuration;
+using System.Data.Common;
 using System.IO;
 
 namespace ReconfigurationFile
@@ -77,20 +78,23 @@ namespace ReconfigurationFile
 
         public static string SqlConnectionString(string server, string dbname)
         {
-            string c;
-            // Values are concatenated unescaped, so a semicolon inside server or dbname splits
-            // into extra keywords.
-            c = "server=" + server + ";database=" + dbname+
-                ";Integrated Security=true";
-            return c;
+            // The builder quotes a value holding a separator, so it stays one value.
+            DbConnectionStringBuilder c = new DbConnectionStringBuilder();
+            c["server"] = server;
+            c["database"] = dbname;
+            c["Integrated Security"] = "true";
+            return c.ConnectionString;
         }
         public static string SqlConnectionString(string server, string dbname,
                                                  string user, string pass)
         {
-            string c;
-            c = "server=" + server + ";database=" + dbname +
-                ";Integrated Security=false; User ID =" + user + "; PWD =" + pass;
-            return c;
+            DbConnectionStringBuilder c = new DbConnectionStringBuilder();
+            c["server"] = server;
+            c["database"] = dbname;
+            c["Integrated Security"] = "false";
+            c["User ID"] = user;
+            c["PWD"] = pass;
+            return c.ConnectionString;
         }
         public static string FoxConnectionString(string path)
         {
