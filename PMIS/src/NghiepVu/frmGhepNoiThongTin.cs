@@ -214,8 +214,10 @@ namespace PMIS.NghiepVu
                     this.lblTendv.Text = this.TenDonVi;
                     this.dsFile = new DataSet();
                     // Works on a copy, so the columns that ImportData adds do not change the
-                    // DataSet stored in the row.
-                    this.dsFile = this.DataName.Copy();
+                    // DataSet stored in the row. A row whose file dialog was cancelled holds no
+                    // DataSet and keeps the empty one, so it is skipped below.
+                    if (this.DataName != null)
+                        this.dsFile = this.DataName.Copy();
                     if (this.dsFile.Tables.Count > 0)
                     {
                         this.strFolderPath = this.FileName.Substring(0, this.FileName.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar + "ANH_PMIS";
@@ -390,7 +392,7 @@ namespace PMIS.NghiepVu
 
         /// <summary>
         /// The run button starts disabled. It is switched on only when a row gets a non-empty unit
-        /// code through the MaDonVi setter.
+        /// code through the MaDonVi setter, and only for a user with the execute right.
         /// </summary>
         private void frmGhepNoiThongTin_Load(object sender, EventArgs e)
         {
@@ -980,11 +982,11 @@ namespace PMIS.NghiepVu
 
         /// <summary>
         /// Removes the row last clicked. RowIndex is not adjusted, so it may now point at the
-        /// following row or past the end.
+        /// following row, or past the end, where nothing is removed.
         /// </summary>
         private void mnuDel_Click(object sender, EventArgs e)
         {
-            if (this.RowIndex >= 0)
+            if (this.RowIndex >= 0 && this.RowIndex < this.dgv.RowCount)
             {
                 this.dgv.Rows.RemoveAt(this.RowIndex);
             }
@@ -1008,13 +1010,14 @@ namespace PMIS.NghiepVu
                 }
             }
             // Every assignment also decides whether the run button is enabled. The decision
-            // follows the last row written, not whether any row is ready.
+            // follows the last row written, not whether any row is ready, and needs the execute
+            // right read at load.
             set
             {
                 this.dgv.Rows[this.RowIndex].Cells["MadonVi"].Value = value;
                 if (value != string.Empty)
                 {
-                    this.btnThucHien.Enabled = true;
+                    this.btnThucHien.Enabled = this.isExecute;
                 }
                 else
                 {
