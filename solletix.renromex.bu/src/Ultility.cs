@@ -59,8 +59,8 @@ namespace solletix.renromex.bu
             string dbstring = string.Empty;
             switch (processType)
             {
-                case ProcessType.EMIS: dbstring = "PMISString"; break;
-                case ProcessType.PMIS: dbstring = "EMISString"; break;
+                case ProcessType.EMIS: dbstring = "EMISString"; break;
+                case ProcessType.PMIS: dbstring = "PMISString"; break;
                 default: dbstring = "CommonString"; break;
             }
             
@@ -110,8 +110,8 @@ namespace solletix.renromex.bu
             string dbstring = string.Empty;
             switch (processType)
             {
-                case ProcessType.EMIS: dbstring = "PMISString"; break;
-                case ProcessType.PMIS: dbstring = "EMISString"; break;
+                case ProcessType.EMIS: dbstring = "EMISString"; break;
+                case ProcessType.PMIS: dbstring = "PMISString"; break;
                 default: dbstring = "CommonString"; break;
             }
             try
@@ -128,8 +128,8 @@ namespace solletix.renromex.bu
             string dbstring = string.Empty;
             switch (processType)
             {
-                case ProcessType.EMIS: dbstring = "PMISString"; break;
-                case ProcessType.PMIS: dbstring = "EMISString"; break;
+                case ProcessType.EMIS: dbstring = "EMISString"; break;
+                case ProcessType.PMIS: dbstring = "PMISString"; break;
                 default: dbstring = "CommonString"; break;
             }
             try
@@ -170,8 +170,8 @@ namespace solletix.renromex.bu
                 string dbstring = string.Empty;
                 switch (processType)
                 {
-                    case ProcessType.EMIS: dbstring = "PMISString"; break;
-                    case ProcessType.PMIS: dbstring = "EMISString"; break;
+                    case ProcessType.EMIS: dbstring = "EMISString"; break;
+                    case ProcessType.PMIS: dbstring = "PMISString"; break;
                     default: dbstring = "CommonString"; break;
                 }
                 
@@ -213,8 +213,8 @@ namespace solletix.renromex.bu
                 string dbstring = string.Empty;
                 switch (processType)
                 {
-                    case ProcessType.EMIS: dbstring = "PMISString"; break;
-                    case ProcessType.PMIS: dbstring = "EMISString"; break;
+                    case ProcessType.EMIS: dbstring = "EMISString"; break;
+                    case ProcessType.PMIS: dbstring = "PMISString"; break;
                     default: dbstring = "CommonString"; break;
                 }
                 Database dataAccess = DatabaseFactory.CreateDatabase(dbstring);
