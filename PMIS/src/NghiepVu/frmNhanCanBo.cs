@@ -231,6 +231,8 @@ namespace PMIS.NghiepVu
                         Common.NewMessage("File đưa vào không phải là hồ sơ thuyên chuyển cán bộ. Hãy chọn file hợp lệ.");
                         return;
                     }
+                    // Reset drops the tables of a file chosen before, so its rows are not merged in.
+                    soyeu.Reset();
                     soyeu.ReadXml(path, XmlReadMode.ReadSchema);
                     soyeuBindingSource.DataSource = soyeu.Tables[0].DefaultView;
                     // Rebinding makes the grid map its columns onto the file's table (Mono keeps the old map).
@@ -796,16 +798,13 @@ namespace PMIS.NghiepVu
                     _soyeu.Hspckhac = null;
                 // Gchu marks the record as a transfer. With no note in the file, it becomes the
                 // marker text naming the sending unit looked up from ma_donvi. With a note in the
-                // file, an existing note that lacks the marker is replaced by the file's note plus
-                // the marker. An existing note that already has the marker, or a null existing
-                // note, is left unchanged.
+                // file, a null existing note, or one that lacks the marker, is replaced by the
+                // file's note plus the marker. An existing note that already has the marker is
+                // left unchanged.
                 if (dr["Gchu"] != DBNull.Value && dr["Gchu"] != string.Empty)
                 {
-                    if (_soyeu.Gchu != null)
-                    {
-                        if (!_soyeu.Gchu.Contains("[HỒ SƠ THUYÊN CHUYỂN]"))
-                            _soyeu.Gchu = dr["Gchu"].ToString() + " - [HỒ SƠ THUYÊN CHUYỂN]. Chuyển tới từ " + Common.GetTenDonVI(dr["ma_donvi"].ToString()) + " đến";
-                    }
+                    if (_soyeu.Gchu == null || !_soyeu.Gchu.Contains("[HỒ SƠ THUYÊN CHUYỂN]"))
+                        _soyeu.Gchu = dr["Gchu"].ToString() + " - [HỒ SƠ THUYÊN CHUYỂN]. Chuyển tới từ " + Common.GetTenDonVI(dr["ma_donvi"].ToString()) + " đến";
                 }
                 else
                     _soyeu.Gchu = "[HỒ SƠ THUYÊN CHUYỂN]. Chuyển tới từ " + Common.GetTenDonVI(dr["ma_donvi"].ToString()) + " đến";
@@ -1060,11 +1059,11 @@ namespace PMIS.NghiepVu
                 // their rows on the same Shcc.
                 if (_status == STATUS.Update)
                 {
-                    DataRepository.SoyeuProvider.Update(_soyeu);
+                    DataRepository.SoyeuProvider.Update(trans, _soyeu);
                 }
                 else
                 {
-                    DataRepository.SoyeuProvider.Insert(_soyeu);
+                    DataRepository.SoyeuProvider.Insert(trans, _soyeu);
                 }
 
                 // Stored for UpdateQctac below. It equals txtMaDVI.Text, because Ma_donvi was set
@@ -1078,7 +1077,7 @@ namespace PMIS.NghiepVu
                 if (tl.Count > 0)
                 {
                     tl[0].Img = Common.ConvertBinary(strPathFile);
-                    DataRepository.ImagesProvider.Update(tl[0]);
+                    DataRepository.ImagesProvider.Update(trans, tl[0]);
                 }
                 else
                 {
@@ -1087,7 +1086,7 @@ namespace PMIS.NghiepVu
                     img.Img = Common.ConvertBinary(strPathFile);
                     if (img.Img != null)
                     {
-                        DataRepository.ImagesProvider.Insert(img);
+                        DataRepository.ImagesProvider.Insert(trans, img);
                     }
                 }
 
@@ -1199,7 +1198,7 @@ namespace PMIS.NghiepVu
                         _qluong.Hspctnhiem = Convert.ToDecimal(dr["Hspctnhiem"]);
                     if (dr["Hspcudai"] != DBNull.Value)
                         _qluong.Hspcudai = Convert.ToInt32(dr["Hspcudai"]);
-                    _qluong.Lydoxl = Common.obj2StringDB(dr["Hspcthut"]);
+                    _qluong.Lydoxl = Common.obj2StringDB(dr["Lydoxl"]);
                     _qluong.Mangcchuc = Common.obj2StringDB(dr["Mangcchuc"]);
                     if (dr["Nangluongsom"] != DBNull.Value)
                         _qluong.Nangluongsom = Common.obj2BoolDB(dr["Nangluongsom"]);
