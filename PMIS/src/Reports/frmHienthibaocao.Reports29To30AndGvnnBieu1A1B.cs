@@ -37,10 +37,9 @@ namespace PMIS.Reports
                     arrPara[i] = new SqlParameter("@dNgayBD", SqlDbType.DateTime);
                     arrPara[i].Value = mdNgayBC;
                     i++;
-                    // This overload names the end-date parameter @NgayKT, while the two-date
-                    // overload names it @dNgayKT. SqlClient binds stored procedure parameters by
-                    // name, so each name must match the procedure as called.
-                    arrPara[i] = new SqlParameter("@NgayKT", SqlDbType.DateTime);
+                    // SqlClient binds stored procedure parameters by name, so the end date goes
+                    // as @dNgayKT, as in the two-date overload.
+                    arrPara[i] = new SqlParameter("@dNgayKT", SqlDbType.DateTime);
                     arrPara[i].Value = NgayKT;
 
                     // The unit key is split on '-' and the first piece picks the filter. The
@@ -102,7 +101,7 @@ namespace PMIS.Reports
                     arrPara[i] = new SqlParameter("@dNgayBD", SqlDbType.DateTime);
                     arrPara[i].Value = mdNgayBC;
                     i++;
-                    arrPara[i] = new SqlParameter("@NgayKT", SqlDbType.DateTime);
+                    arrPara[i] = new SqlParameter("@dNgayKT", SqlDbType.DateTime);
                     arrPara[i].Value = NgayKT;
                 }
 
