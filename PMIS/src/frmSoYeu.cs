@@ -388,19 +388,18 @@ namespace PMIS
         {
             if (txtbacluong.Text == string.Empty)
                 return;
-            // A typed step above the top step is replaced by the top step, and the method returns
-            // without recomputing. Setting the text this way does not raise KeyUp again, so the
-            // coefficient is only updated on the next key press.
-            if (Convert.ToInt16(txtbacluong.Text) > this.iTotKhung)
+            // A typed step above the top step is replaced by the top step, whose coefficient is
+            // then looked up below. Text that is not a number reads as step 0, which has no
+            // coefficient.
+            if (Common.string2int16(txtbacluong.Text) > this.iTotKhung)
             {
                 txtbacluong.Text = this.iTotKhung.ToString();
-                return;
             }
             // A coefficient needs a rank, so with no rank chosen the coefficient is cleared and
             // the rank box is flagged.
             if (cbomangcchuc.SelectedIndex > 0)
             {
-                txthsluong.Text = getHeSoLuong(cbomangcchuc.SelectedIndex, Convert.ToInt16(txtbacluong.Text));
+                txthsluong.Text = getHeSoLuong(cbomangcchuc.SelectedIndex, Common.string2int16(txtbacluong.Text));
                 Common.clearAllError();
             }
             else
