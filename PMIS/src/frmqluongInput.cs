@@ -262,15 +262,15 @@ namespace PMIS
                 // Enterprise Library's ExecuteScalar, given a procedure name and values, fills the
                 // procedure's parameters in their declared order, so the argument order here must
                 // match SP_UpdateLuong. The returned scalar becomes the record id that callers
-                // store as qluongid. Any failure, including a DBNull result, is logged and yields
-                // 0, which callers store as the id all the same.
+                // store as qluongid. Any failure, including a DBNull result, is logged and thrown
+                // on, so the caller shows the error instead of the success status.
                 object obj=DataRepository.Provider.ExecuteScalar("PMIS.SP_UpdateLuong", qluongID, shcc, mangcchuc, hsluong, bacluong, ngtnluong, vuotkhung, totkhung, htu, clblluong,nangluongsom);
                 return Convert.ToInt64(obj);
             }
             catch (Exception ex)
             {
                 Common.writeLog(ex, this.Name, "saveData");
-                return 0;
+                throw;
             }
         }
         /// <summary>
@@ -606,8 +606,9 @@ namespace PMIS
                 }
 
                 // A step above iTotKhung is rejected and the box emptied. Otherwise the error is
-                // cleared and the coefficient is read from the selected grade.
-                if (Convert.ToInt16(txtbacluong.Text) > iTotKhung)
+                // cleared and the coefficient is read from the selected grade. Text that is not a
+                // number reads as step 0, which has no coefficient.
+                if (Common.string2int16(txtbacluong.Text) > iTotKhung)
                 {
                     Common.setError(txtbacluong, "Chỉ được phép nhập đến bậc " + iTotKhung.ToString());
                     txtbacluong.Text = string.Empty;
@@ -617,9 +618,9 @@ namespace PMIS
                     Common.clearError(txtbacluong);
                     if (cbomangcchuc.SelectedIndex >= 0)
                     {
-                        txthsluong.Text = getHeSoLuong(cbomangcchuc.SelectedIndex, Convert.ToInt16(txtbacluong.Text));
+                        txthsluong.Text = getHeSoLuong(cbomangcchuc.SelectedIndex, Common.string2int16(txtbacluong.Text));
                         //Check tot khung
-                        if (Convert.ToInt16(txtbacluong.Text) == iTotKhung)
+                        if (Common.string2int16(txtbacluong.Text) == iTotKhung)
                             chktotkhung.Checked = true;
                         else
                             chktotkhung.Checked = false;
@@ -695,7 +696,7 @@ namespace PMIS
             // of from tlNgcchuc.
             if (txtbacluong.Text.Length > 0)
             {
-                int bacluong = Convert.ToInt16(txtbacluong.Text);
+                int bacluong = Common.string2int16(txtbacluong.Text);
                 if (bacluong < 1 || bacluong > 12)
                 {
                     MessageBox.Show("Bậc lương nhập không hợp lệ . Phải từ 1 đến 12 !", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
