@@ -252,7 +252,9 @@ namespace PMIS.DanhMuc
                     Common.setError(mskngaybd, "Năm thuộc [1900,2100]!");
                     return false;
                 }
-                if (numLuong.Text == String.Empty)
+                // The wage column holds whole numbers, so a wage with a decimal part is refused
+                // like an empty one.
+                if (!int.TryParse(numLuong.Text, out _))
                 {
                     Common.setError(numLuong, "Xin hãy nhập lương cơ bản!");
                     return false;
@@ -297,8 +299,7 @@ namespace PMIS.DanhMuc
         {
             try
             {
-                // int.Parse rejects decimal text even though numLuong accepts DECIMAL input. The
-                // exception is only logged, so the old Luong stays on the entity.
+                // validateData has refused text that is not a whole number.
                 if (numLuong.Text != String.Empty)
                     ((Luongcoban)MyEntity).Luong = int.Parse(numLuong.Text);
                 ((Luongcoban)MyEntity).Ngaykt = Common.isDate(mskngaykt.Text);
