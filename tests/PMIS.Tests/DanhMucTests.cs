@@ -194,7 +194,7 @@ namespace PMIS.Tests
         }
 
         [Fact]
-        public void NewWagePeriodMustStartAfterTheOnlyOne()
+        public void NewWagePeriodMustStartAfterTheOnlyOneAndHoldAWholeWage()
         {
             TList<Luongcoban> list = new TList<Luongcoban>();
             list.Add(new Luongcoban { Ngaybd = new DateTime(2020, 1, 1) });
@@ -203,6 +203,12 @@ namespace PMIS.Tests
             ((MaskedTextBox)Member(d, "mskngaybd")).Text = "01/01/2019";
             ((Control)Member(d, "numLuong")).Text = "1000";
             Assert.False(d.validateData());
+            // The wage column holds whole numbers.
+            ((MaskedTextBox)Member(d, "mskngaybd")).Text = "01/01/2021";
+            ((Control)Member(d, "numLuong")).Text = "1490.5";
+            Assert.False(d.validateData());
+            ((Control)Member(d, "numLuong")).Text = "1490";
+            Assert.True(d.validateData());
             d.Close();
         }
 

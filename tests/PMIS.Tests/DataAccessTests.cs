@@ -62,5 +62,23 @@ namespace PMIS.Tests
             Assert.False(transaction.IsOpen);
             Assert.Empty(DataRepository.CAP_HOCProvider.GetDataSQL(where, ""));
         }
+
+        [Fact]
+        public void ListWithARowRemovedAndANewOneOfTheSameKeyIsSaved()
+        {
+            const int key = 9043;
+            string where = "ma_caphoc = " + key;
+            DataRepository.CAP_HOCProvider.Delete(key);
+            Assert.True(DataRepository.CAP_HOCProvider.Insert(NewCapHoc(key, "Cấp cũ")));
+
+            TList<CAP_HOC> list = DataRepository.CAP_HOCProvider.GetDataSQL(where, "");
+            list.RemoveAt(0);
+            list.Add(NewCapHoc(key, "Cấp mới"));
+            DataRepository.CAP_HOCProvider.Save(list);
+
+            Assert.Equal("Cấp mới", DataRepository.CAP_HOCProvider.GetDataSQL(where, "")[0].Ten_caphoc);
+            Assert.Empty(list.DeletedItems);
+            DataRepository.CAP_HOCProvider.Delete(key);
+        }
     }
 }

@@ -398,6 +398,13 @@ namespace PMIS.Tests
                 {
                     input.Show();
                     Call(input, "btnGhi_Click", input, EventArgs.Empty);
+                    // A letter typed in the step box is no step: no coefficient, and refused on leaving the box.
+                    TextBox bac = (TextBox)Member(input, "txtbacluong");
+                    bac.Text = "a";
+                    Call(input, "txtbacluong_KeyUp", bac, new KeyEventArgs(Keys.A));
+                    Assert.Equal("", ((TextBox)Member(input, "txthsluong")).Text);
+                    ClickClosingMessages(input, "txtbacluong_Leave");
+                    Assert.Equal("", bac.Text);
                 }
             }
             Assert.Equal("2026-02-28|2027-08-31", Sql("select string_agg(ngaykt::date::text, '|' order by shcc) from pmis.qluong where shcc like 'ZO0%' and ngaybd in ('2023-03-01', '2024-09-01')"));
@@ -449,6 +456,7 @@ namespace PMIS.Tests
                     open.DialogResult = DialogResult.OK;
             };
             close.Start();
+            Sql("update pmis.qluong set lydoxl = 'Nâng bậc' where shcc = 'ZO02'");
             try
             {
                 using (frmthuyenchuyenCB out1 = new frmthuyenchuyenCB())
@@ -459,19 +467,30 @@ namespace PMIS.Tests
                     out1.ketXuat(rows, file, false);
                 }
                 Assert.Equal("ZT", Sql("select malidonghiviec from pmis.soyeu where shcc = 'ZO02' and ma_donvi = '" + Truong + "'"));
-                using (frmNhanCanBo in1 = new frmNhanCanBo())
+                // A file without one of the history tables: the failed history rolls the person's record back too.
+                foreach (string missing in new[] { "qlichsubanthan", null })
                 {
-                    DataSet ds = (DataSet)Member(in1, "soyeu");
-                    ds.ReadXml(file, XmlReadMode.ReadSchema);
-                    Assert.Equal("[HỒ SƠ THUYÊN CHUYỂN]", ds.DataSetName);
-                    ((BindingSource)Member(in1, "soyeuBindingSource")).DataSource = ds.Tables[0].DefaultView;
-                    in1.Show();
-                    ((Control)Member(in1, "txtMaDVI")).Text = "84844000";
-                    foreach (DataGridViewRow r in ((DataGridView)Member(in1, "dgv")).Rows)
-                        r.Cells["chon"].Value = true;
-                    Assert.Equal(1, Call(in1, "ImportData"));
+                    using (frmNhanCanBo in1 = new frmNhanCanBo())
+                    {
+                        DataSet ds = (DataSet)Member(in1, "soyeu");
+                        ds.ReadXml(file, XmlReadMode.ReadSchema);
+                        if (missing != null)
+                            ds.Tables.Remove(missing);
+                        Assert.Equal("[HỒ SƠ THUYÊN CHUYỂN]", ds.DataSetName);
+                        ((BindingSource)Member(in1, "soyeuBindingSource")).DataSource = ds.Tables[0].DefaultView;
+                        in1.Show();
+                        ((Control)Member(in1, "txtMaDVI")).Text = "84844000";
+                        foreach (DataGridViewRow r in ((DataGridView)Member(in1, "dgv")).Rows)
+                            r.Cells["chon"].Value = true;
+                        Assert.Equal(missing == null ? 1 : 0, Call(in1, "ImportData"));
+                        if (missing != null)
+                            Assert.Equal(0L, Sql("select count(*) from pmis.soyeu where shcc = 'ZO02' and ma_donvi = '84844000'"));
+                    }
                 }
                 Assert.Equal("Trần Thị Bình|1", Sql("select hoten || '|' || (select count(*) from pmis.qluong where shcc = 'ZO02') from pmis.soyeu where shcc = 'ZO02' and ma_donvi = '84844000' and malidonghiviec is null"));
+                // The pay record keeps its reason, and the new record the note of the file (the transfer's) with the marker.
+                Assert.Equal("Nâng bậc", Sql("select lydoxl from pmis.qluong where shcc = 'ZO02'"));
+                Assert.StartsWith("Chuyển công tác đến Phòng GD - [HỒ SƠ THUYÊN CHUYỂN]", (string)Sql("select gchu from pmis.soyeu where shcc = 'ZO02' and ma_donvi = '84844000'"));
             }
             finally
             {

@@ -226,6 +226,37 @@ namespace PMIS.Tests
         }
 
         [Fact]
+        public void StepAboveTheTopOfTheRankIsPulledDownWithItsCoefficient()
+        {
+            bool[] added = new bool[1];
+            Sql("insert into pmis.ngcchuc (mangcchuc, t_ngcchuc, bac1, bac2, bac3, totkhung) values ('ZS.01', 'Ngạch thử', 2.34, 2.67, 3.00, 3)");
+            Timer answer = Start(added, DialogResult.OK);
+            try
+            {
+                frmSoYeu f = new frmSoYeu();
+                f.Show();
+                Click(f, "btnThem_Click");
+                ((TabControl)Member(f, "tabSoYeu")).SelectedIndex = 3;
+                ((ComboBox)Member(f, "cbomangcchuc")).SelectedValue = "ZS.01";
+                TextBox bac = (TextBox)Member(f, "txtbacluong");
+                // A letter is no step and has no coefficient.
+                bac.Text = "a";
+                Call(f, typeof(frmSoYeu), "txtbacluong_KeyUp", bac, new KeyEventArgs(Keys.A));
+                Assert.Equal("", ((TextBox)Member(f, "txthsluong")).Text);
+                bac.Text = "12";
+                Call(f, typeof(frmSoYeu), "txtbacluong_KeyUp", bac, new KeyEventArgs(Keys.D2));
+                Assert.Equal("3", bac.Text);
+                Assert.Equal(3.00m, decimal.Parse(((TextBox)Member(f, "txthsluong")).Text));
+                f.Close();
+            }
+            finally
+            {
+                Stop(answer, added, "-");
+                Sql("delete from pmis.ngcchuc where mangcchuc = 'ZS.01'");
+            }
+        }
+
+        [Fact]
         public void RecordHistoryFormsOpenWithoutLoggingAnError()
         {
             Common.mainStatus = new ToolStripStatusLabel();

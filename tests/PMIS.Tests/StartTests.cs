@@ -1,10 +1,12 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using PMIS;
 using PMIS.HeThong;
+using PMIS.NghiepVu;
 using Xunit;
 
 namespace PMIS.Tests
@@ -19,6 +21,21 @@ namespace PMIS.Tests
         {
             Assert.Equal(0, frmCauHinhKetNoi.TestConnection(Good));
             Assert.NotEqual(0, frmCauHinhKetNoi.TestConnection(Good.Replace("Password=pmis", "Password=sai")));
+        }
+
+        [Fact]
+        public void BuildConnectionString_keeps_a_password_with_a_semicolon_whole()
+        {
+            using (frmCauHinhKetNoi f = new frmCauHinhKetNoi())
+            {
+                foreach (string box in new[] { "txtServer", "txtDatabase", "txtUser" })
+                    ((TextBox)typeof(frmCauHinhKetNoi).GetField(box, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text = "pmis";
+                ((TextBox)typeof(frmCauHinhKetNoi).GetField("txtPassword", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text = "mk;2026";
+                DbConnectionStringBuilder built = new DbConnectionStringBuilder();
+                built.ConnectionString = (string)typeof(frmCauHinhKetNoi).GetMethod("BuildConnectionString", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+                Assert.Equal("mk;2026", built["pwd"]);
+                Assert.Equal("pmis", built["server"]);
+            }
         }
 
         [Fact]
@@ -55,6 +72,13 @@ namespace PMIS.Tests
                     Assert.False(Item(main, "frmDanhMuc").Enabled);
                     Assert.False(Item(main, "frmqluong").Enabled);
                     Assert.False(Item(main, "frmSaoLuuVaPhucHoi").Enabled);
+                }
+                // Without the execute right to Ghép nối hồ sơ, a unit code in the merge grid leaves Thực hiện off.
+                using (frmGhepNoiThongTin ghep = new frmGhepNoiThongTin())
+                {
+                    ghep.Show();
+                    typeof(frmGhepNoiThongTin).GetProperty("MaDonVi", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(ghep, "84844001");
+                    Assert.False(((Button)typeof(frmGhepNoiThongTin).GetField("btnThucHien", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ghep)).Enabled);
                 }
             }
             finally

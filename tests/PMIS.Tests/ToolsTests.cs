@@ -154,15 +154,22 @@ namespace PMIS.Tests
                 ClickConfirmed(ghep, "btnThucHien_Click");
                 Set(ghep, "RowIndex", 0);
                 Assert.Equal("Ghép nối thành công", ghep.GetType().GetProperty("FileName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ghep));
-                // A second merge in the same window: the finished row is skipped and the new one merged.
+                // A second merge in the same window: the finished row and a row whose file dialog was cancelled are
+                // skipped, and the new one merged.
                 ((DataGridView)Member(ghep, "dgv")).Rows.Add();
-                Set(ghep, "RowIndex", 1);
+                ((DataGridView)Member(ghep, "dgv")).Rows.Add();
+                Set(ghep, "RowIndex", 2);
                 Set(ghep, "DataName", ds.Copy());
                 Set(ghep, "FileName", file);
                 Set(ghep, "MaDonVi", ds.Namespace);
                 ClickConfirmed(ghep, "btnThucHien_Click");
-                Set(ghep, "RowIndex", 1);
+                Set(ghep, "RowIndex", 2);
                 Assert.Equal("Ghép nối thành công", ghep.GetType().GetProperty("FileName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ghep));
+                // Deleting the last row, then deleting again from the context menu without picking a row, removes nothing more.
+                Set(ghep, "RowIndex", 3);
+                Call(ghep, "mnuDel_Click", ghep, EventArgs.Empty);
+                Call(ghep, "mnuDel_Click", ghep, EventArgs.Empty);
+                Assert.Equal(3, ((DataGridView)Member(ghep, "dgv")).RowCount);
                 ghep.Close();
 
                 Assert.Equal(before, Records());
