@@ -8,6 +8,7 @@ using PMIS;
 using PMIS.HeThong;
 using PMIS.NghiepVu;
 using Xunit;
+using static PMIS.Tests.TestSupport;
 
 namespace PMIS.Tests
 {
@@ -29,10 +30,10 @@ namespace PMIS.Tests
             using (frmCauHinhKetNoi f = new frmCauHinhKetNoi())
             {
                 foreach (string box in new[] { "txtServer", "txtDatabase", "txtUser" })
-                    ((TextBox)typeof(frmCauHinhKetNoi).GetField(box, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text = "pmis";
-                ((TextBox)typeof(frmCauHinhKetNoi).GetField("txtPassword", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text = "mk;2026";
+                    ((TextBox)Member(f, box)).Text = "pmis";
+                ((TextBox)Member(f, "txtPassword")).Text = "mk;2026";
                 DbConnectionStringBuilder built = new DbConnectionStringBuilder();
-                built.ConnectionString = (string)typeof(frmCauHinhKetNoi).GetMethod("BuildConnectionString", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+                built.ConnectionString = (string)Call(f, "BuildConnectionString");
                 Assert.Equal("mk;2026", built["pwd"]);
                 Assert.Equal("pmis", built["server"]);
             }
@@ -77,8 +78,8 @@ namespace PMIS.Tests
                 using (frmGhepNoiThongTin ghep = new frmGhepNoiThongTin())
                 {
                     ghep.Show();
-                    typeof(frmGhepNoiThongTin).GetProperty("MaDonVi", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(ghep, "84844001");
-                    Assert.False(((Button)typeof(frmGhepNoiThongTin).GetField("btnThucHien", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ghep)).Enabled);
+                    Set(ghep, "MaDonVi", "84844001");
+                    Assert.False(((Button)Member(ghep, "btnThucHien")).Enabled);
                 }
             }
             finally

@@ -64,15 +64,6 @@ namespace PMIS.Tests
                 + "from pmis.soyeu s join pmis.qluong l on l.shcc = s.shcc join pmis.qdtao d on d.shcc = s.shcc join pmis.qnngu n on n.shcc = s.shcc where s.shcc like 'ZT0%'");
         }
 
-        private static void Set(object o, string name, object value)
-        {
-            PropertyInfo p = o.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic);
-            if (p != null)
-                p.SetValue(o, value);
-            else
-                o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
-        }
-
         /// <summary>Runs a button's handler, answering Yes to the question box it opens and closing the message after.</summary>
         private static void ClickConfirmed(Form f, string handler)
         {
