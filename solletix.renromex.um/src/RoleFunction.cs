@@ -369,11 +369,11 @@ namespace solletix.renromex.um
 				sqlDB.AddInParameter(dbCMD, "@IsUpdate", System.Data.DbType.Boolean, _is_update);
 				sqlDB.AddInParameter(dbCMD, "@IsDelete", System.Data.DbType.Boolean, _is_delete);
 				sqlDB.AddInParameter(dbCMD, "@IsExecute", System.Data.DbType.Boolean, _is_execute);
-				// The output parameter @Result is never read back, so this method returns 0
-				// whatever the procedure does.
+				// The procedure returns the id of the right it inserted or updated in @Result.
 				sqlDB.AddOutParameter(dbCMD, "@Result", System.Data.DbType.Int32, 4);
 
 				sqlDB.ExecuteNonQuery(dbCMD);
+				result = Convert.ToInt32(sqlDB.GetParameterValue(dbCMD, "Result"));
 			}
 			catch(Exception ex)
 			{
