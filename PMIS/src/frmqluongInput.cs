@@ -176,10 +176,11 @@ namespace PMIS
                 // coefficient for that step.
                 cbomangcchuc.SelectedValue = Common.obj2String(dgvsoyeu.Rows[indx].Cells["mangcchuc"].Value);
                 // tlNgcchucCu is the same list as tlNgcchuc, so this count check also covers the
-                // Find. The old grade's name is looked up only when the row has an old grade code.
+                // Find. The old grade's name is looked up only when the row has an old grade code,
+                // and a code missing from the grade list shows no name.
                 if (tlNgcchuc.Count > 0)
                     if (Common.obj2String(dgvsoyeu.Rows[indx].Cells["mangcchucCu"].Value) != string.Empty)
-                        txttenngcchucCu.Text = tlNgcchucCu.Find("Mangcchuc", dgvsoyeu.Rows[indx].Cells["mangcchucCu"].Value).T_ngcchuc;
+                        txttenngcchucCu.Text = tlNgcchucCu.Find("Mangcchuc", dgvsoyeu.Rows[indx].Cells["mangcchucCu"].Value)?.T_ngcchuc;
                 mskhtu.Text = Common.obj2String(dgvsoyeu.Rows[indx].Cells["htu"].Value);
                 mskhtuCu.Text = Common.obj2String(dgvsoyeu.Rows[indx].Cells["htuCu"].Value);
                 // This later assignment replaces the clblluong value set above, so the old-side
@@ -208,6 +209,7 @@ namespace PMIS
             dgvsoyeu.Rows[indx].Cells["mangcchuc"].Value = txtmangcchuc.Text;
             dgvsoyeu.Rows[indx].Cells["hsluong"].Value = txthsluong.Text;
             dgvsoyeu.Rows[indx].Cells["bacluong"].Value = txtbacluong.Text;
+            dgvsoyeu.Rows[indx].Cells["totkhung"].Value = chktotkhung.Checked;
             if(txtvuotkhung.Text!=string.Empty)
             {
                 dgvsoyeu.Rows[indx].Cells["vuotkhung"].Value = txtvuotkhung.Text;
