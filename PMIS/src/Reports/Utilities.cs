@@ -70,17 +70,17 @@ namespace PMIS.Reports
                 DataSet ds = new DataSet();
                 ds = db.ExecuteDataSet(cmd);
 
-                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0][0] != null)
+                // No row or a NULL first cell gives 0. A first cell that is not an int makes the
+                // cast throw, and that error, like a failed query, reaches the caller.
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0][0] != System.DBNull.Value)
                 {
-                    // A DBNull first cell passes the null check and makes this cast throw, so the
-                    // catch returns 0; a non-int column type also ends in 0, never an error.
                     value = (int)ds.Tables[0].Rows[0][0];
                 }
                 return value;
             }
             catch (Exception)
             {
-                return 0;
+                throw;
             }
         }
         public static Object GetFieldValue(string SQLTextCommand)

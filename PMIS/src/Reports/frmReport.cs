@@ -679,7 +679,7 @@ namespace PMIS.Reports
             this.LoadCombo(Common.glbMaDonVi, Common.glbCap);
             this.ShowListReport("R%");
             // Utilities.GetFieldValue gets no parameters, so the query runs as written.
-            this.miLuongcoban = Utilities.GetFieldValue("select top 1 luong from pmis.luongcoban order by ngaybd desc;", (object[])null);
+            this.miLuongcoban = Utilities.GetFieldValue("select top 1 luong from pmis.luongcoban order by ngaybd desc;", new object[0]);
         }
 
         /// <summary>
