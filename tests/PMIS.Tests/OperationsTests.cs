@@ -394,6 +394,7 @@ namespace PMIS.Tests
                 foreach (DataRow r in dt.Select("shcc not like 'ZO0%'"))
                     dt.Rows.Remove(r);
                 dt.Columns.Remove("chon");
+                Sql("update pmis.ngcchuc set totkhung = 5, bac5 = 3.66 where mangcchuc = 'ZO.01'");
                 using (frmqluongInput input = new frmqluongInput(dt))
                 {
                     input.Show();
@@ -405,8 +406,22 @@ namespace PMIS.Tests
                     Assert.Equal("", ((TextBox)Member(input, "txthsluong")).Text);
                     ClickClosingMessages(input, "txtbacluong_Leave");
                     Assert.Equal("", bac.Text);
+
+                    // An old grade missing from the grade list: the row's own dates and no grade name are shown, not the row's before.
+                    DataGridView grid = (DataGridView)Member(input, "dgvsoyeu");
+                    grid.CurrentCell = Row(grid, "shcc", "ZO01").Cells["hoten"];
+                    Row(grid, "shcc", "ZO02").Cells["mangcchucCu"].Value = "ZX.99";
+                    grid.CurrentCell = Row(grid, "shcc", "ZO02").Cells["hoten"];
+                    Assert.Contains("2030", ((Control)Member(input, "mskngtnluong")).Text);
+                    Assert.Equal("", ((Control)Member(input, "txttenngcchucCu")).Text);
+                    // The top step saved alone stays the top step when all rows are saved after it.
+                    bac.Text = "5";
+                    Call(input, "txtbacluong_KeyUp", bac, new KeyEventArgs(Keys.D5));
+                    Call(input, "btncapnhatHS_Click", input, EventArgs.Empty);
+                    Call(input, "btnGhi_Click", input, EventArgs.Empty);
                 }
             }
+            Assert.Equal(true, Sql("select totkhung from pmis.soyeu where shcc = 'ZO02'"));
             Assert.Equal("2026-02-28|2027-08-31", Sql("select string_agg(ngaykt::date::text, '|' order by shcc) from pmis.qluong where shcc like 'ZO0%' and ngaybd in ('2023-03-01', '2024-09-01')"));
             Assert.Equal(5L, Sql("select bacluong + 0::bigint from pmis.soyeu where shcc = 'ZO02'"));
         }
